@@ -1,0 +1,49 @@
+using System;
+
+namespace Java.Interop
+{
+	internal class __TypeRegistrations
+	{
+
+		static string[] package_com_solralor_android_drm_mappings;
+
+		/// <summary>
+		/// Tells the type manager which resolver to call for Java types in the
+		/// com/solralor/android/drm package.
+		/// </summary>
+		public static void RegisterPackages ()
+		{
+			TypeManager.RegisterPackages (
+					new string[] {
+						"com/solralor/android/drm",
+					},
+					new Converter<string, Type>[] {
+						lookup_com_solralor_android_drm_package,
+					});
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage ("Trimming", "IL2057")]
+		static Type Lookup (string[] mappings, string javaType)
+		{
+			// Null means the Java name has no managed entry here, so the caller gets null, not an
+			// exception.
+			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
+			if (managedType == null)
+				return null;
+			return Type.GetType (managedType);
+		}
+
+		static Type lookup_com_solralor_android_drm_package (string klass)
+		{
+			// The mapping table is built on first lookup only; later lookups reuse the same array.
+			if (package_com_solralor_android_drm_mappings == null) {
+				// Each entry is "java/name:Managed.Name"; a nested Java class uses '$' and the
+				// managed nested type uses '/'.
+				package_com_solralor_android_drm_mappings = new string[] {
+					"com/solralor/android/drm/WidevineHeader$WidevineCencHeader:Com.Solralor.Android.Drm.IWidevineHeader/WidevineCencHeader",
+				};
+			}
+			return Lookup (package_com_solralor_android_drm_mappings, klass);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Bellelin.TV.Messages.Model
+{
+    /// <summary>
+    /// The domain model of a Subscription.
+    /// </summary>
+    public class Subscription : BaseObject
+    {
+    }
+}

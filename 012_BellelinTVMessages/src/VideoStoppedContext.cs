@@ -1,0 +1,21 @@
+using System;
+
+
+namespace Bellelin.TV.Messages
+{
+    /// <summary>
+    /// Context of the VideoStopped message
+    /// </summary>
+    public class VideoStoppedContext : VideoAuditContext
+    {
+        /// <summary>
+        /// The /exact/ position where the video was stopped on.
+        /// This can be an approximated position as denoted by
+        /// the <see cref="ApproximatedPosition"/> field. Note
+        /// that this can be null when the video has not yet started 
+        /// playing. Expect this to always have value when 
+        /// <see cref="PreviousStatus"/> is <see cref="MediaPlayerStatus.Playing"/>.
+        /// </summary>
+        public TimeSpan? Position { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SELTEREL.JSON
+{
+    public interface ISerializable<TSerialized>
+    {
+        TSerialized Serialize();
+
+        void Deserialize(TSerialized serialized);
+    }
+}

@@ -1,0 +1,83 @@
+namespace Bellelin.BTA.Model
+{
+    using Selberio.Core;
+
+    using System.Collections.Generic;
+    using System.Linq.Expressions;
+    using System.Runtime.Serialization;
+    using System.Xml.Linq;
+
+    public partial class T_Channel_ref : IValidatable, ISerializer<T_Channel_ref, IEnumerable<XAttribute>>
+    {
+        #region Constants
+
+        public const string PropertyRef = "ref";
+        public const string PropertyExtRef = "extref";
+
+        #endregion
+
+        #region Public and overriden properties
+
+        [DataMember(Name = "ref")]
+        public string Ref { get; set; }
+
+        [DataMember(Name = "extref")]
+        public string ExtRef { get; set; }
+
+        #endregion Public and overriden properties
+
+        #region Public and overriden methods
+
+        /// <summary>
+        /// At least one of Ref or ExtRef must be set; either one alone is enough.
+        /// </summary>
+        public bool Validate()
+        {
+            if (this.Ref == null && this.ExtRef == null)
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        #endregion Public and overriden methods
+
+        #region Serialization
+
+        /// <summary>
+        /// Writes the fields of this instance; the argument is only checked for null. Returns null
+        /// instead of throwing when validation fails.
+        /// </summary>
+        public IEnumerable<XAttribute> Serialize(T_Channel_ref typedObject)
+        {
+            if (typedObject == null
+                || this.Validate() == false)
+            {
+                return null;
+            }
+
+            var rtn = new List<XAttribute>();
+
+            // Null fields are skipped, so the list holds one or two attributes, ref before extref.
+            if (this.Ref != null)
+            {
+                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+            }
+
+            if (this.ExtRef != null)
+            {
+                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+            }
+
+            return rtn;
+        }
+
+        public object Serialize(object typedObject)
+        {
+            return this.Serialize(typedObject as T_Channel_ref);
+        }
+
+        #endregion Serialization
+    }
+}

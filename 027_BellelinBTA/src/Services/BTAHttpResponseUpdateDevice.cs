@@ -1,0 +1,15 @@
+using Bellelin.BTA.Model;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services
+{
+    /// <summary>
+    /// Response for updating a device, parsed as a plain success result.
+    /// </summary>
+    public class BTAHttpResponseUpdateDevice : BTABaseHttpResponse<BTAResponseSuccess>
+    {
+        public BTAHttpResponseUpdateDevice(HttpResponse httpResponse) : base(httpResponse)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Bellelin.BTA.HTTP;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services.TaskBased
+{
+	/// <summary>
+	/// Class to store the server's response from a checkWatch request.
+	/// </summary>
+	public class CheckWatchResult : RequestResult<BTAHttpResponseCheckWatch>
+	{
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		/// <param name="httpResponse">
+		/// The instance holding the raw data from the request this result corresponds to.
+		/// </param>
+		public CheckWatchResult(HttpResponse httpResponse)
+		{
+			// Store the raw response.
+			this.Response = new BTAHttpResponseCheckWatch(httpResponse);
+		}
+	}
+}

@@ -1,0 +1,3 @@
+namespace Bellelin.BTA.Services.TaskBased
+{
+}

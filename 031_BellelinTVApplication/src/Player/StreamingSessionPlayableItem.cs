@@ -1,0 +1,24 @@
+using System;
+using Bellelin.Player.API;
+using Bellelin.TV.DomainModel;
+using Bellelin.TV.PlayerIntegration.PlayableItems;
+
+namespace Bellelin.TV.Application.Player
+{
+    public class StreamingSessionPlayableItem : UrlPlayableItem
+    {
+        public virtual IStreamingSession StreamingSession { get; protected set; }
+
+        /// <summary>
+        /// Read from the session on every access; a null session throws NullReferenceException
+        /// here.
+        /// </summary>
+        public override Uri Url => StreamingSession.Url;
+
+        public StreamingSessionPlayableItem(IPlayableItem playableItem, IStreamingSession streamingSession)
+            : base(playableItem, null)
+        {
+            StreamingSession = streamingSession;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Bellelin.TV.Application.Providers
+{
+    /// <summary>
+    /// Raised when a device has to be registered.
+    /// </summary>
+    public delegate void DeviceRegistrationRequiredHandler(object sender, DeviceRegistrationRequiredEventArgs ea);
+}

@@ -1,0 +1,9 @@
+using Bellelin.Core.SessionManagement;
+using Bellelin.Core.SessionManagement.TaskBased;
+
+namespace Bellelin.TV.Application.Providers
+{
+    public partial class ReadOnlySessionProvider : IReadOnlySessionProvider
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Bellelin.Sports.Application.Models;
+using Bellelin.TV.TVBootIntegration.Service;
+using Bellelin.TV.Application.Providers;
+using Bellelin.TV.Application.ResponseModels;
+
+namespace Bellelin.TV.Application.UseCases
+{
+  /// <summary>
+  /// Stub: completes with a null response; the constructor still rejects null dependencies, which
+  /// are never used.
+  /// </summary>
+  [Obsolete("2019/05/10 No longer supported.")]
+  public sealed class RetrieveRedDevilsWorldCupFanArts
+  {
+    private readonly IBootConfigurationSettingsService _BootConfigurationSettingsService;
+    private readonly ILanguageProvider _LanguageProvider;
+
+    public RetrieveRedDevilsWorldCupFanArts(IBootConfigurationSettingsService bootConfigurationSettingsService, ILanguageProvider languageProvider)
+    {
+      _BootConfigurationSettingsService = bootConfigurationSettingsService ?? throw new ArgumentNullException(nameof(bootConfigurationSettingsService));
+      _LanguageProvider = languageProvider ?? throw new ArgumentNullException(nameof(languageProvider));
+    }
+
+    public Task<ResponseModel> Execute()
+    {
+      return Task.FromResult((ResponseModel)null);
+    }
+
+    public class ResponseModel : BaseResponseModel<IList<FanArt>>
+    {
+    }
+  }
+}

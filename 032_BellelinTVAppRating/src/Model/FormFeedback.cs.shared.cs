@@ -1,0 +1,45 @@
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+
+namespace Bellelin.TV.AppRating.Model
+{
+    using Selberio.Core;
+
+    [DataContract]
+    public class FormFeedback : SerializableBase<FormFeedback>, IValidatable
+    {
+        /// <summary>
+        /// Written as xsi:noNamespaceSchemaLocation on the root element of the serialized form.
+        /// </summary>
+        [XmlAttribute(AttributeName = "noNamespaceSchemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
+        public string Schema = "FormFeedback.xsd";
+
+        public string Subject { get; set; }
+
+        public string Message { get; set; }
+
+        public string Email { get; set; }
+
+        public TechnicalInfo TechnicalInfo { get; set; }
+
+        public override void Deserialize(XDocument serialized)
+        {
+            // Throws NullReferenceException when deserialization fails, because the helper returns
+            // null instead of throwing.
+            FormFeedback formFeedback = this.DeserializeFromXDocument(serialized);
+            Subject = formFeedback.Subject;
+            Message = formFeedback.Message;
+            Email = formFeedback.Email;
+            TechnicalInfo = formFeedback.TechnicalInfo;
+        }
+
+        public bool Validate()
+        {
+            // Email is optional; the subject, the message and valid technical info are required.
+            return !string.IsNullOrEmpty(Message) && !string.IsNullOrEmpty(Subject) && TechnicalInfo != null && TechnicalInfo.Validate();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Threading.Tasks;
+
+namespace Bellelin.TV.AVRIntegration.Providers
+{
+    /// <summary>
+    /// Read-only source of the current household id.
+    /// </summary>
+    public interface IReadOnlyHouseHoldProvider
+    {
+        Task<int> GetCurrentHouseHoldId();
+    }
+}

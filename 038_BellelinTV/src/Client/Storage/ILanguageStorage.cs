@@ -1,0 +1,13 @@
+using System.Threading.Tasks;
+using Selberio.Core;
+
+namespace Bellelin.TV.Client.Storage
+{
+	/// <summary>
+	/// Persists the chosen language.
+	/// </summary>
+	public interface ILanguageStorage
+	{
+		Task SetLanguage(Language language);
+	}
+}

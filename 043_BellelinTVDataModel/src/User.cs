@@ -1,0 +1,9 @@
+namespace Bellelin.TV.DataModel {
+    /// <summary>
+    /// User identified only by the id held in the base class.
+    /// </summary>
+    public class User : BaseDataModel, IUser {
+
+        public User(string id) : base(id) { }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using Bellelin.API;
+
+namespace Bellelin.TV.DomainModel
+{
+    /// <summary>
+    /// Success when no error is held; the parameterless constructor yields a success.
+    /// </summary>
+    public class DomainModelResult : IDomainModelResult
+    {
+        private readonly Error _error;
+
+        public DomainModelResult(){}
+
+        /// <summary>
+        /// A null API error maps to a null Error, which the chained constructor rejects with
+        /// ArgumentNullException.
+        /// </summary>
+        public DomainModelResult(API.Error error)
+            : this(error == null ? null : new Error(error) )
+        {
+        }
+
+        public DomainModelResult(Error error)
+        {
+            this._error = error ?? throw new ArgumentNullException(nameof(error));
+        }
+
+        #region Implementation of IDomainModelResult
+
+        Error IDomainModelResult.Error => _error;
+
+        #endregion
+
+        #region Implementation of IResult
+
+        bool IResult.IsSuccessful => _error == null;
+
+        API.Error IResult.Error => _error;
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using Bellelin.TV.Core;
+using Bellelin.Core.Identification;
+
+namespace Bellelin.TV.DomainModel
+{
+	/// <summary>
+	/// Adds a settable Recording link to a streaming session wrapped from the data model.
+	/// </summary>
+	public class RecordingStreamingSession : StreamingSession<Bellelin.TV.DataModel.IRecordingStreamingSession>, IRecordingStreamingSession
+	{
+		public RecordingStreamingSession(Bellelin.TV.DataModel.IRecordingStreamingSession decoratedObject) : base(decoratedObject)
+		{
+		}
+
+		public IRecording Recording { get; set; }
+	}
+}

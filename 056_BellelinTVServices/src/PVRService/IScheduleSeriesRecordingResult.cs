@@ -1,0 +1,12 @@
+using Bellelin.TV.DataModel;
+
+namespace Bellelin.TV.Services.PVRService
+{
+    /// <summary>
+    /// Result holding the newly scheduled series recording.
+    /// </summary>
+    public interface IScheduleSeriesRecordingResult : IServiceResult
+    {
+        ISeriesDetailDataModel SeriesRecording { get; }
+    }
+}

@@ -1,0 +1,5 @@
+[assembly: System.Reflection.AssemblyCompany("Bellelin")]
+[assembly: System.Reflection.AssemblyCopyright("Copyright © 2019, Aug 12 14:16:12")]
+[assembly: System.Reflection.AssemblyVersion("1.0.4.0")]
+[assembly: System.Reflection.AssemblyFileVersion("1.0.4.0")]
+[assembly: System.Reflection.AssemblyInformationalVersion("1.0.4.0")]

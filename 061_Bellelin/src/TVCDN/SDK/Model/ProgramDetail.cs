@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+
+namespace Bellelin.TVCDN.SDK.Model
+{
+    /// <summary>
+    /// Older program record. ProgramType here is a raw string code, where ProgramDetailv2 uses the
+    /// typed ProgramType.
+    /// </summary>
+    public class ProgramDetail
+    {
+        #region [ Constants ]
+
+        /// <summary>
+        /// These names are not applied as DataMember attributes in this class. They only provide
+        /// shared names for other code.
+        /// </summary>
+        public const string PropertyProgramDetailOption = "ProgramDetailOption";
+        public const string PropertyProgramType = "ProgramType";
+        public const string PropertyMPAARating = "MPAARating";
+        public const string PropertyVChipRating = "VChipRating";
+        public const string PropertyExtendedRating = "ExtendedRating";
+
+        #endregion
+
+        #region [ Properties ]
+
+        public virtual string Reference { get; set; }
+
+        public virtual int Id { get; set; }
+
+        public virtual string Title { get; set; }
+
+        public virtual List<ProgramDetailOption> Options { get; set; }
+
+        public virtual List<string> AlternativeSubTitles { get; set; }
+
+        /// <summary>
+        /// Null means the duration was absent, as distinct from a duration of zero.
+        /// </summary>
+        public virtual int? DurationTimeInMinutes { get; set; }
+
+        public virtual string EpisodeTitle { get; set; }
+
+        public virtual string ProgramType { get; set; }
+
+        public virtual List<string> Categories { get; set; }
+
+        public virtual List<string> Subcategories { get; set; }
+
+        public virtual MPAARating MPAARating { get; set; }
+
+        public virtual VChipRating VChipRating { get; set; }
+
+        public virtual int? YearOfRelease { get; set; }
+
+        public virtual string QualityStarRatings { get; set; }
+
+        public virtual string CountryOfOrigin { get; set; }
+
+        public virtual string Director { get; set; }
+
+        public virtual List<string> Descriptions { get; set; }
+
+        public virtual List<string> Actors { get; set; }
+
+        public virtual bool IsBlackAndWhite { get; set; }
+
+        public virtual bool IsTrueHd { get; set; }
+
+        public virtual bool HasSurroundSound { get; set; }
+
+        /// <summary>
+        /// Unlike the v2 model, this interval carries no unit in its name.
+        /// </summary>
+        public virtual int BlacklistInterval { get; set; }
+
+        public virtual bool IsBlacklisted { get; set; }
+
+        public virtual bool IsOTTBlacklisted { get; set; }
+
+        public virtual int OTTBlacklistInterval { get; set; }
+
+        public virtual bool IsMusicVideo { get; set; }
+
+        public virtual string AssetPreviewFileName { get; set; }
+
+        public virtual string MoviePosterFileName { get; set; }
+
+        public virtual string StudioLogoFileName { get; set; }
+
+        public virtual List<ExtendedRating> ExtendedRatingCodes { get; set; }
+
+        public virtual string SourceType { get; set; }
+
+        public virtual string ShowType { get; set; }
+
+        public virtual string SyndicatedEpisodeNumber { get; set; }
+
+        public virtual string AlternateSyndicatedEpisodeNumber { get; set; }
+
+        public virtual string SeriesId { get; set; }
+
+        public virtual string InfoPage { get; set; }
+
+        public virtual bool ForceInfoPageInvocation { get; set; }
+
+        public virtual bool DisableNPVR { get; set; }
+
+        #endregion
+    }
+}

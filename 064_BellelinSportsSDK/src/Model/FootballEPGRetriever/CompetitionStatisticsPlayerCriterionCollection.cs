@@ -1,0 +1,34 @@
+using System.Runtime.Serialization;
+
+namespace Bellelin.Sports.SDK.Model.FootballEPGRetriever
+{
+    /// <summary>
+    /// Wrapper whose only content is the list under the wire name "InnerList".
+    /// </summary>
+    public class CompetitionStatisticsPlayerCriterionCollection
+    {
+        #region Member Variables
+
+        public const string PropertyInnerList = "InnerList";
+
+        #endregion
+
+		#region Properties
+
+        #region ArrayOfCompetitionStatisticsPlayerCriterion
+
+        /// <summary>
+        /// Null when the wrapper arrived without a list.
+        /// </summary>
+        [DataMember(Name = "InnerList")]
+        public ArrayOfCompetitionStatisticsPlayerCriterion ArrayOfCompetitionStatisticsPlayerCriterion
+        {
+            get;
+            set;
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Bellelin.Sports.SDK.Model.News
+{
+  public class ArrayOfVideo : List<Video>
+  {
+    /// <summary>
+    /// Element name of each list entry in the XML.
+    /// </summary>
+    public const string PropertyListItem = "Video";
+  }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Xml.Linq;
+
+using Bellelin.Sports.SDK.Model.FootballEPGRetriever;
+
+namespace Bellelin.Sports.SDK.Parsers
+{
+    /// <summary>
+    /// Maps a prediction result for one match. It has no nested parsers, so it takes no constructor
+    /// dependencies.
+    /// </summary>
+    public class PronosticResultParser : BaseParser, IParser<XElement, PronosticResult>
+    {
+
+        /// <summary>
+        /// Returns null for null input. Every numeric field throws on empty or non-numeric text.
+        /// </summary>
+        public PronosticResult Parse(XElement input)
+        {
+              PronosticResult result = null;
+
+             if (input != null)
+            {
+                result = new PronosticResult();
+
+               foreach (var elem in input.Elements())
+                {
+                    switch (elem.Name.LocalName)
+                    {
+                        case "CompetitionMatchId":
+                            // Parsed as an integer, unlike the string held in
+                            // Program.CompetitionMatchId.
+                            result.CompetitionMatchId = Int32.Parse(elem.Value);
+                            break;
+                        case "TeamHomeId":
+                            result.HomeTeamId = Int32.Parse(elem.Value);
+                            break;
+                        case "TeamAwayId":
+                            result.AwayTeamId = Int32.Parse(elem.Value);
+                            break;
+                        case "TeamHomeLogo":
+                            result.HomeTeamLogo = elem.Value;
+                            break;
+                        case "TeamAwayLogo":
+                            result.AwayTeamLogo = elem.Value;
+                            break;
+                        case "Result":
+                            // Culture-dependent, like every Double.Parse call. "0.75" under a
+                            // comma-decimal culture reads as 75.
+                            result.Result = Double.Parse(elem.Value);
+                            break;
+                        case "TeamHomeShortName":
+                            result.HomeTeamShortName = elem.Value;
+                            break;
+                        case "TeamAwayShortName":
+                            result.AwayTeamShortName = elem.Value;
+                            break;
+                        case "TotalVotes":
+                            result.TotalVotes = Int32.Parse(elem.Value);
+                            break;
+                        case "HasUserVoted":
+                            result.HasUserVoted = Boolean.Parse(elem.Value);
+                            break;
+
+                        default:
+                            // Continue
+                            break;
+                    }
+                }
+
+                foreach (var attr in input.Attributes())
+                {
+                    switch (attr.Name.LocalName)
+                    {
+                        default:
+                            // Continue
+                            break;
+                    }
+                }
+            }
+
+            return result;
+
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Android.Runtime;
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Listeners
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.common.listeners']/interface[@name='ShowAllClickListener']"
+	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/common/listeners/ShowAllClickListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Listeners.IShowAllClickListenerInvoker")]
+	public interface IShowAllClickListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.common.listeners']/interface[@name='ShowAllClickListener']/method[@name='onShowAllClick' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.models.swimlanes.Swimlane']]"
+		[Register ("onShowAllClick", "(Lmobi/valrora/bellelin/pxtvui/models/swimlanes/Swimlane;)V", "GetOnShowAllClick_Lmobi_valrora_bellelin_pxtvui_models_swimlanes_Swimlane_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Listeners.IShowAllClickListenerInvoker, DrabeTec.Droid.Bindings")]
+		void OnShowAllClick (global::Mobi.Valrora.Bellelin.Pxtvui.Models.Swimlanes.Swimlane p0);
+	}
+}

@@ -1,0 +1,17 @@
+using Android.Runtime;
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Skeleton
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.common.skeleton']/interface[@name='SkeletonScreen']"
+	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/common/skeleton/SkeletonScreen", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Skeleton.ISkeletonScreenInvoker")]
+	public interface ISkeletonScreen : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.common.skeleton']/interface[@name='SkeletonScreen']/method[@name='hide' and count(parameter)=0]"
+		[Register ("hide", "()V", "GetHideHandler:Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Skeleton.ISkeletonScreenInvoker, DrabeTec.Droid.Bindings")]
+		void Hide ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.common.skeleton']/interface[@name='SkeletonScreen']/method[@name='show' and count(parameter)=0]"
+		[Register ("show", "()V", "GetShowHandler:Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Skeleton.ISkeletonScreenInvoker, DrabeTec.Droid.Bindings")]
+		void Show ();
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Fenviren.Velrevia.Data.Mappers.Stats.Football {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenviren.velrevia.data.mappers.stats.football']/class[@name='GameStatsMapper']"
+	[global::Android.Runtime.Register ("com/fenviren/velrevia/data/mappers/stats/football/GameStatsMapper", DoNotGenerateAcw=true)]
+	public sealed partial class GameStatsMapper : global::Java.Lang.Object {
+
+		/// <summary>
+		/// Binds this wrapper to the Java class by its JNI name. The string must match exactly, or
+		/// class lookup fails on first use.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenviren/velrevia/data/mappers/stats/football/GameStatsMapper", typeof (GameStatsMapper));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal GameStatsMapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenviren.velrevia.data.mappers.stats.football']/class[@name='GameStatsMapper']/constructor[@name='GameStatsMapper' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe GameStatsMapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A nonzero Handle means a Java object is already attached, so none is created.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				// The local reference from allocation is handed to this wrapper before the Java
+				// constructor runs.
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenviren.velrevia.data.mappers.stats.football']/class[@name='GameStatsMapper']/method[@name='mapFrom' and count(parameter)=1 and parameter[1][@type='com.fenviren.velrevia.data.models.stats.football.GameVelreVia']]"
+		[Register ("mapFrom", "(Lcom/fenviren/velrevia/data/models/stats/football/GameVelreVia;)Lcom/fenviren/velrevia/domain/entity/stats/football/GameInfo;", "")]
+		public unsafe global::Com.Fenviren.Velrevia.Domain.Entity.Stats.Football.GameInfo? MapFrom (global::Com.Fenviren.Velrevia.Data.Models.Stats.Football.GameVelreVia? game)
+		{
+			// Method name plus exact JNI signature. A mismatch makes the call fail at run time.
+			const string __id = "mapFrom.(Lcom/fenviren/velrevia/data/models/stats/football/GameVelreVia;)Lcom/fenviren/velrevia/domain/entity/stats/football/GameInfo;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (game);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				// Takes ownership of the returned local reference; a Java null gives null.
+				return global::Java.Lang.Object.GetObject<global::Com.Fenviren.Velrevia.Domain.Entity.Stats.Football.GameInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Keeps game reachable until the Java call returns, so its reference stays valid.
+				global::System.GC.KeepAlive (game);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,5 @@
+using Com.Syrelor.Kmm.Gaba.Base.Store.Binder;
+
+namespace Com.Syrelor.Kmm.Gaba.Base.Store.Lifecycle;
+
+public partial class LifecycleInputConsumer : IGabaLifecycle;

@@ -1,0 +1,71 @@
+namespace Bellelin.SELTANEX.Services
+{
+    using Bellelin.SELTANEX.Model;
+    using Bellelin.Core.HTTP1_1;
+
+    /// <summary>
+    /// Typed HTTP response for the registration update; the payload is the generic success model,
+    /// not a call-specific one.
+    /// </summary>
+    public class SELTANEXHttpResponseUpdateSTBRegistrationInfo : SELTANEXBaseHttpResponse<SELTANEXResponseSuccess>
+    {
+        public SELTANEXHttpResponseUpdateSTBRegistrationInfo(HttpResponse httpResponse)
+            : base(httpResponse)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Parameters for updating set-top-box registration info; the only own content is the optional
+    /// XML body document.
+    /// </summary>
+    public class UpdateSTBRegistrationInfoRequestParameters : ApplicationAreaSpecificRequestParameters
+    {
+
+        public UpdateSTBRegistrationInfoRequestParameters(Bellelin.SELTANEX.Managers.INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
+            : base(networkTypeSpecificRequestParameters)
+        {
+
+        }
+
+        /// <summary>
+        /// When left null, the body falls back to the base class body.
+        /// </summary>
+        public SELTANEXDocUpdateSTBRegistrationInfo DocumentUpdateSTBRegistrationInfo { get; set; }
+
+        /// <summary>
+        /// Serializes the document to XML text; without a document the base body is returned
+        /// instead.
+        /// </summary>
+        public override string ToBodyString()
+        {
+            if (DocumentUpdateSTBRegistrationInfo != null)
+            {
+                var xml = DocumentUpdateSTBRegistrationInfo.Serialize(DocumentUpdateSTBRegistrationInfo);
+
+                return xml.ToString();
+            }
+            else
+            {
+                return base.ToBodyString();
+            }
+        }
+    }
+
+
+    /// <summary>
+    /// Wraps the HTTP reply of the registration update call in its typed response.
+    /// </summary>
+    public class UpdateSTBRegistrationInfoResult : RequestResult<SELTANEXHttpResponseUpdateSTBRegistrationInfo>
+    {
+        public UpdateSTBRegistrationInfoResult(HttpResponse httpResponse)
+            : base(httpResponse)
+        {
+        }
+
+        protected override SELTANEXHttpResponseUpdateSTBRegistrationInfo GetSELTANEXHttpResponse(HttpResponse httpResponse)
+        {
+            return new SELTANEXHttpResponseUpdateSTBRegistrationInfo(httpResponse);
+        }
+    }
+}

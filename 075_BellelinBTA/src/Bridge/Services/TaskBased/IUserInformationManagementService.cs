@@ -1,0 +1,21 @@
+using Bellelin.Core.HTTP1_1;
+using Bellelin.Core.Results.TaskBased;
+
+namespace Bellelin.BTA.Bridge.Services.TaskBased
+{
+    using Bellelin.BTA.Services;
+    using System.Threading.Tasks;
+
+    /// <summary>
+    /// Provides access to User Information Management service 
+    /// </summary>
+    public interface IUserInformationManagementService
+    {
+        /// <summary>
+        /// User Information and Management (User Information and Management related requests)
+        /// </summary>
+        /// <param name="requestParameters">Request parameters.</param>
+        /// <returns>User Information and Management</returns>
+        Task<GetUserAccountInfoResult> GetUserAccountInfo(GetUserAccountInfoRequestParameters requestParameters);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Bellelin.BTA.Model
+{
+    /// <summary>
+    /// Distinguishes the set-top box area from the companion-device area.
+    /// </summary>
+    public enum ApplicationArea
+    {
+        STB,
+        CPD,
+    }
+}

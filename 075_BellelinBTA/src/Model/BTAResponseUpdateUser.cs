@@ -1,0 +1,9 @@
+namespace Bellelin.BTA.Model
+{	
+    /// <summary>
+    /// BTAResponseUpdateUser
+    /// </summary>
+	public class BTAResponseUpdateUser : BaseBTAResponse
+    {
+    }
+}

@@ -1,0 +1,31 @@
+using Bellelin.BTA.Model;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services
+{
+    public class GetSeriesRecordingListRequestParameters : ApplicationAreaSpecificRequestParameters
+    {
+        public GetSeriesRecordingListRequestParameters()
+        {
+        }
+        public GetSeriesRecordingListRequestParameters(INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters
+            )
+            : base(networkTypeSpecificRequestParameters)
+        {
+        }
+
+        /// <summary>
+        /// Paging and filter parameters only; no auth parameters are added and there is no body
+        /// document.
+        /// </summary>
+        public override string ToQueryString()
+        {
+            string text = base.ToQueryString();
+            text = AddContentTypesToQueryString(text);
+            text = AddHowManyToQueryString(text);
+            text = AddLimitToQueryString(text);
+            text = AddStartIndexToQueryString(text);
+            return AddExcludeExtendedRatingCodesToQueryString(text);
+        }        
+    }
+}

@@ -1,0 +1,21 @@
+using Bellelin.BTA.Core.Connectivity.HTTP;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services.TaskBased
+{
+    public class GetSTBRegistrationInfoResult : RequestResult<BTAHttpResponseGetSTBRegistrationInfo>
+    {
+        public GetSTBRegistrationInfoResult(HttpResponse httpResponse) : base(httpResponse)
+        {
+        }
+
+        /// <summary>
+        /// Supplies the typed wrapper the base RequestResult builds from the raw set-top-box
+        /// registration-info response.
+        /// </summary>
+        protected override BTAHttpResponseGetSTBRegistrationInfo GetBTAHttpResponse(HttpResponse httpResponse)
+        {
+            return new BTAHttpResponseGetSTBRegistrationInfo(httpResponse);
+        }
+    }
+}

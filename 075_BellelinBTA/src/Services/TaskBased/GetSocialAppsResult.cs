@@ -1,0 +1,21 @@
+using Bellelin.BTA.Core.Connectivity.HTTP;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services.TaskBased
+{
+    public class GetSocialAppsResult : RequestResult<BTAHttpResponseGetSocialApps>
+    {
+        public GetSocialAppsResult(HttpResponse httpResponse) : base(httpResponse)
+        {
+        }
+
+        /// <summary>
+        /// Supplies the typed wrapper the base RequestResult builds from the raw social-apps
+        /// response.
+        /// </summary>
+        protected override BTAHttpResponseGetSocialApps GetBTAHttpResponse(HttpResponse httpResponse)
+        {
+            return new BTAHttpResponseGetSocialApps(httpResponse);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Bellelin.BTA.Core.Connectivity.HTTP;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services.TaskBased
+{
+    public class GetTMInfoResult : RequestResult<BTAHttpResponseGetTMInfo>
+    {
+        public GetTMInfoResult(HttpResponse httpResponse) : base(httpResponse)
+        {
+        }
+
+        /// <summary>
+        /// Supplies the typed wrapper the base RequestResult builds from the raw TMInfo response.
+        /// </summary>
+        protected override BTAHttpResponseGetTMInfo GetBTAHttpResponse(HttpResponse httpResponse)
+        {
+            return new BTAHttpResponseGetTMInfo(httpResponse);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Bellelin.BTA.Core.Connectivity.HTTP;
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.BTA.Services.TaskBased
+{
+    public class UpdateSTBRegistrationInfoResult : RequestResult<BTAHttpResponseUpdateSTBRegistrationInfo>
+    {
+        public UpdateSTBRegistrationInfoResult(HttpResponse httpResponse) : base(httpResponse)
+        {
+        }
+
+        /// <summary>
+        /// Supplies the typed wrapper the base RequestResult builds from the raw set-top-box
+        /// registration-update response.
+        /// </summary>
+        protected override BTAHttpResponseUpdateSTBRegistrationInfo GetBTAHttpResponse(HttpResponse httpResponse)
+        {
+            return new BTAHttpResponseUpdateSTBRegistrationInfo(httpResponse);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Bellelin.Core.CommandPattern
+{
+    public interface ICommand
+    {
+        /// <summary>
+        /// Runs the command.
+        /// </summary>
+        void Execute();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Bellelin.Core.CommandPattern
+{
+    public interface IExecutionCapable
+    {
+        /// <summary>
+        /// Tells whether Execute may run now.
+        /// </summary>
+        bool CanExecute();
+    }
+}

@@ -1,0 +1,31 @@
+namespace Bellelin.Core.ComponentSelection
+{
+    /// <summary>
+    /// Routes the interface call to a protected method so that subclasses implement only
+    /// SelectComponent.
+    /// </summary>
+    public abstract class BaseComponentSelector<TComponent> : IComponentSelector<TComponent>
+    {
+        TComponent IComponentSelector<TComponent>.SelectComponent()
+        {
+            var selectedComponent = SelectComponent();
+            return selectedComponent;
+        }
+
+        protected abstract TComponent SelectComponent();
+    }
+
+    /// <summary>
+    /// Same as the context-free variant, with the caller's context passed straight through.
+    /// </summary>
+    public abstract class BaseComponentSelector<TComponent, TContext> : IComponentSelector<TComponent, TContext>
+    {
+        TComponent IComponentSelector<TComponent, TContext>.SelectComponent(TContext context)
+        {
+            var selectedComponent = SelectComponent(context);
+            return selectedComponent;
+        }
+
+        protected abstract TComponent SelectComponent(TContext context);
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Bellelin.Core.Conversion;
+using Bellelin.Core.Diagnostics.TaskBased;
+using Tuple = System.Tuple;
+
+namespace Bellelin.Core.Diagnostics.Tracing.TaskBased
+{
+	/// <summary>
+	/// Serializes each trace to a string and passes it to the log service.
+	/// </summary>
+	public class LoggingTraceListener :
+		BaseTraceListener
+	{
+		public LoggingTraceListener(
+			ILogService<string> logService, IConverter<OperationTrace, string> traceSerializer)
+		{
+			this.LogService = logService ?? throw new ArgumentNullException(nameof(logService));
+			this.TraceSerializer = traceSerializer ?? throw new ArgumentNullException(nameof(traceSerializer));
+		}
+		/// <summary>
+		/// By default traces are written as JSON, with both length limits set to ushort.MaxValue
+		/// (65535 characters).
+		/// </summary>
+		public LoggingTraceListener(ILogService<string> logService) : this(logService, _DefaultJsonConverter.Value) { }
+
+		protected override Task ReportTrace(OperationTrace operationTrace, CancellationToken? cancellationToken)
+		{
+			return this.LogService.Log(this.TraceSerializer.Convert(operationTrace), cancellationToken);
+		}
+
+		protected virtual ILogService<string> LogService { get; }
+		protected virtual IConverter<OperationTrace, string> TraceSerializer { get; }
+
+		private const ushort DefaultArgumentLengthLimit = ushort.MaxValue;
+		private const ushort DefaultReturnValueLengthLimit = ushort.MaxValue;
+		/// <summary>
+		/// One shared converter is created lazily. PublicationOnly means parallel first calls may
+		/// each build one, but only one instance is kept.
+		/// </summary>
+		private static readonly Lazy<IConverter<OperationTrace, string>>
+			_DefaultJsonConverter =
+				new Lazy<IConverter<OperationTrace, string>>(() => new DelegateOrientedConverter<OperationTrace, string>(trace => ((IConverter<OperationTrace, SELTEREL.JSON.IJsonValue>)new OperationTraceToJsonConverter(DefaultArgumentLengthLimit, DefaultReturnValueLengthLimit)).Convert(trace).Stringify()), LazyThreadSafetyMode.PublicationOnly);
+	}
+}

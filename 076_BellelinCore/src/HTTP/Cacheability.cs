@@ -1,0 +1,14 @@
+namespace Bellelin.Core.HTTP
+{
+    /// <summary>
+    /// Ordered from the strictest to the most permissive; the two middle values defer to an
+    /// explicit setting.
+    /// </summary>
+    public enum Cacheability
+    {
+        Forbidden,
+        ForbiddenUnlessExplicitlyAllowed,
+        AllowedUnlessExplicitlyForbidden,
+        Allowed,
+    }
+}

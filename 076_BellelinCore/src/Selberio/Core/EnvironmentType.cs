@@ -1,0 +1,15 @@
+namespace Selberio.Core
+{
+    /// <summary>
+    /// Undefined is the zero default. Settings treats it as "not yet set" and as the fallback
+    /// level.
+    /// </summary>
+    public enum EnvironmentType
+    {
+        Undefined,
+        PROD,
+        UAT,
+        ITT,
+        DEV
+    }
+}

@@ -1,0 +1,18 @@
+namespace Bellelin.Streaming.API.InformationModel
+{
+    /// <summary>
+    /// Defines values of device types that are using Air or display the Air services
+    /// </summary>
+    public enum ClientType
+    {
+        /// <summary>
+        /// Value for Bellelin decoder
+        /// </summary>
+        Managed = 0,
+
+        /// <summary>
+        /// Value for non Bellelin devices
+        /// </summary>
+        Unmanaged = 1,
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Threading.Tasks;
+using Bellelin.Core.Runnable;
+
+namespace Bellelin.Core.Timers.TaskBased
+{
+    /// <summary>
+    /// Repeats Operation until stopped, pausing Interval after each run finishes, so runs never
+    /// overlap and the period is run time plus Interval.
+    /// </summary>
+    public class PeriodicTimer : IRunnable
+    {
+        private bool _isRunning = false;
+
+        public PeriodicTimer(TimeSpan interval, Func<Task> operation)
+        {
+            Interval = interval;
+            Operation = operation ?? throw new ArgumentNullException(nameof(operation));
+        }
+
+        protected TimeSpan Interval { get; }
+        protected Func<Task> Operation { get; }
+
+        protected async Task Run()
+        {
+            // The flag is checked only between cycles, so Stop ends the loop after the current run
+            // and pause, not mid-run.
+            while (_isRunning)
+            {
+                await Operation().ConfigureAwait(continueOnCapturedContext: false);
+                await Task.Delay(Interval).ConfigureAwait(continueOnCapturedContext: false);
+            }
+        }
+
+        protected void Start()
+        {
+            _isRunning = true;
+            // Run is not awaited; Start returns at once and exceptions from Operation end the loop
+            // unobserved.
+            Run();
+        }
+
+        protected void Stop()
+        {
+            _isRunning = false;
+        }
+
+        void IRunnable.Start()
+        {
+            Start();
+        }
+
+        void IRunnable.Stop()
+        {
+            Stop();
+        }
+    }
+}

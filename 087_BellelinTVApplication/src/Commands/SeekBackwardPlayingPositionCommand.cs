@@ -1,0 +1,50 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Bellelin.Core;
+using Bellelin.Player.API;
+using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using Bellelin.TV.Messages;
+
+namespace Bellelin.TV.Application.Commands
+{
+    public class SeekBackwardPlayingPositionCommandOptions
+    {
+        public IMediaSeekControllable Player { get; set; }
+
+        public TimeSpan Position { get; set; }
+    }
+
+    /// <summary>
+    /// Moves the playing position back by the given amount and publishes the matching user control
+    /// event.
+    /// </summary>
+    public class SeekBackwardPlayingPositionCommand : EventFirstSendingCommand<SeekBackwardPlayingPositionCommandOptions, IResult>
+    {
+        public SeekBackwardPlayingPositionCommand(IPublisher eventBus) : base(eventBus)
+        {
+        }
+
+        /// <summary>
+        /// The amount is not checked here, so a zero span is passed to the player unchanged.
+        /// </summary>
+        protected override bool CanExecute(SeekBackwardPlayingPositionCommandOptions parameter)
+        {
+            return parameter?.Player != null;
+        }
+
+        protected override Task<IResult> ExecuteCommand(SeekBackwardPlayingPositionCommandOptions parameter, CancellationToken? cancellationToken)
+        {
+            return parameter.Player.SeekBackward(parameter.Position);
+        }
+
+        /// <summary>
+        /// The published event repeats the same span given to the player, so listeners see what the
+        /// user asked for.
+        /// </summary>
+        protected override Task PublishEvent(SeekBackwardPlayingPositionCommandOptions context, CancellationToken? cancellationToken)
+        {
+            return EventBus.Publish(new UserRequestsPlayerControlContext { Action = PlayerControlAction.SeekBackward, Position = context.Position }, cancellationToken);
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using Bellelin.Authorization.IAM;
+using Bellelin.Core.Serialization;
+using Bellelin.Core.Time;
+using Bellelin.TV.DataCollection.API;
+using SELTEREL.JSON;
+
+namespace Bellelin.TV.Application.DataCollection
+{
+	/// <summary>
+	/// Base analytics event serialized by data contract; the JSON member names are the wire format
+	/// expected by the collector.
+	/// </summary>
+	[System.Runtime.Serialization.DataContract]
+	public class EventMessage
+	: SELTEREL.JSON.ISerializable<IJsonValue>,
+		IMessage
+	{
+		/// <summary>
+		/// Uses local time, not UTC, when the event is created.
+		/// </summary>
+		public EventMessage()
+		{
+			Time = DateTime.Now;
+		}
+
+		DataType IMessage.DataType =>
+			DataType.Event;
+
+        [System.Runtime.Serialization.DataMember(Name="event_type")]
+        public virtual String Type
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="event_cat")]
+        public virtual String Category
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="action_type")]
+        public virtual String Action
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="mac")]
+        public virtual String Mac
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="hw_type")]
+        public virtual String HardwareType
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="device_name")]
+        public virtual String DeviceName
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="client_software_version_APP")]
+        public virtual String AppVersion
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMember(Name="client_software_version_CC")]
+        public virtual String CCVersion
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Not serialized directly; it is written only through the Timestamp setter.
+        /// </summary>
+        [System.Runtime.Serialization.IgnoreDataMember]
+        protected virtual DateTime Time
+	    {
+	        get;
+	        set;
+	    }
+	    /// <summary>
+	    /// Write-only, so it is filled on deserialization but never emitted; converts Unix seconds,
+	    /// e.g. 60 gives one minute after the epoch.
+	    /// </summary>
+	    [System.Runtime.Serialization.DataMember(Name="event_time")]
+	    public virtual long Timestamp
+	    {
+	        set { Time = DateTimeExtensions.FromUnixTimeSeconds(default(DateTime), value); }
+	    }
+
+	    public virtual string Serialize()
+		{
+			return this.SerializeToJson(null);
+		}
+
+		/// <summary>
+		/// The deserialized result is discarded, so this instance's properties are not changed.
+		/// </summary>
+		public virtual void Deserialize(string json)
+		{
+			json.DeserializeFromJson<EventMessage>(null);
+		}
+
+        /// <summary>
+        /// Round-trips through a JSON string to build the JSON value tree.
+        /// </summary>
+        IJsonValue SELTEREL.JSON.ISerializable<IJsonValue>.Serialize()
+        {
+            return new JsonReader(new System.IO.StringReader(Serialize())).ReadObject();
+        }
+
+        void SELTEREL.JSON.ISerializable<IJsonValue>.Deserialize(IJsonValue serialized)
+        {
+            Deserialize(serialized.Stringify());
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Bellelin.TV.Application.Providers
+{
+    using System.Threading.Tasks;
+    using TvConfig = TV.DrabeTec.ConfigurationService.Client.Model;
+
+    /// <summary>
+    /// Supplies the concurrent streaming configuration settings.
+    /// </summary>
+    public interface ICSCConfigurationProvider
+    {
+        Task<TvConfig.ConcurrentStreamingConfigurationSettings> GetConfiguration();
+    }
+}

@@ -1,0 +1,28 @@
+namespace Bellelin.TV.Application.Services
+{
+    /// <summary>
+    /// Represents the response of the user when clicking on rated dialog.
+    /// </summary>
+    public enum AppRatedResponseType
+    {
+        /// <summary>
+        /// Clicked on dismiss button
+        /// </summary>
+        Dismissed = 0,
+
+        /// <summary>
+        /// Clicked on snooze button
+        /// </summary>
+        Snoozed = 1,
+
+        /// <summary>
+        /// Suspending from rating the app for a specific time
+        /// </summary>
+        Suspended = 2,
+
+        /// <summary>
+        /// Failed to do any of the choices
+        /// </summary>
+        Failed = 3
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using Bellelin.BTA.Model;
+using Bellelin.BTA.SDK.Semantics.LocalSwimlaneSemantics;
+using Bellelin.Core;
+using Bellelin.Core.Container;
+using Bellelin.TV.BEPContentManagement.Containers;
+
+namespace Bellelin.TV.BEPContentManagement.Model
+{
+	/// <summary>
+	/// Identifies the start tile of a swimlane by the swimlane external ID, tile name and image,
+	/// plus the base fields. The hub response in Item1 is ignored.
+	/// </summary>
+	internal class StartTileIdentifier : BEPTileIdentifier, IEquatable<StartTileIdentifier>, IContainer<Tuple<BTAResponseGetNte2Hub, T_SwimlaneDef, StartTile>>
+	{
+		private readonly Tuple<BTAResponseGetNte2Hub, T_SwimlaneDef, StartTile> _BtaData;
+
+		internal StartTileIdentifier(Tuple<BTAResponseGetNte2Hub, T_SwimlaneDef, StartTile> btaData, UILanguage language, Screen screenType) : base(language, screenType)
+		{
+			_BtaData = btaData ?? throw new ArgumentNullException(nameof(btaData));
+		}
+
+		protected virtual bool Equals(StartTileIdentifier other)
+		{
+			StartTile tile = _BtaData.Item3;
+			// otherTile is null only when other is null.
+			StartTile otherTile = other != null ? other._BtaData.Item3 : null;
+
+			return base.Equals(other) &&
+			       (_BtaData.Item2.ExternalID == other._BtaData.Item2.ExternalID && 
+			        tile.Name.Equals(otherTile.Name) &&
+			        tile.Image == otherTile.Image);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return Equals(obj as StartTileIdentifier);
+		}
+
+		bool IEquatable<StartTileIdentifier>.Equals(StartTileIdentifier other)
+		{
+			return Equals(other);
+		}
+
+		public override int GetHashCode()
+		{
+			// Leaving the swimlane ID out of the hash is consistent, since Equals still compares
+			// it.
+			return this.GetValueBasedHashCode(base.GetHashCode(), _BtaData.Item3.Name, _BtaData.Item3.Image);
+		}
+
+		Tuple<BTAResponseGetNte2Hub, T_SwimlaneDef, StartTile> IContainer<Tuple<BTAResponseGetNte2Hub, T_SwimlaneDef, StartTile>>.ContainedItem => _BtaData;
+	}
+}

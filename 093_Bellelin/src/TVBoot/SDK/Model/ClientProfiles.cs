@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Bellelin.TVBoot.SDK.Model
+{
+	public class ClientProfiles : List<ClientProfile>
+	{
+		public const string PropertyListItem = @"ClientProfile";
+	}
+}

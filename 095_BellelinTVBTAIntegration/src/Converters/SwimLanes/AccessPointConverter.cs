@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Bellelin.TV.BTAIntegration.Converters.SwimLanes
+{
+    using Bellelin.BTA.Model;
+    using Bellelin.Core.Conversion;
+    using Bellelin.TV.BTAIntegration.Model;
+    using AccesspointType = Bellelin.BTA.Model.AccesspointType;
+
+    public class AccessPointConverter : BaseConverter<T_Accesspoint, AccessPointData>
+    {
+        private readonly IConverter<AccesspointType, Model.AccesspointType> _AccesspointTypeConverter;
+
+        public AccessPointConverter(IConverter<AccesspointType, Model.AccesspointType> accesspointTypeConverter)
+        {
+            this._AccesspointTypeConverter = accesspointTypeConverter ?? throw new ArgumentNullException(nameof(accesspointTypeConverter));
+        }
+
+        /// <summary>
+        /// A null source throws, and so do null ApSwimLanes or a ListSort that is not an integer.
+        /// </summary>
+        protected override AccessPointData Convert(T_Accesspoint source)
+        {
+            AccessPointData result = new AccessPointData()
+            {
+                Id = source.ExternalId,
+                Type = this._AccesspointTypeConverter.Convert(source.AccesspointType),
+                DisplayNames = source.DisplayNames?.ToDictionary(displayName => Selberio.Core.Language.Languages.FirstOrDefault(l => l.ISOName == displayName.Language), displayName => displayName.Name),
+                Posters = source.ApPosters?.ToDictionary(poster => Selberio.Core.Language.Languages.FirstOrDefault(l => l.ISOName == poster.Language), poster => poster.Name),
+                SwimLaneIds = source.ApSwimLanes
+                    .OrderBy(slRef => int.Parse(slRef.ListSort))
+                    .Select(slRef => slRef.Ref).ToList(),
+                Genres = source.SuperGenres == null ? null : new HashSet<string>(source.SuperGenres)
+            };
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Bellelin.TV.Client.Utilities
+{
+    /// <summary>
+    /// Flags, so filters combine with OR; None (0) selects no availability class.
+    /// </summary>
+    [Flags]
+    public enum RecordingAvailabilityFilter
+    {
+        None = 0,
+        LastChance = 1 << 0,
+        ShortTerm = 1 << 1,
+        LongTerm = 1 << 2
+    }
+}

@@ -1,0 +1,12 @@
+#nullable enable
+
+namespace Microsoft.CodeAnalysis
+{
+	/// <summary>
+	/// Marks types embedded into this assembly only.
+	/// </summary>
+	internal
+	sealed class EmbeddedAttribute : global::System.Attribute
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Bellelin.TV.DataCollection.Providers
+{
+    /// <summary />
+    public abstract class EventCounterValueStorageProviderBase: CounterValueStorageProviderBase
+    {   
+    }
+}

@@ -1,0 +1,39 @@
+namespace Bellelin.TV.DataModel
+{
+	/// <summary>
+	/// Members take implicit values from 0 upwards; inserting or reordering members shifts every
+	/// later code, so add new ones at the end.
+	/// </summary>
+	public enum ErrorCode
+	{
+		/// <summary>
+		/// Undefined is 0, the default for an Error whose Code was never set.
+		/// </summary>
+		Undefined,
+		SystemError,
+		CommunicationError,
+		AuthenticationError,
+		SubscriptionMissing,
+		BroadCastNotReplayable,
+		/// <summary>
+		/// Occurs when trying to retrieve content while the content is not allowed at the curren location.
+		/// </summary>
+		ContentIsNotAllowedAtThisLocation,
+		/// <summary>
+		/// Occurs when there is no location available.
+		/// </summary>
+		GeolocationLocationMissing,
+		GeolocationFraud,
+		DeviceAlreadyRegistered,
+		DuplicateDeviceName,
+		MaximumNumberOfDevicesReached,
+		DeviceRegistrationRestrictedDuringGracePeriod,
+		ResourceNotFound,
+		MaximumNumberOfStreamInstancesReached,
+		TemporaryAccessRestrictionForThisAccount,      
+		InvalidPin,
+		NoResourceFoundForGivenStreamingConfigurations,
+		AccountNotFound,
+		AccountIsInactive
+	}
+}

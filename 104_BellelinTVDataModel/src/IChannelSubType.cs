@@ -1,0 +1,7 @@
+namespace Bellelin.TV.DataModel
+{
+	public interface IChannelSubType
+	{
+		string Name { get; }
+	}
+}

@@ -1,0 +1,9 @@
+using Bellelin.Core.Identification;
+
+namespace Bellelin.TV.DataModel
+{
+	public interface IChannelType : IBaseDataModel
+	{
+		string Name { get; }
+	}
+}

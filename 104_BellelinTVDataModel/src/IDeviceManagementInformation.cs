@@ -1,0 +1,7 @@
+namespace Bellelin.TV.DataModel
+{
+	public interface IDeviceManagementInformation
+	{
+		int MaximumNumberOfStreamingDevicesAllowed { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Bellelin.TV.DataModel
+{
+	public interface IRole
+	{
+		string Name { get; }
+	}
+}

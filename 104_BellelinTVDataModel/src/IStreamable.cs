@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Bellelin.TV.DataModel
+{
+	public interface IStreamable
+	{
+		ICollection<IMediaConfiguration> AvailableConfigurations { get; }
+	}
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Bellelin.TV.DomainModel;
+using Bellelin.TV.DomainModelServiceDefinition;
+
+namespace Bellelin.TV.DomainModelServices
+{
+    public interface IRecordingService
+    {
+        Task<IDomainModelResult<ICollection<IRecording>>> GetUsersRecordings(RecordingsFilter filter, bool groupItems, SortDirection direction, CancellationToken? token = default(CancellationToken?));
+
+        /// <summary>
+        /// The number of returned items is capped at limit.
+        /// </summary>
+        Task<IDomainModelResult<ICollection<IRecording>>> GetLatestRecordings(RecordingsFilter filter, bool groupItems, SortDirection direction, int limit, CancellationToken? token = default(CancellationToken?));
+
+        /// <summary>
+        /// Finds recordings related to the given one, narrowed by the same filter kind.
+        /// </summary>
+        Task<IDomainModelResult<ICollection<IRecording>>> GetRelatedRecordings(RecordingsFilter filter, IRecording recording, SortDirection direction, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<IRecording>> GetRecording(string id, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<ICollection<IRecording>>> GetRecordingsByAiringId(string airingId, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<IRecording>> UpdateRecording(IRecording recording, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<IList<IRecordingQuota>>> GetRecordingQuotaList(IUser user, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<IRecording>> ScheduleRecording(IAiring airing, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<IRecording>> UnscheduleRecording(IRecording recording, CancellationToken? token = default(CancellationToken?));
+
+        Task<IDomainModelResult<IRecording>> DeleteRecording(IRecording recording, CancellationToken? token = default(CancellationToken?));
+
+        /// <summary>
+        /// Removes several recordings in one call and returns those that were deleted.
+        /// </summary>
+        Task<IDomainModelResult<IEnumerable<IRecording>>> DeleteRecordings(IEnumerable<IRecording> recordings, CancellationToken? cancellationToken = default(CancellationToken?));
+
+        /// <summary>
+        /// Raised with a RecordingChange so listeners can refresh without polling.
+        /// </summary>
+        event EventHandler<RecordingChangedEventArgs> RecordingChanged;
+    }
+
+    /// <summary>
+    /// Bit values that combine: Executed = 2 | 4 = 6, All = 6 | 1 = 7. There is no [Flags]
+    /// attribute, so ToString does not split combined values into their names.
+    /// </summary>
+    public enum RecordingsFilter
+    {
+        None = 0,
+        Planned = (1 << 0),
+        Ongoing = (1 << 1),
+        Finished = (1 << 2),
+
+        Executed = Ongoing | Finished,
+        All = Executed | Planned
+    }
+
+    public enum SortDirection
+    {
+        Ascending,
+        Descending
+    }
+}

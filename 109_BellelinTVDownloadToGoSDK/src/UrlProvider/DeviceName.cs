@@ -1,0 +1,17 @@
+namespace Bellelin.TV.DownloadToGo.SDK.UrlProvider
+{
+	using System;
+
+	/// <summary>
+	/// Only null is rejected; an empty name is allowed.
+	/// </summary>
+	public class DeviceName
+	{
+		internal DeviceName(string value)
+		{
+			Value = value ?? throw new ArgumentNullException(nameof(value));
+		}
+
+		public string Value { get; }
+	}
+}

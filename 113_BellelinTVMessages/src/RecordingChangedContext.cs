@@ -1,0 +1,34 @@
+using Bellelin.TV.Messages.Model;
+
+namespace Bellelin.TV.Messages
+{
+    public class RecordingChangedContext : AppEventContext
+    {
+        /// <summary>
+        /// May describe a recording that no longer exists when ChangeType is Removed.
+        /// </summary>
+        public Recording Recording { get; set; }
+        public RecordingChangeType ChangeType { get; set; }
+    }
+
+    /// <summary>
+    /// Shared with RecordingsForAiringUpdatedContext, so new values affect both messages.
+    /// </summary>
+    public enum RecordingChangeType
+    {
+        /// <summary>
+        /// Recording was added (scheduled)
+        /// </summary>
+        Added,
+
+        /// <summary>
+        /// Recording was removed (manually, or because watched completely, or because of low disk)
+        /// </summary>
+        Removed,
+
+        /// <summary>
+        /// Recording was updated (example: WatchedDuration, ...)
+        /// </summary>
+        Updated,
+    }
+}

@@ -1,0 +1,34 @@
+using Bellelin.TV.Messages.Model;
+
+namespace Bellelin.TV.Messages
+{
+    public class SeriesDetailChangedContext : AppEventContext
+    {
+        /// <summary>
+        /// Holds the series state after the change named by ChangeType.
+        /// </summary>
+        public SeriesDetail SeriesDetailDataModel { get; set; }
+        public SeriesDetailChangeType ChangeType { get; set; }
+    }
+
+    /// <summary>
+    /// Updated covers changes to settings such as EpisodesToKeep.
+    /// </summary>
+    public enum SeriesDetailChangeType
+    {
+        /// <summary>
+        /// SeriesDetail was scheduled
+        /// </summary>
+        Scheduled,
+
+        /// <summary>
+        /// SeriesDetail was updated (example: EpisodesToKeep, ...)
+        /// </summary>
+        Updated,
+
+        /// <summary>
+        /// SeriesDetail was unscheduled
+        /// </summary>
+        Unscheduled
+    }
+}

@@ -1,0 +1,31 @@
+using Bellelin.Core.BLOBTransfer;
+using Bellelin.TV.Media;
+using Bellelin.TV.Model;
+using System.Collections.Generic;
+
+namespace Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model
+{
+    /// <summary>
+    /// This groups one media transfer with any number of poster and background image transfers,
+    /// together with the resulting downloaded content.
+    /// </summary>
+    public interface IDownload
+    {
+        #region Properties
+
+        DownloadIdentifier Identifier { get; }
+
+        Transfer<MediaResource, MediaResource> MediaTransfer { get; }
+
+        /// <summary>
+        /// These are sequences, so there may be zero image transfers or several.
+        /// </summary>
+        IEnumerable<Transfer<ImageResource, ImageResource>> PosterTransfers { get; }
+
+        IEnumerable<Transfer<ImageResource, ImageResource>> BackgroundImageTransfers { get; }
+
+        DownloadedMediaContent DownloadedMediaContent { get; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+namespace Bellelin.TV.Search.API
+{
+    public class FreeTextSearchSelector : SearchSelector
+    {
+        /// <summary>
+        /// Protected, so only derived selectors can create one; name and value pass straight to the
+        /// base.
+        /// </summary>
+        protected FreeTextSearchSelector(string name, string value): base(name, value)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace Bellelin.TV.UserConsent.SDK.API.Model
+{
+    /// <summary>
+    /// Wraps a non-null consent id string; an empty string is still accepted.
+    /// </summary>
+    public class ConsentId
+    {
+        public ConsentId(string value)
+        {
+            Value = value ?? throw new ArgumentNullException(nameof(value));
+        }
+
+        public string Value { get; }
+    }
+}

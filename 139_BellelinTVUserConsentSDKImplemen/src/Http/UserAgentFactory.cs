@@ -1,0 +1,29 @@
+namespace Bellelin.TV.UserConsent.SDK.Implementation.Http
+{
+	using System;
+	using System.Threading;
+	using System.Threading.Tasks;
+	using API.Model;
+	using Core;
+	using Core.Extensions;
+	using Core.HTTP1_1;
+	using Core.Providers.TaskBased;
+
+	/// <summary>
+	/// Builds the header that identifies the client product, version and device on outgoing
+	/// requests.
+	/// </summary>
+	public static class UserAgentFactory
+	{
+		internal static async Task<HttpHeader> CreateUserAgentHeaderAsync(IValueProvider<DrabetecVersion> drabetecVersionProvider, CancellationToken? token = null)
+		{
+			var drabetecVersion = await drabetecVersionProvider.GetValue(token);
+			var xDrabetecVersionHeaderName = "X-DRABETEC-VERSION";
+			// Five fields joined by "/" in fixed order: product, client version, platform OS,
+			// device type, OS version.
+			var xDrabetecVersionHeaderValue = $"{drabetecVersion.ClientProduct}/{drabetecVersion.ClientVersion}/{drabetecVersion.PlatformOs}/{drabetecVersion.DeviceType}/{drabetecVersion.OsVersion}";
+			var xDrabetecVersionHeader = new HttpHeader(xDrabetecVersionHeaderName, xDrabetecVersionHeaderValue);
+			return xDrabetecVersionHeader;
+		}
+	}
+}

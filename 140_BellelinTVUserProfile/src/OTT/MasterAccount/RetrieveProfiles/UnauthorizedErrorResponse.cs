@@ -1,0 +1,14 @@
+using Bellelin.Core.HTTP1_1;
+
+namespace Bellelin.TV.UserProfile.OTT.MasterAccount.RetrieveProfiles
+{
+    public class UnauthorizedErrorResponse : BaseErrorResponse, IResponse
+    {
+        /// <summary>
+        /// The status code is 401; detail and session id stay null.
+        /// </summary>
+        public UnauthorizedErrorResponse(string objectType) : base(StatusCodes.Unauthorized, objectType)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace DrabeTec.Droid.Enums
+{
+    /// <summary>
+    /// Connection phases of a cast session, including the transitional ones.
+    /// </summary>
+    public enum CastConnectionState
+    {
+        Connecting,
+        Connected,
+        Disconnecting,
+        Disconnected
+    }
+}

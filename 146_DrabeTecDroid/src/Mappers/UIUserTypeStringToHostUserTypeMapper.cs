@@ -1,0 +1,20 @@
+using Mobi.Valrora.Bellelin.Pxtvui.Enums;
+
+namespace DrabeTec.Droid.Mappers
+{
+    public static class UIUserTypeStringToHostUserTypeMapper
+    {
+        /// <summary>
+        /// Any tier other than Regular or Epic, including Unknown, is sent to the host as Guest.
+        /// </summary>
+        public static DrabeTec.Host.Common.Enums.UserType Map(UserType userType)
+        {
+            return userType switch
+            {
+                UserType.Regular => DrabeTec.Host.Common.Enums.UserType.Regular,
+                UserType.Epic => DrabeTec.Host.Common.Enums.UserType.Epic,
+                _ => DrabeTec.Host.Common.Enums.UserType.Guest,
+            };
+        }
+    }
+}

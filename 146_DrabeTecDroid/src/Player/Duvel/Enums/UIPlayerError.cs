@@ -1,0 +1,14 @@
+namespace DrabeTec.Droid.Player.Duvel.Enums
+{
+    /// <summary>
+    /// Player failures the UI distinguishes.
+    /// </summary>
+    public enum UIPlayerError
+    {
+        General,
+        AudioCodec,
+        Network,
+        DRMInitFailed,
+        HDCPFailed
+    }
+}

@@ -1,0 +1,3 @@
+global using Android.Runtime;
+global using Java.Interop;
+global using System;

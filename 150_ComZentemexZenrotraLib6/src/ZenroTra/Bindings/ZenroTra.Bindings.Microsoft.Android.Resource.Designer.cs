@@ -1,0 +1,6 @@
+namespace ZenroTra.Bindings
+{
+	public class Resource : _Microsoft.Android.Resource.Designer.Resource
+	{
+	}
+}
