@@ -9,7 +9,7 @@ namespace SELTEREL.JSON
     {
         private const string DateTimeFormat = "yyyy-MM-ddTHH:mm:ss.fffffffZ";
 
-        public static IJsonValue SerializeValue(Uri item)
+        public static IJsonValue SerializeValue(this Uri item)
         {
             if (item == null)
                 return JsonValue.CreateNullValue();
@@ -17,7 +17,7 @@ namespace SELTEREL.JSON
             return JsonSerializer.SerializeValue(item.ToString());
         }
 
-        public static IJsonValue SerializeValue(TimeSpan? item)
+        public static IJsonValue SerializeValue(this TimeSpan? item)
         {
             if (!item.HasValue)
                 return JsonValue.CreateNullValue();
@@ -34,17 +34,17 @@ namespace SELTEREL.JSON
             return JsonValue.CreateStringValue(universalTime.ToString(DateTimeFormat, CultureInfo.InvariantCulture));
         }
 
-        public static IJsonValue SerializeValue(string item)
+        public static IJsonValue SerializeValue(this string item)
         {
             return JsonValue.CreateStringValue(item);
         }
 
-        public static IJsonValue SerializeValue(double? item)
+        public static IJsonValue SerializeValue(this double? item)
         {
             return JsonValue.CreateNumberValue(item);
         }
 
-        public static IJsonValue SerializeValue(bool? item)
+        public static IJsonValue SerializeValue(this bool? item)
         {
             return JsonValue.CreateBooleanValue(item);
         }
@@ -97,7 +97,7 @@ namespace SELTEREL.JSON
             return new JsonArray(list.Select(item => SerializeValue(item)).ToList());
         }
 
-        public static Uri DeserializeUriValue(IJsonValue item)
+        public static Uri DeserializeUriValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.String)
                 return null;
@@ -105,7 +105,7 @@ namespace SELTEREL.JSON
             return new Uri(item.GetString());
         }
 
-        public static TimeSpan? DeserializeTimeSpanValue(IJsonValue item)
+        public static TimeSpan? DeserializeTimeSpanValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.Number)
                 return null;
@@ -113,7 +113,7 @@ namespace SELTEREL.JSON
             return TimeSpan.FromTicks((long)item.GetNumber());
         }
 
-        public static DateTime? DeserializeDateTimeValue(IJsonValue item)
+        public static DateTime? DeserializeDateTimeValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.String)
                 return DateTime.MinValue;
@@ -121,7 +121,7 @@ namespace SELTEREL.JSON
             return DateTime.ParseExact(item.GetString(), DateTimeFormat, CultureInfo.InvariantCulture).ToLocalTime();
         }
 
-        public static string DeserializeStringValue(IJsonValue item)
+        public static string DeserializeStringValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.String)
                 return null;
@@ -129,7 +129,7 @@ namespace SELTEREL.JSON
             return item.GetString();
         }
 
-        public static double? DeserializeNumberValue(IJsonValue item)
+        public static double? DeserializeNumberValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.Number)
                 return null;
@@ -137,7 +137,7 @@ namespace SELTEREL.JSON
             return item.TryGetNumber();
         }
 
-        public static bool? DeserializeBooleanValue(IJsonValue item)
+        public static bool? DeserializeBooleanValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.Boolean)
                 return null;

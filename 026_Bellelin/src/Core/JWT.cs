@@ -4,6 +4,7 @@ using System.IO;
 using System.Text;
 using System.Collections.ObjectModel;
 using SELTEREL.JSON;
+using Microsoft.IdentityModel.Tokens;
 using Bellelin.Authorization.IAM;
 using Bellelin.Core.Time;
 

@@ -57,7 +57,7 @@ namespace Bellelin.Core.Concurrency
 
             // Registering makes this the latest launch, which stops earlier runs at their next
             // step.
-            var currentRun = LastConcurrentOperator.RegisterOperationLaunch(ref _LastRun, useDebug: false);
+            var currentRun = LastConcurrentOperator.RegisterOperationLaunch(ref _LastRun, ensureThreadSafety: false);
 
             // Evaluated lazily, so each operation is fetched only when RunSequentially reaches it.
             var operations = preferredExecution.Select(opId => (Func<Task>)(() => _Operations[opId].Value));
@@ -71,7 +71,7 @@ namespace Bellelin.Core.Concurrency
                 throw new ArgumentNullException(nameof(preferredExecution));
             }
 
-            var currentRun = LastConcurrentOperator.RegisterOperationLaunch(ref _LastRun, useDebug: false);
+            var currentRun = LastConcurrentOperator.RegisterOperationLaunch(ref _LastRun, ensureThreadSafety: false);
 
             // Groups run one after another. The operations within a group start together, and the
             // next group waits for all of them.

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 using JetBrains.Annotations;
 
-using Bellelin.Core.RFCs.RFC7230;
+using static Bellelin.Core.RFCs.RFC7230;
 
 namespace Bellelin.Core.HTTP1_1;
 
@@ -11,12 +11,12 @@ namespace Bellelin.Core.HTTP1_1;
 public class HttpHeader : IEquatable<HttpHeader>
 {
     public HttpHeader([NotNull] String fieldName) : this(
-        fieldName: new(token: fieldName),
+        fieldName: new Token(value: fieldName),
         fieldValue: default
     ) { }
 
     public HttpHeader([NotNull] String fieldName, String fieldValue) : this(
-        fieldName: new(token: fieldName),
+        fieldName: new Token(value: fieldName),
         fieldValue: fieldValue
     ) { }
 

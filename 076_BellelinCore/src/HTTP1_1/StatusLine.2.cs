@@ -4,7 +4,7 @@ namespace Bellelin.Core.HTTP1_1
     /// Holds the parts of a response status line as raw strings. None of the three parts is parsed
     /// or checked here.
     /// </summary>
-    internal class StatusLine : StartLine
+    internal partial class StatusLine : StartLine
     {
         #region Accessors
         public virtual string HttpVersion { get; set; }

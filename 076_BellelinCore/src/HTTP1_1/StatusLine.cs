@@ -11,14 +11,8 @@ namespace Bellelin.Core.HTTP1_1
     /// <summary>
     /// Raw strings split from a status line; the status code is kept as text and not validated.
     /// </summary>
-    internal class StatusLine : StartLine
+    internal partial class StatusLine : StartLine
     {
-        public string HttpVersion { get; set; }
-        
-        public string StatusCode { get; set; }
-
-        public string ReasonPhrase { get; set; }
-
         // https://tools.ietf.org/html/rfc7230#section-4.1
         // chunked-body   = *chunk
         //                  last-chunk

@@ -45,7 +45,7 @@ namespace Bellelin.Core.Providers
         {
             // The adapted provider is always called with default(TContext), which is null for
             // reference types and zero or empty for value types, so it must tolerate that context.
-            return ValueProviderBeingAdapted.GetValue(context: default(TContext));
+            return ValueProviderBeingAdapted.GetValue(input: default(TContext));
         }
         #endregion
     }

@@ -79,11 +79,11 @@ namespace Bellelin.Core.Providers
                 traceListener: TraceListener,
                 currentManagedThreadId: CurrentManagedThreadIdProvider.GetValue(),
                 operationId: operationId,
-                className: decoratedObject.GetHashCode().ToString(CultureInfo.InvariantCulture),
-                classType: decoratedObject.GetType(),
-                methodName: nameof(GetValue),
-                methodDelegate: () => base.GetValue(),
-                includeReturnValueInPostCallMessage: true);
+                instanceId: decoratedObject.GetHashCode().ToString(CultureInfo.InvariantCulture),
+                typeOfInstanceBeingTraced: decoratedObject.GetType(),
+                operationName: nameof(GetValue),
+                operationToTrace: () => base.GetValue(),
+                ignoreFailuresDueToTracing: true);
         }
         #endregion
     }
@@ -150,12 +150,12 @@ namespace Bellelin.Core.Providers
                 traceListener: TraceListener,
                 currentManagedThreadId: CurrentManagedThreadIdProvider.GetValue(),
                 operationId: operationId,
-                className: decoratedObject.GetHashCode().ToString(CultureInfo.InvariantCulture),
-                classType: decoratedObject.GetType(),
-                methodName: nameof(GetValue),
-                methodDelegate: () => base.GetValue(context),
-                includeReturnValueInPostCallMessage: true,
-                methodArgumentsAsNameAndValueTuples: new Tuple<string, object>(nameof(context), context));
+                instanceId: decoratedObject.GetHashCode().ToString(CultureInfo.InvariantCulture),
+                typeOfInstanceBeingTraced: decoratedObject.GetType(),
+                operationName: nameof(GetValue),
+                operationToTrace: () => base.GetValue(context),
+                ignoreFailuresDueToTracing: true,
+                args: new Tuple<string, object>(nameof(context), context));
         }
         #endregion
     }

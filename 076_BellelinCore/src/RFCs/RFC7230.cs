@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Text.RegularExpressions;
 using System.Linq;
 using Bellelin.Core.Validation;
-using Bellelin.Core.Network;
 
 
 namespace Bellelin.Core.RFCs

@@ -2,7 +2,7 @@ using System.IO;
 
 namespace Bellelin.Core.Streams
 {
-    public interface IStreamEncoder
+    public interface IStreamEncoder : IEncoder
     {
         /// <summary>
         /// Returns a new stream. Whether the input stays open depends on the implementation.

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace Bellelin.Core.TaskBased
 {
-    public static class TimeoutTaskWrapper
+    public static partial class TimeoutTaskWrapper
     {
         /// <summary>
         /// The continuation runs whatever the outcome, so a faulted or canceled operation completes

@@ -139,7 +139,7 @@ namespace Bellelin.Authorization.IAM
             if (SoftwareStatement != null) this.AddOrUpdate(claims, "software_statement", SoftwareStatement);
             // The cast is needed because the serializer is an explicit interface implementation,
             // and the protected Serialize is not reachable from here.
-            if (HardwareInformation != null) this.AddOrUpdate(claims, "hardware_information", ((ISerializable<IJsonValue>)HardwareInformation).Serialize());
+            if (HardwareInformation != null) this.AddOrUpdate(claims, "hardware_information", ((Bellelin.Core.Serialization.ISerializable<IJsonValue>)HardwareInformation).Serialize());
 
             // Additional claims are applied last, so they override every claim above, including
             // "iss" and "nbf".

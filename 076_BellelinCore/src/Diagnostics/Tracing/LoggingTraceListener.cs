@@ -19,12 +19,12 @@ namespace Bellelin.Core.Diagnostics.Tracing {
         /// PublicationOnly lets racing threads each build one and keeps the first published, and a
         /// failure is not cached.
         /// </summary>
-        private static readonly Lazy<IConverter<OperationTrace, String>> _DefaultJsonConverter = new Lazy<IConverter<OperationTrace, String>>(
-            valueFactory: () => new DelegateOrientedConverter<OperationTrace, String>(trace => ((IConverter<OperationTrace, IJsonValue>)new OperationTraceToJsonConverter(DefaultArgumentLengthLimit, DefaultReturnValueLengthLimit)).Convert(trace).Stringify()),
+        private static readonly Lazy<Conversion.IConverter<OperationTrace, String>> _DefaultJsonConverter = new Lazy<Conversion.IConverter<OperationTrace, String>>(
+            valueFactory: () => new DelegateOrientedConverter<OperationTrace, String>(trace => ((Conversion.IConverter<OperationTrace, IJsonValue>)new OperationTraceToJsonConverter(DefaultArgumentLengthLimit, DefaultReturnValueLengthLimit)).Convert(trace).Stringify()),
             mode: LazyThreadSafetyMode.PublicationOnly
         );
 
-        public LoggingTraceListener(ILogService<String> logService, IConverter<OperationTrace, String> traceSerializer) {
+        public LoggingTraceListener(ILogService<String> logService, Conversion.IConverter<OperationTrace, String> traceSerializer) {
             this.LogService = logService ?? throw new ArgumentNullException(nameof(logService));
             this.TraceSerializer = traceSerializer ?? throw new ArgumentNullException(nameof(traceSerializer));
         }
@@ -42,6 +42,6 @@ namespace Bellelin.Core.Diagnostics.Tracing {
 
         protected virtual ILogService<String> LogService { get; }
 
-        protected virtual IConverter<OperationTrace, String> TraceSerializer { get; }
+        protected virtual Conversion.IConverter<OperationTrace, String> TraceSerializer { get; }
     }
 }

@@ -7,7 +7,7 @@ namespace Bellelin.Core.HTTP.Serialization
     using SELTEREL.JSON;
 
     using System;
-    using Core.RFCs.RFC7230;
+    using static Core.RFCs.RFC7230;
     using System.Collections.Generic;
 
     /// <summary>

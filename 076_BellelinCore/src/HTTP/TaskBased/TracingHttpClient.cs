@@ -142,10 +142,10 @@ namespace Bellelin.Core.HTTP.TaskBased
                 traceListener:                  this.TraceListener,
                 currentManagedThreadIdProvider: this.CurrentManagedThreadIdProvider,
                 operationId:                    operationId,
-                objectId:                       httpClientToDecorate.GetHashCode().ToString(CultureInfo.InvariantCulture),
-                objectType:                     httpClientToDecorate.GetType(),
-                httpMethodName:                 nameof(ExecuteRequest),
-                httpMethodFunc:                 cToken =>
+                instanceId:                       httpClientToDecorate.GetHashCode().ToString(CultureInfo.InvariantCulture),
+                typeOfInstanceBeingTraced:                     httpClientToDecorate.GetType(),
+                operationName:                 nameof(ExecuteRequest),
+                operationToTrace:                 cToken =>
                                                     base
                                                     .ExecuteRequest
                                                     (
@@ -153,9 +153,9 @@ namespace Bellelin.Core.HTTP.TaskBased
                                                         cancellationToken:  cToken
                                                     )
                 ,
-                returnTypeIsTask:               true,
+                ignoreFailuresDueToTracing:               true,
                 cancellationToken:              cancellationToken,
-                methodParams:
+                args:
                 new Tuple<string, object>[]
                 {
                     new Tuple<string, object>(nameof(request),              request),

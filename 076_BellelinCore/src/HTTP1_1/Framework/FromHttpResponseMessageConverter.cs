@@ -8,6 +8,9 @@ using static Bellelin.Core.TaskBased.AsyncToSyncAdapter;
 
 namespace Bellelin.Core.HTTP1_1.Framework
 {
+    using HttpRequestMessage = System.Net.Http.HttpRequestMessage;
+    using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
+
     public class FromHttpResponseMessageConverter : BaseHttpResponseConverter<HttpResponseMessage>
     {
         protected override void CopyPayload(HttpResponseMessage source, HttpResponse destination)

@@ -46,7 +46,7 @@ namespace Bellelin.Core.HTTP1_1.Framework
                 Stream stream = source.GetResponseStream();
                 // Reads at most 256 bytes at a time until the declared length is filled or the
                 // stream ends early; a short stream leaves the remaining bytes zero.
-                for (int bytesRead = 0, segmentSize = 256, read; bytesRead < buffer.Length && (read = stream.Read(buffer, bytesRead, Math.Min(segmentSize, buffer.Length - bytesRead))) > 0; bytesRead += read) { }
+                for (int bytesRead = 0, segmentSize = 256, read; bytesRead < buffer.Length && (read = stream.Read(buffer, bytesRead, System.Math.Min(segmentSize, buffer.Length - bytesRead))) > 0; bytesRead += read) { }
                 destination.Payload = buffer;
             }
         }

@@ -3,6 +3,9 @@ using System.Net.Http;
 
 namespace Bellelin.Core.HTTP1_1.Framework
 {
+    using HttpRequestMessage = System.Net.Http.HttpRequestMessage;
+    using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
+
     public class ToHttpRequestMessageConverter : BaseHttpRequestConverter<HttpRequestMessage>
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace Bellelin.Core.Providers.TaskBased
         public SynchronizingValueProvider(
             IValueProvider<TValue> instanceToDecorate,
             IConcurrentDictionary<string, Task<TValue>> synchronizationContexts,
-            IValueProvider<string> operationIdProvider
+            Providers.IValueProvider<string> operationIdProvider
         )
             : base(instanceToDecorate)
         {
@@ -29,7 +29,7 @@ namespace Bellelin.Core.Providers.TaskBased
 
         public SynchronizingValueProvider(
             IValueProvider<TValue> instanceToDecorate,
-            IValueProvider<string> operationIdProvider
+            Providers.IValueProvider<string> operationIdProvider
         )
             : this(instanceToDecorate, _Shared_SynchronizationContexts, operationIdProvider)
         { }
@@ -47,7 +47,7 @@ namespace Bellelin.Core.Providers.TaskBased
                 instanceToDecorate,
                 synchronizationContexts,
                 new
-                    ValueProvider<string>(
+                    Providers.ValueProvider<string>(
                         instanceToDecorate?.GetType().FullName
                     )
             )
@@ -74,7 +74,7 @@ namespace Bellelin.Core.Providers.TaskBased
 
         /* Fields */
         readonly IConcurrentDictionary<string, Task<TValue>> _SynchronizationContexts;
-        readonly IValueProvider<string> _OperationIdProvider;
+        readonly Providers.IValueProvider<string> _OperationIdProvider;
         /// <summary>
         /// One static dictionary per closed generic type: every
         /// SynchronizingValueProvider&lt;TValue&gt; built without a dictionary shares it.
@@ -93,7 +93,7 @@ namespace Bellelin.Core.Providers.TaskBased
         public SynchronizingValueProvider(
             IValueProvider<TContext, TValue> instanceToDecorate,
             IConcurrentDictionary<string, Task<TValue>> synchronizationContexts,
-            IValueProvider<TContext, string> operationIdProvider
+            Providers.IValueProvider<TContext, string> operationIdProvider
         )
             : base(instanceToDecorate)
         {
@@ -103,7 +103,7 @@ namespace Bellelin.Core.Providers.TaskBased
 
         public SynchronizingValueProvider(
             IValueProvider<TContext, TValue> instanceToDecorate,
-            IValueProvider<TContext, string> operationIdProvider
+            Providers.IValueProvider<TContext, string> operationIdProvider
         )
             : this(instanceToDecorate, _Shared_SynchronizationContexts, operationIdProvider)
         { }
@@ -120,7 +120,7 @@ namespace Bellelin.Core.Providers.TaskBased
                 instanceToDecorate,
                 synchronizationContexts,
                 new
-                    ValueProvider<TContext, string>(
+                    Providers.ValueProvider<TContext, string>(
                         ctx =>
                             $"{instanceToDecorate.GetType().FullName}_{(null == ctx ? typeof(TContext).FullName + "_null" : ctx.ToString())}"
                     )
@@ -148,7 +148,7 @@ namespace Bellelin.Core.Providers.TaskBased
 
         /* Fields */
         readonly IConcurrentDictionary<string, Task<TValue>> _SynchronizationContexts;
-        readonly IValueProvider<TContext, string> _OperationIdProvider;
+        readonly Providers.IValueProvider<TContext, string> _OperationIdProvider;
         static readonly IConcurrentDictionary<string, Task<TValue>> _Shared_SynchronizationContexts
             = new ThreadSafeDictionary<string, Task<TValue>>();
     }

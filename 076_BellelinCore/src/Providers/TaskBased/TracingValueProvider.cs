@@ -16,9 +16,9 @@ namespace Bellelin.Core.Providers.TaskBased
     {
         public TracingValueProvider(
             IValueProvider<TValue> instanceToDecorate,
-            IValueProvider<int> currentManagedThreadIdProvider,
+            Providers.IValueProvider<int> currentManagedThreadIdProvider,
             ITraceListener traceListener,
-            IValueProvider<string> operationIdProvider
+            Providers.IValueProvider<string> operationIdProvider
                 = null
         )
             : base(instanceToDecorate)
@@ -33,9 +33,9 @@ namespace Bellelin.Core.Providers.TaskBased
         /// PublicationOnly means racing threads may each build a provider but only one is kept.
         /// This is harmless because each build has the same behaviour.
         /// </summary>
-        static readonly Lazy<IValueProvider<string>> _Lazy_DefaultOperationIdProvider
-            = new Lazy<IValueProvider<string>>(
-                () => new ValueProvider<string>(
+        static readonly Lazy<Providers.IValueProvider<string>> _Lazy_DefaultOperationIdProvider
+            = new Lazy<Providers.IValueProvider<string>>(
+                () => new Providers.ValueProvider<string>(
                     () => Guid.NewGuid().ToString()
                 ),
                 LazyThreadSafetyMode.PublicationOnly
@@ -43,8 +43,8 @@ namespace Bellelin.Core.Providers.TaskBased
 
 
         protected virtual ITraceListener TraceListener { get; }
-        protected virtual IValueProvider<int> CurrentManagedThreadIdProvider { get; }
-        protected virtual IValueProvider<string> OperationIdProvider { get; }
+        protected virtual Providers.IValueProvider<int> CurrentManagedThreadIdProvider { get; }
+        protected virtual Providers.IValueProvider<string> OperationIdProvider { get; }
 
 
         protected override Task<TValue> GetValue(Nullable<CancellationToken> cancellationToken)
@@ -80,9 +80,9 @@ namespace Bellelin.Core.Providers.TaskBased
     {
         public TracingValueProvider(
             IValueProvider<TContext, TValue> instanceToDecorate,
-            IValueProvider<int> currentManagedThreadIdProvider,
+            Providers.IValueProvider<int> currentManagedThreadIdProvider,
             ITraceListener traceListener,
-            IValueProvider<TContext, string> operationIdProvider
+            Providers.IValueProvider<TContext, string> operationIdProvider
                 = null
         )
             : base(instanceToDecorate)
@@ -95,10 +95,10 @@ namespace Bellelin.Core.Providers.TaskBased
         /// <summary>
         /// The default ignores the context and gives every call a new GUID.
         /// </summary>
-        static readonly Lazy<IValueProvider<TContext, string>> _Lazy_DefaultOperationIdProvider
-            = new Lazy<IValueProvider<TContext, string>>(
+        static readonly Lazy<Providers.IValueProvider<TContext, string>> _Lazy_DefaultOperationIdProvider
+            = new Lazy<Providers.IValueProvider<TContext, string>>(
                 ()
-                    => new ValueProvider<TContext, string>(
+                    => new Providers.ValueProvider<TContext, string>(
                         ctx => Guid.NewGuid().ToString()
                     ),
                 LazyThreadSafetyMode.PublicationOnly
@@ -106,8 +106,8 @@ namespace Bellelin.Core.Providers.TaskBased
 
 
         protected virtual ITraceListener TraceListener { get; }
-        protected virtual IValueProvider<int> CurrentManagedThreadIdProvider { get; }
-        protected virtual IValueProvider<TContext, string> OperationIdProvider { get; }
+        protected virtual Providers.IValueProvider<int> CurrentManagedThreadIdProvider { get; }
+        protected virtual Providers.IValueProvider<TContext, string> OperationIdProvider { get; }
 
 
         protected override Task<TValue> GetValue(TContext context, Nullable<CancellationToken> cancellationToken)

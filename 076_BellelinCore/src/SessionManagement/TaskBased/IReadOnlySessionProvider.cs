@@ -1,5 +1,4 @@
 using Bellelin.Core;
-using Bellelin.Core.Sessions.TaskBased;
 using System;
 using System.Threading.Tasks;
 

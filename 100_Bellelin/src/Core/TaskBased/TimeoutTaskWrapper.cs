@@ -7,7 +7,7 @@ using Bellelin.Core.Providers.TaskBased;
 
 namespace Bellelin.Core.TaskBased
 {
-    public static class TimeoutTaskWrapper
+    public static partial class TimeoutTaskWrapper
     {
         /// <summary>
         /// Waits for whichever finishes first between the operation and a delay read from the

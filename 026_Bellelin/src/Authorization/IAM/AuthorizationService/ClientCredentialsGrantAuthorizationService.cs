@@ -28,8 +28,8 @@ namespace Bellelin.Authorization.IAM.AuthorizationService
             IValueProvider<IHttpClient> httpClientProvider,
             IValueProvider<Uri> accessTokenEndpointProvider,
             IFactory<HttpRequest> httpRequestFactory,
-            IConverter<HttpResponse, OAuth2AuthorizationSuccessResponse> oAuth2AuthorizationSuccessConverter,
-            IConverter<HttpResponse, OAuth2AuthorizationErrorResponse> oAuth2AuthorizationErrorConverter)
+            Bellelin.Core.Conversion.IConverter<HttpResponse, OAuth2AuthorizationSuccessResponse> oAuth2AuthorizationSuccessConverter,
+            Bellelin.Core.Conversion.IConverter<HttpResponse, OAuth2AuthorizationErrorResponse> oAuth2AuthorizationErrorConverter)
         {
             // Every dependency is required; a null argument fails at construction rather than on
             // the first request.
@@ -58,8 +58,8 @@ namespace Bellelin.Authorization.IAM.AuthorizationService
         #endregion
 
         #region PROPERTIES
-        protected virtual IConverter<HttpResponse, OAuth2AuthorizationSuccessResponse> OAuth2AuthorizationSuccessConverter { get; }
-        protected virtual IConverter<HttpResponse, OAuth2AuthorizationErrorResponse> OAuth2AuthorizationErrorResponseConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<HttpResponse, OAuth2AuthorizationSuccessResponse> OAuth2AuthorizationSuccessConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<HttpResponse, OAuth2AuthorizationErrorResponse> OAuth2AuthorizationErrorResponseConverter { get; }
         protected virtual IValueProvider<OAuth2Client> RegisteredClientProvider { get; }
         protected virtual IValueProvider<IHttpClient> HttpClientProvider { get; }
         protected virtual IValueProvider<Uri> AccessTokenEndpointProvider { get; }

@@ -22,7 +22,7 @@ namespace Bellelin.Authorization.IAM.ClientRegistration
 		protected virtual IValueProvider<Uri> RegisterClientEndpointProvider { get; }
 		protected virtual IFactory<HttpRequest> HttpRequestFactory { get; }
 
-		protected virtual IConverter<HttpResponse, ClientRegistrationResponse> ClientRegistrationResponseConverter { get; }
+		protected virtual Bellelin.Core.Conversion.IConverter<HttpResponse, ClientRegistrationResponse> ClientRegistrationResponseConverter { get; }
 
 		protected virtual IValueProvider<IAMInformation> IAMInformationProvider { get; }
 
@@ -49,7 +49,7 @@ namespace Bellelin.Authorization.IAM.ClientRegistration
 			IValueProvider<IAMInformation> iamInformationProvider,
 			ITimeService timeService,
 			IFactory<HttpRequest> httpRequestFactory,
-			IConverter<HttpResponse, ClientRegistrationResponse> clientRegistrationResponseConverter)
+			Bellelin.Core.Conversion.IConverter<HttpResponse, ClientRegistrationResponse> clientRegistrationResponseConverter)
 		{
 			HttpClientProvider = httpClientProvider ?? throw new ArgumentNullException(nameof(httpClientProvider));
 			RegisterClientEndpointProvider = registerClientEndpointProvider ?? throw new ArgumentNullException(nameof(registerClientEndpointProvider));
@@ -111,10 +111,10 @@ namespace Bellelin.Authorization.IAM.ClientRegistration
 			// ExpirationDelay of 5 minutes, the token runs from T to T plus 5 minutes.
 			return new IAMJWT(
 				audience: iamInformationTask.Result.Audience,
-				issueTimestamp: currentTimeTask.Result,
-				expirationTimestamp: currentTimeTask.Result + iamInformationTask.Result.ExpirationDelay,
-				notBeforeTimestamp: null,
-				notUsedJti: null,
+				issuedAt: currentTimeTask.Result,
+				expirationTime: currentTimeTask.Result + iamInformationTask.Result.ExpirationDelay,
+				notBefore: null,
+				additionalClaims: null,
 				signer: signerTask.Result)
 			{
 				Issuer = clientInformation.Issuer,

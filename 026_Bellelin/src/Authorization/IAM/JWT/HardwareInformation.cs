@@ -9,7 +9,7 @@ namespace Bellelin.Authorization.IAM.JWT
     /// <summary>
     /// Device details serialized as a JSON object under the "hardware_information" claim.
     /// </summary>
-    public class HardwareInformation : ISerializable<IJsonValue>
+    public class HardwareInformation : Bellelin.Core.Serialization.ISerializable<IJsonValue>
     {
         #region Public Properties
         /// <summary>
@@ -29,12 +29,12 @@ namespace Bellelin.Authorization.IAM.JWT
         /// </summary>
         public virtual string ModelVersion { get; set; }
 
-        void ISerializable<IJsonValue>.Deserialize(IJsonValue serialized)
+        void Bellelin.Core.Serialization.ISerializable<IJsonValue>.Deserialize(IJsonValue serialized)
         {
             Deserialize(serialized);
         }
 
-        IJsonValue ISerializable<IJsonValue>.Serialize()
+        IJsonValue Bellelin.Core.Serialization.ISerializable<IJsonValue>.Serialize()
         {
             return Serialize();
         }

@@ -6,6 +6,7 @@ using Org.BouncyCastle.Crypto.Digests;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Crypto.Signers;
 using Org.BouncyCastle.Math;
+using Microsoft.IdentityModel.Tokens;
 using Bellelin.Core;
 
 namespace Bellelin.Authorization.IAM.JWT

@@ -14,7 +14,7 @@ namespace Bellelin.Core.Diagnostics.Tracing.TaskBased
 		BaseTraceListener
 	{
 		public LoggingTraceListener(
-			ILogService<string> logService, IConverter<OperationTrace, string> traceSerializer)
+			Diagnostics.TaskBased.ILogService<string> logService, Conversion.IConverter<OperationTrace, string> traceSerializer)
 		{
 			this.LogService = logService ?? throw new ArgumentNullException(nameof(logService));
 			this.TraceSerializer = traceSerializer ?? throw new ArgumentNullException(nameof(traceSerializer));
@@ -23,15 +23,15 @@ namespace Bellelin.Core.Diagnostics.Tracing.TaskBased
 		/// By default traces are written as JSON, with both length limits set to ushort.MaxValue
 		/// (65535 characters).
 		/// </summary>
-		public LoggingTraceListener(ILogService<string> logService) : this(logService, _DefaultJsonConverter.Value) { }
+		public LoggingTraceListener(Diagnostics.TaskBased.ILogService<string> logService) : this(logService, _DefaultJsonConverter.Value) { }
 
 		protected override Task ReportTrace(OperationTrace operationTrace, CancellationToken? cancellationToken)
 		{
 			return this.LogService.Log(this.TraceSerializer.Convert(operationTrace), cancellationToken);
 		}
 
-		protected virtual ILogService<string> LogService { get; }
-		protected virtual IConverter<OperationTrace, string> TraceSerializer { get; }
+		protected virtual Diagnostics.TaskBased.ILogService<string> LogService { get; }
+		protected virtual Conversion.IConverter<OperationTrace, string> TraceSerializer { get; }
 
 		private const ushort DefaultArgumentLengthLimit = ushort.MaxValue;
 		private const ushort DefaultReturnValueLengthLimit = ushort.MaxValue;
@@ -39,8 +39,8 @@ namespace Bellelin.Core.Diagnostics.Tracing.TaskBased
 		/// One shared converter is created lazily. PublicationOnly means parallel first calls may
 		/// each build one, but only one instance is kept.
 		/// </summary>
-		private static readonly Lazy<IConverter<OperationTrace, string>>
+		private static readonly Lazy<Conversion.IConverter<OperationTrace, string>>
 			_DefaultJsonConverter =
-				new Lazy<IConverter<OperationTrace, string>>(() => new DelegateOrientedConverter<OperationTrace, string>(trace => ((IConverter<OperationTrace, SELTEREL.JSON.IJsonValue>)new OperationTraceToJsonConverter(DefaultArgumentLengthLimit, DefaultReturnValueLengthLimit)).Convert(trace).Stringify()), LazyThreadSafetyMode.PublicationOnly);
+				new Lazy<Conversion.IConverter<OperationTrace, string>>(() => new DelegateOrientedConverter<OperationTrace, string>(trace => ((Conversion.IConverter<OperationTrace, SELTEREL.JSON.IJsonValue>)new OperationTraceToJsonConverter(DefaultArgumentLengthLimit, DefaultReturnValueLengthLimit)).Convert(trace).Stringify()), LazyThreadSafetyMode.PublicationOnly);
 	}
 }

@@ -32,14 +32,14 @@ namespace Bellelin.Core.HTTP.UserAgents.TaskBased
         public SystemNetBasedHttpClient() : this(new ToHttpWebRequestConverter(), new FromHttpWebResponseConverter())
         {}
         
-        public SystemNetBasedHttpClient(IConverter<HttpRequest, HttpWebRequest> toHttpWebRequestConverter, IConverter<HttpWebResponse, HttpResponse> fromHttpWebResponseConverter)
+        public SystemNetBasedHttpClient(Conversion.IConverter<HttpRequest, HttpWebRequest> toHttpWebRequestConverter, Conversion.IConverter<HttpWebResponse, HttpResponse> fromHttpWebResponseConverter)
         {
             ToHttpWebRequestConverter = toHttpWebRequestConverter ?? throw new ArgumentNullException(nameof(toHttpWebRequestConverter));
             FromHttpWebResponseConverter = fromHttpWebResponseConverter ?? throw new ArgumentNullException(nameof(fromHttpWebResponseConverter));
         }
 
-        protected IConverter<HttpRequest, HttpWebRequest> ToHttpWebRequestConverter { get; }
-        protected IConverter<HttpWebResponse, HttpResponse> FromHttpWebResponseConverter { get; }
+        protected Conversion.IConverter<HttpRequest, HttpWebRequest> ToHttpWebRequestConverter { get; }
+        protected Conversion.IConverter<HttpWebResponse, HttpResponse> FromHttpWebResponseConverter { get; }
         
         /// <summary>
         /// A server error status comes back as a response instead of an exception; only failures

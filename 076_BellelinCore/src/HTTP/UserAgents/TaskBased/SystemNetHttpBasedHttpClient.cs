@@ -1,5 +1,7 @@
 using System;
 using System.Net.Http;
+using HttpRequestMessage = System.Net.Http.HttpRequestMessage;
+using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Linq;

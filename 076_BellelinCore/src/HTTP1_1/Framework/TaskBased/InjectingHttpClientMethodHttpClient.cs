@@ -32,7 +32,7 @@ namespace Bellelin.Core.HTTP1_1.Framework.TaskBased
         /// A null delegate makes FuncToFactoryAdapter throw ArgumentNullException while the base
         /// arguments are built, before any base constructor code runs.
         /// </summary>
-        public System_Net_Http_HttpClient_HttpClient_InjectingHttpClientFactoryMethod(IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter, Func<Native.HttpClient> httpClientFactoryMethod)
+        public System_Net_Http_HttpClient_HttpClient_InjectingHttpClientFactoryMethod(Conversion.IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, Conversion.IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter, Func<Native.HttpClient> httpClientFactoryMethod)
             : base(toHttpRequestMessageConverter, fromHttpResponseMessageConverter, new FuncToFactoryAdapter<Native.HttpClient>(httpClientFactoryMethod))
         {
         }
@@ -73,12 +73,12 @@ namespace Bellelin.Core.HTTP1_1.Framework.TaskBased
         /// forwards with the arguments reordered.
         /// </summary>
         [Obsolete("2018/09/29: Use the constructor with the cookieContainer as last argument.")]
-        public System_Net_Http_HttpClient_HttpClient_WithCookieContainer(System.Net.CookieContainer cookieContainer, IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
+        public System_Net_Http_HttpClient_HttpClient_WithCookieContainer(System.Net.CookieContainer cookieContainer, Conversion.IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, Conversion.IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
             : this(toHttpRequestMessageConverter, fromHttpResponseMessageConverter, cookieContainer)
         {
         }
 
-        public System_Net_Http_HttpClient_HttpClient_WithCookieContainer(IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter, System.Net.CookieContainer cookieContainer)
+        public System_Net_Http_HttpClient_HttpClient_WithCookieContainer(Conversion.IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, Conversion.IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter, System.Net.CookieContainer cookieContainer)
             : base(toHttpRequestMessageConverter, fromHttpResponseMessageConverter, () => _FactoryMethod(cookieContainer))
         {
             this.CookieContainer = cookieContainer ?? throw new ArgumentNullException(nameof(cookieContainer));
@@ -124,7 +124,7 @@ namespace Bellelin.Core.HTTP1_1.Framework.TaskBased
         /// Same as the single-argument constructor, with the request and response converters handed
         /// to the base as well.
         /// </summary>
-        public System_Net_Http_HttpClient_HttpClient_WithCookieContainerRetrieveFunction(Func<System.Net.CookieContainer> cookieContainerRetrieveFunction, IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
+        public System_Net_Http_HttpClient_HttpClient_WithCookieContainerRetrieveFunction(Func<System.Net.CookieContainer> cookieContainerRetrieveFunction, Conversion.IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, Conversion.IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
             : base(toHttpRequestMessageConverter, fromHttpResponseMessageConverter, () => _FactoryMethod(cookieContainerRetrieveFunction))
         {
             if (cookieContainerRetrieveFunction == null)
@@ -169,7 +169,7 @@ namespace Bellelin.Core.HTTP1_1.Framework.TaskBased
         /// Same sharing rule as the single-argument constructor, with the converters passed through
         /// to the base.
         /// </summary>
-        public System_Net_Http_HttpClient_HttpClient_WithMessageHandler(Native.HttpMessageHandler httpMessageHandler, IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
+        public System_Net_Http_HttpClient_HttpClient_WithMessageHandler(Native.HttpMessageHandler httpMessageHandler, Conversion.IConverter<HttpRequest, Native.HttpRequestMessage> toHttpRequestMessageConverter, Conversion.IConverter<Native.HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
             : base(toHttpRequestMessageConverter, fromHttpResponseMessageConverter, () => _FactoryMethod(httpMessageHandler))
         {
             if (httpMessageHandler == null)

@@ -4,6 +4,9 @@ using System.Net.Http;
 
 namespace Bellelin.Core.HTTP1_1.Framework.TaskBased
 {
+    using HttpRequestMessage = System.Net.Http.HttpRequestMessage;
+    using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
+
     [Obsolete("[2018/12/]: Use the Bellelin.Core.HTTP.UserAgents.TaskBased.SystemNetHttpBasedHttpClient instead.")]
     public class System_Net_Http_HttpClient_HttpClient : Bellelin.Core.HTTP.UserAgents.TaskBased.SystemNetHttpBasedHttpClient
     {
@@ -18,7 +21,7 @@ namespace Bellelin.Core.HTTP1_1.Framework.TaskBased
 
         private readonly object _LockObject_HttpClient = new object();
 
-        public System_Net_Http_HttpClient_HttpClient(IConverter<HttpRequest, HttpRequestMessage> toHttpRequestMessageConverter, IConverter<HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
+        public System_Net_Http_HttpClient_HttpClient(Conversion.IConverter<HttpRequest, HttpRequestMessage> toHttpRequestMessageConverter, Conversion.IConverter<HttpResponseMessage, HttpResponse> fromHttpResponseMessageConverter)
           : base(toHttpRequestMessageConverter, fromHttpResponseMessageConverter)
         { }
 

@@ -24,7 +24,7 @@ namespace Bellelin.Core.HTTP1_1.Framework.TaskBased {
         /// <summary>
         /// Adds no behavior; both converters go straight to SystemNetBasedHttpClient.
         /// </summary>
-        public System_Net_WebRequestResponse_HttpClient(IConverter<HttpRequest, HttpWebRequest> toHttpWebRequestConverter, IConverter<HttpWebResponse, HttpResponse> fromHttpWebResponseConverter)
+        public System_Net_WebRequestResponse_HttpClient(Conversion.IConverter<HttpRequest, HttpWebRequest> toHttpWebRequestConverter, Conversion.IConverter<HttpWebResponse, HttpResponse> fromHttpWebResponseConverter)
             : base(toHttpWebRequestConverter, fromHttpWebResponseConverter) {
         }
     }

@@ -3,7 +3,6 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Bellelin.Core.Providers;
 using Bellelin.Core.Providers.TaskBased;
 
 #endregion

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Ext;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.DecoratorPattern;
 

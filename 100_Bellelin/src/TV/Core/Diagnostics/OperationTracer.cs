@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Ext;
 using System.Linq;
 using Bellelin.Core.Diagnostics;
 using Bellelin.Core.Diagnostics.Tracing;
@@ -43,14 +42,14 @@ namespace Bellelin.TV.Core.Diagnostics
             // called TraceOperation.
             return OperationTraceDecorator.DecorateWithTracing(
                                          traceListener: _SyncTraceListener,
-                                         threadId: CurrentThreadIdProvider.GetValue(),
-                                         traceId: Guid.NewGuid().ToString(),
-                                         parentTraceId: string.Empty,
-                                         typeBeingTraced: typeBeingTraced,
-                                         memberName: callerMemberName,
-                                         operation: operation,
-                                         autoFlushTraceEvents: true,
-                                         keyValuePairs: args?.Select(tuple => new Tuple<string, object>(tuple.Item1, tuple.Item2)).ToArray());
+                                         currentManagedThreadId: CurrentThreadIdProvider.GetValue(),
+                                         operationId: Guid.NewGuid().ToString(),
+                                         instanceId: string.Empty,
+                                         typeOfInstanceBeingTraced: typeBeingTraced,
+                                         operationName: callerMemberName,
+                                         operationToTrace: operation,
+                                         ignoreFailuresDueToTracing: true,
+                                         args: args?.Select(tuple => new Tuple<string, object>(tuple.Item1, tuple.Item2)).ToArray());
         }
 
         TReturnType IOperationTracer.TraceOperation<TReturnType>(string callerMemberName, Type typeBeingTraced, Func<TReturnType> operation,

@@ -1,5 +1,4 @@
 using System;
-using System.Ext;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Diagnostics;
@@ -27,7 +26,7 @@ namespace Bellelin.TV.Core.TaskTimeouts
                 this(decoratedObject,
                      timeoutValueProvider,
                      timeoutLogService,
-                     new ValueProvider<TInputContext, TOutput>(defaultValue: default(TOutput)))
+                     new ValueProvider<TInputContext, TOutput>(value: default(TOutput)))
         {}
 
         protected LoggingTimeoutValueProvider( Bellelin.Core.Providers.TaskBased.IValueProvider<TInputContext, TOutput> decoratedObject,

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Ext;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Diagnostics;

@@ -1,5 +1,4 @@
 using System;
-using System.Ext;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
@@ -33,7 +32,7 @@ namespace Bellelin.TV.Core.TaskTimeouts
         /// </summary>
         protected override Task OnOperation(TMethodParameters contextAtMethodInvocation, IValueProvider<TMethodParameters> onBeforeOperation, CancellationToken? token)
         {
-            return base.OnOperation(contextAtMethodInvocation, onBeforeOperation, token).AddTimeout(timeoutProvider: TimeoutProvider, @class: Class, method: Method);
+            return base.OnOperation(contextAtMethodInvocation, onBeforeOperation, token).AddTimeout(timeoutValueProvider: TimeoutProvider, @class: Class, method: Method);
         }
     }
 
@@ -62,7 +61,7 @@ namespace Bellelin.TV.Core.TaskTimeouts
         /// </summary>
         protected override Task OnOperation(TMethodParameters contextAtMethodInvocation, IValueProvider<TMethodParameters> onBeforeOperation, CancellationToken? token)
         {
-            return base.OnOperation(contextAtMethodInvocation, onBeforeOperation, token).AddTimeout(timeoutProvider: TimeoutProvider, @class: Class, method: Method);
+            return base.OnOperation(contextAtMethodInvocation, onBeforeOperation, token).AddTimeout(timeoutValueProvider: TimeoutProvider, @class: Class, method: Method);
         }
     }
 }

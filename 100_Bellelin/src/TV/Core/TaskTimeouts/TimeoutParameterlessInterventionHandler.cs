@@ -1,5 +1,4 @@
 using System;
-using System.Ext;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
@@ -33,7 +32,7 @@ namespace Bellelin.TV.Core.TaskTimeouts
         /// </summary>
         protected override Task OnOperation(Task onBeforeOperation, CancellationToken? token)
         {
-            return base.OnOperation(onBeforeOperation, token).AddTimeout(timeoutProvider: TimeoutProvider, @class: Class, method: Method);
+            return base.OnOperation(onBeforeOperation, token).AddTimeout(timeoutValueProvider: TimeoutProvider, @class: Class, method: Method);
         }
     }
 }

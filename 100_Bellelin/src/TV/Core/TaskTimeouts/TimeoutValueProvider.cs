@@ -1,5 +1,4 @@
 using System;
-using System.Ext;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.DecoratorPattern;

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Ext;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -31,15 +30,15 @@ namespace Bellelin.TV.Core.Diagnostics.TaskBased
         {
             return OperationTraceDecorator.DecorateWithTracing(
                                          traceListener: TraceListener,
-                                         threadId: CurrentThreadIdProvider,
-                                         traceId: Guid.NewGuid().ToString(),
-                                         parentTraceId: string.Empty,
-                                         typeBeingTraced: typeBeingTraced,
-                                         memberName: callerMemberName,
-                                         operation: _ => operation(),
-                                         autoFlushTraceEvents: true,
+                                         currentManagedThreadIdProvider: CurrentThreadIdProvider,
+                                         operationId: Guid.NewGuid().ToString(),
+                                         instanceId: string.Empty,
+                                         typeOfInstanceBeingTraced: typeBeingTraced,
+                                         operationName: callerMemberName,
+                                         operationToTrace: _ => operation(),
+                                         ignoreFailuresDueToTracing: true,
                                          cancellationToken: cancellationToken,
-                                         keyValuePairs: args?.Select(tuple => new Tuple<string, object>(tuple.Item1, tuple.Item2)).ToArray());
+                                         args: args?.Select(tuple => new Tuple<string, object>(tuple.Item1, tuple.Item2)).ToArray());
         }
 
         Task<TReturnType> IOperationTracer.TraceOperation<TReturnType>( string callerMemberName, Type typeBeingTraced, Func<Task<TReturnType>> operation,
