@@ -116,7 +116,7 @@ namespace Com.Solralor.Abr.Gen
 		static bool n_Create_Ljava_lang_String_Lcom_solralor_abr_gen_Configuration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_name, IntPtr native_config)
 		{
 			global::Com.Solralor.Abr.Gen.CommonAbr __this = global::Java.Lang.Object.GetObject<global::Com.Solralor.Abr.Gen.CommonAbr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? name = Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
+			string? name = global::Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
 			global::Com.Solralor.Abr.Gen.Configuration? config = global::Java.Lang.Object.GetObject<global::Com.Solralor.Abr.Gen.Configuration> (native_config, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.Create (name, config);
 			return __ret;
@@ -130,7 +130,7 @@ namespace Com.Solralor.Abr.Gen
 			// The Java string is a local reference created here, so it must be deleted in the
 			// finally block; leaving it would leak one local reference per call and can overflow
 			// the local reference table when called in a loop.
-			IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
+			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_name);
