@@ -16,7 +16,8 @@ namespace Android.Runtime
 		DoNotRegister = 0x10,
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Enum | AttributeTargets.Struct | AttributeTargets.Delegate, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Enum | AttributeTargets.Struct | AttributeTargets.Delegate, AllowMultiple = true)]
+	// AllowMultiple: Mono.Android allows one; here a type merged from two partial copies may carry it twice.
 	public sealed partial class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name)
@@ -185,7 +186,12 @@ namespace Android.Runtime
 		{
 			if (type == null)
 				throw new ArgumentNullException (nameof (type));
-			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
+			var regs = type.GetCustomAttributes<RegisterAttribute> (false);
+			RegisterAttribute? reg = null;
+			foreach (var r in regs) {
+				reg = r;
+				break;
+			}
 			if (reg != null)
 				return reg.Name.Replace ('.', '/');
 			if (type == typeof (Java.Lang.Object))

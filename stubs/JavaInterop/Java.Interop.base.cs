@@ -471,7 +471,8 @@ namespace Java.Interop
 		}
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, AllowMultiple = true)]
+	// AllowMultiple: a type merged from two partial copies may carry it twice.
 	public sealed partial class JavaTypeParametersAttribute : Attribute
 	{
 		public JavaTypeParametersAttribute (string[] typeParameters)
