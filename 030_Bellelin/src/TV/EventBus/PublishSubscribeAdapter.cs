@@ -5,6 +5,7 @@ using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using IPublisher = Bellelin.Core.PublishSubscribePattern.TaskBased.IPublisher;
 
 namespace Bellelin.TV.EventBus
 {

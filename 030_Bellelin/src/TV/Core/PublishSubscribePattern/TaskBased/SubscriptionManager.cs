@@ -72,6 +72,11 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
                         .Select(tuple => tuple.Value.Item2 as IReceiver<TMessage>);
         }
 
+        /// <summary>
+        /// The form the Publisher of 081 calls: the receivers for the type of the given message.
+        /// </summary>
+        public virtual IEnumerable<IReceiver<TMessage>> GetReceivers<TMessage>(TMessage message) => GetReceivers<TMessage>();
+
         public virtual IEnumerable<ISubscription> GetSubscriptions<TMessage>()
         {
             return _ActionDictionary
@@ -82,7 +87,7 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
         {
             // Each call yields a fresh instance, keeping dictionary keys unique when Subscription
             // uses reference equality.
-            return Task.FromResult<ISubscription>(new Subscription());
+            return Task.FromResult<ISubscription>(new Bellelin.Core.PublishSubscribePattern.Subscription());
         }
     }
 }
