@@ -16,20 +16,10 @@ namespace Bellelin.TV.Messages
         public abstract ContextType Context { get; }
     }
 
-    public class VideoAuditContext
+    // VideoAuditContext also stands in 113_BellelinTVMessages, whose copy is built (it adds IEventMessage
+    // and TargetId); its members TriggeredAt, Uri and OtherProperties repeated the ones here, so they stand
+    // there only and this declaration is the partial half kept beside VideoAuditMessage.
+    public partial class VideoAuditContext
     {
-        /// <summary>
-        /// Defaults to DateTime.MinValue unless it is set.
-        /// </summary>
-        [DisplayName("Triggered at")]
-        public DateTime TriggeredAt { get; set; }
-
-        public Uri Uri { get; set; }
-
-        /// <summary>
-        /// Never null; created with the context and only filled in place.
-        /// </summary>
-        [DisplayName("Other")]
-        public Dictionary<string, object> OtherProperties { get; } = new Dictionary<string, object>();
     }
 }

@@ -4,7 +4,7 @@ namespace Bellelin.TV.Messages
 {
     public class SubscriptionChangedContext : AppEventContext
     {
-        public Subscription Subscription { get; set; }
+        public Model.Subscription Subscription { get; set; }
         public SubscriptionChangeType ChangeType { get; set; }
     }
 

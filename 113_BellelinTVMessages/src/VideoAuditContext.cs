@@ -9,7 +9,7 @@ namespace Bellelin.TV.Messages
     /// Base for player audit events; it implements IEventMessage directly and not through
     /// AppEventContext.
     /// </summary>
-    public class VideoAuditContext : IEventMessage
+    public partial class VideoAuditContext : IEventMessage
     {
         public string TargetId { get; set; }
 
