@@ -1,10 +1,9 @@
 namespace Bellelin.Core
 {
     /// <summary>
-    /// Common base of the result of a call, whatever the module that defines it. It carries no
-    /// members of its own: each module's result interface (Bellelin.API.IResult and the like) adds
-    /// success and error, and plain results (e.g. a request result holding only a response) are
-    /// results too.
+    /// Marker for the outcome of a call: the API results (Bellelin.API.IResult) and the response
+    /// models of the use cases carry this type so they can be handled as results in one place.
+    /// It adds no members of its own.
     /// </summary>
     public interface IResult
     {

@@ -1,10 +1,12 @@
+using Bellelin.Core.Identification;
+
 namespace Bellelin.API.VODCatalog
 {
     /// <summary>
-    /// Identifies a vod variant or a group of vod variants. It adds no members: implementations
-    /// decide their own equality.
+    /// Identifier of a VOD variant or variant group, exposing its string id
+    /// (IVODCatalogBrowseService.GetVODVariants, IVODVariantGroup.Variants).
     /// </summary>
-    public interface IVODVariantId
+    public interface IVODVariantId : IIdentifiable<string>
     {
     }
 }

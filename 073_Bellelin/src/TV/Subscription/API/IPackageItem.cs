@@ -1,10 +1,13 @@
+using System;
+using Bellelin.Core.Identification;
+
 namespace Bellelin.TV.Subscription.API
 {
     /// <summary>
-    /// An item that a subscription package holds (e.g. a VOD category). It adds no members: a
-    /// package is searched for an item with the item's own equality.
+    /// An item held by a package (for example a VOD category), identified by its string id.
+    /// Packages are matched to an item through this equality (IPackageService.GetPackages).
     /// </summary>
-    public interface IPackageItem
+    public interface IPackageItem : IIdentifiable<string>, IEquatable<IPackageItem>
     {
     }
 }

@@ -1,10 +1,12 @@
+using Bellelin.Core.Identification;
+
 namespace Bellelin.TV.Subscription.API
 {
     /// <summary>
-    /// Identifies a package item (e.g. the VOD packages a variant belongs to, or the ones an account
-    /// is subscribed to). It adds no members: implementations decide their own equality.
+    /// Identifier of a package item, as listed by a VOD variant (IVODVariant.VODPackageIdList)
+    /// and returned by IPackageService.GetAllValidSubscribedVODPackageItemIds.
     /// </summary>
-    public interface IPackageItemId
+    public interface IPackageItemId : IIdentifiable<string>
     {
     }
 }

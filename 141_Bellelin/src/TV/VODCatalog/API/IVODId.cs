@@ -1,8 +1,8 @@
 namespace Bellelin.TV.VODCatalog.API
 {
     /// <summary>
-    /// Identifies a VOD. It adds no members: an id that does not implement IEquatable&lt;IVODId&gt;
-    /// equals no other id.
+    /// Identifier of a VOD (IVOD.Id, IBrowseService.GetVOD). Its content is up to the
+    /// implementation; callers compare ids through IEquatable&lt;IVODId&gt; on the implementation.
     /// </summary>
     public interface IVODId
     {
