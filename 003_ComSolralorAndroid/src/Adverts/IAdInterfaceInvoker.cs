@@ -27,7 +27,7 @@ namespace Com.Solralor.Android.Adverts {
 			}
 		}
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("com/solralor/android/adverts/AdInterface", typeof (IAdInterfaceInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/solralor/android/adverts/AdInterface", typeof (IAdInterfaceInvoker));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -336,7 +336,7 @@ namespace Com.Solralor.Android.Player
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				// Dispatched as abstract because the Java side is an interface method with no
 				// managed fallback.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);

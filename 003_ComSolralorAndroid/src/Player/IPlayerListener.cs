@@ -139,7 +139,7 @@ namespace Com.Solralor.Android.Player {
 		/// Each callback below runs its handler synchronously on the thread Java calls it from,
 		/// with the arguments wrapped unchanged.
 		/// </summary>
-		public void OnDisplayChanged (global::Com.Solralor.Android.Player.Models.DisplayInfo p0, bool p1)
+		public void OnDisplayChanged (global::Com.Solralor.Android.Player.DisplayInfo p0, bool p1)
 		{
 			// Reading the field once into a local keeps the null test and the call on the same
 			// delegate, even if another thread clears the field in between.

@@ -6,25 +6,7 @@ using Com.Solralor.Android.Drm;
 namespace Com.Solralor.Android.Player {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solralor.android.player']/interface[@name='PlayerPlugin']"
 	[Register ("com/solralor/android/player/PlayerPlugin", "", "Com.Solralor.Android.Player.IPlayerPluginInvoker")]
-	public interface IPlayerPlugin : global::Android.Runtime.IJavaObject, global::System.IDisposable {
-			[Register ("createDrmInitDataProvider", "(Lcom/solralor/android/player/ManifestModifier;)Lcom/solralor/android/player/PlayerPlugin$DrmInitDataProvider;", "GetCreateDrmInitDataProvider_Lcom_solralor_android_player_ManifestModifier_Handler:Com.Solralor.Android.Player.IPlayerPluginInvoker, SolraLor.Bindings")]
-			global::Com.Solralor.Android.Player.IPlayerPlugin.DrmInitDataProvider CreateDrmInitDataProvider (global::Com.Solralor.Android.Player.IManifestModifier? p0);
-
-			[Register ("createMediaSource", "(Lcom/solralor/android/player/PlayerConfig;Lcom/solralor/android/player/PlayerController;)Lcom/google/android/exoplayer2/source/MediaSource;", "GetCreateMediaSource_Lcom_solralor_android_player_PlayerConfig_Lcom_solralor_android_player_PlayerController_Handler:Com.Solralor.Android.Player.IPlayerPluginInvoker, SolraLor.Bindings")]
-			global::Com.Google.Android.Exoplayer2.Source.IMediaSource CreateMediaSource (global::Com.Solralor.Android.Player.PlayerConfig? p0, global::Com.Solralor.Android.Player.PlayerController? p1);
-			/// <summary>
-			/// The list may contain null entries.
-			/// </summary>
-			[Register ("createRendererContainers", "(Lcom/solralor/android/player/PlayerController;Lcom/solralor/android/drm/DrmConfiguration;)Ljava/util/List;", "GetCreateRendererContainers_Lcom_solralor_android_player_PlayerController_Lcom_solralor_android_drm_DrmConfiguration_Handler:Com.Solralor.Android.Player.IPlayerPluginInvoker, SolraLor.Bindings")]
-			global::System.Collections.Generic.IList<global::Com.Solralor.Android.Player.ITrackRendererPlugin.TrackRendererContainer?> CreateRendererContainers (global::Com.Solralor.Android.Player.PlayerController? p0, global::Com.Solralor.Android.Drm.DrmConfiguration? p1);
-			[Register ("getRendererCapabilities", "(Landroid/content/Context;Lcom/solralor/android/drm/DrmConfiguration;)[Lcom/google/android/exoplayer2/RendererCapabilities;", "GetGetRendererCapabilities_Landroid_content_Context_Lcom_solralor_android_drm_DrmConfiguration_Handler:Com.Solralor.Android.Player.IPlayerPluginInvoker, SolraLor.Bindings")]
-			global::Com.Google.Android.Exoplayer2.IRendererCapabilities[]? GetRendererCapabilities (global::Android.Content.Context? p0, global::Com.Solralor.Android.Drm.DrmConfiguration? p1);
-			/// <summary>
-			/// The first argument is limited to the ContentType constants named in SdkConsts.
-			/// </summary>
-			[Register ("isFormatSupported", "(ILcom/solralor/android/drm/DrmConfiguration;)Z", "GetIsFormatSupported_ILcom_solralor_android_drm_DrmConfiguration_Handler:Com.Solralor.Android.Player.IPlayerPluginInvoker, SolraLor.Bindings")]
-			bool IsFormatSupported ([global::Android.Runtime.IntDefAttribute (Type="Com.Solralor.Android.SdkConsts", Fields=new string [] {"ContentTypeUnknown", "ContentTypeDash", "ContentTypeHls", "ContentTypeSmoothstreaming", "ContentTypeMp4", "ContentTypeIptv"})] int p0, global::Com.Solralor.Android.Drm.DrmConfiguration? p1);
-
+	public partial interface IPlayerPlugin : global::Android.Runtime.IJavaObject, global::System.IDisposable {
 	/// <summary>
 	/// DoNotGenerateAcw is set because the Java class already exists in the SDK, so no Java wrapper
 	/// is generated for it.

@@ -42,7 +42,7 @@ namespace Com.Solralor.Android.Player
 		{
 			// Finishes the Java constructor only after the base has taken ownership of the local
 			// reference, so the handle is valid here.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Interop.IJavaPeerable)(this)).Handle, "()V", new global::Android.Runtime.JValue[0]);
+			global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(this)).Handle, "()V", new global::Android.Runtime.JValue[0]);
 			this.sender = sender;
 		}
 

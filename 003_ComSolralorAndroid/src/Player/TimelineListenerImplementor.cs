@@ -57,7 +57,7 @@ namespace Com.Solralor.Android.Player
 			base(
 				global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/solralor/android/player/TimelineListenerImplementor", "()V", new global::Android.Runtime.JValue[0]), JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Interop.IJavaPeerable)(this)).Handle, "()V", new global::Android.Runtime.JValue[0]);
+			global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(this)).Handle, "()V", new global::Android.Runtime.JValue[0]);
 			this.sender = sender;
 		}
 

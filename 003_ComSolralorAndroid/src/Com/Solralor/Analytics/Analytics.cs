@@ -201,7 +201,7 @@ namespace Com.Solralor.Analytics
 				JniArgumentValue* __w = stackalloc JniArgumentValue [1];
 				// A null exception becomes a null JNI reference and reaches the Java report method
 				// as null.
-				__w [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__w [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __w);
 			} finally {
 				// Same reason as in AddReporter: only the raw handle crosses JNI, so the Throwable

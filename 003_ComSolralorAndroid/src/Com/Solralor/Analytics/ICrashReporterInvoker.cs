@@ -167,7 +167,7 @@ namespace Com.Solralor.Analytics {
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 			// A null Throwable is passed as a zero handle, which Java sees as null. No local
 			// reference is created, so there is nothing to delete afterwards.
-			__args [0] = new global::Android.Runtime.JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new global::Android.Runtime.JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_report_Ljava_lang_Throwable_, __args);
 		}
 
