@@ -105,30 +105,30 @@ namespace Selberio.Authentication.SelberioConnect
 			ServiceDescriptor.Current.AddEntry(KeyNameoAuth2HeaderOneGiniAppVersion, "X-Onegini-App-Version");
 
 			// Add Default Uri's
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.Production,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login.provider.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.UserAcceptance,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login-uat.provider.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.Integration,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login-itt.provider.example");
-			// IntegrationACC shares the Integration host.
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.IntegrationACC,
+			// IntegrationACC shares the Integration host (the core names these environments PROD, UAT, ITT and DEV).
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login-itt.provider.example");
 
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.Production,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.tvservice.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.UserAcceptance,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.uat.tvservice.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.Integration,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.itt.tvservice.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.IntegrationACC,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.itt.tvservice.example");
 

@@ -48,6 +48,12 @@ namespace Selberio.Core
 
 
         #region helpers
+        public void SetHeader(string headerName, string headerValue)
+        {
+            // Sets (or replaces) the named header on the underlying web request.
+            HttpWebRequest.Headers[headerName] = headerValue;
+        }
+
         /// <summary>
         /// Must be called before ExecuteRequest for cookies from the reply to be kept on the
         /// request.
