@@ -15,7 +15,7 @@ namespace Bellelin.Authentication.Connect
     /// </summary>
     /// <seealso cref="Bellelin.Core.BaseConverter{TSource,TDestination}" />
     [Obsolete(@"2018/09/29: Can be removed after refactoring of the Connect Integration AuthenticationService")]
-    internal class FromRequestToConnectHttpRequestConverter : BaseConverter<Request, ConnectHttpRequest>
+    internal class FromRequestToConnectHttpRequestConverter : Bellelin.Core.Conversion.ValueCopyingBaseConverter<Request, ConnectHttpRequest>
     {
         private readonly IHttpClient _HttpClient;
 

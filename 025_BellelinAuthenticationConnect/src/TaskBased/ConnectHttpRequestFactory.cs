@@ -32,7 +32,7 @@ namespace Bellelin.Authentication.Connect.TaskBased
 
             return
                 (
-                (new FromRequestToConnectHttpRequestConverter(_HttpClient) as Bellelin.Core.IConverter<Selberio.Core.Request, ConnectHttpRequest>)
+                (new FromRequestToConnectHttpRequestConverter(_HttpClient) as Bellelin.Core.Conversion.IConverter<Selberio.Core.Request, ConnectHttpRequest>)
                 ).Convert(request);
         }
     }
