@@ -19,7 +19,7 @@ namespace Bellelin.TV.ConnectIntegration
             // State is never null or empty.
             if (String.IsNullOrEmpty(state))
             {
-                _State = new oAuth2AuthenticationState(null,null).ToJson().Stringify();
+                _State = new oAuth2AuthenticationState((string)null,null).ToJson().Stringify();
             }
             else
             {

@@ -16,6 +16,8 @@ using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Messages;
 using Bellelin.Core.TaskBased;
+using AuthenticationService = Bellelin.LANLEVIK.Authentication.Connect.AuthenticationService;
+using IAuthenticationService = Bellelin.AuthenticationManagement.TaskBased.IAuthenticationService;
 
 namespace Bellelin.TV.ConnectIntegration.TaskBased
 {
