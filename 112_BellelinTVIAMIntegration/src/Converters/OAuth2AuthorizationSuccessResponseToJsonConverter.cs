@@ -4,7 +4,6 @@ using SELTEREL.JSON;
 using Bellelin.Authorization.IAM;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.FactoryPattern;
-using Bellelin.Core.TextSerialization.JSON;
 
 namespace Bellelin.TV.IAMIntegration.Converters
 {

@@ -6,7 +6,6 @@ using Bellelin.Core.FactoryPattern;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
 using Bellelin.TV.IAMIntegration.Converters;
-using Bellelin.TV.TVBootIntegration.Managers;
 using System;
 using System.IO;
 using SELTEREL.JSON;
@@ -35,7 +34,7 @@ namespace Bellelin.TV.IAMIntegration.Managers
         /// The log service may be null and every log call tolerates that; the store, provider and
         /// both converters are required.
         /// </summary>
-        public LoginContextManager(ILogService<string> logService, IValueProvider<string, string> valueProvider, IValueStorage<string, string> valueStorage, IConverter<OAuth2AuthorizationSuccessResponse, IJsonValue> oauth2AuthorizationSuccessResponseToJsonConverter, IConverter<IJsonValue, OAuth2AuthorizationSuccessResponse> jsonToOAuth2AuthorizationSuccessResponseConverter)
+        public LoginContextManager(ILogService<string> logService, IValueProvider<string, string> valueProvider, IValueStorage<string, string> valueStorage, Bellelin.Core.Conversion.IConverter<OAuth2AuthorizationSuccessResponse, IJsonValue> oauth2AuthorizationSuccessResponseToJsonConverter, Bellelin.Core.Conversion.IConverter<IJsonValue, OAuth2AuthorizationSuccessResponse> jsonToOAuth2AuthorizationSuccessResponseConverter)
         {
             LogService = logService;
 
@@ -47,8 +46,8 @@ namespace Bellelin.TV.IAMIntegration.Managers
 
         protected virtual ILogService<string> LogService { get; }
 
-        protected virtual IConverter<OAuth2AuthorizationSuccessResponse, IJsonValue> OAuth2AuthorizationSuccessResponseToJsonConverter { get; }
-        protected virtual IConverter<IJsonValue, OAuth2AuthorizationSuccessResponse> JsonToOAuth2AuthorizationSuccessResponseConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<OAuth2AuthorizationSuccessResponse, IJsonValue> OAuth2AuthorizationSuccessResponseToJsonConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<IJsonValue, OAuth2AuthorizationSuccessResponse> JsonToOAuth2AuthorizationSuccessResponseConverter { get; }
 
         protected virtual IValueStorage<string, string> ValueStorage { get; }
         protected virtual IValueProvider<string, string> ValueProvider { get; }

@@ -30,12 +30,12 @@ namespace Bellelin.TV.IAMIntegration.Services
         protected ILogService< String >                                                                         LogService                                                    { get; }
         protected virtual IClientCredentialsGrantAuthorizationService                                           DecoratedObject                                               { get; }
         protected virtual IValueStorage< ClientRegistrationResponse >                                           ClientRegistrationStorage                                     { get; }
-        protected virtual IConverter< ClientRegistrationErrorResponse, OAuth2AuthorizationResponse >            ClientRegistrationErrorToOAuth2AuthorizationResponseConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter< ClientRegistrationErrorResponse, OAuth2AuthorizationResponse >            ClientRegistrationErrorToOAuth2AuthorizationResponseConverter { get; }
 
         public ClientCredentialsGrantAuthorizationRetryingService( IClientCredentialsGrantAuthorizationService decoratedObject, IValueStorage< ClientRegistrationResponse > clientRegistrationStorage, ILogService< String > logService )
             : this( decoratedObject, clientRegistrationStorage, new ClientRegistrationErrorResponseToOAuth2AuthorizationResponseConverter(), logService){ }
 
-        public ClientCredentialsGrantAuthorizationRetryingService( IClientCredentialsGrantAuthorizationService decoratedObject, IValueStorage< ClientRegistrationResponse > clientRegistrationStorage, IConverter< ClientRegistrationErrorResponse, OAuth2AuthorizationResponse > clientRegistrationErrorToOAuth2AuthorizationResponseConverter, ILogService< String > logService )
+        public ClientCredentialsGrantAuthorizationRetryingService( IClientCredentialsGrantAuthorizationService decoratedObject, IValueStorage< ClientRegistrationResponse > clientRegistrationStorage, Bellelin.Core.Conversion.IConverter< ClientRegistrationErrorResponse, OAuth2AuthorizationResponse > clientRegistrationErrorToOAuth2AuthorizationResponseConverter, ILogService< String > logService )
         {
             this.LogService = logService;
 

@@ -28,6 +28,11 @@ namespace Bellelin.Authorization.IAM
         /// Space separated list of scopes for the granted access
         /// </summary>
         public virtual string Scope { get; set; }
+        /// <summary>
+        /// When the response was received (UTC, set when the response is created); with ExpiresIn it tells when
+        /// the access token expires. The IAM integration stores and restores it with the token.
+        /// </summary>
+        public virtual DateTime Date { get; set; } = DateTime.UtcNow;
         #endregion
     }
 }
