@@ -105,30 +105,30 @@ namespace Selberio.Authentication.SelberioConnect
 			ServiceDescriptor.Current.AddEntry(KeyNameoAuth2HeaderOneGiniAppVersion, "X-Onegini-App-Version");
 
 			// Add Default Uri's
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.Production,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login.provider.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.UserAcceptance,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login-uat.provider.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.Integration,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login-itt.provider.example");
-			// IntegrationACC shares the Integration host (the core names these environments PROD, UAT, ITT and DEV).
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV,
+			// IntegrationACC shares the Integration host.
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.IntegrationACC,
 				KeyNameoAuth2DefaultSelberioConnectEndPoint,
 				"https://login-itt.provider.example");
 
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.Production,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.tvservice.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.UserAcceptance,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.uat.tvservice.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.Integration,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.itt.tvservice.example");
-			ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV,
+			ServiceDescriptor.Current.AddEntry(EnvironmentType.IntegrationACC,
 				KeyNameoAuth2DefaultIGBEndPoint,
 				"https://experience.itt.tvservice.example");
 

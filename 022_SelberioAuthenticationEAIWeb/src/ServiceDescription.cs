@@ -59,35 +59,32 @@ namespace Selberio.Authentication.EAIWeb
         private static void LoadServiceDescription()
         {
             // add service location(s)
-            // (The core names the environments PROD/UAT/ITT/DEV and the platforms Mobile/Web/PC: the phone
-            // application entries stand under Mobile, the reduced ones, of the same values, under the environment's
-            // Undefined platform, which every platform falls back to.)
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-uat.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-uat.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Production, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Acceptance, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-uat.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Testing, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Debug, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Production, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Acceptance, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-uat.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Testing, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Debug, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlGET, "https://login-itt.example/EAIWeb/appMobile?userName={0}&userPwd={1}");
 
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-uat.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-uat.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Production, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Acceptance, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-uat.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Testing, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Debug, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Production, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Acceptance, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-uat.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Testing, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Debug, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationUrlPOST, "https://login-itt.example/EAIWeb/appMobile");
 
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationCookieUrl, "http://login-uat.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV, ClientPlatformType.Undefined, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.PROD, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.UAT, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationCookieUrl, "http://login-uat.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.ITT, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
-            ServiceDescriptor.Current.AddEntry(EnvironmentType.DEV, ClientPlatformType.Mobile, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Production, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Acceptance, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationCookieUrl, "http://login-uat.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Testing, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Debug, ClientPlatformType.PhoneApplicationReduced, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Production, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Acceptance, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationCookieUrl, "http://login-uat.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Testing, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
+            ServiceDescriptor.Current.AddEntry(EnvironmentType.Debug, ClientPlatformType.PhoneApplication, ServiceDescription.KeyNameAuthenticationCookieUrl, "https://login-itt.example");
             
             ServiceDescriptor.Current.AddEntry(ServiceDescription.KeyNameLanguageNL, "nl");
             ServiceDescriptor.Current.AddEntry(ServiceDescription.KeyNameLanguageEN, "en");

@@ -267,17 +267,15 @@ namespace Bellelin.LANLEVIK.Authentication.Connect
         static AuthenticationService()
         {
             ResourceScopes = new string[] { "SESSION" }.ToList();
-            // (The core names the environments PROD, UAT, ITT and DEV: Integration stands under ITT, Staging under DEV,
-            // Live under PROD.)
             Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.UAT, KeyName_IGBEndPoint, "https://auth-itt.tvservice.example");
-            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.ITT, KeyName_IGBEndPoint, "https://auth-itt.tvservice.example");
-            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.DEV, KeyName_IGBEndPoint, "https://auth-staging.tvservice.example");
-            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.PROD, KeyName_IGBEndPoint, "https://auth.tvservice.example");
+            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.Integration, KeyName_IGBEndPoint, "https://auth-itt.tvservice.example");
+            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.Staging, KeyName_IGBEndPoint, "https://auth-staging.tvservice.example");
+            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.Live, KeyName_IGBEndPoint, "https://auth.tvservice.example");
 
             Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.UAT, KeyName_ConnectEndPoint, "https://auth-itt.tvservice.example");
-            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.ITT, KeyName_ConnectEndPoint, "https://auth-itt.tvservice.example");
-            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.DEV, KeyName_ConnectEndPoint, "https://auth-staging.tvservice.example");
-            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.PROD, KeyName_ConnectEndPoint, "https://auth.tvservice.example");
+            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.Integration, KeyName_ConnectEndPoint, "https://auth-itt.tvservice.example");
+            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.Staging, KeyName_ConnectEndPoint, "https://auth-staging.tvservice.example");
+            Selberio.Core.Settings.Current.AddSetting(Selberio.Core.EnvironmentType.Live, KeyName_ConnectEndPoint, "https://auth.tvservice.example");
 
             // The setting may already exist from an earlier load, so it is updated rather than
             // added twice. AppPlatform and AppVersion follow the same rule.

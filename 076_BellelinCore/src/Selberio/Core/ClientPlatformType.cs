@@ -9,6 +9,8 @@ namespace Selberio.Core
         Undefined,
         Mobile,
         Web,
-        PC
+        PC,
+        PhoneApplication,
+        PhoneApplicationReduced
     }
 }

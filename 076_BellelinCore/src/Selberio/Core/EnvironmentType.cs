@@ -10,6 +10,15 @@ namespace Selberio.Core
         PROD,
         UAT,
         ITT,
-        DEV
+        DEV,
+        Production,
+        UserAcceptance,
+        Acceptance,
+        Integration,
+        IntegrationACC,
+        Testing,
+        Staging,
+        Debug,
+        Live
     }
 }
