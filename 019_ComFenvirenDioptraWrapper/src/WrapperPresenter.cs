@@ -166,64 +166,8 @@ namespace Com.Fenviren.Dioptra.Wrapper
 	/// a method on that invoker in the named assembly.
 	/// </summary>
 	[Register ("com/fenviren/dioptra/wrapper/PlayerWrapper", "", "Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker")]
-	public interface IPlayerWrapper : Com.Fenviren.Dioptra.Core.ILifecycle, IJavaObject, IJavaPeerable
+	public partial interface IPlayerWrapper : Com.Fenviren.Dioptra.Core.ILifecycle, IJavaObject, IJavaPeerable
 	{
-		bool IsPlaybackSpeedSupported {
-			[Register ("isPlaybackSpeedSupported", "()Z", "GetIsPlaybackSpeedSupportedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-			get;
-		}
-
-		bool Muted {
-			[Register ("isMuted", "()Z", "GetIsMutedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-			get;
-			[Register ("setMuted", "(Z)V", "GetSetMuted_ZHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-			set;
-		}
-
-		float PlaybackSpeed {
-			[Register ("getPlaybackSpeed", "()F", "GetGetPlaybackSpeedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-			get;
-			[Register ("setPlaybackSpeed", "(F)V", "GetSetPlaybackSpeed_FHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-			set;
-		}
-
-		Android.Views.View PlayerView {
-			[Register ("getPlayerView", "()Landroid/view/View;", "GetGetPlayerViewHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-			get;
-		}
-
-		/// <summary>
-		/// The listener is handed to Java and called back when the jump to the live position
-		/// completes.
-		/// </summary>
-		[Register ("goLive", "(Lcom/fenviren/dioptra/wrapper/OnSeekCompletedListener;)V", "GetGoLive_Lcom_fenviren_dioptra_wrapper_OnSeekCompletedListener_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void GoLive (IOnSeekCompletedListener listener);
-
-		/// <summary>
-		/// progress is a Java long position; its unit is set by the Java implementation.
-		/// </summary>
-		[Register ("seek", "(JLcom/fenviren/dioptra/wrapper/OnSeekCompletedListener;)V", "GetSeek_JLcom_fenviren_dioptra_wrapper_OnSeekCompletedListener_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void Seek (long progress, IOnSeekCompletedListener listener);
-
-		[Register ("selectAudioTrack", "(Lcom/fenviren/dioptra/core/AudioTrack;)V", "GetSelectAudioTrack_Lcom_fenviren_dioptra_core_AudioTrack_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SelectAudioTrack (Com.Fenviren.Dioptra.Core.AudioTrack audioTrack);
-
-		[Register ("selectVideoTrack", "(Lcom/fenviren/dioptra/core/VideoTrack;)V", "GetSelectVideoTrack_Lcom_fenviren_dioptra_core_VideoTrack_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SelectVideoTrack (Com.Fenviren.Dioptra.Core.VideoTrack videoTrack);
-
-		[Register ("setOnAudioTracksListener", "(Lcom/fenviren/dioptra/wrapper/OnAudioTracksListener;)V", "GetSetOnAudioTracksListener_Lcom_fenviren_dioptra_wrapper_OnAudioTracksListener_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SetOnAudioTracksListener (IOnAudioTracksListener listener);
-
-		[Register ("setOnPlayerStateListener", "(Lcom/fenviren/dioptra/wrapper/OnPlayerStateListener;)V", "GetSetOnPlayerStateListener_Lcom_fenviren_dioptra_wrapper_OnPlayerStateListener_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SetOnPlayerStateListener (IOnPlayerStateListener listener);
-
-		[Register ("setOnProgressUpdateListener", "(Lcom/fenviren/dioptra/wrapper/OnProgressUpdateListener;)V", "GetSetOnProgressUpdateListener_Lcom_fenviren_dioptra_wrapper_OnProgressUpdateListener_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SetOnProgressUpdateListener (IOnProgressUpdateListener listener);
-
-		[Register ("setOnVideoTracksListener", "(Lcom/fenviren/dioptra/wrapper/OnVideoTracksListener;)V", "GetSetOnVideoTracksListener_Lcom_fenviren_dioptra_wrapper_OnVideoTracksListener_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SetOnVideoTracksListener (IOnVideoTracksListener listener);
-
-		[Register ("setPlaybackState", "(Lcom/fenviren/dioptra/core/PlaybackState;)V", "GetSetPlaybackState_Lcom_fenviren_dioptra_core_PlaybackState_Handler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper")]
-		void SetPlaybackState (Com.Fenviren.Dioptra.Core.PlaybackState state);
+		// The members stand once, in PlayerWrapper.2.cs beside IPlayerWrapperInvoker.
 	}
 }

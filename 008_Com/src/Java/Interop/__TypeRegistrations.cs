@@ -2,7 +2,7 @@ using System;
 
 namespace Java.Interop
 {
-	internal class __TypeRegistrations
+	internal partial class __TypeRegistrations
 	{
 
 		static string[] package_com_solralor_android_drm_mappings;
@@ -16,9 +16,13 @@ namespace Java.Interop
 			TypeManager.RegisterPackages (
 					new string[] {
 						"com/solralor/android/drm",
+						"com/fenviren/dioptra/core",
+						"com/fenviren/dioptra/wrapper",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
+						lookup_com_fenviren_dioptra_core_package,
+						lookup_com_fenviren_dioptra_wrapper_package,
 					});
 		}
 

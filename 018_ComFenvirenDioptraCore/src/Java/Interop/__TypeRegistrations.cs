@@ -6,24 +6,9 @@ namespace Java.Interop {
 	/// Maps Java class names in the package to managed types so the runtime can wrap Java objects
 	/// of these classes.
 	/// </summary>
-	internal class __TypeRegistrations {
-
-		public static void RegisterPackages ()
-		{
-			TypeManager.RegisterPackages (
-				new []{"com/fenviren/dioptra/core"},
-				new Converter<string, Type>[]{lookup_com_fenviren_dioptra_core_package}
-			);
-		}
+	internal partial class __TypeRegistrations {
 
 		static string[] package_com_fenviren_dioptra_core_mappings;
-		static global::System.Type Lookup (String[] mappings, string javaType)
-		{
-			var type = TypeManager.LookupTypeMapping (mappings, javaType);
-			// Returns null instead of throwing when the mapped managed type cannot be loaded, so
-			// the runtime treats the class as unmapped.
-			return type == null ? null : Type.GetType (type, throwOnError: false);
-		}
 		static global::System.Type  lookup_com_fenviren_dioptra_core_package (string klass)
 		{
 			// The table is built on first lookup; a race would only build two identical arrays.

@@ -6,19 +6,8 @@ namespace Java.Interop {
 	/// Links the Java package to a lookup that maps Java class names onto .NET types when the
 	/// runtime meets an unknown Java instance.
 	/// </summary>
-	internal class __TypeRegistrations {
+	internal partial class __TypeRegistrations {
 	
-		public static void RegisterPackages ()
-		{
-			TypeManager.RegisterPackages(new []{"com/fenviren/dioptra/wrapper"}, new []{ new Converter<string, Type> (lookup_com_fenviren_dioptra_wrapper_package) });
-		}
-
-		private static Type Lookup (string[] mappings, string javaType)
-		{
-			string n = TypeManager.LookupTypeMapping (mappings, javaType);
-			return n == null ? null : Type.GetType (n);
-		}
-
 		static string[] package_com_fenviren_dioptra_wrapper_mappings;
 		private static Type lookup_com_fenviren_dioptra_wrapper_package (string klass)
 		{

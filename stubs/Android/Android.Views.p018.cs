@@ -1,0 +1,49 @@
+// Stand-in for Android's android.view API (host): no Java VM runs here, so every call into Java returns its type's default.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Views
+{
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public partial class View : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public View (Android.Content.Context? context) { }
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public View (Android.Content.Context? context, Android.Util.IAttributeSet? attrs) { }
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public View (Android.Content.Context? context, Android.Util.IAttributeSet? attrs, int defStyleAttr) { }
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract partial class ViewGroup : Android.Views.View
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ViewGroup", typeof (ViewGroup));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public ViewGroup (Android.Content.Context? context) : base (context) { }
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public ViewGroup (Android.Content.Context? context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public ViewGroup (Android.Content.Context? context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+	}
+}
