@@ -1,0 +1,43 @@
+// Stand-in for Android's android.graphics API (host): no Java VM runs here, so every call into Java returns its type's default.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
+	public partial class Canvas : Java.Lang.Object
+	{
+		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public Canvas () { }
+	}
+
+	[Register ("android/graphics/Matrix", DoNotGenerateAcw = true)]
+	public partial class Matrix : Java.Lang.Object
+	{
+		protected Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public Matrix () { }
+	}
+
+	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
+	public partial class RectF : Java.Lang.Object
+	{
+		protected RectF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public RectF () { }
+	}
+
+	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
+	public sealed partial class Rect : Java.Lang.Object
+	{
+		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public Rect () { }
+	}
+}
