@@ -47,3 +47,12 @@ namespace Android.Views
 		public ViewGroup (Android.Content.Context? context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 	}
 }
+
+namespace Android.Views
+{
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public abstract partial class LayoutInflater : Java.Lang.Object
+	{
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -18,11 +18,15 @@ namespace Java.Interop
 						"com/solralor/android/drm",
 						"com/fenviren/dioptra/core",
 						"com/fenviren/dioptra/wrapper",
+						"com/lanlelix/compositeadapter/cell",
+						"com/lanlelix/compositeadapter/decoration",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
 						lookup_com_fenviren_dioptra_core_package,
 						lookup_com_fenviren_dioptra_wrapper_package,
+						lookup_com_lanlelix_compositeadapter_cell_package,
+						lookup_com_lanlelix_compositeadapter_decoration_package,
 					});
 		}
 

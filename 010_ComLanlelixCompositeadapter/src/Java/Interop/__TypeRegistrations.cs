@@ -7,7 +7,7 @@ namespace Java.Interop {
 	/// Maps Java nested types that have no registered binding to their managed types, so the
 	/// runtime can wrap instances it meets.
 	/// </summary>
-	internal class __TypeRegistrations {
+	internal partial class __TypeRegistrations {
 
 		static string[] package_com_lanlelix_compositeadapter_cell_mappings;
 
@@ -36,38 +36,6 @@ namespace Java.Interop {
 			}
 
 			return Lookup (package_com_lanlelix_compositeadapter_decoration_mappings, klass);
-		}
-
-		/// <summary>
-		/// The managed type names are plain strings, so the trimmer cannot see them; those types
-		/// must survive trimming by other means.
-		/// </summary>
-		[UnconditionalSuppressMessage ("Trimming", "IL2057")]
-		static Type? Lookup (string[] mappings, string javaType)
-		{
-			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
-			// An unmapped Java name yields null, so the runtime falls back to its other lookups.
-			if (managedType == null)
-				return null;
-			return Type.GetType (managedType);
-		}
-
-		/// <summary>
-		/// Package prefixes and lookup functions pair by index; both arrays must stay in the same
-		/// order.
-		/// </summary>
-		public static void RegisterPackages ()
-		{
-			TypeManager.RegisterPackages (
-					new string[] {
-						"com/lanlelix/compositeadapter/cell",
-						"com/lanlelix/compositeadapter/decoration",
-					},
-					new Converter<string, Type?> []{
-						lookup_com_lanlelix_compositeadapter_cell_package,
-						lookup_com_lanlelix_compositeadapter_decoration_package,
-					}
-			);
 		}
 	}
 }
