@@ -1,4 +1,4 @@
-// Stand-in for Android's android.app, android.os, android.net and android.graphics APIs (host): no Java VM runs here, so every call into Java returns its type's default.
+// Stand-in for Android's android.app, android.os, android.net, android.provider and android.graphics.pdf APIs (host): no Java VM runs here, so every call into Java returns its type's default.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -42,5 +42,13 @@ namespace Android.Graphics.Pdf
 	public partial class PdfDocument : Java.Lang.Object
 	{
 		protected PdfDocument (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Provider
+{
+	[Register ("android/provider/BaseColumns", "", "Android.Provider.IBaseColumnsInvoker")]
+	public partial interface IBaseColumns : IJavaObject, IJavaPeerable, IDisposable
+	{
 	}
 }

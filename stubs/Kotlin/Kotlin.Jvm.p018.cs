@@ -11,3 +11,21 @@ namespace Kotlin.Jvm.Functions
 	{
 	}
 }
+
+namespace Kotlin.Jvm.Internal
+{
+	[Register ("kotlin/jvm/internal/DefaultConstructorMarker", DoNotGenerateAcw = true)]
+	public sealed partial class DefaultConstructorMarker : Java.Lang.Object
+	{
+		internal DefaultConstructorMarker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Kotlin
+{
+	[Register ("kotlin/Lazy", "", "Kotlin.ILazyInvoker")]
+	[JavaTypeParameters (new string [] { "T" })]
+	public partial interface ILazy : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
+}

@@ -20,6 +20,10 @@ namespace Java.Interop
 						"com/fenviren/dioptra/wrapper",
 						"com/lanlelix/compositeadapter/cell",
 						"com/lanlelix/compositeadapter/decoration",
+						"com/zentemex/zenrotra/lib6/comm/transform/resourceparse/cdn",
+						"com/zentemex/zenrotra/lib6/comm/transform",
+						"com/zentemex/zenrotra/lib6/flags",
+						"com/zentemex/zenrotra/lib6/infinity",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
@@ -27,6 +31,10 @@ namespace Java.Interop
 						lookup_com_fenviren_dioptra_wrapper_package,
 						lookup_com_lanlelix_compositeadapter_cell_package,
 						lookup_com_lanlelix_compositeadapter_decoration_package,
+						lookup_com_zentemex_zenrotra_lib6_comm_transform_resourceparse_cdn_package,
+						lookup_com_zentemex_zenrotra_lib6_comm_transform_package,
+						lookup_com_zentemex_zenrotra_lib6_flags_package,
+						lookup_com_zentemex_zenrotra_lib6_infinity_package,
 					});
 		}
 

@@ -3,27 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using Java.Interop;
 
 namespace Java.Interop {
-	class __TypeRegistrations {
-
-		public static void RegisterPackages ()
-		{
-			// The two arrays are parallel, so the package at index i is resolved by the converter
-			// at index i. Add or remove entries in pairs.
-			TypeManager.RegisterPackages (
-					new string[]{
-						"com/zentemex/zenrotra/lib6/comm/transform/resourceparse/cdn",
-						"com/zentemex/zenrotra/lib6/comm/transform",
-						"com/zentemex/zenrotra/lib6/flags",
-						"com/zentemex/zenrotra/lib6/infinity",
-					},
-					new Converter<string, Type> [] {
-						lookup_com_zentemex_zenrotra_lib6_comm_transform_resourceparse_cdn_package,
-						lookup_com_zentemex_zenrotra_lib6_comm_transform_package,
-						lookup_com_zentemex_zenrotra_lib6_flags_package,
-						lookup_com_zentemex_zenrotra_lib6_infinity_package,
-					}
-			);
-		}
+	partial class __TypeRegistrations {
 
 		static Type lookup_com_zentemex_zenrotra_lib6_comm_transform_resourceparse_cdn_package (string klass)
 		{
@@ -68,18 +48,6 @@ namespace Java.Interop {
 				};
 			}
 			return Lookup (package_com_zentemex_zenrotra_lib6_infinity_mappings, klass);
-		}
-
-		/// <summary>
-		/// Type.GetType takes a runtime string here, which the trimmer cannot trace, so IL2057 is
-		/// suppressed.
-		/// </summary>
-		[UnconditionalSuppressMessage ("Trimming", "IL2057")]
-		static Type Lookup (string[] mappings, string javaType)
-		{
-			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
-			// Returns null when the Java name has no entry in this package's table.
-			return managedType != null ? Type.GetType (managedType) : null;
 		}
 
 		static string[] package_com_zentemex_zenrotra_lib6_comm_transform_resourceparse_cdn_mappings;

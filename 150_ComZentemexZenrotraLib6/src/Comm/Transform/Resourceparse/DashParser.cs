@@ -54,7 +54,6 @@ namespace Com.Zentemex.Zenrotra.Lib6.Comm.Transform.Resourceparse {
 		/// the given reference or leaves it with the caller.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Only the overridenMethods parameter in the constructor is annotated.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected DashParser (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Zentemex.Zenrotra.Lib6.Adapter {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zentemex.zenrotra.lib6.adapter']/class[@name='BaseAdapter']"
+	// Common base of the player and ad adapters; PlayheadMonitor watches one. No members are called from here, so none are bound.
+	[global::Android.Runtime.Register ("com/zentemex/zenrotra/lib6/adapter/BaseAdapter", DoNotGenerateAcw=true)]
+	public partial class BaseAdapter : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zentemex/zenrotra/lib6/adapter/BaseAdapter", typeof (BaseAdapter));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BaseAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
