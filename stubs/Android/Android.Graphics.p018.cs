@@ -41,3 +41,24 @@ namespace Android.Graphics
 		public Rect () { }
 	}
 }
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
+	public partial class Typeface : Java.Lang.Object
+	{
+		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public abstract partial class Drawable : Java.Lang.Object
+	{
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public Drawable () { }
+	}
+}

@@ -26,3 +26,24 @@ namespace Android.Widget
 		public FrameLayout (Android.Content.Context? context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 	}
 }
+
+namespace Android.Widget
+{
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public partial class TextView : Android.Views.View
+	{
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public TextView (Android.Content.Context? context) : base (context) { }
+	}
+
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public partial class ImageView : Android.Views.View
+	{
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public ImageView (Android.Content.Context? context) : base (context) { }
+	}
+}

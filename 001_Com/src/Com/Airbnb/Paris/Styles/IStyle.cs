@@ -11,7 +11,7 @@ namespace Com.Airbnb.Paris.Styles {
 	/// com/airbnb/paris/styles/Style
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/airbnb/paris/styles/Style", DoNotGenerateAcw=true)]
-	public partial interface IStyle : global::Java.Lang.IObject {
+	public partial interface IStyle : global::Android.Runtime.IJavaObject {
 
 		/// <summary>
 		/// Bound to the Java getter getShouldApplyDefaults. The third Register argument names the
