@@ -14,10 +14,7 @@ namespace Android.Content
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register (".ctor", "()V", "")]
-		public Context () { }
+		// Constructors stand in Android.p003.cs.
 	}
 }
 

@@ -16,6 +16,9 @@ namespace Android.Views
 
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		// Lets stand-in subclasses declared without constructors (e.g. in other stand-in files) compile.
+		protected View () { }
+
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public View (Android.Content.Context? context) { }
 
@@ -36,6 +39,9 @@ namespace Android.Views
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// Lets stand-in subclasses declared without constructors (e.g. other stand-in files' PlayerView) compile.
+		protected ViewGroup () { }
 
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public ViewGroup (Android.Content.Context? context) : base (context) { }
