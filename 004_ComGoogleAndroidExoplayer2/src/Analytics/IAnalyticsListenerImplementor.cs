@@ -9,8 +9,6 @@ using Com.Google.Android.Exoplayer2.Metadata;
 using Com.Google.Android.Exoplayer2.Source;
 using Com.Google.Android.Exoplayer2.Source.Dash.Manifest;
 using Com.Google.Android.Exoplayer2.Text;
-using Com.Google.Android.Exoplayer2.Text.Cea;
-using Com.Google.Android.Exoplayer2.Text.Span;
 using Com.Google.Android.Exoplayer2.Trackselection;
 using Com.Google.Android.Exoplayer2.Video;
 

@@ -7,45 +7,7 @@ namespace Java.Interop {
 	/// Registers a lookup per Java package so that nested Java types, whose binary names use '$',
 	/// can be resolved to managed types named with '/' as the nested-type separator.
 	/// </summary>
-	internal class __TypeRegistrations {
-		public static void RegisterPackages ()
-		{
-			// The package array and the converter array are matched by index, so an entry added to
-			// one must be added at the same position in the other, or a package resolves through
-			// the wrong table.
-			TypeManager.RegisterPackages (
-				new string[]{"com/google/android/exoplayer2/analytics","com/google/android/exoplayer2/audio","com/google/android/exoplayer2/cas","com/google/android/exoplayer2/drm","com/google/android/exoplayer2/extractor","com/google/android/exoplayer2/extractor/ts","com/google/android/exoplayer2/mediacodec","com/google/android/exoplayer2/source","com/google/android/exoplayer2/trackselection","com/google/android/exoplayer2/upstream/cache","com/google/android/exoplayer2/upstream"},
-				new Converter<string,Type>[]{
-					lookup_com_google_android_exoplayer2_analytics_package,
-					lookup_com_google_android_exoplayer2_audio_package,
-					lookup_com_google_android_exoplayer2_cas_package,
-					lookup_com_google_android_exoplayer2_drm_package,
-					lookup_com_google_android_exoplayer2_extractor_package,
-					lookup_com_google_android_exoplayer2_extractor_ts_package,
-					lookup_com_google_android_exoplayer2_mediacodec_package,
-					lookup_com_google_android_exoplayer2_source_package,
-					lookup_com_google_android_exoplayer2_trackselection_package,
-					lookup_com_google_android_exoplayer2_upstream_cache_package,
-					lookup_com_google_android_exoplayer2_upstream_package});
-		}
-		
-		/// <summary>
-		/// The type name comes from a string table at run time, so the trimmer cannot see it; the
-		/// target types must be preserved by other means or Type.GetType returns null after
-		/// trimming.
-		/// </summary>
-		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2057")]
-		static Type Lookup (string[] mappings, string javaType)
-		{
-			// Returns null when the Java name has no entry in this package's table, and that null
-			// is passed straight back to the caller.
-			var t = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (t == null) return null;
-			// Type.GetType also returns null if the managed name in the table cannot be loaded, so
-			// a typo in a mapping string fails quietly rather than throwing.
-			return Type.GetType (t);
-		}
-		
+	internal partial class __TypeRegistrations {
 		/// <summary>
 		/// Each table is built on first use and then cached; concurrent first calls may each build
 		/// an array, which is harmless because the contents are identical.

@@ -2,7 +2,7 @@ using System;
 
 namespace Java.Interop
 {
-	internal class __TypeRegistrations
+	internal partial class __TypeRegistrations
 	{
 
 		static string[] package_com_solralor_android_drm_mappings;
@@ -16,9 +16,31 @@ namespace Java.Interop
 			TypeManager.RegisterPackages (
 					new string[] {
 						"com/solralor/android/drm",
+						"com/google/android/exoplayer2/analytics",
+						"com/google/android/exoplayer2/audio",
+						"com/google/android/exoplayer2/cas",
+						"com/google/android/exoplayer2/drm",
+						"com/google/android/exoplayer2/extractor",
+						"com/google/android/exoplayer2/extractor/ts",
+						"com/google/android/exoplayer2/mediacodec",
+						"com/google/android/exoplayer2/source",
+						"com/google/android/exoplayer2/trackselection",
+						"com/google/android/exoplayer2/upstream/cache",
+						"com/google/android/exoplayer2/upstream",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
+						lookup_com_google_android_exoplayer2_analytics_package,
+						lookup_com_google_android_exoplayer2_audio_package,
+						lookup_com_google_android_exoplayer2_cas_package,
+						lookup_com_google_android_exoplayer2_drm_package,
+						lookup_com_google_android_exoplayer2_extractor_package,
+						lookup_com_google_android_exoplayer2_extractor_ts_package,
+						lookup_com_google_android_exoplayer2_mediacodec_package,
+						lookup_com_google_android_exoplayer2_source_package,
+						lookup_com_google_android_exoplayer2_trackselection_package,
+						lookup_com_google_android_exoplayer2_upstream_cache_package,
+						lookup_com_google_android_exoplayer2_upstream_package,
 					});
 		}
 
