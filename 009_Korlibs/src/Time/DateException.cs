@@ -51,7 +51,7 @@ namespace Korlibs.Time {
 		{
 			// Returns early when a Java peer already exists, so a second Java exception object is
 			// not created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 		
 			// Creates a JNI local string from msg. It must be released in finally even when

@@ -70,7 +70,7 @@ public sealed class TimeSpan : global::Java.Lang.Object, global::Java.IO.ISerial
 		try {
 			// The managed signature takes an object, but the registered JNI signature expects a
 			// double. The handle is packed into an argument slot meant for a double.
-			var __p0 = new global::Java.Interop.JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) other).Handle);
+			var __p0 = new global::Java.Interop.JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) other).PeerReference.Handle);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = __p0;
 			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);

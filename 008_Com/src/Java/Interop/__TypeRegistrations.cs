@@ -27,6 +27,9 @@ namespace Java.Interop
 						"com/google/android/exoplayer2/trackselection",
 						"com/google/android/exoplayer2/upstream/cache",
 						"com/google/android/exoplayer2/upstream",
+						"korlibs/time",
+						"korlibs/time/hr",
+						"korlibs/time/internal",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
@@ -41,6 +44,9 @@ namespace Java.Interop
 						lookup_com_google_android_exoplayer2_trackselection_package,
 						lookup_com_google_android_exoplayer2_upstream_cache_package,
 						lookup_com_google_android_exoplayer2_upstream_package,
+						lookup_korlibs_time_package,
+						lookup_korlibs_time_hr_package,
+						lookup_korlibs_time_internal_package,
 					});
 		}
 

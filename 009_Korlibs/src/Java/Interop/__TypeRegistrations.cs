@@ -6,35 +6,11 @@ namespace Java.Interop {
 	/// <summary>
 	/// Maps Java nested class names ('$') to .NET nested types ('/') for three packages.
 	/// </summary>
-	internal class __TypeRegistrations {
+	internal partial class __TypeRegistrations {
 
 		static string[] package_korlibs_time_mappings;
 		static string[] package_korlibs_time_hr_mappings;
 		static string[] package_korlibs_time_internal_mappings;
-
-		public static void RegisterPackages ()
-		{
-			// Package names and converters are paired by index. A new package needs an entry at
-			// the same position in both arrays.
-			TypeManager.RegisterPackages (
-					new [] {"korlibs/time", "korlibs/time/hr", "korlibs/time/internal"},
-					new Converter<string, Type>[] {lookup_korlibs_time_package, lookup_korlibs_time_hr_package, lookup_korlibs_time_internal_package}
-			);
-		}
-
-		/// <summary>
-		/// Type.GetType on a runtime string defeats trimming analysis, which is what warning IL2057
-		/// reports.
-		/// </summary>
-		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage ("Trimming", "IL2057")]
-		static Type Lookup (string[] mappings, string javaType)
-		{
-			var type = TypeManager.LookupTypeMapping (mappings, javaType);
-			// A Java name missing from the table returns null instead of throwing.
-			if (type == null)
-				return null;
-			return Type.GetType (type);
-		}
 
 		static Type lookup_korlibs_time_package (string klass)
 		{

@@ -7,7 +7,7 @@ namespace Korlibs.Time.Locale;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='korlibs.time.locale']/class[@name='FrenchKlockLocale']"
 [global::Android.Runtime.RegisterAttribute("korlibs/time/locale/FrenchKlockLocale", DoNotGenerateAcw = true)]
-public class FrenchKlockLocale : global::Korlibs.Time.Locale.KlockLocale {
+public class FrenchKlockLocale : global::Korlibs.Time.KlockLocale {
 
 	/// <summary>
 	/// Hides the base member, so code in this class resolves this class's Java type and not
