@@ -4,6 +4,11 @@ using Android.Runtime;
 
 namespace Android.App
 {
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : Android.Content.Context
+	{
+	}
+
 	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
 	public partial class Notification : Java.Lang.Object
 	{

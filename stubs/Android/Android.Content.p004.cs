@@ -8,4 +8,9 @@ namespace Android.Content
 	public abstract partial class Context : Java.Lang.Object
 	{
 	}
+
+	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
+	public partial interface ISharedPreferences : IJavaObject, Java.Interop.IJavaPeerable, IDisposable
+	{
+	}
 }

@@ -27,4 +27,28 @@ namespace Kotlin.Jvm.Functions
 	public partial interface IFunction0 : IJavaObject, IJavaPeerable, IDisposable
 	{
 	}
+
+	[Register ("kotlin/jvm/functions/Function1", "", "Kotlin.Jvm.Functions.IFunction1Invoker")]
+	[JavaTypeParameters (new string [] { "P1", "R" })]
+	public partial interface IFunction1 : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
+}
+
+namespace Kotlin.Properties
+{
+	[Register ("kotlin/properties/ReadOnlyProperty", "", "Kotlin.Properties.IReadOnlyPropertyInvoker")]
+	[JavaTypeParameters (new string [] { "T", "V" })]
+	public partial interface IReadOnlyProperty : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
+}
+
+namespace Kotlin.Reflect
+{
+	[Register ("kotlin/reflect/KProperty", "", "Kotlin.Reflect.IKPropertyInvoker")]
+	[JavaTypeParameters (new string [] { "V" })]
+	public partial interface IKProperty : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
 }

@@ -7,55 +7,8 @@ namespace Com.Solvitro.Otpublishers.Headless.Public
 {
     public partial class OTPublishersHeadlessSDK
     {
-        /// <summary>
-        /// The third Register value names the static method that supplies the native callback
-        /// delegate. The runtime finds it by that exact name, so renaming the handler method breaks
-        /// Java-side overrides.
-        /// </summary>
-        [Register("startSDK", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/solvitro/otpublishers/headless/Public/DataModel/OTSdkParams;Lcom/solvitro/otpublishers/headless/Public/OTCallback;)V", "GetStartSDK_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_solvitro_otpublishers_headless_Public_DataModel_OTSdkParams_Lcom_solvitro_otpublishers_headless_Public_OTCallback_Handler")]
-        public virtual unsafe void StartSDK(string storageLocation, string domainIdentifier, string languageCode, Com.Solvitro.Otpublishers.Headless.Public.DataModel.OTSdkParams @params, IOTCallback callback)
-        {
-            // Each string is turned into a new JNI local reference before the try block. All three
-            // must be created before the block starts, because the finally clause deletes each one
-            // unconditionally.
-            IntPtr nativeStorageLocation = JNIEnv.NewString(storageLocation);
-            IntPtr nativeDomainIdentifier = JNIEnv.NewString(domainIdentifier);
-            IntPtr nativeLanguageCode = JNIEnv.NewString(languageCode);
-            try
-            {
-                // The argument block lives on the stack, and its slot order must match the JNI
-                // signature exactly: three strings, then OTSdkParams, then OTCallback. Reordering
-                // either side passes a value of the wrong type to Java.
-                JniArgumentValue* args = stackalloc JniArgumentValue[5];
-                args[0] = new JniArgumentValue(nativeStorageLocation);
-                args[1] = new JniArgumentValue(nativeDomainIdentifier);
-                args[2] = new JniArgumentValue(nativeLanguageCode);
-                // A null managed argument becomes a Java null (IntPtr.Zero) rather than a
-                // NullReferenceException. What startSDK then does with a null params or callback
-                // is up to the Java side.
-                args[3] = new JniArgumentValue(@params == null ? IntPtr.Zero : @params.Handle);
-                args[4] = new JniArgumentValue(callback == null ? IntPtr.Zero : callback.Handle);
-                // The name-and-signature string selects the Java overload and must match the
-                // signature in the Register attribute. A mismatch makes the runtime lookup fail,
-                // or call the wrong overload.
-                _members.InstanceMethods.InvokeVirtualVoidMethod("startSDK.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/solvitro/otpublishers/headless/Public/DataModel/OTSdkParams;Lcom/solvitro/otpublishers/headless/Public/OTCallback;)V", this, args);
-            }
-            finally
-            {
-                // The three strings are released here, after the call, because Java reads them
-                // during the call. Doing it in finally frees them even when the Java method
-                // throws, since local references accumulate until the thread returns to Java.
-                JNIEnv.DeleteLocalRef(nativeStorageLocation);
-                JNIEnv.DeleteLocalRef(nativeDomainIdentifier);
-                JNIEnv.DeleteLocalRef(nativeLanguageCode);
-                // Keeps the managed wrappers reachable until the Java call has returned. Only
-                // their raw handles sit in the argument block, which the garbage collector does
-                // not scan, so the wrappers could otherwise be collected and their handles
-                // released while startSDK still uses them.
-                GC.KeepAlive(@params);
-                GC.KeepAlive(callback);
-            }
-        }
+        // StartSDK (five arguments, startSDK with OTCallback) is built from OTPublishersHeadlessSDK.4.cs,
+        // which holds the same method with its JNI handler; the repeat that stood here is left out.
 
         /// <summary>
         /// Builds the delegate once and caches it in a static field, so later lookups reuse the

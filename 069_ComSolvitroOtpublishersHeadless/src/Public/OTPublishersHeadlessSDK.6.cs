@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using Android.App;
 using Android.Content;
-using Android.Nfc.CardEmulators;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
