@@ -2,7 +2,7 @@ using System;
 
 namespace Java.Interop
 {
-	internal class __TypeRegistrations
+	internal partial class __TypeRegistrations
 	{
 
 		static string[] package_com_solralor_android_drm_mappings;
@@ -16,9 +16,65 @@ namespace Java.Interop
 			TypeManager.RegisterPackages (
 					new string[] {
 						"com/solralor/android/drm",
+						"coil",
+						"coil/disk",
+						"coil/memory",
+						"coil/request",
+						"coil/size",
+						"coil/target",
+						"coil/transition",
+						"coil/util",
+						"com/syrelor/kmm/gaba/base/feature",
+						"com/syrelor/kmm/gaba/base/feature/lifecycle",
+						"com/syrelor/kmm/gaba/base/store",
+						"com/syrelor/velrevia/domain/analytics",
+						"com/syrelor/velrevia/domain/preferences",
+						"io/ktor/client/engine",
+						"io/ktor/client/plugins",
+						"io/ktor/client/request",
+						"io/ktor/http/content",
+						"io/ktor/http",
+						"io/ktor/serialization",
+						"io/ktor/util",
+						"io/ktor/utils/io",
+						"io/ktor/utils/io/pool",
+						"kotlinx/serialization/descriptors",
+						"kotlinx/serialization",
+						"kotlinx/serialization/encoding",
+						"kotlinx/serialization/internal",
+						"kotlinx/serialization/json",
+						"kotlinx/serialization/modules",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
+						lookup_coil_package,
+						lookup_coil_disk_package,
+						lookup_coil_memory_package,
+						lookup_coil_request_package,
+						lookup_coil_size_package,
+						lookup_coil_target_package,
+						lookup_coil_transition_package,
+						lookup_coil_util_package,
+						lookup_com_syrelor_kmm_gaba_base_feature_package,
+						lookup_com_syrelor_kmm_gaba_base_feature_lifecycle_package,
+						lookup_com_syrelor_kmm_gaba_base_store_package,
+						lookup_com_syrelor_velrevia_domain_analytics_package,
+						lookup_com_syrelor_velrevia_domain_preferences_package,
+						lookup_io_ktor_client_engine_package,
+						lookup_io_ktor_client_plugins_package,
+						lookup_io_ktor_client_request_package,
+						lookup_io_ktor_http_content_package,
+						lookup_io_ktor_http_package,
+						lookup_io_ktor_serialization_package,
+						lookup_io_ktor_util_package,
+						lookup_io_ktor_utils_io_package,
+						lookup_io_ktor_utils_io_pool_package,
+						lookup_kotlinx_serialization_descriptors_package,
+						lookup_kotlinx_serialization_package,
+						lookup_kotlinx_serialization_encoding_package,
+						lookup_kotlinx_serialization_internal_package,
+						lookup_kotlinx_serialization_json_package,
+						lookup_kotlinx_serialization_modules_package,
 					});
 		}
 

@@ -8,7 +8,7 @@ namespace Java.Interop {
 	/// its own mapping array, built on the first lookup in that package. Each package also has a
 	/// lookup method, which RegisterPackages hands to TypeManager.
 	/// </summary>
-	class __TypeRegistrations {
+	partial class __TypeRegistrations {
 
 		/// <summary>
 		/// Stays null until the first lookup for a class in "coil". The array is then kept for the
@@ -464,97 +464,5 @@ namespace Java.Interop {
 			return Lookup (package_kotlinx_serialization_modules_mappings, klass);
 		}
 
-		/// <summary>
-		/// Hands TypeManager the package names together with their lookup methods. No mapping array
-		/// is built here; each one is created on the first lookup for its package.
-		/// </summary>
-		public static void RegisterPackages ()
-		{
-			// The two arrays are parallel: the package at index i is served by the converter at
-			// index i, so 28 names pair with 28 methods. Adding, removing or reordering a package
-			// must touch both arrays at the same position, or a package would be paired with
-			// another package's list. Package names use '/' separators, matching the Java side of
-			// each entry.
-			TypeManager.RegisterPackages (
-					new string [] {
-						"coil",
-						"coil/disk",
-						"coil/memory",
-						"coil/request",
-						"coil/size",
-						"coil/target",
-						"coil/transition",
-						"coil/util",
-						"com/syrelor/kmm/gaba/base/feature",
-						"com/syrelor/kmm/gaba/base/feature/lifecycle",
-						"com/syrelor/kmm/gaba/base/store",
-						"com/syrelor/velrevia/domain/analytics",
-						"com/syrelor/velrevia/domain/preferences",
-						"io/ktor/client/engine",
-						"io/ktor/client/plugins",
-						"io/ktor/client/request",
-						"io/ktor/http/content",
-						"io/ktor/http",
-						"io/ktor/serialization",
-						"io/ktor/util",
-						"io/ktor/utils/io",
-						"io/ktor/utils/io/pool",
-						"kotlinx/serialization/descriptors",
-						"kotlinx/serialization",
-						"kotlinx/serialization/encoding",
-						"kotlinx/serialization/internal",
-						"kotlinx/serialization/json",
-						"kotlinx/serialization/modules"
-					},
-					new Converter<string, Type> [] {
-						lookup_coil_package,
-						lookup_coil_disk_package,
-						lookup_coil_memory_package,
-						lookup_coil_request_package,
-						lookup_coil_size_package,
-						lookup_coil_target_package,
-						lookup_coil_transition_package,
-						lookup_coil_util_package,
-						lookup_com_syrelor_kmm_gaba_base_feature_package,
-						lookup_com_syrelor_kmm_gaba_base_feature_lifecycle_package,
-						lookup_com_syrelor_kmm_gaba_base_store_package,
-						lookup_com_syrelor_velrevia_domain_analytics_package,
-						lookup_com_syrelor_velrevia_domain_preferences_package,
-						lookup_io_ktor_client_engine_package,
-						lookup_io_ktor_client_plugins_package,
-						lookup_io_ktor_client_request_package,
-						lookup_io_ktor_http_content_package,
-						lookup_io_ktor_http_package,
-						lookup_io_ktor_serialization_package,
-						lookup_io_ktor_util_package,
-						lookup_io_ktor_utils_io_package,
-						lookup_io_ktor_utils_io_pool_package,
-						lookup_kotlinx_serialization_descriptors_package,
-						lookup_kotlinx_serialization_package,
-						lookup_kotlinx_serialization_encoding_package,
-						lookup_kotlinx_serialization_internal_package,
-						lookup_kotlinx_serialization_json_package,
-						lookup_kotlinx_serialization_modules_package
-					}
-			);
-		}
-		/// <summary>
-		/// The managed type name is only known at run time, so the trimmer cannot see which types
-		/// Type.GetType will need. This attribute only silences that warning; it keeps no type
-		/// alive by itself.
-		/// </summary>
-		[UnconditionalSuppressMessage ("Trimming", "IL2057")]
-		static Type Lookup (string[] mappings, string javaType)
-		{
-			// A null result from the shared lookup is treated as no match for javaType in this
-			// list.
-			var type = TypeManager.LookupTypeMapping (mappings, javaType);
-			// Type.GetType(string) returns null rather than throwing when the name does not
-			// resolve. So a listed type that cannot be loaded also ends up as null.
-			if (type != null)
-				return Type.GetType (type);
-			// Null tells the caller that this package holds no binding for javaType.
-			return null;
-		}
 	}
 }

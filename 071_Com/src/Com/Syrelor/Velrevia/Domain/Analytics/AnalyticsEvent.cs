@@ -505,6 +505,26 @@ namespace Com.Syrelor.Velrevia.Domain.Analytics
 				[global::Android.Runtime.Register ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$Stats$Football$SelectTableStage", DoNotGenerateAcw=true)]
 				public sealed partial class SelectTableStage : global::Java.Lang.Object, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent.IStats.IFootball
 				{
+					static readonly JniPeerMembers _members = new XAPeerMembers ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$Stats$Football$SelectTableStage", typeof (SelectTableStage));
+
+					public unsafe string EventId {
+						[Register ("getEventId", "()Ljava/lang/String;", "")]
+						get {
+							const string __id = "getEventId.()Ljava/lang/String;";
+							var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+							return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+						}
+					}
+
+					public unsafe string EventName {
+						[Register ("getEventName", "()Ljava/lang/String;", "")]
+						get {
+							const string __id = "getEventName.()Ljava/lang/String;";
+							var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+							return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+						}
+					}
+
 
 					[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -7,6 +7,14 @@ using Java.Interop;
 namespace Com.Syrelor.Velrevia.Domain.Analytics {
 	[global::Android.Runtime.Register ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent", "", "Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEventInvoker")]
 	public partial interface IAnalyticsEvent : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		string EventId {
+			[Register ("getEventId", "()Ljava/lang/String;", "GetGetEventIdHandler:Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEventInvoker, VelreVia.Shared.Bindings")] get;
+		}
+
+		string EventName {
+			[Register ("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler:Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEventInvoker, VelreVia.Shared.Bindings")] get;
+		}
+
 
 		[global::Android.Runtime.Register ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$Module", "", "Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent/IModuleInvoker")]
 		public partial interface IModule : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent {
@@ -595,6 +603,7 @@ namespace Com.Syrelor.Velrevia.Domain.Analytics {
 
 			[global::Android.Runtime.Register ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$PeriodSelector$SelectPeriod", DoNotGenerateAcw=true)]
 			public sealed partial class SelectPeriod : global::Java.Lang.Object, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent.IPeriodSelector {
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$PeriodSelector$SelectPeriod", typeof (SelectPeriod));
 				/// <summary>
 				/// Binding for the event recorded when a period is chosen. Unlike the other events
 				/// it carries a third value, the chosen period's name.

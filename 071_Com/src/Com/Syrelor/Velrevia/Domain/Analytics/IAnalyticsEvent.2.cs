@@ -7,6 +7,24 @@ namespace Com.Syrelor.Velrevia.Domain.Analytics {
 		public partial interface IStats : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent {
 			public partial interface IHandball : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent.IStats {
 				public sealed partial class SelectLineupType : global::Java.Lang.Object, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent.IStats, global::Com.Syrelor.Velrevia.Domain.Analytics.IAnalyticsEvent.IStats.IHandball {
+					public unsafe string EventId {
+						[Register ("getEventId", "()Ljava/lang/String;", "")]
+						get {
+							const string __id = "getEventId.()Ljava/lang/String;";
+							var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+							return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+						}
+					}
+
+					public unsafe string EventName {
+						[Register ("getEventName", "()Ljava/lang/String;", "")]
+						get {
+							const string __id = "getEventName.()Ljava/lang/String;";
+							var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+							return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+						}
+					}
+
 
 					/// <summary>
 					/// The JNI class name is written with '$' between the nested class names and

@@ -436,6 +436,7 @@ namespace Com.Syrelor.Velrevia.Domain.Analytics
                 [global::Android.Runtime.Register("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$Stats$Handball$Page", DoNotGenerateAcw = true)]
                 internal partial class IPageInvoker : global::Java.Lang.Object, IPage
                 {
+                    static readonly JniPeerMembers _members = new XAPeerMembers ("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$Stats$Handball$Page", typeof (IPageInvoker));
                     /// <summary>
                     /// Holds a global reference to the object's actual runtime class, which may be
                     /// a subclass of the Java interface type. It belongs to this instance and is
@@ -565,6 +566,15 @@ namespace Com.Syrelor.Velrevia.Domain.Analytics
                     static Delegate cb_getEventName;
 
                     IntPtr id_getEventName;
+                    public unsafe string EventName
+                    {
+                        get
+                        {
+                            if (id_getEventName == IntPtr.Zero)
+                                id_getEventName = JNIEnv.GetMethodID(class_ref, "getEventName", "()Ljava/lang/String;");
+                            return JNIEnv.GetString(JNIEnv.CallObjectMethod(((global::Java.Lang.Object) this).Handle, id_getEventName), JniHandleOwnership.TransferLocalRef);
+                        }
+                    }
                 }
 
                 [global::Android.Runtime.Register("com/syrelor/velrevia/domain/analytics/AnalyticsEvent$Stats$Handball$LineupsType", DoNotGenerateAcw=true)]

@@ -120,7 +120,7 @@ namespace Com.Syrelor.Velrevia.Kmm.UI {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_id);
-				__args [1] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				__args [1] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("mapFrom.(Ljava/lang/String;Ljava/lang/Throwable;)Lcom/syrelor/velrevia/kmm/ui/CommonErrorUI;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Syrelor.Velrevia.Kmm.UI.CommonErrorUI> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -1,6 +1,7 @@
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
+using Object = Java.Lang.Object;
 
 namespace Com.Syrelor.Kmm.Gaba.Base.Store
 {

@@ -8,7 +8,6 @@ using Java.Interop;
 using Java.Lang;
 using Kotlin;
 using Kotlin.Enums;
-using Kotlin.IO;
 using Com.Syrelor.Velrevia.Domain.Models.Event;
 using Com.Syrelor.Velrevia.Domain.Exception;
 

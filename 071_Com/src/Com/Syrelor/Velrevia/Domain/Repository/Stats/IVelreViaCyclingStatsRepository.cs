@@ -2,6 +2,7 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Kotlin.Coroutines;
+using Object = Java.Lang.Object;
 
 namespace Com.Syrelor.Velrevia.Domain.Repository.Stats
 {

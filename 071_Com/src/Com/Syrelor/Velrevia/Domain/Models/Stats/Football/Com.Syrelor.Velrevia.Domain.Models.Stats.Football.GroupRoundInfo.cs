@@ -57,7 +57,7 @@ namespace Com.Syrelor.Velrevia.Domain.Models.Stats.Football {
 		{
 			// A non-zero handle means a derived or runtime-driven path already created the Java
 			// object, so creating a second one here would leak it.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero) {
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero) {
 				return;
 			}
 

@@ -55,7 +55,7 @@ namespace Com.Syrelor.Velrevia.Domain.Models.Stats.Football {
 		{
 			// If a handle already exists, the Java object was created elsewhere, and building
 			// another would leave an orphan.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero) {
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero) {
 				return;
 			}
 

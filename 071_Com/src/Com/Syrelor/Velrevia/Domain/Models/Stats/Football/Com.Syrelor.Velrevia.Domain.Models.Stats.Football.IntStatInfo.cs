@@ -67,7 +67,7 @@ public sealed class IntStatInfo : global::Java.Lang.Object, global::Com.Syrelor.
 	public unsafe IntStatInfo(int homeValue, int awayValue) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means the Java object already exists, so a second creation is skipped.
-		if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+		if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != IntPtr.Zero)
 			return;
 
 		JniArgumentValue* __jargs = stackalloc JniArgumentValue[2];
