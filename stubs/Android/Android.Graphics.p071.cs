@@ -21,12 +21,3 @@ namespace Android.Graphics
 		protected ColorSpace (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
-
-namespace Android.Graphics.Drawables
-{
-	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	public abstract partial class Drawable : global::Java.Lang.Object
-	{
-		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}

@@ -18,10 +18,4 @@ namespace Android.OS
 	{
 		protected Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
-	[Flags]
-	public enum ParcelableWriteFlags
-	{
-		None = 0,
-		ReturnValue = 1,
-	}
 }
