@@ -83,11 +83,20 @@ namespace Android.Transitions
 
 namespace Android.Views
 {
+	public abstract partial class ViewGroup
+	{
+		[Register ("onLayout", "(ZIIII)V", "")]
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
+	}
+
 	[Register ("android/view/OrientationEventListener", DoNotGenerateAcw = true)]
 	public abstract partial class OrientationEventListener : Java.Lang.Object
 	{
 		protected OrientationEventListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public OrientationEventListener (Android.Content.Context? context) { }
+
+		[Register ("onOrientationChanged", "(I)V", "")]
+		public abstract void OnOrientationChanged (int orientation);
 	}
 }
 

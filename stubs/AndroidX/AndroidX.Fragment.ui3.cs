@@ -35,6 +35,9 @@ namespace AndroidX.Fragment.App
 	public abstract partial class FragmentStatePagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter
 	{
 		protected FragmentStatePagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("getItem", "(I)Landroidx/fragment/app/Fragment;", "")]
+		public abstract AndroidX.Fragment.App.Fragment GetItem (int position);
 	}
 }
 
@@ -66,6 +69,8 @@ namespace AndroidX.ConstraintLayout.Widget
 	public partial class ConstraintLayout : Android.Views.ViewGroup
 	{
 		protected ConstraintLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		// Lets stand-in subclasses declared without constructors compile.
+		protected ConstraintLayout () { }
 		public ConstraintLayout (Android.Content.Context? context) : base (context) { }
 		public ConstraintLayout (Android.Content.Context? context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 		public ConstraintLayout (Android.Content.Context? context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
@@ -96,6 +101,9 @@ namespace AndroidX.ViewPager.Widget
 	public abstract partial class PagerAdapter : Java.Lang.Object
 	{
 		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("getCount", "()I", "")]
+		public abstract int Count { get; }
 	}
 
 	[Register ("androidx/viewpager/widget/ViewPager", DoNotGenerateAcw = true)]
@@ -113,5 +121,14 @@ namespace AndroidX.ViewPager2.Adapter
 	public abstract partial class FragmentStateAdapter : AndroidX.RecyclerView.Widget.RecyclerView.Adapter
 	{
 		protected FragmentStateAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("createFragment", "(I)Landroidx/fragment/app/Fragment;", "")]
+		public abstract AndroidX.Fragment.App.Fragment CreateFragment (int position);
+
+		[Register ("onBindViewHolder", "(Landroidx/recyclerview/widget/RecyclerView$ViewHolder;I)V", "")]
+		public override void OnBindViewHolder (AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder holder, int position) { }
+
+		[Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroidx/recyclerview/widget/RecyclerView$ViewHolder;", "")]
+		public override AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder OnCreateViewHolder (Android.Views.ViewGroup parent, int viewType) => default!;
 	}
 }

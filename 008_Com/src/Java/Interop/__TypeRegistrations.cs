@@ -66,6 +66,10 @@ namespace Java.Interop
 						"kotlinx/serialization/internal",
 						"kotlinx/serialization/json",
 						"kotlinx/serialization/modules",
+						"mobi/valrora/bellelin/pxtvui/models",
+						"mobi/valrora/bellelin/pxtvui/models/program",
+						"mobi/valrora/bellelin/pxtvui/ui/features/player",
+						"mobi/valrora/bellelin/pxtvui/ui/views/player",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
@@ -119,6 +123,10 @@ namespace Java.Interop
 						lookup_kotlinx_serialization_internal_package,
 						lookup_kotlinx_serialization_json_package,
 						lookup_kotlinx_serialization_modules_package,
+						lookup_mobi_valrora_bellelin_pxtvui_models_package,
+						lookup_mobi_valrora_bellelin_pxtvui_models_program_package,
+						lookup_mobi_valrora_bellelin_pxtvui_ui_features_player_package,
+						lookup_mobi_valrora_bellelin_pxtvui_ui_views_player_package,
 					});
 		}
 

@@ -8,44 +8,14 @@ namespace Java.Interop {
 	/// Maps Java class names in these packages to managed type names for the runtime when it wraps
 	/// Java objects of those classes.
 	/// </summary>
-	internal class __TypeRegistrations {
+	internal partial class __TypeRegistrations {
 
 		static string[] package_mobi_valrora_bellelin_pxtvui_models_mappings;
 		static string[] package_mobi_valrora_bellelin_pxtvui_models_program_mappings;
 		static string[] package_mobi_valrora_bellelin_pxtvui_ui_features_player_mappings;
 		static string[] package_mobi_valrora_bellelin_pxtvui_ui_views_player_mappings;
 
-		public static void RegisterPackages ()
-		{
-			// The two arrays match by index: each package path goes with the lookup delegate in
-			// the same position, so adding or reordering an entry in one array requires the same
-			// change in the other.
-			TypeManager.RegisterPackages (
-					new string[]{
-						"mobi/valrora/bellelin/pxtvui/models",
-						"mobi/valrora/bellelin/pxtvui/models/program",
-						"mobi/valrora/bellelin/pxtvui/ui/features/player",
-						"mobi/valrora/bellelin/pxtvui/ui/views/player",
-					},
-					new Converter<string, Type>[]{
-						lookup_mobi_valrora_bellelin_pxtvui_models_package,
-						lookup_mobi_valrora_bellelin_pxtvui_models_program_package,
-						lookup_mobi_valrora_bellelin_pxtvui_ui_features_player_package,
-						lookup_mobi_valrora_bellelin_pxtvui_ui_views_player_package,
-					});
-		}
-
-		static Type Lookup (string[] mappings, string javaType)
-		{
-			// Each mapping string holds a Java name and a managed name split by a colon; an
-			// unknown Java class gives null so the runtime can fall back.
-			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (managedType == null)
-				return null;
-			// The managed name has no assembly part, so Type.GetType finds it only where the
-			// runtime can resolve that name.
-			return Type.GetType (managedType);
-		}
+		// RegisterPackages and the Lookup helper stand in 008_Com's copy (one assembly now); this part's packages and lookups are listed there.
 
 		static Type lookup_mobi_valrora_bellelin_pxtvui_models_package (string klass)
 		{

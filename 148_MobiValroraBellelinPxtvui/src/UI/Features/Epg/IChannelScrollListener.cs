@@ -7,7 +7,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.epg']/interface[@name='ChannelScrollListener']"
 [Register ("mobi/valrora/bellelin/pxtvui/ui/features/epg/ChannelScrollListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg.IChannelScrollListenerInvoker")]
-public interface IChannelScrollListener : IJavaObject
+public partial interface IChannelScrollListener : IJavaObject
 {
 	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.epg']/interface[@name='ChannelScrollListener']/method[@name='getScrollPositionForChannel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[global::Android.Runtime.Register ("getScrollPositionForChannel", "(Ljava/lang/String;)Lmobi/valrora/bellelin/pxtvui/ui/features/epg/ChannelScrollParameters;", "GetGetScrollPositionForChannel_Ljava_lang_String_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg.IChannelScrollListenerInvoker, DrabeTec.UI.Bindings")]

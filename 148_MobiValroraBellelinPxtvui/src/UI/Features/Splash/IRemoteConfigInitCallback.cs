@@ -5,7 +5,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash;
 /// wrap Java implementations, so renaming it breaks lookup at runtime.
 /// </summary>
 [global::Android.Runtime.Register("mobi/valrora/bellelin/pxtvui/ui/features/splash/RemoteConfigInitCallback", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash.IRemoteConfigInitCallbackInvoker")]
-public interface IRemoteConfigInitCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+public partial interface IRemoteConfigInitCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 {
 
 	/// <summary>

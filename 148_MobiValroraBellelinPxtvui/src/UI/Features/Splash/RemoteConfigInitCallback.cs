@@ -10,9 +10,9 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash
     /// Implemented by Java or by managed code, and run once remote settings have loaded; the flag
     /// says whether to show the third-party consents item.
     /// </summary>
-    public interface IRemoteConfigInitCallback : IJavaObject, IJavaPeerable
+    public partial interface IRemoteConfigInitCallback : IJavaObject, IJavaPeerable
     {
-        void InitCompleted(bool shouldShowThirdPartyConsentsItem);
+        // InitCompleted (repeated) stands in IRemoteConfigInitCallback.cs.
     }
 
     /// <summary>
