@@ -3,14 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Enums {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.utils.enums']/interface[@name='ValueEnum']"
-	[Register ("mobi/valrora/bellelin/pxtvui/utils/enums/ValueEnum", "", "Mobi.Valrora.Bellelin.Pxtvui.Utils.Enums.IValueEnumInvoker")]
-	public interface IValueEnum : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.utils.enums']/interface[@name='ValueEnum']/method[@name='value' and count(parameter)=0]"
-		[Register ("value", "()Ljava/lang/Object;", "GetValueHandler:Mobi.Valrora.Bellelin.Pxtvui.Utils.Enums.IValueEnumInvoker, DrabeTec.Droid.Bindings")]
-		Java.Lang.Object Value ();
-	}
+	// IValueEnum: the 148 copy (148 Utils/Enums/IValueEnum.cs, same member) is built; only its invoker stands here.
 
 	/// <summary>
 	/// Wraps any Java object that implements ValueEnum when no dedicated managed type matches it.

@@ -5,20 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Lifecycle
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.utils.lifecycle']/interface[@name='GlobalLifecycleListener']"
-    [Register("mobi/valrora/bellelin/pxtvui/utils/lifecycle/GlobalLifecycleListener", "", "Mobi.Valrora.Bellelin.Pxtvui.Utils.Lifecycle.IGlobalLifecycleListenerInvoker")]
-    public interface IGlobalLifecycleListener : IJavaObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.utils.lifecycle']/interface[@name='GlobalLifecycleListener']/method[@name='onAppMovedToBackground' and count(parameter)=0]"
-        [Register("onAppMovedToBackground", "()V", "GetOnAppMovedToBackgroundHandler:Mobi.Valrora.Bellelin.Pxtvui.Utils.Lifecycle.IGlobalLifecycleListenerInvoker, DrabeTec.Droid.Bindings")]
-        void OnAppMovedToBackground();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.utils.lifecycle']/interface[@name='GlobalLifecycleListener']/method[@name='onAppMovedToForeground' and count(parameter)=0]"
-        [Register("onAppMovedToForeground", "()V", "GetOnAppMovedToForegroundHandler:Mobi.Valrora.Bellelin.Pxtvui.Utils.Lifecycle.IGlobalLifecycleListenerInvoker, DrabeTec.Droid.Bindings")]
-        void OnAppMovedToForeground();
-
-    }
+    // IGlobalLifecycleListener: the 148 copy (148 Utils/Lifecycle/IGlobalLifecycleListener.cs, same members) is built; only its invoker stands here.
 
     /// <summary>
     /// Wraps Java objects that implement the listener interface so managed code can call them;

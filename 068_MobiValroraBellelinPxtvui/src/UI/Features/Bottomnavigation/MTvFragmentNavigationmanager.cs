@@ -4,17 +4,7 @@ using Java.Interop;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.bottomnavigation']/interface[@name='FragmentStack']"
-	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/bottomnavigation/FragmentStack", DoNotGenerateAcw=true)]
-	public interface IFragmentStack : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.bottomnavigation']/interface[@name='FragmentStack']/method[@name='pop' and count(parameter)=0]"
-		[Register ("pop", "()V", "GetPopHandler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation.IFragmentStackInvoker, drabetec-droid")]
-		void Pop ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.bottomnavigation']/interface[@name='FragmentStack']/method[@name='push' and count(parameter)=2 and parameter[1][@type='androidx.fragment.app.Fragment'] and parameter[2][@type='java.lang.String']]"
-		[Register ("push", "(Landroidx/fragment/app/Fragment;Ljava/lang/String;)V", "GetPush_Landroidx_fragment_app_Fragment_Ljava_lang_String_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation.IFragmentStackInvoker, drabetec-droid")]
-		void Push (global::AndroidX.Fragment.App.Fragment p0, string p1);
-	}
+	// IFragmentStack: the 148 copy (148 UI/Features/Bottomnavigation/IFragmentStack.cs, same members) is built; only its invoker stands here.
 
 	/// <summary>
 	/// Wraps a Java object that implements FragmentStack when that object has no managed peer of

@@ -10,21 +10,5 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg
 	/// </summary>
 	public delegate ChannelScrollParameters ChannelScrollGetScrollPositionForChannelHandler (string p0);
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.epg']/interface[@name='ChannelScrollListener']"
-	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/epg/ChannelScrollListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg.IChannelScrollListenerInvoker")]
-	public interface IChannelScrollListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.epg']/interface[@name='ChannelScrollListener']/method[@name='getScrollPositionForChannel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("getScrollPositionForChannel", "(Ljava/lang/String;)Lmobi/valrora/bellelin/pxtvui/ui/features/epg/ChannelScrollParameters;", "GetGetScrollPositionForChannel_Ljava_lang_String_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg.IChannelScrollListenerInvoker, DrabeTec.Droid.Bindings")]
-		ChannelScrollParameters GetScrollPositionForChannel (string? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.epg']/interface[@name='ChannelScrollListener']/method[@name='resetScrollPositions' and count(parameter)=0]"
-		[Register ("resetScrollPositions", "()V", "GetResetScrollPositionsHandler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg.IChannelScrollListenerInvoker, DrabeTec.Droid.Bindings")]
-		void ResetScrollPositions ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.epg']/interface[@name='ChannelScrollListener']/method[@name='setScrollPositionForChannel' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("setScrollPositionForChannel", "(Ljava/lang/String;II)V", "GetSetScrollPositionForChannel_Ljava_lang_String_IIHandler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg.IChannelScrollListenerInvoker, DrabeTec.Droid.Bindings")]
-		void SetScrollPositionForChannel (string? p0, int p1, int p2);
-	}
+	// IChannelScrollListener: the 148 copy (148 UI/Features/Epg/IChannelScrollListener.cs, same members) is built.
 }

@@ -4,17 +4,7 @@ using System;
 using Android.Runtime;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='GenericBottomSheetClickListener']"
-	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/recordings/GenericBottomSheetClickListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IGenericBottomSheetClickListenerInvoker")]
-	internal interface IGenericBottomSheetClickListener : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='GenericBottomSheetClickListener']/method[@name='onBottomSheetClosed' and count(parameter)=0]"
-		[Register ("onBottomSheetClosed", "()V", "GetOnBottomSheetClosedHandler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IGenericBottomSheetClickListenerInvoker, DrabeTec.Droid.Bindings")]
-		void OnBottomSheetClosed ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='GenericBottomSheetClickListener']/method[@name='onOptionClick' and count(parameter)=2 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.models.recording.BaseRecording'] and parameter[2][@type='mobi.valrora.bellelin.pxtvui.enums.RecordingOptions']]"
-		[Register ("onOptionClick", "(Lmobi/valrora/bellelin/pxtvui/models/recording/BaseRecording;Lmobi/valrora/bellelin/pxtvui/enums/RecordingOptions;)V", "GetOnOptionClick_Lmobi_valrora_bellelin_pxtvui_models_recording_BaseRecording_Lmobi_valrora_bellelin_pxtvui_enums_RecordingOptions_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IGenericBottomSheetClickListenerInvoker, DrabeTec.Droid.Bindings")]
-		void OnOptionClick (Java.Lang.Object p0, Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions p1);
-	}
+	// IGenericBottomSheetClickListener: declared (public, same members) in GenericBottomSheetClickListener.cs; only its invoker stands here.
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='GenericBottomSheetClickListener']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/recordings/GenericBottomSheetClickListener", DoNotGenerateAcw=true)]

@@ -4,24 +4,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Models.Recording;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='MyVideosRecordingAdapterClickListener']"
-    [Register("mobi/valrora/bellelin/pxtvui/ui/features/recordings/MyVideosRecordingAdapterClickListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IMyVideosRecordingAdapterClickListenerInvoker")]
-    internal interface IMyVideosRecordingAdapterClickListener : IJavaObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='MyVideosRecordingAdapterClickListener']/method[@name='onMyVideosRecordingClick' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.models.recording.BaseOverviewRecording']]"
-        [Register("onMyVideosRecordingClick", "(Lmobi/valrora/bellelin/pxtvui/models/recording/BaseOverviewRecording;)V", "GetOnMyVideosRecordingClick_Lmobi_valrora_bellelin_pxtvui_models_recording_BaseOverviewRecording_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IMyVideosRecordingAdapterClickListenerInvoker, DrabeTec.Droid.Bindings")]
-        void OnMyVideosRecordingClick(BaseOverviewRecording recording);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='MyVideosRecordingAdapterClickListener']/method[@name='onMyVideosRecordingLongPress' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.models.recording.BaseOverviewRecording']]"
-        [Register("onMyVideosRecordingLongPress", "(Lmobi/valrora/bellelin/pxtvui/models/recording/BaseOverviewRecording;)V", "GetOnMyVideosRecordingLongPress_Lmobi_valrora_bellelin_pxtvui_models_recording_BaseOverviewRecording_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IMyVideosRecordingAdapterClickListenerInvoker, DrabeTec.Droid.Bindings")]
-        void OnMyVideosRecordingLongPress(BaseOverviewRecording recording);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='MyVideosRecordingAdapterClickListener']/method[@name='onMyVideosRecordingMoreOptionsClick' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.models.recording.BaseOverviewRecording']]"
-        [Register("onMyVideosRecordingMoreOptionsClick", "(Lmobi/valrora/bellelin/pxtvui/models/recording/BaseOverviewRecording;)V", "GetOnMyVideosRecordingMoreOptionsClick_Lmobi_valrora_bellelin_pxtvui_models_recording_BaseOverviewRecording_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IMyVideosRecordingAdapterClickListenerInvoker, DrabeTec.Droid.Bindings")]
-        void OnMyVideosRecordingMoreOptionsClick(BaseOverviewRecording recording);
-
-    }
+    // IMyVideosRecordingAdapterClickListener: declared (public, same members) in MyVideosRecordingAdapterClickListener.cs; only its invoker stands here.
 
     // Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='MyVideosRecordingAdapterClickListener']"
     [global::Android.Runtime.Register("mobi/valrora/bellelin/pxtvui/ui/features/recordings/MyVideosRecordingAdapterClickListener", DoNotGenerateAcw = true)]

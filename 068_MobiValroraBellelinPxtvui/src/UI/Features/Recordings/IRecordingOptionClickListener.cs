@@ -3,14 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='RecordingOptionClickListener']"
-	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/recordings/RecordingOptionClickListener", DoNotGenerateAcw=true)]
-	internal interface IRecordingOptionClickListener {
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='RecordingOptionClickListener']/method[@name='onRecordingOptionClick' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.enums.RecordingOptions']]"
-		[Register ("onRecordingOptionClick", "(Lmobi/valrora/bellelin/pxtvui/enums/RecordingOptions;)V", "GetOnRecordingOptionClick_Lmobi_valrora_bellelin_pxtvui_enums_RecordingOptions_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.IRecordingOptionClickListenerInvoker, DrabeTec.Droid.Bindings")]
-		void OnRecordingOptionClick (Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions p0);
-
-	}
+	// IRecordingOptionClickListener: declared (public, same members) in RecordingOptionClickListener.cs; only its invoker stands here.
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/interface[@name='RecordingOptionClickListener']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/recordings/RecordingOptionClickListener", DoNotGenerateAcw=true)]
