@@ -3,14 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Drm {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.drm']/interface[@name='AsyncTaskResult']"
-	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/drm/AsyncTaskResult", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Drm.IAsyncTaskResultInvoker")]
-	internal partial interface IAsyncTaskResult : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.drm']/interface[@name='AsyncTaskResult']/method[@name='setResult' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("setResult", "(Ljava/lang/Object;)V", "GetSetResult_Ljava_lang_Object_Handler:Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Drm.IAsyncTaskResultInvoker, Bellelin Android Lib Bindings")]
-		void SetResult (global::Java.Lang.Object p0);
-
-	}
+	// IAsyncTaskResult: declared (public, same member) in AsyncTaskResult.cs; only its invoker stands here.
 
 	/// <summary>
 	/// Wraps any Java object that implements the interface but has no managed type of its own.
