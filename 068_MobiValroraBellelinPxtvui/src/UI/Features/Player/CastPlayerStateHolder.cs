@@ -9,7 +9,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
     /// so the Java type must already exist in the app and this class only forwards calls to it.
     /// </summary>
     [Register("mobi/valrora/bellelin/pxtvui/ui/features/player/CastPlayerStateHolder", DoNotGenerateAcw = true)]
-    public sealed class CastPlayerStateHolder : Object, ICastPlayerStateHolderRetrievable, IPlayerStateRetrievable, ICastPlayerStateHolderSettable {
+    public sealed class CastPlayerStateHolder : Java.Lang.Object, ICastPlayerStateHolderRetrievable, IPlayerStateRetrievable, ICastPlayerStateHolderSettable {
         /// <summary>
         /// Every method id below is resolved against this JNI class name, so a rename on the Java
         /// side must be mirrored here and in each id string, or lookups fail at runtime.
