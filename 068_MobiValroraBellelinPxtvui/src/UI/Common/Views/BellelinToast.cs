@@ -19,10 +19,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Views
                 {
                     // Reads the static ERROR constant of the Java enum on every access, so each
                     // call makes a fresh JNI field lookup.
-                    var field = _members.StaticFields.GetObjectValue("ERROR.Lmobi/valrora/bellelin/pxtvui/ui/common/views/BellelinToast$ToastStyle;");
+                    var @field = _members.StaticFields.GetObjectValue("ERROR.Lmobi/valrora/bellelin/pxtvui/ui/common/views/BellelinToast$ToastStyle;");
                     // TransferLocalRef hands the local reference to the wrapper, which releases
                     // it, so no DeleteLocalRef is needed here.
-                    return Java.Lang.Object.GetObject<BellelinToast.ToastStyle>(field.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<BellelinToast.ToastStyle>(@field.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -33,8 +33,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Views
                 {
                     // Same pattern as Error: the Java SOLID constant is read on each access and
                     // wrapped.
-                    var field = _members.StaticFields.GetObjectValue("SOLID.Lmobi/valrora/bellelin/pxtvui/ui/common/views/BellelinToast$ToastStyle;");
-                    return Java.Lang.Object.GetObject<BellelinToast.ToastStyle>(field.Handle, JniHandleOwnership.TransferLocalRef);
+                    var @field = _members.StaticFields.GetObjectValue("SOLID.Lmobi/valrora/bellelin/pxtvui/ui/common/views/BellelinToast$ToastStyle;");
+                    return Java.Lang.Object.GetObject<BellelinToast.ToastStyle>(@field.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 

@@ -39,7 +39,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Swimlanes
 		/// local reference, and FinishCreateInstance runs its no-argument constructor once the
 		/// managed object exists.
 		/// </summary>
-		public ISwimlaneBannerClickListenerImplementor (object sender) : base ((global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/mobi/valrora/bellelin/pxtvui/ui/views/swimlanes/SwimlaneBannerClickListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef))
+		public ISwimlaneBannerClickListenerImplementor (object sender) : base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/mobi/valrora/bellelin/pxtvui/ui/views/swimlanes/SwimlaneBannerClickListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
 		{
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 			// The object passed in here is reported as the sender of every event, not this

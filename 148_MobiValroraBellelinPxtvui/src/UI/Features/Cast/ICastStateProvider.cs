@@ -6,7 +6,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Cast
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.cast']/interface[@name='CastStateProvider']"
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/cast/CastStateProvider", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Cast.ICastStateProviderInvoker")]
-	public interface ICastStateProvider : IJavaObject, IJavaPeerable
+	public partial interface ICastStateProvider : IJavaObject, IJavaPeerable
 	{
 		/// <summary>
 		/// Returns one bool for both connected and connecting. Callers that need to tell the two
