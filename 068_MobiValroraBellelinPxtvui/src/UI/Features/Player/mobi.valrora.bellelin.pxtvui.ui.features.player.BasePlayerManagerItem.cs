@@ -476,5 +476,276 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player
 			JNIEnv.CallVoidMethod (Handle, id_unmute);
 		}
 
+
+		// Members of BasePlayerInterface in its built (148) form that the older calls above do not cover.
+
+		static Delegate? cb_getAudioOptionsLiveData;
+		#pragma warning disable 0169
+		static Delegate GetGetAudioOptionsLiveDataHandler ()
+		{
+			if (cb_getAudioOptionsLiveData == null)
+				cb_getAudioOptionsLiveData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAudioOptionsLiveData);
+			return cb_getAudioOptionsLiveData;
+		}
+
+		static IntPtr n_GetAudioOptionsLiveData (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.AudioOptionsLiveData);
+		}
+		#pragma warning restore 0169
+
+		public unsafe global::AndroidX.Lifecycle.LiveData? AudioOptionsLiveData {
+			[Register ("getAudioOptionsLiveData", "()Landroidx/lifecycle/LiveData;", "GetGetAudioOptionsLiveDataHandler")]
+			get {
+				const string __id = "getAudioOptionsLiveData.()Landroidx/lifecycle/LiveData;";
+				try {
+					JniArgumentValue* __args = null;
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+					return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getCurrentAudioOption;
+		#pragma warning disable 0169
+		static Delegate GetGetCurrentAudioOptionHandler ()
+		{
+			if (cb_getCurrentAudioOption == null)
+				cb_getCurrentAudioOption = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCurrentAudioOption);
+			return cb_getCurrentAudioOption;
+		}
+
+		static IntPtr n_GetCurrentAudioOption (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CurrentAudioOption);
+		}
+		#pragma warning restore 0169
+
+		public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.AudioOption? CurrentAudioOption {
+			[Register ("getCurrentAudioOption", "()Lmobi/valrora/bellelin/pxtvui/models/audioandsubtitles/AudioOption;", "GetGetCurrentAudioOptionHandler")]
+			get {
+				const string __id = "getCurrentAudioOption.()Lmobi/valrora/bellelin/pxtvui/models/audioandsubtitles/AudioOption;";
+				try {
+					JniArgumentValue* __args = null;
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+					return global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.AudioOption> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getCurrentSubtitleOption;
+		#pragma warning disable 0169
+		static Delegate GetGetCurrentSubtitleOptionHandler ()
+		{
+			if (cb_getCurrentSubtitleOption == null)
+				cb_getCurrentSubtitleOption = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCurrentSubtitleOption);
+			return cb_getCurrentSubtitleOption;
+		}
+
+		static IntPtr n_GetCurrentSubtitleOption (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CurrentSubtitleOption);
+		}
+		#pragma warning restore 0169
+
+		public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.SubtitleOption? CurrentSubtitleOption {
+			[Register ("getCurrentSubtitleOption", "()Lmobi/valrora/bellelin/pxtvui/models/audioandsubtitles/SubtitleOption;", "GetGetCurrentSubtitleOptionHandler")]
+			get {
+				const string __id = "getCurrentSubtitleOption.()Lmobi/valrora/bellelin/pxtvui/models/audioandsubtitles/SubtitleOption;";
+				try {
+					JniArgumentValue* __args = null;
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+					return global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.SubtitleOption> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getSubtitleOptionsLiveData;
+		#pragma warning disable 0169
+		static Delegate GetGetSubtitleOptionsLiveDataHandler ()
+		{
+			if (cb_getSubtitleOptionsLiveData == null)
+				cb_getSubtitleOptionsLiveData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSubtitleOptionsLiveData);
+			return cb_getSubtitleOptionsLiveData;
+		}
+
+		static IntPtr n_GetSubtitleOptionsLiveData (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.SubtitleOptionsLiveData);
+		}
+		#pragma warning restore 0169
+
+		public unsafe global::AndroidX.Lifecycle.LiveData? SubtitleOptionsLiveData {
+			[Register ("getSubtitleOptionsLiveData", "()Landroidx/lifecycle/LiveData;", "GetGetSubtitleOptionsLiveDataHandler")]
+			get {
+				const string __id = "getSubtitleOptionsLiveData.()Landroidx/lifecycle/LiveData;";
+				try {
+					JniArgumentValue* __args = null;
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+					return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_load_Ljava_lang_String_Ljava_lang_String_I;
+		#pragma warning disable 0169
+		static Delegate GetLoad_Ljava_lang_String_Ljava_lang_String_IHandler ()
+		{
+			if (cb_load_Ljava_lang_String_Ljava_lang_String_I == null)
+				cb_load_Ljava_lang_String_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLI_V) n_Load_Ljava_lang_String_Ljava_lang_String_I);
+			return cb_load_Ljava_lang_String_Ljava_lang_String_I;
+		}
+
+		static void n_Load_Ljava_lang_String_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_url, IntPtr native_licenseServer, int native_startPositionMilliSeconds)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
+			var licenseServer = JNIEnv.GetString (native_licenseServer, JniHandleOwnership.DoNotTransfer);
+			var startPositionMilliSeconds = native_startPositionMilliSeconds;
+			__this.Load (url, licenseServer, startPositionMilliSeconds);
+		}
+		#pragma warning restore 0169
+
+		[Register ("load", "(Ljava/lang/String;Ljava/lang/String;I)V", "")]
+		public unsafe void Load (string? url, string? licenseServer, int startPositionMilliSeconds)
+		{
+			const string __id = "load.(Ljava/lang/String;Ljava/lang/String;I)V";
+			IntPtr native_url = JNIEnv.NewString (url);
+			IntPtr native_licenseServer = JNIEnv.NewString (licenseServer);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_url);
+				__args [1] = new JniArgumentValue (native_licenseServer);
+				__args [2] = new JniArgumentValue (startPositionMilliSeconds);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_url);
+				JNIEnv.DeleteLocalRef (native_licenseServer);
+			}
+		}
+
+		static Delegate? cb_play;
+		#pragma warning disable 0169
+		static Delegate GetPlayHandler ()
+		{
+			if (cb_play == null)
+				cb_play = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Play);
+			return cb_play;
+		}
+
+		static void n_Play (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Play ();
+		}
+		#pragma warning restore 0169
+
+		[Register ("play", "()V", "")]
+		public unsafe void Play ()
+		{
+			const string __id = "play.()V";
+			try {
+				JniArgumentValue* __args = null;
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_selectAudioTrack_I;
+		#pragma warning disable 0169
+		static Delegate GetSelectAudioTrack_IHandler ()
+		{
+			if (cb_selectAudioTrack_I == null)
+				cb_selectAudioTrack_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SelectAudioTrack_I);
+			return cb_selectAudioTrack_I;
+		}
+
+		static void n_SelectAudioTrack_I (IntPtr jnienv, IntPtr native__this, int native_audioTrackId)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var audioTrackId = native_audioTrackId;
+			__this.SelectAudioTrack (audioTrackId);
+		}
+		#pragma warning restore 0169
+
+		[Register ("selectAudioTrack", "(I)V", "")]
+		public unsafe void SelectAudioTrack (int audioTrackId)
+		{
+			const string __id = "selectAudioTrack.(I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (audioTrackId);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_selectSubtitlesTrack_I;
+		#pragma warning disable 0169
+		static Delegate GetSelectSubtitlesTrack_IHandler ()
+		{
+			if (cb_selectSubtitlesTrack_I == null)
+				cb_selectSubtitlesTrack_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SelectSubtitlesTrack_I);
+			return cb_selectSubtitlesTrack_I;
+		}
+
+		static void n_SelectSubtitlesTrack_I (IntPtr jnienv, IntPtr native__this, int native_subtitlesTrackId)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var subtitlesTrackId = native_subtitlesTrackId;
+			__this.SelectSubtitlesTrack (subtitlesTrackId);
+		}
+		#pragma warning restore 0169
+
+		[Register ("selectSubtitlesTrack", "(I)V", "")]
+		public unsafe void SelectSubtitlesTrack (int subtitlesTrackId)
+		{
+			const string __id = "selectSubtitlesTrack.(I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (subtitlesTrackId);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_setDRMDeviceIdHeader_Ljava_lang_String_;
+		#pragma warning disable 0169
+		static Delegate GetSetDRMDeviceIdHeader_Ljava_lang_String_Handler ()
+		{
+			if (cb_setDRMDeviceIdHeader_Ljava_lang_String_ == null)
+				cb_setDRMDeviceIdHeader_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetDRMDeviceIdHeader_Ljava_lang_String_);
+			return cb_setDRMDeviceIdHeader_Ljava_lang_String_;
+		}
+
+		static void n_SetDRMDeviceIdHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_deviceId)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var deviceId = JNIEnv.GetString (native_deviceId, JniHandleOwnership.DoNotTransfer);
+			__this.SetDRMDeviceIdHeader (deviceId);
+		}
+		#pragma warning restore 0169
+
+		[Register ("setDRMDeviceIdHeader", "(Ljava/lang/String;)V", "")]
+		public unsafe void SetDRMDeviceIdHeader (string? deviceId)
+		{
+			const string __id = "setDRMDeviceIdHeader.(Ljava/lang/String;)V";
+			IntPtr native_deviceId = JNIEnv.NewString (deviceId);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_deviceId);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_deviceId);
+			}
+		}
 	}
 }

@@ -138,6 +138,77 @@ internal class IInteractivePlayerActionsInvoker : global::Java.Lang.Object, IInt
 		return __ret;
 	}
 
+	// loadStream(String, String) and setDRMDeviceIdHeader(String): members the built (148) InteractivePlayerActions declares.
+#pragma warning disable 0169
+	static Delegate cb_loadStream_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning restore 0169
+
+	IntPtr id_loadStream_Ljava_lang_String_Ljava_lang_String_;
+
+	static Delegate GetLoadStream_Ljava_lang_String_Ljava_lang_String_Handler ()
+	{
+		if (cb_loadStream_Ljava_lang_String_Ljava_lang_String_ == null)
+			cb_loadStream_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_LoadStream_Ljava_lang_String_Ljava_lang_String_);
+		return cb_loadStream_Ljava_lang_String_Ljava_lang_String_;
+	}
+
+	static void n_LoadStream_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_url, IntPtr native_licenseKeyServer)
+	{
+		global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
+		string licenseKeyServer = JNIEnv.GetString (native_licenseKeyServer, JniHandleOwnership.DoNotTransfer);
+		__this.LoadStream (url, licenseKeyServer);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/interface[@name='InteractivePlayerActions']/method[@name='loadStream' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+	[Register ("loadStream", "(Ljava/lang/String;Ljava/lang/String;)V", "GetLoadStream_Ljava_lang_String_Ljava_lang_String_Handler")]
+	public unsafe void LoadStream (string url, string licenseKeyServer)
+	{
+		if (id_loadStream_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_loadStream_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadStream", "(Ljava/lang/String;Ljava/lang/String;)V");
+		IntPtr native_url = JNIEnv.NewString (url);
+		IntPtr native_licenseKeyServer = JNIEnv.NewString (licenseKeyServer);
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (native_url);
+		__args [1] = new JValue (native_licenseKeyServer);
+		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadStream_Ljava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_url);
+		JNIEnv.DeleteLocalRef (native_licenseKeyServer);
+	}
+
+#pragma warning disable 0169
+	static Delegate cb_setDRMDeviceIdHeader_Ljava_lang_String_;
+#pragma warning restore 0169
+
+	IntPtr id_setDRMDeviceIdHeader_Ljava_lang_String_;
+
+	static Delegate GetSetDRMDeviceIdHeader_Ljava_lang_String_Handler ()
+	{
+		if (cb_setDRMDeviceIdHeader_Ljava_lang_String_ == null)
+			cb_setDRMDeviceIdHeader_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetDRMDeviceIdHeader_Ljava_lang_String_);
+		return cb_setDRMDeviceIdHeader_Ljava_lang_String_;
+	}
+
+	static void n_SetDRMDeviceIdHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_deviceId)
+	{
+		global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string deviceId = JNIEnv.GetString (native_deviceId, JniHandleOwnership.DoNotTransfer);
+		__this.SetDRMDeviceIdHeader (deviceId);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/interface[@name='InteractivePlayerActions']/method[@name='setDRMDeviceIdHeader' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("setDRMDeviceIdHeader", "(Ljava/lang/String;)V", "GetSetDRMDeviceIdHeader_Ljava_lang_String_Handler")]
+	public unsafe void SetDRMDeviceIdHeader (string deviceId)
+	{
+		if (id_setDRMDeviceIdHeader_Ljava_lang_String_ == IntPtr.Zero)
+			id_setDRMDeviceIdHeader_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDRMDeviceIdHeader", "(Ljava/lang/String;)V");
+		IntPtr native_deviceId = JNIEnv.NewString (deviceId);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_deviceId);
+		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDRMDeviceIdHeader_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_deviceId);
+	}
+
 #pragma warning disable 0169
 	static Delegate cb_pause;
 #pragma warning restore 0169

@@ -64,6 +64,37 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractivePlayerNexPlayerView']/method[@name='loadStream' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("loadStream", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe void LoadStream (string url, string licenseKeyServer)
+		{
+			IntPtr native_url = JNIEnv.NewString (url);
+			IntPtr native_licenseKeyServer = JNIEnv.NewString (licenseKeyServer);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_url);
+				__args [1] = new JniArgumentValue (native_licenseKeyServer);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("loadStream.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_url);
+				JNIEnv.DeleteLocalRef (native_licenseKeyServer);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractivePlayerNexPlayerView']/method[@name='setDRMDeviceIdHeader' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("setDRMDeviceIdHeader", "(Ljava/lang/String;)V", "")]
+		public unsafe void SetDRMDeviceIdHeader (string deviceId)
+		{
+			IntPtr native_deviceId = JNIEnv.NewString (deviceId);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_deviceId);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("setDRMDeviceIdHeader.(Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_deviceId);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractivePlayerNexPlayerView']/method[@name='pause' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("pause", "()V", "")]
 		public unsafe void Pause ()
