@@ -759,6 +759,17 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player
 		[Register ("parentalBlockSuccessfullyUnlocked", "()Landroid/arch/lifecycle/LiveData;", "GetParentalBlockSuccessfullyUnlockedHandler")]
 		public abstract global::Android.Arch.Lifecycle.LiveData ParentalBlockSuccessfullyUnlocked ();
 
+		// The built (148) ParentalBlockUnlocker declares the getter getParentalBlockSuccessfullyUnlocked (androidx LiveData);
+		// this older class answers it through that Java getter.
+		global::AndroidX.Lifecycle.LiveData? global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Parentalcontrol.IParentalBlockUnlocker.ParentalBlockSuccessfullyUnlocked {
+			[Register ("getParentalBlockSuccessfullyUnlocked", "()Landroidx/lifecycle/LiveData;", "")]
+			get {
+				const string __id = "getParentalBlockSuccessfullyUnlocked.()Landroidx/lifecycle/LiveData;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		static Delegate cb_unlockParentalBlock_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetUnlockParentalBlock_Ljava_lang_String_Handler ()

@@ -159,9 +159,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings {
 			}
 		}
 
+		// Not an override: the built (148) BaseMyRecordingsViewPagerFragment no longer declares getRecordingOptionsForRecording.
 		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.recordings']/class[@name='RecordedViewPagerFragment']/method[@name='getRecordingOptionsForRecording' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getRecordingOptionsForRecording", "(Ljava/lang/String;)[Lmobi/valrora/bellelin/pxtvui/enums/RecordingOptions;", "")]
-		protected override unsafe global::Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions[] GetRecordingOptionsForRecording (string recordingId)
+		protected unsafe global::Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions[] GetRecordingOptionsForRecording (string recordingId)
 		{
 			const string __id = "getRecordingOptionsForRecording.(Ljava/lang/String;)[Lmobi/valrora/bellelin/pxtvui/enums/RecordingOptions;";
 			// The ID is copied into a Java string local reference. The finally block deletes it

@@ -123,8 +123,9 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings
             }
         }
 
+        // Not an override: the built (148) BaseMyRecordingsViewPagerFragment no longer declares getRecordingOptionsForRecording.
         [Register("getRecordingOptionsForRecording", "(Ljava/lang/String;)[Lmobi/valrora/bellelin/pxtvui/enums/RecordingOptions;", "")]
-        protected override unsafe global::Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions[] GetRecordingOptionsForRecording(string recordingId)
+        protected unsafe global::Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions[] GetRecordingOptionsForRecording(string recordingId)
         {
             const string __id = "getRecordingOptionsForRecording.(Ljava/lang/String;)[Lmobi/valrora/bellelin/pxtvui/enums/RecordingOptions;";
             // The id is turned into a Java string for the call and deleted in finally, even if the
