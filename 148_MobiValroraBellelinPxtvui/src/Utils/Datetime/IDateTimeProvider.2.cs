@@ -5,7 +5,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Datetime;
 /// convert values themselves.
 /// </summary>
 [global::Android.Runtime.Register("mobi/valrora/bellelin/pxtvui/utils/datetime/DateTimeProvider", "", "Mobi.Valrora.Bellelin.Pxtvui.Utils.Datetime.IDateTimeProviderInvoker")]
-public interface IDateTimeProvider : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+public partial interface IDateTimeProvider : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 {
 	/// <summary>
 	/// Returns java.util.Calendar, the older Java API, while the others use java.time types.

@@ -10,7 +10,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Viewmodel;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player;
-using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Audioandsubtitles.SubtitlesActionProvider;
+using static Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Audioandsubtitles.SubtitlesActionProvider;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Player;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Tracking.Enums;
 

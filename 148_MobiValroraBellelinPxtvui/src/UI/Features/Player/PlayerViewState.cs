@@ -5,7 +5,6 @@ using System;
 using System.ComponentModel;
 using JniPeerMembers = Java.Interop.JniPeerMembers;
 using _2037UnmanagedCallersOnlyAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
-using JniMethodParams = Java.Interop.JniPeerMembers.JniMethodParameters;
 
 #pragma warning disable CS0108
 #pragma warning disable CS0618

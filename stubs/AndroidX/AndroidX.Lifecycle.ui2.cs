@@ -1,0 +1,63 @@
+// Stand-in for AndroidX Lifecycle (androidx.lifecycle; host Java library): no Java VM runs here, so every call into Java returns its type's default.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Lifecycle
+{
+	[Register ("androidx/lifecycle/LiveData", DoNotGenerateAcw = true)]
+	[JavaTypeParameters (new string [] { "T" })]
+	public abstract partial class LiveData : Java.Lang.Object
+	{
+		protected LiveData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public LiveData () { }
+	}
+
+	[Register ("androidx/lifecycle/MutableLiveData", DoNotGenerateAcw = true)]
+	[JavaTypeParameters (new string [] { "T" })]
+	public partial class MutableLiveData : AndroidX.Lifecycle.LiveData
+	{
+		protected MutableLiveData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public MutableLiveData () { }
+	}
+
+	[Register ("androidx/lifecycle/Observer", "", "AndroidX.Lifecycle.IObserverInvoker")]
+	[JavaTypeParameters (new string [] { "T" })]
+	public partial interface IObserver : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
+
+	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]
+	public abstract partial class ViewModel : Java.Lang.Object
+	{
+		protected ViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public ViewModel () { }
+	}
+
+	[Register ("androidx/lifecycle/ViewModelProvider", DoNotGenerateAcw = true)]
+	public partial class ViewModelProvider : Java.Lang.Object
+	{
+		protected ViewModelProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("androidx/lifecycle/ViewModelProvider$Factory", "", "AndroidX.Lifecycle.ViewModelProvider/IFactoryInvoker")]
+		public partial interface IFactory : IJavaObject, IJavaPeerable, IDisposable
+		{
+		}
+	}
+
+	[Register ("androidx/lifecycle/LifecycleOwner", "", "AndroidX.Lifecycle.ILifecycleOwnerInvoker")]
+	public partial interface ILifecycleOwner : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
+
+	[Register ("androidx/lifecycle/LifecycleEventObserver", "", "AndroidX.Lifecycle.ILifecycleEventObserverInvoker")]
+	public partial interface ILifecycleEventObserver : AndroidX.Lifecycle.ILifecycleObserver
+	{
+	}
+}
