@@ -390,7 +390,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Fragment
 	}
 
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/base/fragment/BaseTrackableFragment", DoNotGenerateAcw = true)]
-	public abstract partial class BaseTrackableFragment : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Fragment.BaseFragment, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Main.Tracking.ITrackableFragment
+	public abstract partial class BaseTrackableFragment : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Fragment.BaseFragment, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Fragment.ITrackableFragment
 	{
 		static Delegate? cb_getAnalyticsTrackState;
 #pragma warning disable 0169

@@ -6,7 +6,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Airing {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.airing']/class[@name='AiringPlayerActivity']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/airing/AiringPlayerActivity", DoNotGenerateAcw=true)]
-	public sealed class AiringPlayerActivity : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerActivity, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Dialogs.ChromecastNotSupportedDialog.IDisconnectChromecastNotSupportedCallback, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Airing.IInteractivePlayerButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Airing.IRecordingButtonClickListener {
+	public sealed class AiringPlayerActivity : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerActivity, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Dialogs.ChromecastNotSupportedDialog.IDisconnectChromecastNotSupportedCallback, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IInteractivePlayerButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener {
 		/// <summary>
 		/// The JNI type name must match the Java class exactly. Every member lookup below resolves
 		/// through this object, so a mismatch makes every call fail at runtime.

@@ -9,7 +9,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Airing {
 	/// runtime.
 	/// </summary>
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/airing/AiringPlayerViewModel", DoNotGenerateAcw=true)]
-	public abstract class AiringPlayerViewModel : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.BasePlayerViewModel, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordableViewModel {
+	public abstract class AiringPlayerViewModel : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerViewModel, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordableViewModel {
 		/// <summary>
 		/// Every Register signature in this class resolves against this member table, which is
 		/// keyed by the same JNI class name. Renaming one without the other breaks method and field

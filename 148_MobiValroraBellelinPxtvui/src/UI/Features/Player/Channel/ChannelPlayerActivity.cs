@@ -13,7 +13,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Channel {
 	/// callable wrapper is generated for it.
 	/// </summary>
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/channel/ChannelPlayerActivity", DoNotGenerateAcw=true)]
-	public sealed class ChannelPlayerActivity : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerActivity, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Dialogs.ChromecastNotSupportedDialog.IDisconnectChromecastNotSupportedCallback, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Player.IInteractivePlayerButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener {
+	public sealed class ChannelPlayerActivity : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerActivity, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Dialogs.ChromecastNotSupportedDialog.IDisconnectChromecastNotSupportedCallback, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IInteractivePlayerButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener {
 		/// <summary>
 		/// Method ids and the class reference are resolved and cached against this JNI name. It
 		/// must equal the Register name above.

@@ -11,7 +11,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording {
 	/// used wherever that listener is expected.
 	/// </summary>
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/recording/RecordingPlayerActivity", DoNotGenerateAcw=true)]
-	public sealed class RecordingPlayerActivity : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerActivity, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListener {
+	public sealed class RecordingPlayerActivity : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerActivity, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener {
 
 		/// <summary>
 		/// Kept separate from BasePlayerActivity's cache, so lookups here resolve against

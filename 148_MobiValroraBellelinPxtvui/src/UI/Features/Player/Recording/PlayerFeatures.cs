@@ -117,13 +117,13 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording
             }
         }
 
-        public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListener? RecordingButtonClickListener {
+        public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener? RecordingButtonClickListener {
             // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.recording']/class[@name='RecordingMetadataHelper']/method[@name='getRecordingButtonClickListener' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getRecordingButtonClickListener", "()Lmobi/valrora/bellelin/pxtvui/ui/features/player/RecordingButtonClickListener;", "")]
             get {
                 const string __id = "getRecordingButtonClickListener.()Lmobi/valrora/bellelin/pxtvui/ui/features/player/RecordingButtonClickListener;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.recording']/class[@name='RecordingMetadataHelper']/method[@name='setRecordingButtonClickListener' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.ui.features.player.RecordingButtonClickListener']]"
             [global::Android.Runtime.Register ("setRecordingButtonClickListener", "(Lmobi/valrora/bellelin/pxtvui/ui/features/player/RecordingButtonClickListener;)V", "")]
@@ -228,26 +228,26 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording
                 // The first add creates one implementor and installs it as the Java listener.
                 // Later adds only append to its Handler while the weak reference still finds it.
                 // If it has been collected, a new one is created and installed.
-                global::Java.Interop.EventHelper.AddEventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListenerImplementor>(
+                global::Java.Interop.EventHelper.AddEventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListenerImplementor>(
                         ref weak_implementor___SetRecordingButtonClickListener,
                         __CreateIRecordingButtonClickListenerImplementor,
-                        __v => RecordingButtonClickListener = (global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListener?) __v,
+                        __v => RecordingButtonClickListener = (global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener?) __v,
                         __h => __h.Handler += value);
             }
             remove {
                 // Each remove detaches one handler. Once __IsEmpty reports that none are left, the
                 // Java listener is set to null.
-                global::Java.Interop.EventHelper.RemoveEventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListenerImplementor>(
+                global::Java.Interop.EventHelper.RemoveEventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListener, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListenerImplementor>(
                         ref weak_implementor___SetRecordingButtonClickListener,
-                        global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListenerImplementor.__IsEmpty,
+                        global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListenerImplementor.__IsEmpty,
                         __v => RecordingButtonClickListener = null,
                         __h => __h.Handler -= value);
             }
         }
 
-        private global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListenerImplementor __CreateIRecordingButtonClickListenerImplementor()
+        private global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListenerImplementor __CreateIRecordingButtonClickListenerImplementor()
         {
-            return new global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.IRecordingButtonClickListenerImplementor(this);
+            return new global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IRecordingButtonClickListenerImplementor(this);
         }
     }
 }
