@@ -66,6 +66,9 @@ namespace AndroidX.Core.View
 	public abstract partial class ActionProvider : Java.Lang.Object
 	{
 		protected ActionProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("onCreateActionView", "()Landroid/view/View;", "GetOnCreateActionViewHandler")]
+		public abstract Android.Views.View? OnCreateActionView ();
 	}
 }
 
