@@ -6,7 +6,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.audioandsubtitles']/interface[@name='LanguageEnum']"
     [Register ("mobi/valrora/bellelin/pxtvui/models/audioandsubtitles/LanguageEnum", "", "Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ILanguageEnumInvoker")]
-    public interface ILanguageEnum : IJavaObject, IJavaPeerable
+    public partial interface ILanguageEnum : IJavaObject, IJavaPeerable
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.audioandsubtitles']/interface[@name='LanguageEnum']/method[@name='getLanguageResource' and count(parameter)=0]"
         [Register ("getLanguageResource", "()I", "GetGetLanguageResourceHandler:Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ILanguageEnumInvoker, DrabeTec.UI.Bindings")]

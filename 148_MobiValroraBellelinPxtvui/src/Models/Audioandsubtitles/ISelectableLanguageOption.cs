@@ -6,7 +6,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.audioandsubtitles']/interface[@name='SelectableLanguageOption']"
     [Register ("mobi/valrora/bellelin/pxtvui/models/audioandsubtitles/SelectableLanguageOption", "", "Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ISelectableLanguageOptionInvoker")]
-    public interface ISelectableLanguageOption : IJavaObject, IJavaPeerable
+    public partial interface ISelectableLanguageOption : IJavaObject, IJavaPeerable
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.audioandsubtitles']/interface[@name='SelectableLanguageOption']/method[@name='getId' and count(parameter)=0]"
         [Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ISelectableLanguageOptionInvoker, DrabeTec.UI.Bindings")]

@@ -1,0 +1,16 @@
+// Stand-in for the Java library Com.Syrelor.Velrevia.UI (host; no part binds these classes): no Java VM runs here, so every call into Java returns its type's default.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Syrelor.Velrevia.UI
+{
+	[Register ("com/syrelor/velrevia/ui/VelreViaPlayerView", DoNotGenerateAcw = true)]
+	public partial class VelreViaPlayerView : global::Android.Widget.FrameLayout
+	{
+		[Register ("com/syrelor/velrevia/ui/VelreViaPlayerView$ExitEnrichModeHandler", "", "Com.Syrelor.Velrevia.UI.VelreViaPlayerView/IExitEnrichModeHandlerInvoker")]
+		public partial interface IExitEnrichModeHandler : IJavaObject, IJavaPeerable, IDisposable
+		{
+		}
+	}
+}
