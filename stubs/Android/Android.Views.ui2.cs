@@ -28,9 +28,4 @@ namespace Android.Text
 	public partial interface IEditable : Java.Lang.ICharSequence
 	{
 	}
-
-	[Register ("android/text/TextWatcher", "", "Android.Text.ITextWatcherInvoker")]
-	public partial interface ITextWatcher : IJavaObject, IJavaPeerable, IDisposable
-	{
-	}
 }

@@ -1,64 +1,7 @@
-// Stand-in for AndroidX appcompat, fragment, activity, core and constraintlayout (androidx.*; host Java libraries): no Java VM runs here, so every call into Java returns its type's default.
+// Stand-in for AndroidX core and activity (androidx.core.view, androidx.activity.result; host Java libraries): no Java VM runs here, so every call into Java returns its type's default.
 using System;
 using Android.Runtime;
 using Java.Interop;
-
-namespace AndroidX.Fragment.App
-{
-	public partial class FragmentActivity : Android.App.Activity
-	{
-		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	public partial class Fragment : Java.Lang.Object
-	{
-		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace AndroidX.AppCompat.App
-{
-	public partial class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
-	{
-		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace AndroidX.AppCompat.Widget
-{
-	[Register ("androidx/appcompat/widget/AppCompatButton", DoNotGenerateAcw = true)]
-	public partial class AppCompatButton : Android.Widget.Button
-	{
-		protected AppCompatButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("androidx/appcompat/widget/AppCompatImageView", DoNotGenerateAcw = true)]
-	public partial class AppCompatImageView : Android.Widget.ImageView
-	{
-		protected AppCompatImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("androidx/appcompat/widget/AppCompatRadioButton", DoNotGenerateAcw = true)]
-	public partial class AppCompatRadioButton : Android.Widget.RadioButton
-	{
-		protected AppCompatRadioButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("androidx/appcompat/widget/Toolbar", DoNotGenerateAcw = true)]
-	public partial class Toolbar : Android.Views.ViewGroup
-	{
-		protected Toolbar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace AndroidX.ConstraintLayout.Widget
-{
-	[Register ("androidx/constraintlayout/widget/ConstraintLayout", DoNotGenerateAcw = true)]
-	public partial class ConstraintLayout : Android.Views.ViewGroup
-	{
-		protected ConstraintLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
 
 namespace AndroidX.Core.View
 {

@@ -157,7 +157,6 @@ namespace AndroidX.AppCompat.App
 {
 	public partial class AppCompatActivity
 	{
-		// Lets stand-in subclasses declared without constructors compile.
-		protected AppCompatActivity () { }
+		// Parameterless constructor: AndroidX.Fragment.ui3.cs (merged in ui2).
 	}
 }

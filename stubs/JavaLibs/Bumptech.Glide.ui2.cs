@@ -8,7 +8,6 @@ namespace Bumptech.Glide
 	[Register ("com/bumptech/glide/Glide", DoNotGenerateAcw = true)]
 	public partial class Glide : Java.Lang.Object
 	{
-		protected Glide (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -17,7 +16,6 @@ namespace Bumptech.Glide.Load.Engine
 	[Register ("com/bumptech/glide/load/engine/DiskCacheStrategy", DoNotGenerateAcw = true)]
 	public abstract partial class DiskCacheStrategy : Java.Lang.Object
 	{
-		protected DiskCacheStrategy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -26,7 +24,6 @@ namespace Bumptech.Glide.Load.Engine.Executor
 	[Register ("com/bumptech/glide/load/engine/executor/GlideExecutor", DoNotGenerateAcw = true)]
 	public sealed partial class GlideExecutor : Java.Lang.Object
 	{
-		internal GlideExecutor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 

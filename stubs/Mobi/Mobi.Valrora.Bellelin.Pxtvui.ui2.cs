@@ -9,20 +9,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata
 	[JavaTypeParameters (new string [] { "T" })]
 	public partial class SingleLiveEvent : AndroidX.Lifecycle.MutableLiveData
 	{
-		protected SingleLiveEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register (".ctor", "()V", "")]
-		public SingleLiveEvent () { }
-
-		[Register ("call", "()V", "")]
-		public virtual void Call () { }
-
-		[Register ("mobi/valrora/bellelin/pxtvui/utils/livedata/SingleLiveEvent$ActiveStateChangedListener", "", "Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata.SingleLiveEvent/IActiveStateChangedListenerInvoker")]
-		public partial interface IActiveStateChangedListener : IJavaObject, IJavaPeerable, IDisposable
-		{
-			[Register ("activeStateChanged", "(Z)V", "GetActiveStateChanged_ZHandler:Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata.SingleLiveEvent/IActiveStateChangedListenerInvoker, DrabeTec.UI.Bindings")]
-			void ActiveStateChanged (bool active);
-		}
 	}
 }
 
@@ -31,7 +17,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Customtab
 	[Register ("mobi/valrora/bellelin/pxtvui/utils/customtab/ChromeCustomTabOpener", DoNotGenerateAcw = true)]
 	public partial class ChromeCustomTabOpener : Java.Lang.Object
 	{
-		protected ChromeCustomTabOpener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -55,8 +40,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/FullScreenInformationView", DoNotGenerateAcw = true)]
 	public partial class FullScreenInformationView : AndroidX.ConstraintLayout.Widget.ConstraintLayout
 	{
-		protected FullScreenInformationView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		[Register ("mobi/valrora/bellelin/pxtvui/ui/views/FullScreenInformationView$InformationViewListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Views.FullScreenInformationView/IInformationViewListenerInvoker")]
 		public partial interface IInformationViewListener : IJavaObject, IJavaPeerable, IDisposable
 		{
