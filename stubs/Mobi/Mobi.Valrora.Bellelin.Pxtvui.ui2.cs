@@ -55,3 +55,68 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Dtg
 		protected BaseMetadataHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+// Model classes of the library that the slice's bindings name (declared without members: other slices may add theirs).
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/audioandsubtitles/SubtitleOption", DoNotGenerateAcw = true)]
+	public partial class SubtitleOption : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Airing
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/airing/AiringSearchResult", DoNotGenerateAcw = true)]
+	public partial class AiringSearchResult : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Search
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/search/SearchSuggestion", DoNotGenerateAcw = true)]
+	public partial class SearchSuggestion : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Recording
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/recording/SeriesDetailsRecording", DoNotGenerateAcw = true)]
+	public partial class SeriesDetailsRecording : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Vod
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/vod/VodCategory", DoNotGenerateAcw = true)]
+	public partial class VodCategory : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Filter
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/filter/CategoryFilter", DoNotGenerateAcw = true)]
+	public partial class CategoryFilter : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/models/dtg/DownloadInfo", DoNotGenerateAcw = true)]
+	public partial class DownloadInfo : Java.Lang.Object
+	{
+	}
+}
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Thirdpartyconsents
+{
+	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/settings/thirdpartyconsents/ThirdPartyConsentsState", DoNotGenerateAcw = true)]
+	public partial class ThirdPartyConsentsState : Java.Lang.Object
+	{
+	}
+}
