@@ -24,6 +24,8 @@ namespace Java.Interop
 						"com/zentemex/zenrotra/lib6/comm/transform",
 						"com/zentemex/zenrotra/lib6/flags",
 						"com/zentemex/zenrotra/lib6/infinity",
+						"com/fenviren/velrevia/mediacontroller",
+						"com/fenviren/velrevia/ui/widget",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
@@ -35,6 +37,8 @@ namespace Java.Interop
 						lookup_com_zentemex_zenrotra_lib6_comm_transform_package,
 						lookup_com_zentemex_zenrotra_lib6_flags_package,
 						lookup_com_zentemex_zenrotra_lib6_infinity_package,
+						lookup_com_fenviren_velrevia_mediacontroller_package,
+						lookup_com_fenviren_velrevia_ui_widget_package,
 					});
 		}
 

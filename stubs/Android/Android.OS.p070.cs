@@ -1,0 +1,22 @@
+// Stand-in for Android's Android.OS API (host): no Java VM runs here; calls into Java return defaults.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS
+{
+	public sealed partial class Parcel : global::Java.Lang.Object
+	{
+		internal Parcel (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	public partial interface IParcelable : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	{
+	}
+
+	public enum ParcelableWriteFlags
+	{
+		None = 0,
+		ReturnValue = 1,
+	}
+}

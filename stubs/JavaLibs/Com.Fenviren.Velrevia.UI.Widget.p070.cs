@@ -1,0 +1,12 @@
+// Stand-in for the Java library Com.Fenviren.Velrevia.UI.Widget (host; no part binds these classes): no Java VM runs here; calls into Java return defaults.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Fenviren.Velrevia.UI.Widget
+{
+	public partial class VelreViaCirclePageIndicator : global::Android.Views.View
+	{
+		protected VelreViaCirclePageIndicator (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
