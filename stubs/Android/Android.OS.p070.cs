@@ -13,10 +13,4 @@ namespace Android.OS
 	public partial interface IParcelable : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 	}
-
-	public enum ParcelableWriteFlags
-	{
-		None = 0,
-		ReturnValue = 1,
-	}
 }
