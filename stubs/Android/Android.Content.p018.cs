@@ -14,7 +14,7 @@ namespace Android.Content
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		// The constructors stand in Android.p003.cs.
+		// Constructors stand in Android.p003.cs.
 	}
 }
 

@@ -10,16 +10,6 @@ namespace Android.Widget
 		protected LinearLayout (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	public partial class TextView : global::Android.Views.View
-	{
-		protected TextView (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	public partial class ImageView : global::Android.Views.View
-	{
-		protected ImageView (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	public partial class ProgressBar : global::Android.Views.View
 	{
 		protected ProgressBar (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
