@@ -5,11 +5,6 @@ using Java.Interop;
 
 namespace Android.Graphics
 {
-	public sealed partial class Bitmap : global::Java.Lang.Object
-	{
-		internal Bitmap (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	public partial class PointF : global::Java.Lang.Object
 	{
 		protected PointF (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }

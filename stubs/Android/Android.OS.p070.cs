@@ -5,11 +5,6 @@ using Java.Interop;
 
 namespace Android.OS
 {
-	public sealed partial class Parcel : global::Java.Lang.Object
-	{
-		internal Parcel (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	public partial interface IParcelable : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 	}
