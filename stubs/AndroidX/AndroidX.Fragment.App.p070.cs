@@ -8,11 +8,13 @@ namespace AndroidX.Fragment.App
 	public partial class Fragment : global::Java.Lang.Object, global::AndroidX.Lifecycle.ILifecycleOwner
 	{
 		protected Fragment (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Fragment () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer) { }
 	}
 
 	public partial class FragmentActivity : global::Android.App.Activity, global::AndroidX.Lifecycle.ILifecycleOwner
 	{
 		protected FragmentActivity (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public FragmentActivity () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer) { }
 	}
 
 	public abstract partial class FragmentManager : global::Java.Lang.Object

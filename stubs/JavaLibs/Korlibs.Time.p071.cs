@@ -8,7 +8,6 @@ namespace Korlibs.Time
 	[Register ("korlibs/time/DayOfWeek", DoNotGenerateAcw = true)]
 	public sealed partial class DayOfWeek : global::Java.Lang.Enum
 	{
-		internal DayOfWeek (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 	[Register ("korlibs/time/DateFormat", "", "")]
 	public partial interface IDateFormat : IJavaObject, IJavaPeerable, global::System.IDisposable

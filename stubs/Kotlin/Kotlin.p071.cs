@@ -53,6 +53,5 @@ namespace Kotlin.Jvm.Internal
 	[Register ("kotlin/jvm/internal/DefaultConstructorMarker", DoNotGenerateAcw = true)]
 	public sealed partial class DefaultConstructorMarker : global::Java.Lang.Object
 	{
-		// The JNI constructor stands in Kotlin.Jvm.p018.cs.
 	}
 }

@@ -557,6 +557,4 @@ internal delegate void _JniMarshal_PPFFZ_V (IntPtr jnienv, IntPtr klass, float p
 internal delegate void _JniMarshal_PPF_V (IntPtr jnienv, IntPtr klass, float p0);
 internal delegate IntPtr _JniMarshal_PPIII_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2);
 internal delegate void _JniMarshal_PPJL_V (IntPtr jnienv, IntPtr klass, long p0, IntPtr p1);
-internal delegate void _JniMarshal_PPJ_V (IntPtr jnienv, IntPtr klass, long p0);
-internal delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
-internal delegate void _JniMarshal_PPLZ_V (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+// _JniMarshal_PPJ_V, _JniMarshal_PPLLL_V and _JniMarshal_PPLZ_V stand, with the same signatures, in 004_ComGoogleAndroidExoplayer2/src/__NamespaceMapping__.cs.
