@@ -106,7 +106,6 @@ namespace Com.Solralor.Android.Player
 	[Register ("com/solralor/android/player/PlayerView", DoNotGenerateAcw = true)]
 	public partial class PlayerView : global::Android.Views.ViewGroup
 	{
-		protected PlayerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 	[Register ("com/solralor/android/player/PlayerViewLifecycleDelegate", DoNotGenerateAcw = true)]
 	public partial class PlayerViewLifecycleDelegate : Java.Lang.Object
