@@ -66,6 +66,8 @@ namespace Java.Interop
 						"kotlinx/serialization/internal",
 						"kotlinx/serialization/json",
 						"kotlinx/serialization/modules",
+						"com/fenviren/velrevia/mediacontroller",
+						"com/fenviren/velrevia/ui/widget",
 					},
 					new Converter<string, Type>[] {
 						lookup_com_solralor_android_drm_package,
@@ -119,6 +121,8 @@ namespace Java.Interop
 						lookup_kotlinx_serialization_internal_package,
 						lookup_kotlinx_serialization_json_package,
 						lookup_kotlinx_serialization_modules_package,
+						lookup_com_fenviren_velrevia_mediacontroller_package,
+						lookup_com_fenviren_velrevia_ui_widget_package,
 					});
 		}
 
