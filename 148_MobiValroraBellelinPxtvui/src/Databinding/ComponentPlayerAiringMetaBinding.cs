@@ -334,7 +334,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Databinding
 			[global::Android.Runtime.Register ("getRoot", "()Landroidx/constraintlayout/widget/ConstraintLayout;", "")]
 			get {
 				// The abstract-method invoke dispatches to the Java override of getRoot.
-				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getRoot.()Landroidx/constraintlayout/widget/ConstraintLayout;", this, null), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getRoot.()Landroidx/constraintlayout/widget/ConstraintLayout;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

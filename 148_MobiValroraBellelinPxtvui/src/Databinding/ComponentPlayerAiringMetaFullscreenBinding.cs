@@ -80,7 +80,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Databinding
 			get {
 				// Invoked as an abstract method, so the call dispatches to whatever getRoot the
 				// Java object implements.
-				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getRoot.()Landroid/view/View;", this, null), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getRoot.()Landroid/view/View;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
