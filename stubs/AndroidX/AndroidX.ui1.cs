@@ -8,9 +8,6 @@ namespace AndroidX.ConstraintLayout.Widget
 	[Register ("androidx/constraintlayout/widget/ConstraintLayout", DoNotGenerateAcw = true)]
 	public partial class ConstraintLayout : Android.Views.ViewGroup
 	{
-		// Lets stand-in subclasses declared without constructors compile.
-		protected ConstraintLayout () { }
-
 	}
 
 	[Register ("androidx/constraintlayout/widget/ConstraintHelper", DoNotGenerateAcw = true)]
@@ -144,20 +141,3 @@ namespace AndroidX.RecyclerView.Widget
 	}
 }
 
-namespace AndroidX.RecyclerView.Widget
-{
-	public partial class RecyclerView
-	{
-		// Lets stand-in subclasses declared without constructors compile.
-		protected RecyclerView () { }
-	}
-}
-
-namespace AndroidX.AppCompat.App
-{
-	public partial class AppCompatActivity
-	{
-		// Lets stand-in subclasses declared without constructors compile.
-		protected AppCompatActivity () { }
-	}
-}

@@ -145,11 +145,13 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/FullScreenInformationView", DoNotGenerateAcw = true)]
 	public partial class FullScreenInformationView : AndroidX.ConstraintLayout.Widget.ConstraintLayout
 	{
+		protected FullScreenInformationView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/IconsMetadataView", DoNotGenerateAcw = true)]
 	public partial class IconsMetadataView : AndroidX.ConstraintLayout.Widget.ConstraintLayout
 	{
+		protected IconsMetadataView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/BellelinTabLayout", DoNotGenerateAcw = true)]
@@ -168,6 +170,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Pin
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/pin/PinInputItem", DoNotGenerateAcw = true)]
 	public partial class PinInputItem : AndroidX.ConstraintLayout.Widget.ConstraintLayout
 	{
+		protected PinInputItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -192,6 +195,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Epg
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/epg/ChannelIconCarousel", DoNotGenerateAcw = true)]
 	public partial class ChannelIconCarousel : AndroidX.RecyclerView.Widget.RecyclerView
 	{
+		protected ChannelIconCarousel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -200,11 +204,13 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Common.Views
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/common/views/WarningLabel", DoNotGenerateAcw = true)]
 	public partial class WarningLabel : AndroidX.ConstraintLayout.Widget.ConstraintLayout
 	{
+		protected WarningLabel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("mobi/valrora/bellelin/pxtvui/ui/common/views/TopFadeRecyclerView", DoNotGenerateAcw = true)]
 	public partial class TopFadeRecyclerView : AndroidX.RecyclerView.Widget.RecyclerView
 	{
+		protected TopFadeRecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
