@@ -8,12 +8,10 @@ namespace Android.Widget
 	[Register ("android/widget/AbsSeekBar", DoNotGenerateAcw = true)]
 	public abstract partial class AbsSeekBar : Android.Widget.ProgressBar
 	{
-		protected AbsSeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
 	public partial class SeekBar : Android.Widget.AbsSeekBar
 	{
-		protected SeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

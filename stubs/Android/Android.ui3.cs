@@ -8,7 +8,6 @@ namespace Android.App
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : Android.Content.Context
 	{
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Application () { }
 	}
 
@@ -62,7 +61,6 @@ namespace Android.Text
 	[Register ("android/text/SpannableStringBuilder", DoNotGenerateAcw = true)]
 	public partial class SpannableStringBuilder : Java.Lang.Object
 	{
-		protected SpannableStringBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public SpannableStringBuilder () { }
 	}
 }
@@ -83,11 +81,7 @@ namespace Android.Transitions
 
 namespace Android.Views
 {
-	public abstract partial class ViewGroup
-	{
-		[Register ("onLayout", "(ZIIII)V", "")]
-		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
-	}
+	// ViewGroup.OnLayout stands in Android.Views.p070.cs.
 
 	[Register ("android/view/OrientationEventListener", DoNotGenerateAcw = true)]
 	public abstract partial class OrientationEventListener : Java.Lang.Object
@@ -120,7 +114,6 @@ namespace Android.Widget
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public partial class LinearLayout : Android.Views.ViewGroup
 	{
-		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public LinearLayout (Android.Content.Context? context) : base (context) { }
 		public LinearLayout (Android.Content.Context? context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 		public LinearLayout (Android.Content.Context? context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
@@ -169,7 +162,6 @@ namespace Android.Widget
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
 	public partial class ProgressBar : Android.Views.View
 	{
-		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public ProgressBar (Android.Content.Context? context) : base (context) { }
 	}
 }

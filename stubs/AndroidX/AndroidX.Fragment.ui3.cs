@@ -8,21 +8,16 @@ namespace AndroidX.Fragment.App
 	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
 	public partial class Fragment : Java.Lang.Object
 	{
-		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Fragment () { }
 	}
 
 	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw = true)]
 	public partial class FragmentActivity : Android.App.Activity
 	{
-		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public FragmentActivity () { }
 	}
 
 	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw = true)]
 	public abstract partial class FragmentManager : Java.Lang.Object
 	{
-		protected FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("androidx/fragment/app/FragmentTransaction", DoNotGenerateAcw = true)]
@@ -34,10 +29,7 @@ namespace AndroidX.Fragment.App
 	[Register ("androidx/fragment/app/FragmentStatePagerAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class FragmentStatePagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter
 	{
-		protected FragmentStatePagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register ("getItem", "(I)Landroidx/fragment/app/Fragment;", "")]
-		public abstract AndroidX.Fragment.App.Fragment GetItem (int position);
 	}
 }
 
@@ -68,7 +60,6 @@ namespace AndroidX.ConstraintLayout.Widget
 	[Register ("androidx/constraintlayout/widget/ConstraintLayout", DoNotGenerateAcw = true)]
 	public partial class ConstraintLayout : Android.Views.ViewGroup
 	{
-		protected ConstraintLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		// Lets stand-in subclasses declared without constructors compile.
 		protected ConstraintLayout () { }
 		public ConstraintLayout (Android.Content.Context? context) : base (context) { }
@@ -91,7 +82,6 @@ namespace AndroidX.ConstraintLayout.Widget
 	[Register ("androidx/constraintlayout/widget/Guideline", DoNotGenerateAcw = true)]
 	public partial class Guideline : Android.Views.View
 	{
-		protected Guideline (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -100,16 +90,12 @@ namespace AndroidX.ViewPager.Widget
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class PagerAdapter : Java.Lang.Object
 	{
-		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register ("getCount", "()I", "")]
-		public abstract int Count { get; }
 	}
 
 	[Register ("androidx/viewpager/widget/ViewPager", DoNotGenerateAcw = true)]
 	public partial class ViewPager : Android.Views.ViewGroup
 	{
-		protected ViewPager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public ViewPager (Android.Content.Context? context) : base (context) { }
 		public ViewPager (Android.Content.Context? context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 	}

@@ -8,14 +8,12 @@ namespace AndroidX.Lifecycle
 	[Register ("androidx/lifecycle/LiveData", DoNotGenerateAcw = true)]
 	public abstract partial class LiveData : Java.Lang.Object
 	{
-		protected LiveData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public LiveData () { }
 	}
 
 	[Register ("androidx/lifecycle/MutableLiveData", DoNotGenerateAcw = true)]
 	public partial class MutableLiveData : AndroidX.Lifecycle.LiveData
 	{
-		protected MutableLiveData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public MutableLiveData () { }
 	}
 
@@ -37,19 +35,16 @@ namespace AndroidX.Lifecycle
 	[Register ("androidx/lifecycle/Lifecycle", DoNotGenerateAcw = true)]
 	public abstract partial class Lifecycle : Java.Lang.Object
 	{
-		protected Lifecycle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]
 	public abstract partial class ViewModel : Java.Lang.Object
 	{
-		protected ViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("androidx/lifecycle/ViewModelProvider", DoNotGenerateAcw = true)]
 	public partial class ViewModelProvider : Java.Lang.Object
 	{
-		protected ViewModelProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register ("androidx/lifecycle/ViewModelProvider$Factory", "", "AndroidX.Lifecycle.ViewModelProvider/IFactoryInvoker")]
 		public partial interface IFactory : IJavaObject, IJavaPeerable, IDisposable

@@ -8,7 +8,6 @@ namespace Java.Util
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
 	public partial class Date : Java.Lang.Object
 	{
-		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Date () { }
 	}
 
