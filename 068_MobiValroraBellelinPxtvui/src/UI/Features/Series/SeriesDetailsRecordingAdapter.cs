@@ -170,5 +170,53 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series
 		}
 	}
 
-	// ISeriesDetailsRecordingAdapterClickListenerImplementor: the 148 copy (148 UI/Features/Series/ISeriesDetailsRecordingAdapterClickListenerImplementor.cs) is built; it takes the later Recording model the 148 interface names.
+	/// <summary>
+	/// Java-side listener object whose callbacks are turned into .NET events raised on behalf of
+	/// sender.
+	/// </summary>
+	[global::Android.Runtime.Register ("mono/mobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsRecordingAdapterClickListenerImplementor")]
+	internal sealed class ISeriesDetailsRecordingAdapterClickListenerImplementor : global::Java.Lang.Object, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.ISeriesDetailsRecordingAdapterClickListener {
+		object sender;
+
+		/// <summary>
+		/// The Java peer is created and finished before sender is stored, so the object is fully
+		/// bound before it can be handed to Java.
+		/// </summary>
+		public ISeriesDetailsRecordingAdapterClickListenerImplementor (object sender)
+			: base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/mobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsRecordingAdapterClickListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		/// <summary>
+		/// True when neither handler is attached, meaning the listener has nothing left to forward
+		/// to.
+		/// </summary>
+		internal static bool __IsEmpty (ISeriesDetailsRecordingAdapterClickListenerImplementor value)
+		{
+			return value.OnRecordingClickHandler == null && value.OnRecordingMoreOptionsClickHandler == null;
+		}
+
+		public global::System.EventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingClickEventArgs> OnRecordingClickHandler;
+		public global::System.EventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingMoreOptionsClickEventArgs> OnRecordingMoreOptionsClickHandler;
+
+		public void OnRecordingClick ( int position, global::Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.SeriesDetailsRecording recording)
+		{
+			// Copying the delegate first means a handler removed on another thread between the
+			// check and the call cannot cause a null invocation.
+			global::System.EventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingClickEventArgs> __h = OnRecordingClickHandler;
+			if (__h != null)
+				__h (sender, new global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingClickEventArgs (position, recording));
+		}
+		public void OnRecordingMoreOptionsClick ( global::Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.SeriesDetailsRecording recording)
+		{
+			// Same local copy as above; with no handler attached the click is silently ignored.
+			global::System.EventHandler<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingMoreOptionsClickEventArgs> __h = OnRecordingMoreOptionsClickHandler;
+			if (__h != null)
+				__h (sender, new global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingMoreOptionsClickEventArgs (recording));
+		}
+	}
 }
