@@ -8,8 +8,7 @@ namespace AndroidX.ConstraintLayout.Widget
 	[Register ("androidx/constraintlayout/widget/ConstraintLayout", DoNotGenerateAcw = true)]
 	public partial class ConstraintLayout : Android.Views.ViewGroup
 	{
-		// Lets stand-in subclasses declared without constructors compile.
-		protected ConstraintLayout () { }
+		// Parameterless constructor: AndroidX.Fragment.ui3.cs (merged in ui2).
 
 	}
 

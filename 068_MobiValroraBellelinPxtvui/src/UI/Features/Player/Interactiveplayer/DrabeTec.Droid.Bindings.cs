@@ -138,6 +138,77 @@ internal class IInteractivePlayerActionsInvoker : global::Java.Lang.Object, IInt
 		return __ret;
 	}
 
+	// loadStream(String, String) and setDRMDeviceIdHeader(String): members the built (148) InteractivePlayerActions declares.
+#pragma warning disable 0169
+	static Delegate cb_loadStream_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning restore 0169
+
+	IntPtr id_loadStream_Ljava_lang_String_Ljava_lang_String_;
+
+	static Delegate GetLoadStream_Ljava_lang_String_Ljava_lang_String_Handler ()
+	{
+		if (cb_loadStream_Ljava_lang_String_Ljava_lang_String_ == null)
+			cb_loadStream_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_LoadStream_Ljava_lang_String_Ljava_lang_String_);
+		return cb_loadStream_Ljava_lang_String_Ljava_lang_String_;
+	}
+
+	static void n_LoadStream_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_url, IntPtr native_licenseKeyServer)
+	{
+		global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
+		string licenseKeyServer = JNIEnv.GetString (native_licenseKeyServer, JniHandleOwnership.DoNotTransfer);
+		__this.LoadStream (url, licenseKeyServer);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/interface[@name='InteractivePlayerActions']/method[@name='loadStream' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+	[Register ("loadStream", "(Ljava/lang/String;Ljava/lang/String;)V", "GetLoadStream_Ljava_lang_String_Ljava_lang_String_Handler")]
+	public unsafe void LoadStream (string url, string licenseKeyServer)
+	{
+		if (id_loadStream_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_loadStream_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadStream", "(Ljava/lang/String;Ljava/lang/String;)V");
+		IntPtr native_url = JNIEnv.NewString (url);
+		IntPtr native_licenseKeyServer = JNIEnv.NewString (licenseKeyServer);
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (native_url);
+		__args [1] = new JValue (native_licenseKeyServer);
+		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadStream_Ljava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_url);
+		JNIEnv.DeleteLocalRef (native_licenseKeyServer);
+	}
+
+#pragma warning disable 0169
+	static Delegate cb_setDRMDeviceIdHeader_Ljava_lang_String_;
+#pragma warning restore 0169
+
+	IntPtr id_setDRMDeviceIdHeader_Ljava_lang_String_;
+
+	static Delegate GetSetDRMDeviceIdHeader_Ljava_lang_String_Handler ()
+	{
+		if (cb_setDRMDeviceIdHeader_Ljava_lang_String_ == null)
+			cb_setDRMDeviceIdHeader_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetDRMDeviceIdHeader_Ljava_lang_String_);
+		return cb_setDRMDeviceIdHeader_Ljava_lang_String_;
+	}
+
+	static void n_SetDRMDeviceIdHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_deviceId)
+	{
+		global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string deviceId = JNIEnv.GetString (native_deviceId, JniHandleOwnership.DoNotTransfer);
+		__this.SetDRMDeviceIdHeader (deviceId);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/interface[@name='InteractivePlayerActions']/method[@name='setDRMDeviceIdHeader' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("setDRMDeviceIdHeader", "(Ljava/lang/String;)V", "GetSetDRMDeviceIdHeader_Ljava_lang_String_Handler")]
+	public unsafe void SetDRMDeviceIdHeader (string deviceId)
+	{
+		if (id_setDRMDeviceIdHeader_Ljava_lang_String_ == IntPtr.Zero)
+			id_setDRMDeviceIdHeader_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDRMDeviceIdHeader", "(Ljava/lang/String;)V");
+		IntPtr native_deviceId = JNIEnv.NewString (deviceId);
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (native_deviceId);
+		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDRMDeviceIdHeader_Ljava_lang_String_, __args);
+		JNIEnv.DeleteLocalRef (native_deviceId);
+	}
+
 #pragma warning disable 0169
 	static Delegate cb_pause;
 #pragma warning restore 0169
@@ -467,291 +538,8 @@ public sealed class InteractiveAiringPlayerActivity : global::Mobi.Valrora.Belle
 
 }
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']"
-[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/interactiveplayer/InteractiveAiringPlayerViewModel", DoNotGenerateAcw=true)]
-public abstract class InteractiveAiringPlayerViewModel : BasePlayerViewModel {
-	static readonly JniPeerMembers _members = new XAPeerMembers ("mobi/valrora/bellelin/pxtvui/ui/features/player/interactiveplayer/InteractiveAiringPlayerViewModel", typeof (InteractiveAiringPlayerViewModel));
+// InteractiveAiringPlayerViewModel: the 148 copy (148_MobiValroraBellelinPxtvui/src/UI/Features/Player/Interactiveplayer/InteractiveAiringPlayerViewModel.cs, same members) is built.
 
-	internal static new IntPtr class_ref {
-		get {
-			return _members.JniPeerType.PeerReference.Handle;
-		}
-	}
-
-	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-		get { return _members; }
-	}
-
-	protected override IntPtr ThresholdClass {
-		get { return _members.JniPeerType.PeerReference.Handle; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return _members.ManagedPeerType; }
-	}
-
-	/// <summary>
-	/// Used when wrapping an existing Java object; protected so only subclasses and the invoker can
-	/// reach it.
-	/// </summary>
-	protected InteractiveAiringPlayerViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-	// Metadata.xml XPath constructor reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/constructor[@name='InteractiveAiringPlayerViewModel' and count(parameter)=0]"
-	[Register (".ctor", "()V", "")]
-	public unsafe InteractiveAiringPlayerViewModel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		// Same guard as the activity constructor: an already attached handle means the Java object
-		// exists and must not be created again.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-			return;
-
-		const string __id = "()V";
-
-		try {
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			// Ownership of the local reference moves to this peer before the Java constructor
-			// runs.
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-		} finally {
-		}
-	}
-
-	static Delegate cb_getAiringLiveData;
-#pragma warning disable 0169
-	static Delegate GetGetAiringLiveDataHandler ()
-	{
-		if (cb_getAiringLiveData == null)
-			cb_getAiringLiveData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAiringLiveData);
-		return cb_getAiringLiveData;
-	}
-
-	/// <summary>
-	/// Called from Java when a managed subclass supplies AiringLiveData; the reference returned is
-	/// a new local one that the Java caller owns.
-	/// </summary>
-	static IntPtr n_GetAiringLiveData (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.InteractiveAiringPlayerViewModel __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.InteractiveAiringPlayerViewModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// The property is abstract here, so this always dispatches to the managed subclass's
-		// override.
-		return JNIEnv.ToLocalJniHandle (__this.AiringLiveData);
-	}
-
-#pragma warning restore 0169
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getAiringLiveData' and count(parameter)=0]"
-	public abstract global::AndroidX.Lifecycle.LiveData AiringLiveData {
-		// The handler name ties a Java call to getAiringLiveData to the managed override, so it
-		// must match the method defined above.
-		[Register ("getAiringLiveData", "()Landroidx/lifecycle/LiveData;", "GetGetAiringLiveDataHandler")]
-		get;
-	}
-}
-
-[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/interactiveplayer/InteractiveAiringPlayerViewModel", DoNotGenerateAcw=true)]
-internal class InteractiveAiringPlayerViewModelInvoker : InteractiveAiringPlayerViewModel {
-	public InteractiveAiringPlayerViewModelInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-	static readonly JniPeerMembers _members = new XAPeerMembers ("mobi/valrora/bellelin/pxtvui/ui/features/player/interactiveplayer/InteractiveAiringPlayerViewModel", typeof (InteractiveAiringPlayerViewModelInvoker));
-
-	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-		get { return _members; }
-	}
-
-	protected override global::System.Type ThresholdType {
-		get { return _members.ManagedPeerType; }
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getAiringLiveData' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData AiringLiveData {
-		[Register ("getAiringLiveData", "()Landroidx/lifecycle/LiveData;", "GetGetAiringLiveDataHandler")]
-		get {
-			const string __id = "getAiringLiveData.()Landroidx/lifecycle/LiveData;";
-			try {
-			// The abstract invoke dispatches virtually, so the concrete Java subclass's
-			// implementation runs.
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getElapsedTimeLiveData' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData ElapsedTimeLiveData {
-		[Register ("getElapsedTimeLiveData", "()Landroidx/lifecycle/LiveData;", "GetGetElapsedTimeLiveDataHandler")]
-		get {
-			const string __id = "getElapsedTimeLiveData.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getPlayerOverlayErrorEvent' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData PlayerOverlayErrorEvent {
-		[Register ("getPlayerOverlayErrorEvent", "()Landroidx/lifecycle/LiveData;", "GetGetPlayerOverlayErrorEventHandler")]
-		get {
-			const string __id = "getPlayerOverlayErrorEvent.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getPlayerViewState' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData PlayerViewState {
-		[Register ("getPlayerViewState", "()Landroidx/lifecycle/LiveData;", "GetGetPlayerViewStateHandler")]
-		get {
-			const string __id = "getPlayerViewState.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getRequestZenrotraUpdate' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData RequestZenrotraUpdate {
-		[Register ("getRequestZenrotraUpdate", "()Landroidx/lifecycle/LiveData;", "GetGetRequestZenrotraUpdateHandler")]
-		get {
-			const string __id = "getRequestZenrotraUpdate.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getToastErrorEvent' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData ToastErrorEvent {
-		[Register ("getToastErrorEvent", "()Landroidx/lifecycle/LiveData;", "GetGetToastErrorEventHandler")]
-		get {
-			const string __id = "getToastErrorEvent.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getVideoLengthLiveData' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData VideoLengthLiveData {
-		[Register ("getVideoLengthLiveData", "()Landroidx/lifecycle/LiveData;", "GetGetVideoLengthLiveDataHandler")]
-		get {
-			const string __id = "getVideoLengthLiveData.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='checkParentalControlActive' and count(parameter)=0]"
-	[Register ("checkParentalControlActive", "()V", "GetCheckParentalControlActiveHandler")]
-	public override unsafe void CheckParentalControlActive ()
-	{
-		const string __id = "checkParentalControlActive.()V";
-		try {
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
-		} finally {
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='configurePlayer' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.ui.features.player.BasePlayerInterface']]"
-	[Register ("configurePlayer", "(Lmobi/valrora/bellelin/pxtvui/ui/features/player/BasePlayerInterface;)V", "GetConfigurePlayer_Lmobi_valrora_bellelin_pxtvui_ui_features_player_BasePlayerInterface_Handler")]
-	public override unsafe void ConfigurePlayer (global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface? basePlayer)
-	{
-		const string __id = "configurePlayer.(Lmobi/valrora/bellelin/pxtvui/ui/features/player/BasePlayerInterface;)V";
-		try {
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			// A null player is sent to Java as a null reference.
-			__args [0] = new JniArgumentValue ((basePlayer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) basePlayer).Handle);
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
-		} finally {
-			// Keeps the player wrapper alive until Java has returned, so its handle stays valid
-			// during the call.
-			global::System.GC.KeepAlive (basePlayer);
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='loadContent' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-	[Register ("loadContent", "(Ljava/lang/String;)V", "GetLoadContent_Ljava_lang_String_Handler")]
-	public override unsafe void LoadContent (string contentId)
-	{
-		const string __id = "loadContent.(Ljava/lang/String;)V";
-		// The local string reference is created before the try so the finally block always has a
-		// value to delete.
-		IntPtr native_contentId = JNIEnv.NewString (contentId);
-		try {
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_contentId);
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
-		} finally {
-			// Deleted in finally so the reference is freed even when the Java call throws.
-			JNIEnv.DeleteLocalRef (native_contentId);
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='onCastPlayerClosed' and count(parameter)=0]"
-	[Register ("onCastPlayerClosed", "()V", "GetOnCastPlayerClosedHandler")]
-	public override unsafe void OnCastPlayerClosed ()
-	{
-		const string __id = "onCastPlayerClosed.()V";
-		try {
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
-		} finally {
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='reconfigurePlayer' and count(parameter)=1 and parameter[1][@type='mobi.valrora.bellelin.pxtvui.ui.features.player.BasePlayerInterface']]"
-	[Register ("reconfigurePlayer", "(Lmobi/valrora/bellelin/pxtvui/ui/features/player/BasePlayerInterface;)V", "GetReconfigurePlayer_Lmobi_valrora_bellelin_pxtvui_ui_features_player_BasePlayerInterface_Handler")]
-	public override unsafe void ReconfigurePlayer (global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface? basePlayer)
-	{
-		const string __id = "reconfigurePlayer.(Lmobi/valrora/bellelin/pxtvui/ui/features/player/BasePlayerInterface;)V";
-		try {
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			// A null player is sent to Java as a null reference.
-			__args [0] = new JniArgumentValue ((basePlayer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) basePlayer).Handle);
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
-		} finally {
-			// Keeps the player wrapper alive until Java has returned, so its handle stays valid
-			// during the call.
-			global::System.GC.KeepAlive (basePlayer);
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='getParentalBlockSuccessfullyUnlocked' and count(parameter)=0]"
-	public override unsafe global::AndroidX.Lifecycle.LiveData ParentalBlockSuccessfullyUnlocked {
-		[Register ("getParentalBlockSuccessfullyUnlocked", "()Landroidx/lifecycle/LiveData;", "GetGetParentalBlockSuccessfullyUnlockedHandler")]
-		get {
-			const string __id = "getParentalBlockSuccessfullyUnlocked.()Landroidx/lifecycle/LiveData;";
-			try {
-			return global::Java.Lang.Object.GetObject<global::AndroidX.Lifecycle.LiveData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-			}
-		}
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.interactiveplayer']/class[@name='InteractiveAiringPlayerViewModel']/method[@name='unlockParentalBlock' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-	[Register ("unlockParentalBlock", "(Ljava/lang/String;)V", "GetUnlockParentalBlock_Ljava_lang_String_Handler")]
-	public override unsafe void UnlockParentalBlock (string pin)
-	{
-		const string __id = "unlockParentalBlock.(Ljava/lang/String;)V";
-		// The PIN is copied into a Java string whose local reference this method owns.
-		IntPtr native_pin = JNIEnv.NewString (pin);
-		try {
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_pin);
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
-		} finally {
-			// Deleted in finally so the reference is freed even when the unlock call throws.
-			JNIEnv.DeleteLocalRef (native_pin);
-		}
-	}
-
-}
+// InteractiveAiringPlayerViewModelInvoker: the 148 copy (148_MobiValroraBellelinPxtvui/src/UI/Features/Player/Interactiveplayer/InteractiveAiringPlayerViewModelInvoker.cs) is built; it overrides the later BasePlayerViewModel members.
 
 }
