@@ -3,15 +3,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/utils/livedata/SingleLiveEvent", DoNotGenerateAcw = true)]
-	[JavaTypeParameters (new string [] { "T" })]
-	public partial class SingleLiveEvent : AndroidX.Lifecycle.MutableLiveData
-	{
-	}
-}
-
 namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Customtab
 {
 	[Register ("mobi/valrora/bellelin/pxtvui/utils/customtab/ChromeCustomTabOpener", DoNotGenerateAcw = true)]
@@ -32,18 +23,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Tracking
 
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
 		public abstract void WriteToParcel (Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags);
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/ui/views/FullScreenInformationView", DoNotGenerateAcw = true)]
-	public partial class FullScreenInformationView : AndroidX.ConstraintLayout.Widget.ConstraintLayout
-	{
-		[Register ("mobi/valrora/bellelin/pxtvui/ui/views/FullScreenInformationView$InformationViewListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Views.FullScreenInformationView/IInformationViewListenerInvoker")]
-		public partial interface IInformationViewListener : IJavaObject, IJavaPeerable, IDisposable
-		{
-		}
 	}
 }
 
@@ -93,30 +72,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Vod
 {
 	[Register ("mobi/valrora/bellelin/pxtvui/models/vod/VodCategory", DoNotGenerateAcw = true)]
 	public partial class VodCategory : Java.Lang.Object
-	{
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Filter
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/filter/CategoryFilter", DoNotGenerateAcw = true)]
-	public partial class CategoryFilter : Java.Lang.Object
-	{
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/dtg/DownloadInfo", DoNotGenerateAcw = true)]
-	public partial class DownloadInfo : Java.Lang.Object
-	{
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Thirdpartyconsents
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/ui/features/settings/thirdpartyconsents/ThirdPartyConsentsState", DoNotGenerateAcw = true)]
-	public partial class ThirdPartyConsentsState : Java.Lang.Object
 	{
 	}
 }
