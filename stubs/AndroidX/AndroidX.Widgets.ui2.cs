@@ -30,3 +30,11 @@ namespace AndroidX.Activity.Result
 		protected ActivityResultLauncher (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+namespace AndroidX.AppCompat.Widget
+{
+	public partial class AppCompatButton
+	{
+		protected AppCompatButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
