@@ -11,4 +11,9 @@ namespace Android.Widget
 	{
 		protected ArrayAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	public partial class ImageButton
+	{
+		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }

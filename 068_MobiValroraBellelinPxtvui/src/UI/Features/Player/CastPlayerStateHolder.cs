@@ -107,7 +107,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             // A null errorType becomes a null Java reference rather than throwing here; whether
             // the Java side accepts null is up to that side.
-            __args [0] = new JniArgumentValue (errorType == null ? System.IntPtr.Zero : ((Object) errorType).Handle);
+            __args [0] = new JniArgumentValue (errorType == null ? System.IntPtr.Zero : ((Java.Lang.Object) errorType).Handle);
             _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
         }
 
@@ -120,7 +120,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
         {
             const string __id = "onFatalErrorReceived.(Lmobi/valrora/bellelin/pxtvui/enums/ErrorType;)V";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-            __args [0] = new JniArgumentValue (errorType == null ? System.IntPtr.Zero : ((Object) errorType).Handle);
+            __args [0] = new JniArgumentValue (errorType == null ? System.IntPtr.Zero : ((Java.Lang.Object) errorType).Handle);
             _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
         }
 
@@ -199,7 +199,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             // The cast to Object selects the Java peer Handle; a null state is sent as a null
             // reference.
-            __args [0] = new JniArgumentValue (state == null ? System.IntPtr.Zero : ((Object) state).Handle);
+            __args [0] = new JniArgumentValue (state == null ? System.IntPtr.Zero : ((Java.Lang.Object) state).Handle);
             _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
         }
 

@@ -136,7 +136,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
 
 		static void n_PauseMonitoring (IntPtr jnienv, IntPtr native__this)
 		{
-			IZenrotraMonitor __this = global::Java.Lang.Object.GetObject<IZenrotraMonitor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The built (148) ZenrotraMonitor no longer declares this method; it stands on the invoker only.
+			IZenrotraMonitorInvoker __this = global::Java.Lang.Object.GetObject<IZenrotraMonitorInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.PauseMonitoring ();
 		}
 #pragma warning restore 0169
@@ -164,7 +165,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
 
 		static void n_ResumeMonitoring (IntPtr jnienv, IntPtr native__this)
 		{
-			IZenrotraMonitor __this = global::Java.Lang.Object.GetObject<IZenrotraMonitor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The built (148) ZenrotraMonitor no longer declares this method; it stands on the invoker only.
+			IZenrotraMonitorInvoker __this = global::Java.Lang.Object.GetObject<IZenrotraMonitorInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ResumeMonitoring ();
 		}
 #pragma warning restore 0169
@@ -188,7 +190,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
 
 		static void n_StartMonitoring (IntPtr jnienv, IntPtr native__this)
 		{
-			IZenrotraMonitor __this = global::Java.Lang.Object.GetObject<IZenrotraMonitor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The built (148) ZenrotraMonitor no longer declares this method; it stands on the invoker only.
+			IZenrotraMonitorInvoker __this = global::Java.Lang.Object.GetObject<IZenrotraMonitorInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StartMonitoring ();
 		}
 #pragma warning restore 0169
@@ -212,7 +215,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player {
 
 		static void n_StopMonitoring (IntPtr jnienv, IntPtr native__this)
 		{
-			IZenrotraMonitor __this = global::Java.Lang.Object.GetObject<IZenrotraMonitor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The built (148) ZenrotraMonitor no longer declares this method; it stands on the invoker only.
+			IZenrotraMonitorInvoker __this = global::Java.Lang.Object.GetObject<IZenrotraMonitorInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopMonitoring ();
 		}
 #pragma warning restore 0169

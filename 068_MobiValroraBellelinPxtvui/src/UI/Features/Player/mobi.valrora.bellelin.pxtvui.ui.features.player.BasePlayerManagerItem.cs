@@ -273,7 +273,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player
 
 		static void n_Load_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_url)
 		{
-			global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The built (148) BasePlayerInterface no longer declares this overload; it stands on the invoker only.
+			IBasePlayerManagerItemInvoker __this = global::Java.Lang.Object.GetObject<IBasePlayerManagerItemInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java string is copied into a managed string without taking ownership of the
 			// caller's reference.
 			string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
@@ -355,7 +356,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player
 
 		static void n_Play_I (IntPtr jnienv, IntPtr native__this, int startPositionMilliSeconds)
 		{
-			global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerManagerItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The built (148) BasePlayerInterface no longer declares this overload; it stands on the invoker only.
+			IBasePlayerManagerItemInvoker __this = global::Java.Lang.Object.GetObject<IBasePlayerManagerItemInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Play (startPositionMilliSeconds);
 		}
 #pragma warning restore 0169

@@ -111,7 +111,8 @@ internal class IInteractivePlayerActionsInvoker : global::Java.Lang.Object, IInt
 	/// </summary>
 	static bool n_LoadStream_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_url)
 	{
-		global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions __this = global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.IInteractivePlayerActions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		// The built (148) InteractivePlayerActions declares loadStream(String, String) instead; this overload stands on the invoker only.
+		IInteractivePlayerActionsInvoker __this = global::Java.Lang.Object.GetObject<IInteractivePlayerActionsInvoker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
 		bool __ret = __this.LoadStream (url);
 		return __ret;
