@@ -1,5 +1,5 @@
 // Stand-in for classes of the Kotlin UI library (mobi.valrora.bellelin.pxtvui / .beldatra; host Java library) that the bindings name but neither binding part binds: no Java VM runs here, so every call into Java returns its type's default.
-// Types another slice's stand-in file also declares (Recording, BaseRecording, Channel, ProgramMetaVisibility, FullScreenInformationView, SingleLiveEvent) are only named here, bare, so the partial declarations merge.
+// Types another slice's stand-in file also declares (Recording, BaseRecording, Channel, ProgramMetaVisibility, FullScreenInformationView) are only named here, bare, so the partial declarations merge.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -121,8 +121,14 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata
 {
+	[Register ("mobi/valrora/bellelin/pxtvui/utils/livedata/SingleLiveEvent", DoNotGenerateAcw = true)]
+	[JavaTypeParameters (new string [] { "T" })]
 	public partial class SingleLiveEvent : AndroidX.Lifecycle.MutableLiveData
 	{
+		protected SingleLiveEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public SingleLiveEvent () { }
 	}
 }
 
@@ -130,6 +136,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Views
 {
 	public partial class FullScreenInformationView : AndroidX.ConstraintLayout.Widget.ConstraintLayout
 	{
+		[Register ("mobi/valrora/bellelin/pxtvui/ui/views/FullScreenInformationView$InformationViewListener", "", "Mobi.Valrora.Bellelin.Pxtvui.UI.Views.FullScreenInformationView/IInformationViewListenerInvoker")]
 		public partial interface IInformationViewListener : IJavaObject, IJavaPeerable, IDisposable
 		{
 		}
