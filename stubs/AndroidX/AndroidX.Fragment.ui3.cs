@@ -29,7 +29,6 @@ namespace AndroidX.Fragment.App
 	[Register ("androidx/fragment/app/FragmentStatePagerAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class FragmentStatePagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter
 	{
-
 	}
 }
 
