@@ -89,7 +89,6 @@ namespace AndroidX.ViewPager.Widget
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class PagerAdapter : Java.Lang.Object
 	{
-
 	}
 
 	[Register ("androidx/viewpager/widget/ViewPager", DoNotGenerateAcw = true)]
