@@ -29,7 +29,6 @@ namespace AndroidX.Fragment.App
 	[Register ("androidx/fragment/app/FragmentStatePagerAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class FragmentStatePagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter
 	{
-
 	}
 }
 
@@ -90,7 +89,6 @@ namespace AndroidX.ViewPager.Widget
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class PagerAdapter : Java.Lang.Object
 	{
-
 	}
 
 	[Register ("androidx/viewpager/widget/ViewPager", DoNotGenerateAcw = true)]
