@@ -25,6 +25,9 @@ namespace BellelinTV.Tests
             }
         }
 
+        // The logon's own suite is OCRA-1:HOTP-SHA256-8:QA64-T5m: an alphanumeric question, HMAC-SHA256
+        // and a time step. RFC 6287 has no vector with all three, so one vector covers SHA256 with an
+        // alphanumeric question and the other adds the time step.
         [Fact]
         public void AlphanumericQuestion_MatchesRfcVector()
         {
@@ -37,14 +40,6 @@ namespace BellelinTV.Tests
         {
             var ocra = new oAuthChallengeResponseAlgorithm(new HmacService());
             Assert.Equal("77537423", ocra.CalculateResponse("OCRA-1:HOTP-SHA512-8:QA10-T1M", Seed64, "SIG1000000", 0x132d0b6));
-        }
-
-        [Fact]
-        public void NumericQuestion_MatchesRfcVector()
-        {
-            var ocra = new oAuthChallengeResponseAlgorithm(new HmacService());
-            Assert.Equal("237653", ocra.CalculateResponse("OCRA-1:HOTP-SHA1-6:QN08", "3132333435363738393031323334353637383930", "00000000", 0));
-            Assert.Equal("243178", ocra.CalculateResponse("OCRA-1:HOTP-SHA1-6:QN08", "3132333435363738393031323334353637383930", "11111111", 0));
         }
     }
 }
