@@ -26,15 +26,15 @@ internal sealed class ISeriesDetailsRecordingAdapterClickListenerImplementor : g
 		JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 		this.sender = sender;
 	}
-	public void OnRecordingClick (int position, Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.SeriesDetailsRecording recording)
+	public void OnRecordingClick (Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.Recording recording)
 	{
 		// Copied to a local so a handler removed on another thread between the null check and the
 		// call cannot cause a null invocation.
 		var __h = OnRecordingClickHandler;
 		if (__h != null)
-			__h (sender, new Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingClickEventArgs (position, recording));
+			__h (sender, new Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.RecordingClickEventArgs (recording));
 	}
-	public void OnRecordingMoreOptionsClick (Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.SeriesDetailsRecording recording)
+	public void OnRecordingMoreOptionsClick (Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.Recording recording)
 	{
 		var __h = OnRecordingMoreOptionsClickHandler;
 		if (__h != null)
