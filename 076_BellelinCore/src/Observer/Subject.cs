@@ -9,6 +9,8 @@ namespace Bellelin.Core.Observer
 	/// </summary>
 	public class Subject<T> : ISubject<T>, IObservable<T>
 	{
+		public Subject() : this(null) { } // called by 080/063/077 as new Subject<T>(): no after-subscribe action
+
 		public Subject(Action onAfterSubscribe)
 		{
 			Observers = new List<IObserver<T>>();
