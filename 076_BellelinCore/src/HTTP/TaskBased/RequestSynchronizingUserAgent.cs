@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 
+using Bellelin.Core.Collections;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.HTTP1_1.TaskBased;
 
@@ -18,7 +19,17 @@ namespace Bellelin.Core.HTTP.TaskBased {
 		readonly ConcurrentDictionary<string, Lazy<Task<HttpResponse>>> _PendingRequests =
 			new ConcurrentDictionary<string, Lazy<Task<HttpResponse>>>();
 
+		/// <summary>
+		/// Shared table of pending requests, given by the SDK factories so that every client they
+		/// build merges equivalent requests with the others; null when the instance keeps its own.
+		/// </summary>
+		readonly IConcurrentDictionary<string, Task<HttpResponse>> _SharedPendingRequests;
+
 		public RequestSynchronizingUserAgent(IHttpClient httpClient) : base(httpClient) { }
+
+		public RequestSynchronizingUserAgent(IHttpClient httpClient, IConcurrentDictionary<string, Task<HttpResponse>> pendingRequests) : base(httpClient) {
+			_SharedPendingRequests = pendingRequests ?? throw new ArgumentNullException(nameof(pendingRequests));
+		}
 
 		/// <summary>
 		/// Only idempotent methods share a response, since sending a non-idempotent request once
@@ -41,6 +52,9 @@ namespace Bellelin.Core.HTTP.TaskBased {
 				return base.ExecuteRequest(request, cancellationToken);
 
 			var key = GetKey(request);
+			if (_SharedPendingRequests != null)
+				return ExecuteSharedRequest(key, request, cancellationToken);
+
 			var candidate = new Lazy<Task<HttpResponse>>(() => base.ExecuteRequest(request, cancellationToken));
 			var pending = _PendingRequests.GetOrAdd(key, candidate);
 			var result = pending.Value;
@@ -53,6 +67,39 @@ namespace Bellelin.Core.HTTP.TaskBased {
 			}
 
 			return result;
+		}
+
+		/// <summary>
+		/// Same merging over the shared table: the table holds a placeholder task that is added in
+		/// one atomic step (GetOrAdd), so only the caller whose placeholder went in sends the request;
+		/// the entry is removed before the placeholder completes with the request's outcome.
+		/// </summary>
+		Task<HttpResponse> ExecuteSharedRequest(string key, HttpRequest request, CancellationToken? cancellationToken) {
+			var placeholder = new TaskCompletionSource<HttpResponse>(TaskCreationOptions.RunContinuationsAsynchronously);
+			var pending = _SharedPendingRequests.GetOrAdd(key, placeholder.Task);
+
+			if (!ReferenceEquals(pending, placeholder.Task))
+				return pending;
+
+			Task<HttpResponse> sent;
+			try {
+				sent = base.ExecuteRequest(request, cancellationToken);
+			}
+			catch (Exception e) {
+				sent = Task.FromException<HttpResponse>(e);
+			}
+
+			sent.ContinueWith(t => {
+				_SharedPendingRequests.TryRemove(key, out _);
+				if (t.IsCanceled)
+					placeholder.TrySetCanceled();
+				else if (t.IsFaulted)
+					placeholder.TrySetException(t.Exception.InnerExceptions);
+				else
+					placeholder.TrySetResult(t.Result);
+			}, TaskContinuationOptions.ExecuteSynchronously);
+
+			return placeholder.Task;
 		}
 	}
 }

@@ -5,7 +5,7 @@ using System.Xml.Linq;
 namespace Bellelin.TVBoot.SDK.Parsers
 {
     /// <summary>CPDMandatoryUpdate iOS Parser</summary>
-    public class CPDMandatoryUpdateIOSParser : ParserBase, IParser<XElement, CPDMandatoryUpdateIOS>
+    internal class CPDMandatoryUpdateIOSParser : ParserBase, IParser<XElement, CPDMandatoryUpdateIOS>
     {
         #region Constants
         /// <summary>Constant for the name of the 'cpd-mandatory-update/ios' tag name.</summary>

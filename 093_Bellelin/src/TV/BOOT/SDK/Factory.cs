@@ -7,11 +7,8 @@ using Bellelin.Core.HTTP;
 using Bellelin.Core.HTTP.TaskBased;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.HTTP1_1.TaskBased;
-using Bellelin.Core.Json;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time.TaskBased;
-using Bellelin.Core.Tuples;
-using Bellelin.Core.Xml;
 using Bellelin.TV.BOOT.SDK.HTTP;
 using Bellelin.TV.BOOT.SDK.TaskBased;
 using Bellelin.TVBoot.SDK.Bridge.TaskBased;
@@ -19,6 +16,8 @@ using Bellelin.TVBoot.SDK.Model;
 using Bellelin.TVBoot.SDK.Parsers;
 using Bellelin.TVBoot.SDK.Services;
 using IHttpClient = Bellelin.Core.HTTP1_1.TaskBased.IHttpClient;
+using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
+using RequestSynchronizingUserAgent = Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent;
 
 namespace Bellelin.TV.BOOT.SDK
 {

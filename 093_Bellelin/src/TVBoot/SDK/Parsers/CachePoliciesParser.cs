@@ -42,7 +42,7 @@ namespace Bellelin.TVBoot.SDK.Parsers
                         case ELEMENTNAME_CACHEPOLICY:
                         {
 
-                            result.Policies.Add(_CachePolicyParser.Parse(el));
+                            ((List<CachePolicy>)result.Policies).Add(_CachePolicyParser.Parse(el));
                         break;
 
                         } 
