@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Bellelin.Core.HTTP1_1;
+using Bellelin.Core.Providers.TaskBased;
+using Bellelin.Core.Time.TaskBased;
+using Bellelin.TV.BOOT.SDK;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The boot configuration SDK (093): the configuration service is built as the application's
+    /// BootInitializer builds it (Factory.CreateHttpClient over the native client, then
+    /// Factory.CreateConfigurationService), fetches config.xml from the boot base address and parses it.
+    /// </summary>
+    public class BootTests
+    {
+        private const string ConfigurationDocument = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <epg-base-url>https://epg.example.test/v2/</epg-base-url>
+  <bta-timeout-timer>45</bta-timeout-timer>
+  <avr-disable>true</avr-disable>
+  <pvr-play-enable>false</pvr-play-enable>
+  <FreeRentalCreditLimit>12.5</FreeRentalCreditLimit>
+  <cpd-mandatory-update>
+    <android>
+      <minimal-build-number>4711</minimal-build-number>
+      <minimum-version>3.2.1</minimum-version>
+      <package-name>tv.example.app</package-name>
+    </android>
+    <tvos>
+      <MinimumVersion>2.0</MinimumVersion>
+      <UpdateLink>https://store.example.test/app</UpdateLink>
+    </tvos>
+  </cpd-mandatory-update>
+  <ChannelSearchExpressions>
+    <ChannelSearchExpression>
+      <Id>news-1</Id>
+      <Expression><![CDATA[^news\s*one$]]></Expression>
+    </ChannelSearchExpression>
+  </ChannelSearchExpressions>
+  <IAM>
+    <Audience>tv-audience</Audience>
+    <Scope>openid</Scope>
+    <Scope>tv</Scope>
+    <ClientCredentialGrantUri>https://iam.example.test/token</ClientCredentialGrantUri>
+    <KeyId>key-7</KeyId>
+  </IAM>
+</configuration>";
+
+        [Fact]
+        public async Task ConfigurationIsFetchedFromTheBootAddressAndParsed()
+        {
+            var native = new RecordingClient(ConfigurationDocument);
+            var httpClient = Factory.CreateHttpClient(native, new FixedTime());
+            var service = Factory.CreateConfigurationService(httpClient, new ValueProvider<Uri>(() => new Uri("https://boot.example.test/tv/")));
+
+            var result = await service.GetConfiguration();
+
+            Assert.Equal(new Uri("https://boot.example.test/tv/config.xml"), native.Requests.Single().Uri);
+            Assert.False(result.IsError);
+            var c = result.Response.Configuration;
+            Assert.Equal(new Uri("https://epg.example.test/v2/"), c.BTAEPGBaseUrl);
+            Assert.Equal(TimeSpan.FromSeconds(45), c.BTATimeout);
+            Assert.True(c.AVRDisable);
+            Assert.False(c.PVRPlayEnable);
+            Assert.Equal(12.5, c.FreeRentalCreditLimit);
+            Assert.Equal(4711, c.CPDMandatoryUpdate.Android.MinimalBuildNumber);
+            Assert.Equal("3.2.1", c.CPDMandatoryUpdate.Android.MinimumVersion);
+            Assert.Equal("tv.example.app", c.CPDMandatoryUpdate.Android.PackageName);
+            Assert.Equal("2.0", c.CPDMandatoryUpdate.tvOS.MinimumVersion);
+            Assert.Equal(new Uri("https://store.example.test/app"), c.CPDMandatoryUpdate.tvOS.UpdateLink);
+            var expression = Assert.Single(c.ChannelSearchExpressions);
+            Assert.Equal("news-1", expression.Id);
+            Assert.Matches(expression.Expression, "news one");
+            Assert.Equal("tv-audience", c.IAM.Audience);
+            Assert.Equal(new[] { "openid", "tv" }, c.IAM.Scopes.ToArray());
+            // The older ClientCredentialGrantUri element still gives the token endpoint.
+            Assert.Equal(new Uri("https://iam.example.test/token"), c.IAM.TokenEndpointUri);
+            Assert.Equal("key-7", c.IAM.KeyId);
+        }
+
+        /// <summary>The native HTTP client: answers every request with the document and records the requests.</summary>
+        internal class RecordingClient : Bellelin.Core.HTTP1_1.TaskBased.IHttpClient
+        {
+            private readonly string _Document;
+
+            public RecordingClient(string document) => _Document = document;
+
+            public List<HttpRequest> Requests { get; } = new List<HttpRequest>();
+
+            public Task<HttpResponse> ExecuteRequest(HttpRequest request, CancellationToken? cancellationToken = null)
+            {
+                lock (Requests)
+                {
+                    Requests.Add(request);
+                }
+                return Task.FromResult(new HttpResponse { StatusCode = StatusCodes.OK, Payload = Encoding.UTF8.GetBytes(_Document) });
+            }
+
+            public Task<HttpResponse> ExecuteRequest(HttpRequest request) => ExecuteRequest(request, null);
+        }
+
+        internal class FixedTime : ITimeService
+        {
+            public Task<DateTime> GetCurrentTime(CancellationToken? token = null) => Task.FromResult(new DateTime(2024, 5, 1, 20, 0, 0, DateTimeKind.Utc));
+        }
+    }
+}
