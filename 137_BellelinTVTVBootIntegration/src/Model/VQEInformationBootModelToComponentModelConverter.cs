@@ -1,4 +1,4 @@
-using BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.BOOT.SDK.Model;
 
