@@ -7,7 +7,11 @@ using System.Threading.Tasks;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time.TaskBased;
+using Bellelin.Core.Conversion;
 using Bellelin.TV.BOOT.SDK;
+using Bellelin.TV.TVBootIntegration.Model;
+using Bellelin.TV.TVBootIntegration.Service;
+using Bellelin.TVBoot.SDK.Services.Configuration.TaskBased;
 using Xunit;
 
 namespace Tests
@@ -15,7 +19,9 @@ namespace Tests
     /// <summary>
     /// The boot configuration SDK (093): the configuration service is built as the application's
     /// BootInitializer builds it (Factory.CreateHttpClient over the native client, then
-    /// Factory.CreateConfigurationService), fetches config.xml from the boot base address and parses it.
+    /// Factory.CreateConfigurationService), fetches config.xml from the boot base address and parses it;
+    /// the boot integration (137) turns it into the application's settings as 087's BootInitializer
+    /// composes it (Bridging service with the BootModelsToComponentModelConverter).
     /// </summary>
     public class BootTests
     {
@@ -82,6 +88,52 @@ namespace Tests
             // The older ClientCredentialGrantUri element still gives the token endpoint.
             Assert.Equal(new Uri("https://iam.example.test/token"), c.IAM.TokenEndpointUri);
             Assert.Equal("key-7", c.IAM.KeyId);
+        }
+
+        private const string IntegrationDocument = @"<configuration>
+  <IAM_BaseURLs><BTA>https://bta.example.test/</BTA></IAM_BaseURLs>
+  <epg-base-url>https://epg.example.test/v2/</epg-base-url>
+  <bta-timeout-timer>45</bta-timeout-timer>
+  <ClientProfiles>
+    <ClientProfile Name=""Web""><IAM><Audience>web-audience</Audience></IAM></ClientProfile>
+    <ClientProfile Name=""Android"">
+      <IAM>
+        <Audience>android-audience</Audience>
+        <RedirectUri>app://login</RedirectUri>
+        <Scope>openid</Scope>
+        <ClientRegistrationUri>https://iam.example.test/register</ClientRegistrationUri>
+        <TokenEndpointUri>https://iam.example.test/token</TokenEndpointUri>
+        <AuthorizationFlowUri>https://iam.example.test/authorize</AuthorizationFlowUri>
+        <KeyId>key-7</KeyId>
+      </IAM>
+    </ClientProfile>
+  </ClientProfiles>
+</configuration>";
+
+        [Fact]
+        public async Task IntegrationReadsTheSettingsOfTheClientsProfile()
+        {
+            var native = new RecordingClient(IntegrationDocument);
+            var sdk = Factory.CreateConfigurationService(Factory.CreateHttpClient(native, new FixedTime()),
+                                                         new ValueProvider<Uri>(() => new Uri("https://boot.example.test/tv/")));
+            IBootConfigurationSettingsService service = new BridgingBootConfigurationSettingsService(
+                sdk,
+                new ValueProvider<ClientProfileInformation>(() => new ClientProfileInformation { ClientType = ClientType.Android }),
+                new BootModelsToComponentModelConverter());
+
+            var settings = await service.GetBootConfigurationSettings();
+
+            var iam = settings.IAMSettings;
+            Assert.Equal("android-audience", iam.Audience);
+            Assert.Equal(new[] { new Uri("app://login") }, iam.RedirectUris.ToArray());
+            Assert.Equal(new[] { "openid" }, iam.Scopes.ToArray());
+            Assert.Equal(new Uri("https://iam.example.test/register"), iam.ClientRegistrationUri);
+            Assert.Equal(new Uri("https://iam.example.test/token"), iam.TokenEndpointUri);
+            Assert.Equal(new Uri("https://iam.example.test/authorize"), iam.AuthorizationEndpointUri);
+            Assert.Equal("key-7", iam.KeyName);
+            Assert.Equal(new Uri("https://bta.example.test/"), settings.BTAConfigSettings.BTABaseUri);
+            Assert.Equal(new Uri("https://epg.example.test/v2/"), settings.BTAConfigSettings.BTAEpgBaseUri);
+            Assert.Equal(45, settings.BTAConfigSettings.BTATimeout);
         }
 
         /// <summary>The native HTTP client: answers every request with the document and records the requests.</summary>
