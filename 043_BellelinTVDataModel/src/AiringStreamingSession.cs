@@ -10,5 +10,9 @@ namespace Bellelin.TV.DataModel
         }
 
         public IAiringDataModel Airing { get; set; }
+
+        public System.DateTime? AiringStart { get; set; }
+
+        public bool IsCscSession { get; set; }
     }
 }

@@ -86,7 +86,7 @@ namespace Bellelin.TV.DataModel
         /// Seriialize the current data model instance to a JSON value.
         /// </summary>
         /// <returns></returns>
-        public IJsonValue Serialize()
+        public virtual IJsonValue Serialize()
         {
             // Subclasses call this first and append their own keys, so "id" is always present in
             // what they write.
@@ -100,7 +100,7 @@ namespace Bellelin.TV.DataModel
         /// <summary>
         /// Deserialize the current data model instance from a JSON value tree.
         /// </summary>
-        public void Deserialize(IJsonValue value)
+        public virtual void Deserialize(IJsonValue value)
         {
             JsonObject jsonObject;
 

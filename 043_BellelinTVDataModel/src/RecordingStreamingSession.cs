@@ -10,5 +10,9 @@ namespace Bellelin.TV.DataModel
         }
 
         public IRecordingDataModel Recording { get; set; }
+
+        public System.TimeSpan? StartOffset { get; set; }
+
+        public System.TimeSpan? Duration { get; set; }
     }
 }

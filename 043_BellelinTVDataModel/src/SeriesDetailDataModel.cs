@@ -6,7 +6,7 @@ using Bellelin.TV.DataModel.Enumeration;
 
 namespace Bellelin.TV.DataModel
 {
-    public class SeriesDetailDataModel : BaseDataModel, ISeriesDetailDataModel, ISerializable<IJsonValue>
+    public class SeriesDetailDataModel : BaseDataModel, ISeriesDetailDataModel, SELTEREL.JSON.ISerializable<IJsonValue>
     {
         /// <summary>
         /// These are the JSON keys. Stored data uses them exactly as written, including the

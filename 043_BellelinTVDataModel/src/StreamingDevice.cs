@@ -8,7 +8,7 @@ namespace Bellelin.TV.DataModel
     public class StreamingDevice : BaseNotifyPropertyChanged, IStreamingDeviceDataModel
     {
         public StreamingDevice()
-            : base(notifyInOnPropertyChangedThread: true)
+            : base(useDispatcher: true)
         {
         }
 
@@ -17,7 +17,7 @@ namespace Bellelin.TV.DataModel
         /// copy keeps the default DeviceType. A null source throws NullReferenceException.
         /// </summary>
         public StreamingDevice(StreamingDevice source)
-            : base(notifyInOnPropertyChangedThread: true)
+            : base(useDispatcher: true)
         {
             Id = source.Id;
             EarliestDeregistrationDate = source.EarliestDeregistrationDate;

@@ -5,7 +5,7 @@ using SELTEREL.JSON;
 
 namespace Bellelin.TV.DataModel
 {
-    public class StreamingSession : BaseDataModel, IStreamingSession, ISerializable<IJsonValue>
+    public class StreamingSession : BaseDataModel, IStreamingSession, SELTEREL.JSON.ISerializable<IJsonValue>
     {
         public StreamingSession(string id) : base(id)
         {
@@ -26,6 +26,10 @@ namespace Bellelin.TV.DataModel
         public List<DrmAcquisitionInfo> DrmAcquisitionInfos { get; set; }
 
         public TokenInfo TokenInfo { get; set; }
+
+        public DrmAcquisitionInfo DrmAcquisitionInfo { get; set; }
+
+        public Enumeration.StreamingProtocol StreamingProtocol { get; set; }
 
         #region ISerializable Members
 

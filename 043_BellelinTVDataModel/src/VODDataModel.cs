@@ -16,6 +16,23 @@ namespace Bellelin.TV.DataModel
         {
         }
 
+        public VODDataModel(string id, Bellelin.TV.Model.VodIdentifier vodIdentifier) : base(id)
+        {
+            VodIdentifier = vodIdentifier;
+        }
+
+        public Bellelin.TV.Model.VodIdentifier VodIdentifier { get; }
+
+        public bool IsDownloadableForSuppliedAccountAndDevice { get; set; }
+
+        public bool IsPlayableForSuppliedAccountAndDevice { get; set; }
+
+        public string GroupTitle { get; set; }
+
+        public bool? HasSupportForVisuallyImpaired { get; set; }
+
+        public bool? HasSupportForHearingImpaired { get; set; }
+
         //Properties
         public string Title { get; set; }
 
@@ -42,7 +59,7 @@ namespace Bellelin.TV.DataModel
 
         public bool IsNewRelease { get; set; }
 
-        public int NumberOfRentals { get; set; }
+        public int? NumberOfRentals { get; set; }
 
         public DateTime LicenseBegin { get; set; }
 
