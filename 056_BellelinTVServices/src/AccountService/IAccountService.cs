@@ -13,6 +13,11 @@ namespace Bellelin.TV.Services.AccountService
         Task<IGetAccountsResult> GetAccounts(IUser user);
 
         Task<IGetAccountDetailsResult> GetAccountDetails();
+
+        /// <summary>
+        /// Whether the account is among the signed-in user's accounts on the back-end.
+        /// </summary>
+        Task<bool> IsAccountProvisionedOnBEP(IAccount account);
     }
 
     public interface IGetAccountDetailsResult : IServiceResult
