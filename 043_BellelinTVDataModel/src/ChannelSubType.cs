@@ -35,6 +35,11 @@ namespace Bellelin.TV.DataModel
         public static readonly ChannelSubType Undefined = null;
         public static readonly ChannelSubType Football = new ChannelSubType("FOOT");
         public static readonly ChannelSubType Music = new ChannelSubType("MUSIC");
+        /// <summary>
+        /// A channel without a special subtype; the back-end sends it as an empty value, so its name is
+        /// empty (not to be confused with Undefined, which is null).
+        /// </summary>
+        public static readonly ChannelSubType Generic = new ChannelSubType("");
         static List<ChannelSubType> _Values;
         static object _Lock = new object();
 
@@ -49,7 +54,7 @@ namespace Bellelin.TV.DataModel
             {
                 if (_Values == null)
                 {
-                    _Values = new List<ChannelSubType>() { Football, Music };
+                    _Values = new List<ChannelSubType>() { Football, Music, Generic };
                 }
             }
         }

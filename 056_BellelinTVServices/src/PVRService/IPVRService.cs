@@ -17,7 +17,13 @@ namespace Bellelin.TV.Services.PVRService
         None = 0,
         Planned = 1,
         Executed = 2,
-        All = Planned | Executed
+        All = Planned | Executed,
+        /// <summary>
+        /// The names the BTA PVR service uses (095): scheduled recordings are the planned ones and
+        /// finished recordings the executed ones.
+        /// </summary>
+        ScheduledRecordings = Planned,
+        FinishedRecordings = Executed
     }
 
     public interface IPVRService
