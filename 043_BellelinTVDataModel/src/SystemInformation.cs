@@ -12,6 +12,7 @@ namespace Bellelin.TV.DataModel {
         public string UniqueDeviceId { get; set; }
         public string DrmDeviceId { get; set; }
         public string DrmDeviceIdForIPTV { get; set; }
+        public string DeviceName { get; set; }
         public string SystemName { get; set; }
         public System.Version OSVersion { get; set; }
         public System.Version SDKVersion { get; set; }
