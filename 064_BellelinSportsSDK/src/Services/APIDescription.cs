@@ -481,14 +481,14 @@ namespace Bellelin.Sports.SDK.Services
                 /// <summary>
                 /// Enum values, joined into one comma separated parameter by Path.
                 /// </summary>
-                public List<FootballEPGRetriever.StatisticsListType> TypeCollection { get; set; }
+                public List<Model.FootballEPGRetriever.StatisticsListType> TypeCollection { get; set; }
             }
 
             private const string PathFormat = "GetCompetitionStatisticsPerType?CompetitionId={0}&NumberOfItems={1}&TypeCollection={2}";
             public static string Path(
                 Int32 competitionId,
                 Int32 numberOfItems,
-                IList<FootballEPGRetriever.StatisticsListType> typeCollection)
+                IList<Model.FootballEPGRetriever.StatisticsListType> typeCollection)
 
             {
                 // String.Join writes each enum value by its member name, e.g. two entries give

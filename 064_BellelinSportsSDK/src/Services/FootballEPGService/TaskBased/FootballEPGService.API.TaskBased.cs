@@ -12,7 +12,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTeamInformationResult> GetTeamInformation(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamInformation.RequestParameters requestParameters)
+        public virtual Task<GetTeamInformationResult> GetTeamInformation(Bellelin.Sports.SDK.Services.APIDescription.GetTeamInformation.RequestParameters requestParameters)
         {
             // The caller gets this completion source's task, not the raw request task, so the
             // caller only ever sees a parsed GetTeamInformationResult and never an HttpResponse.
@@ -45,19 +45,19 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         /// header is added last, after the factory has created the request for the operation's
         /// method.
         /// </summary>
-        protected virtual HttpRequest BuildGetTeamInformationHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamInformation.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTeamInformationHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamInformation.RequestParameters requestParameters)
         {
             var uri = BuildGetTeamInformationResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamInformation.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamInformation.RequestMethod, uri);
 
             // The Accept value comes from the operation description, so each endpoint asks for its
             // own content type. Overriding this builder is the place to add further headers.
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamInformation.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamInformation.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTeamInformationResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamInformation.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTeamInformationResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTeamInformation.RequestParameters requestParameters)
         {
             // This check is the only validation of the parameter object. The values inside it,
             // such as TeamId, are passed on unchecked, so zero or negative ids still go into the
@@ -74,7 +74,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
 
         protected virtual Uri BuildGetTeamInformationResourceUri(int teamId)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamInformation.Path(teamId));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamInformation.Path(teamId));
         }
 
         /// <summary>
@@ -111,9 +111,9 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         protected virtual HttpRequest BuildGetTeamPlayerPositionsHttpRequest()
         {
             var uri = BuildGetTeamPlayerPositionsResourceUri();
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerPositions.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerPositions.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerPositions.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerPositions.AcceptType });
 
             return request;
         }
@@ -123,7 +123,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         /// </summary>
         protected virtual Uri BuildGetTeamPlayerPositionsResourceUri()
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerPositions.Path());
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerPositions.Path());
         }
 
         protected virtual GetTeamPlayerPositionsResult ParseGetTeamPlayerPositionsResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -133,7 +133,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTeamPlayersResult> GetTeamPlayers(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayers.RequestParameters requestParameters)
+        public virtual Task<GetTeamPlayersResult> GetTeamPlayers(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayers.RequestParameters requestParameters)
         {
             // The returned task completes with GetTeamPlayersResult once the response has been
             // parsed.
@@ -153,17 +153,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetTeamPlayersHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayers.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTeamPlayersHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayers.RequestParameters requestParameters)
         {
             var uri = BuildGetTeamPlayersResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayers.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayers.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayers.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayers.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTeamPlayersResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayers.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTeamPlayersResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayers.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -177,7 +177,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
 
         protected virtual Uri BuildGetTeamPlayersResourceUri(int teamId, int competitionId, int positionId)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayers.Path(teamId, competitionId, positionId));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayers.Path(teamId, competitionId, positionId));
         }
 
         protected virtual GetTeamPlayersResult ParseGetTeamPlayersResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -187,7 +187,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTeamPlayerStatsResult> GetTeamPlayerStats(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerStats.RequestParameters requestParameters)
+        public virtual Task<GetTeamPlayerStatsResult> GetTeamPlayerStats(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerStats.RequestParameters requestParameters)
         {
             // Same pattern as the other operations: build the request, execute it, then parse
             // inside the continuation.
@@ -205,17 +205,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetTeamPlayerStatsHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerStats.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTeamPlayerStatsHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerStats.RequestParameters requestParameters)
         {
             var uri = BuildGetTeamPlayerStatsResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerStats.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerStats.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerStats.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerStats.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTeamPlayerStatsResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerStats.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTeamPlayerStatsResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerStats.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -229,7 +229,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
 
         protected virtual Uri BuildGetTeamPlayerStatsResourceUri(int playerId, int teamId, int competitionId)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamPlayerStats.Path(playerId, teamId, competitionId));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamPlayerStats.Path(playerId, teamId, competitionId));
         }
 
         protected virtual GetTeamPlayerStatsResult ParseGetTeamPlayerStatsResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -239,7 +239,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTeamsByCompetitionIdResult> GetTeamsByCompetitionId(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.RequestParameters requestParameters)
+        public virtual Task<GetTeamsByCompetitionIdResult> GetTeamsByCompetitionId(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.RequestParameters requestParameters)
         {
             // The returned task carries GetTeamsByCompetitionIdResult.
             var tcs = new TaskCompletionSource<GetTeamsByCompetitionIdResult>();
@@ -256,17 +256,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetTeamsByCompetitionIdHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTeamsByCompetitionIdHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.RequestParameters requestParameters)
         {
             var uri = BuildGetTeamsByCompetitionIdResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTeamsByCompetitionIdResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTeamsByCompetitionIdResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -278,9 +278,9 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return BuildGetTeamsByCompetitionIdResourceUri(requestParameters.CompetitionId, requestParameters.Language);
         }
 
-        protected virtual Uri BuildGetTeamsByCompetitionIdResourceUri(int competitionId, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.Language language)
+        protected virtual Uri BuildGetTeamsByCompetitionIdResourceUri(int competitionId, Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.Language language)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByCompetitionId.Path(competitionId, language));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByCompetitionId.Path(competitionId, language));
         }
 
         protected virtual GetTeamsByCompetitionIdResult ParseGetTeamsByCompetitionIdResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -290,7 +290,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTeamsByTournamentAndLanguageResult> GetTeamsByTournamentAndLanguage(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.RequestParameters requestParameters)
+        public virtual Task<GetTeamsByTournamentAndLanguageResult> GetTeamsByTournamentAndLanguage(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.RequestParameters requestParameters)
         {
             // The returned task carries GetTeamsByTournamentAndLanguageResult.
             var tcs = new TaskCompletionSource<GetTeamsByTournamentAndLanguageResult>();
@@ -307,17 +307,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetTeamsByTournamentAndLanguageHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTeamsByTournamentAndLanguageHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.RequestParameters requestParameters)
         {
             var uri = BuildGetTeamsByTournamentAndLanguageResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTeamsByTournamentAndLanguageResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTeamsByTournamentAndLanguageResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -329,9 +329,9 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return BuildGetTeamsByTournamentAndLanguageResourceUri(requestParameters.Tournament, requestParameters.Language);
         }
 
-        protected virtual Uri BuildGetTeamsByTournamentAndLanguageResourceUri(string tournament, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.Language language)
+        protected virtual Uri BuildGetTeamsByTournamentAndLanguageResourceUri(string tournament, Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.Language language)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamsByTournamentAndLanguage.Path(tournament, language));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamsByTournamentAndLanguage.Path(tournament, language));
         }
 
         protected virtual GetTeamsByTournamentAndLanguageResult ParseGetTeamsByTournamentAndLanguageResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -341,7 +341,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTeamStatisticsResult> GetTeamStatistics(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamStatistics.RequestParameters requestParameters)
+        public virtual Task<GetTeamStatisticsResult> GetTeamStatistics(Bellelin.Sports.SDK.Services.APIDescription.GetTeamStatistics.RequestParameters requestParameters)
         {
             // The returned task carries GetTeamStatisticsResult.
             var tcs = new TaskCompletionSource<GetTeamStatisticsResult>();
@@ -358,17 +358,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetTeamStatisticsHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamStatistics.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTeamStatisticsHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamStatistics.RequestParameters requestParameters)
         {
             var uri = BuildGetTeamStatisticsResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamStatistics.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTeamStatistics.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamStatistics.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTeamStatistics.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTeamStatisticsResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamStatistics.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTeamStatisticsResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTeamStatistics.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -381,7 +381,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
 
         protected virtual Uri BuildGetTeamStatisticsResourceUri(int teamId, int competitionId)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTeamStatistics.Path(teamId, competitionId));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTeamStatistics.Path(teamId, competitionId));
         }
 
         protected virtual GetTeamStatisticsResult ParseGetTeamStatisticsResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -391,7 +391,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetTopMatchesNewsletterByLanguageResult> GetTopMatchesNewsletterByLanguage(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.RequestParameters requestParameters)
+        public virtual Task<GetTopMatchesNewsletterByLanguageResult> GetTopMatchesNewsletterByLanguage(Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.RequestParameters requestParameters)
         {
             // The returned task carries GetTopMatchesNewsletterByLanguageResult.
             var tcs = new TaskCompletionSource<GetTopMatchesNewsletterByLanguageResult>();
@@ -408,17 +408,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetTopMatchesNewsletterByLanguageHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetTopMatchesNewsletterByLanguageHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.RequestParameters requestParameters)
         {
             var uri = BuildGetTopMatchesNewsletterByLanguageResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetTopMatchesNewsletterByLanguageResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.RequestParameters requestParameters)
+        protected virtual Uri BuildGetTopMatchesNewsletterByLanguageResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -429,9 +429,9 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return BuildGetTopMatchesNewsletterByLanguageResourceUri(requestParameters.Language);
         }
 
-        protected virtual Uri BuildGetTopMatchesNewsletterByLanguageResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.Language language)
+        protected virtual Uri BuildGetTopMatchesNewsletterByLanguageResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.Language language)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetTopMatchesNewsletterByLanguage.Path(language));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetTopMatchesNewsletterByLanguage.Path(language));
         }
 
         protected virtual GetTopMatchesNewsletterByLanguageResult ParseGetTopMatchesNewsletterByLanguageResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -441,7 +441,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetVideoByIdResult> GetVideoById(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.RequestParameters requestParameters)
+        public virtual Task<GetVideoByIdResult> GetVideoById(Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.RequestParameters requestParameters)
         {
             // The returned task carries GetVideoByIdResult.
             var tcs = new TaskCompletionSource<GetVideoByIdResult>();
@@ -458,17 +458,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetVideoByIdHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetVideoByIdHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.RequestParameters requestParameters)
         {
             var uri = BuildGetVideoByIdResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetVideoByIdResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.RequestParameters requestParameters)
+        protected virtual Uri BuildGetVideoByIdResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -479,9 +479,9 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return BuildGetVideoByIdResourceUri(requestParameters.VideoId, requestParameters.Language);
         }
 
-        protected virtual Uri BuildGetVideoByIdResourceUri(string videoId, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.Language language)
+        protected virtual Uri BuildGetVideoByIdResourceUri(string videoId, Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.Language language)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoById.Path(videoId, language));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetVideoById.Path(videoId, language));
         }
 
         protected virtual GetVideoByIdResult ParseGetVideoByIdResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -491,7 +491,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetVideoCenterResult> GetVideoCenter(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.RequestParameters requestParameters)
+        public virtual Task<GetVideoCenterResult> GetVideoCenter(Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.RequestParameters requestParameters)
         {
             // The returned task carries GetVideoCenterResult.
             var tcs = new TaskCompletionSource<GetVideoCenterResult>();
@@ -508,17 +508,17 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
             return tcs.Task;
         }
 
-        protected virtual HttpRequest BuildGetVideoCenterHttpRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.RequestParameters requestParameters)
+        protected virtual HttpRequest BuildGetVideoCenterHttpRequest(Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.RequestParameters requestParameters)
         {
             var uri = BuildGetVideoCenterResourceUri(requestParameters);
-            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.RequestMethod, uri);
+            var request = RequestFactory.CreateRequest(Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.RequestMethod, uri);
 
-            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.AcceptType });
+            request.Headers.Add(new AcceptHeader() { FieldValue = Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.AcceptType });
 
             return request;
         }
 
-        protected virtual Uri BuildGetVideoCenterResourceUri(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.RequestParameters requestParameters)
+        protected virtual Uri BuildGetVideoCenterResourceUri(Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.RequestParameters requestParameters)
         {
             if (requestParameters == null)
             {
@@ -535,9 +535,9 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         /// Offset and limit are plain ints and are not range checked here. A negative offset or a
         /// zero limit reaches Path unchanged.
         /// </summary>
-        protected virtual Uri BuildGetVideoCenterResourceUri(int sportId, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.Language language, IList<int> competitionId, int? teamId, int? videoCategories, int offset, int limit)
+        protected virtual Uri BuildGetVideoCenterResourceUri(int sportId, Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.Language language, IList<int> competitionId, int? teamId, int? videoCategories, int offset, int limit)
         {
-            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenter.Path(sportId, language, competitionId, teamId, videoCategories, offset, limit));
+            return new Uri(BaseUri, Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter.Path(sportId, language, competitionId, teamId, videoCategories, offset, limit));
         }
 
         protected virtual GetVideoCenterResult ParseGetVideoCenterResponse(Bellelin.Core.HTTP1_1.HttpResponse response)
@@ -547,7 +547,7 @@ namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
         ///<summary>
         ///There is no documentation for this method.
         ///</summary>
-        public virtual Task<GetVideoCenterByDatesResult> GetVideoCenterByDates(Bellelin.Sports.SDK.Services.FootballEPGService.APIDescription.GetVideoCenterByDates.RequestParameters requestParameters)
+        public virtual Task<GetVideoCenterByDatesResult> GetVideoCenterByDates(Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenterByDates.RequestParameters requestParameters)
         {
             // The returned task carries GetVideoCenterByDatesResult. The request is built
             // synchronously, so argument failures surface at the call rather than through the

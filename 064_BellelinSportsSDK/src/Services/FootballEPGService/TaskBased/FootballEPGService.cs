@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Threading.Tasks;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.TaskBased;
-using APIDescription = Bellelin.Sports.SDK.Services.FootballEPGService.FootballEPGServiceDescription;
+using APIDescription = Bellelin.Sports.SDK.Services.APIDescription;
 
 namespace Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased
 {

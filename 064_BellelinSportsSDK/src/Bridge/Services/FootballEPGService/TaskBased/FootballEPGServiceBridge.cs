@@ -2,9 +2,9 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.BridgePattern.TaskBased;
-using Bellelin.Sports.SDK.Services.APIDescription.GetStreamingUrl;
-using Bellelin.Sports.SDK.Services.APIDescription.GetTeamCalendar;
-using Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter;
+using static Bellelin.Sports.SDK.Services.APIDescription.GetStreamingUrl;
+using static Bellelin.Sports.SDK.Services.APIDescription.GetTeamCalendar;
+using static Bellelin.Sports.SDK.Services.APIDescription.GetVideoCenter;
 using Bellelin.Sports.SDK.Services.FootballEPGService.TaskBased;
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
@@ -26,17 +26,17 @@ namespace Bellelin.Sports.SDK.Bridge.Services.FootballEPGService.TaskBased
         {
             // The lambda receives a cancellation token but does not pass it on to the service
             // call.
-            return ExecuteMethodOnBridgedService((service, token) => service.GetStreamingUrl(requestParameters));
+            return ExecuteMethodOnBridgedService((service, token) => service.GetStreamingUrl(requestParameters), null);
         }
 
         Task<SDK.Services.FootballEPGService.TaskBased.GetTeamCalendarResult> IFootballEPGService.GetTeamCalendar(SDK.Services.APIDescription.GetTeamCalendar.RequestParameters requestParameters)
         {
-            return ExecuteMethodOnBridgedService((service, token) => service.GetTeamCalendar(requestParameters));
+            return ExecuteMethodOnBridgedService((service, token) => service.GetTeamCalendar(requestParameters), null);
         }
 
         Task<SDK.Services.FootballEPGService.TaskBased.GetVideoCenterResult> IFootballEPGService.GetVideoCenter(SDK.Services.APIDescription.GetVideoCenter.RequestParameters requestParameters)
         {
-            return ExecuteMethodOnBridgedService((service, token) => service.GetVideoCenter(requestParameters));
+            return ExecuteMethodOnBridgedService((service, token) => service.GetVideoCenter(requestParameters), null);
         }
 
         /// <summary>

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Bellelin.Sports.SDK.Model.FootballEPGRetriever
+{
+    /// <summary>
+    /// The channels a magazine is shown on (the list items, from its "channel" children) and the count
+    /// the server gives.
+    /// </summary>
+    public class DisplayMagazineChannels : List<MagazineChannel>
+    {
+        [DataMember(Name = "count")]
+        public int ServerCount { get; set; }
+    }
+}
