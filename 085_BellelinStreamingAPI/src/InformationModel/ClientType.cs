@@ -14,5 +14,15 @@ namespace Bellelin.Streaming.API.InformationModel
         /// Value for non Bellelin devices
         /// </summary>
         Unmanaged = 1,
+
+        /// <summary>
+        /// Set-top box client, as the implementation (086) pairs it with an IPTV network.
+        /// </summary>
+        STB = 2,
+
+        /// <summary>
+        /// Over-the-top client, as the implementation (086) pairs it with an internet network.
+        /// </summary>
+        OTT = 3,
     }
 }

@@ -14,5 +14,15 @@ namespace Bellelin.Streaming.API.InformationModel
         /// Devices in the home network that cannot be managed and connected by Bellelin
         /// </summary>
         Unmanaged = 1,
+
+        /// <summary>
+        /// IPTV network of the set-top box, as the implementation (086) uses it.
+        /// </summary>
+        Iptv = 2,
+
+        /// <summary>
+        /// Public internet of an over-the-top client, as the implementation (086) uses it.
+        /// </summary>
+        Internet = 3,
     }
 }
