@@ -18,5 +18,42 @@ namespace Bellelin.TVReplay.API.InformationModel
         NoResourceFoundForTheRequestedStreamingProtocol,
         FraudDetectedWithAnonimizingIpAddress,
         MaxNumberOfConcurrentStreamsReachedForAccount,
+
+        // The errors the implementation (145) reports: from the backend codes, from lookups that
+        // find no channel, broadcast, account or capability, and from the selecting bridges.
+        NotAvailable,
+        OperationFailed,
+        InvalidParameters,
+        UnknownRequestedResource,
+        NoSuitableCapability,
+        InternalFailure,
+        InvalidReplayToken,
+        UnknownAccount,
+        UnknownChannel,
+        ConsumerNotAuthorized,
+        BroadcastNotFound,
+        BroadcastNotFoundError,
+        ChannelNotFound,
+        ChannelIdUnknownError,
+        ChannelLookupFailed,
+        ChannelIsNotAvailable,
+        ProgramIsNotAvailable,
+        EpisodeCannotBeViewed,
+        EntitlementFailed,
+        AccountClosedError,
+        UnsupportedStreamingProtocol,
+
+        // The further errors the BTA integration (095) maps to domain error codes.
+        StreamNotFound,
+        StreamHasEnded,
+        ProgramNotStarted,
+        TechnicalFault,
+        DRMDeviceLost,
+        OperationForbidden,
+        ContentNotAvailable,
+        InvalidDevice,
+        NotImplemented,
+        CannotOtaInitializeDevice,
+        MediaRightsUnavailable,
     }
 }
