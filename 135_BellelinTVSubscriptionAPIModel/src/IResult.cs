@@ -5,7 +5,7 @@ namespace Bellelin.TV.Subscription.API.Model
     /// <summary>
     /// Success and error are reported alongside the result, not by throwing.
     /// </summary>
-    public interface IResult : Core.IResult
+    public interface IResult : Bellelin.Core.IResult
     {
         bool IsSuccessful { get; }
 
