@@ -15,7 +15,7 @@ namespace Bellelin.TV.Subscription.API.TaskBased
         /// <summary>
         /// Restricts the offers to those relating to the given package.
         /// </summary>
-        Task<IResult<IEnumerable<ISubscriptionOffer>>> GetSubscriptionOffers(IPackage package, CancellationToken? cancellationToken = null);
+        Task<IResult<IEnumerable<ISubscriptionOffer>>> GetSubscriptionOffers(Model.IPackage package, CancellationToken? cancellationToken = null);
 
 
         Task<IResult<ISubscriptionOffer>> GetSubscriptionOffer(string offerId, CancellationToken? cancellationToken = null);
