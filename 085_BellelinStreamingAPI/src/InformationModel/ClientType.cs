@@ -24,5 +24,10 @@ namespace Bellelin.Streaming.API.InformationModel
         /// Over-the-top client, as the implementation (086) pairs it with an internet network.
         /// </summary>
         OTT = 3,
+
+        /// <summary>
+        /// Web application client, which the application (087) serves on the unmanaged network.
+        /// </summary>
+        WebApplication = 4,
     }
 }

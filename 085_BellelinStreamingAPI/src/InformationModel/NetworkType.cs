@@ -24,5 +24,15 @@ namespace Bellelin.Streaming.API.InformationModel
         /// Public internet of an over-the-top client, as the implementation (086) uses it.
         /// </summary>
         Internet = 3,
+
+        /// <summary>
+        /// Managed network, on which the application (087) selects the set-top box capability.
+        /// </summary>
+        ManagedNetwork = 4,
+
+        /// <summary>
+        /// Unmanaged network, on which the application (087) selects the web application capability.
+        /// </summary>
+        UnmanagedNetwork = 5,
     }
 }
