@@ -14,5 +14,20 @@ namespace Bellelin.Streaming.API.InformationModel
         /// Value for non Bellelin devices
         /// </summary>
         Unmanaged = 1,
+
+        /// <summary>
+        /// Set-top box client, as the implementation (086) pairs it with an IPTV network.
+        /// </summary>
+        STB = 2,
+
+        /// <summary>
+        /// Over-the-top client, as the implementation (086) pairs it with an internet network.
+        /// </summary>
+        OTT = 3,
+
+        /// <summary>
+        /// Web application client, which the application (087) serves on the unmanaged network.
+        /// </summary>
+        WebApplication = 4,
     }
 }
