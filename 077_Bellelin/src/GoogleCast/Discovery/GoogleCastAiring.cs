@@ -63,25 +63,25 @@ namespace Bellelin.GoogleCast.Discovery
         public GoogleCastAiring(Dictionary<string, IJsonValue> jsonMediaInfo)
         {
             Duration = TimeSpan.Zero;
-            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue val) && val.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue val) && val.ValueType == JsonValueType.Number)
                 Duration = TimeSpan.FromMilliseconds(val.GetNumber());
 
             Id = null;
-            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.String)
                 Id = jsonId.GetString();
 
             Channel = null;
-            if (jsonMediaInfo.TryGetValue(ChannelKey, out IJsonValue jsonChannel) && jsonChannel.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(ChannelKey, out IJsonValue jsonChannel) && jsonChannel.ValueType == JsonValueType.Object)
                 Channel = new GoogleCastChannel(jsonChannel.GetObject().Properties);
 
             Program = null;
-            if (jsonMediaInfo.TryGetValue(ProgramKey, out IJsonValue jsonProgram) && jsonProgram.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(ProgramKey, out IJsonValue jsonProgram) && jsonProgram.ValueType == JsonValueType.Object)
                 Program = new GoogleCastProgram(jsonProgram.GetObject().Properties);
 
             Start = DateTime.MinValue;
             // Start counts milliseconds after ReferenceUTCDate1970; without a numeric value it
             // stays DateTime.MinValue.
-            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonStart) && jsonStart.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonStart) && jsonStart.ValueType == JsonValueType.Number)
                 Start = GoogleCastMetaDataFactory.ReferenceUTCDate1970.Add(TimeSpan.FromMilliseconds(jsonStart.GetNumber()));
         }
 

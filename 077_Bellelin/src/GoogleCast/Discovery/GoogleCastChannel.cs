@@ -64,7 +64,7 @@ namespace Bellelin.GoogleCast.Discovery
         public GoogleCastChannel(Dictionary<string, IJsonValue> jsonMediaInfo)
         {
             Logo = null;
-            if (jsonMediaInfo.TryGetValue(LogoUrlKey, out IJsonValue jsonLogoUrl) && jsonLogoUrl.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(LogoUrlKey, out IJsonValue jsonLogoUrl) && jsonLogoUrl.ValueType == JsonValueType.String)
             {
                 string logoUrl = jsonLogoUrl.GetString();
                 if (!string.IsNullOrEmpty(logoUrl))
@@ -72,23 +72,23 @@ namespace Bellelin.GoogleCast.Discovery
             }
 
             Id = null;
-            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.String)
                 Id = jsonId.GetString();
 
             DisplayNumber = 0;
-            if (jsonMediaInfo.TryGetValue(DisplayNumberKey, out IJsonValue jsonDisplayNumber) && jsonDisplayNumber.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(DisplayNumberKey, out IJsonValue jsonDisplayNumber) && jsonDisplayNumber.ValueType == JsonValueType.Number)
                 DisplayNumber = (int)jsonDisplayNumber.GetNumber();
 
             Hd = false;
-            if (jsonMediaInfo.TryGetValue(HdKey, out IJsonValue jsonHd) && jsonHd.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(HdKey, out IJsonValue jsonHd) && jsonHd.ValueType == JsonValueType.Boolean)
                 Hd = jsonHd.GetBoolean();
 
             ReplayEnabled = false;
-            if (jsonMediaInfo.TryGetValue(ReplayEnabledKey, out IJsonValue jsonReplay) && jsonReplay.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(ReplayEnabledKey, out IJsonValue jsonReplay) && jsonReplay.ValueType == JsonValueType.Boolean)
                 ReplayEnabled = jsonReplay.GetBoolean();
 
             CallLetters = null;
-            if (jsonMediaInfo.TryGetValue(CallLettersKey, out IJsonValue jsonCallLetters) && jsonCallLetters.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(CallLettersKey, out IJsonValue jsonCallLetters) && jsonCallLetters.ValueType == JsonValueType.String)
                 CallLetters = jsonCallLetters.GetString();
         }
 

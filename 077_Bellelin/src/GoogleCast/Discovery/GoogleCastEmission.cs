@@ -54,19 +54,19 @@ namespace Bellelin.GoogleCast.Discovery
         public GoogleCastEmission(Dictionary<string, IJsonValue> jsonMediaInfo)
         {
             Duration = TimeSpan.Zero;
-            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonDuration) && jsonDuration.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonDuration) && jsonDuration.ValueType == JsonValueType.Number)
                 Duration = TimeSpan.FromMilliseconds(jsonDuration.GetNumber());
 
             Channel = null;
-            if (jsonMediaInfo.TryGetValue(ChannelKey, out IJsonValue jsonChannel) && jsonChannel.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(ChannelKey, out IJsonValue jsonChannel) && jsonChannel.ValueType == JsonValueType.Object)
                 Channel = new GoogleCastChannel(jsonChannel.GetObject().Properties);
 
             Program = null;
-            if (jsonMediaInfo.TryGetValue(ProgramKey, out IJsonValue jsonProgram) && jsonProgram.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(ProgramKey, out IJsonValue jsonProgram) && jsonProgram.ValueType == JsonValueType.Object)
                 Program = new GoogleCastProgram(jsonProgram.GetObject().Properties);
 
             Start = DateTime.MinValue;
-            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonStart) && jsonStart.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonStart) && jsonStart.ValueType == JsonValueType.Number)
                 Start = GoogleCastMetaDataFactory.ReferenceUTCDate1970.Add(TimeSpan.FromMilliseconds(jsonStart.GetNumber()));
         }
 

@@ -48,25 +48,25 @@ namespace Bellelin.GoogleCast.Discovery
             // The flag is read from the "invalidStatus" key. If it is missing or not a boolean,
             // the info counts as invalid.
             InvalidStatus = true;
-            if (jsonMediaInfo.TryGetValue(StatusKey, out IJsonValue jsonStatus) && jsonStatus.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(StatusKey, out IJsonValue jsonStatus) && jsonStatus.ValueType == JsonValueType.Boolean)
                 InvalidStatus = jsonStatus.GetBoolean();
 
             // Other fields default to INVALID status and nulls when their keys are missing or hold
             // another JSON type.
             MediaStatus = GoogleCastMediaStatus.INVALID;
-            if (jsonMediaInfo.TryGetValue(MediaStatusKey, out IJsonValue jsonMediaStatus) && jsonMediaStatus.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(MediaStatusKey, out IJsonValue jsonMediaStatus) && jsonMediaStatus.ValueType == JsonValueType.String)
                 MediaStatus = GoogleCastMediaStatus.MediaStatusFromString(jsonMediaStatus.GetString());
 
             MediaResourceLocator = null;
-            if (jsonMediaInfo.TryGetValue(MediaResourceLocatorKey, out IJsonValue jsonMediaResourceLocator) && jsonMediaResourceLocator.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(MediaResourceLocatorKey, out IJsonValue jsonMediaResourceLocator) && jsonMediaResourceLocator.ValueType == JsonValueType.String)
                 MediaResourceLocator = new Uri(jsonMediaResourceLocator.GetString());
 
             MediaMetaData = null;
-            if (jsonMediaInfo.TryGetValue(MediaMetaDataKey, out IJsonValue jsonMetaData) && jsonMetaData.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(MediaMetaDataKey, out IJsonValue jsonMetaData) && jsonMetaData.ValueType == JsonValueType.Object)
                 MediaMetaData = new GoogleCastMediaMetaData(jsonMetaData.GetObject().Properties);
 
             MediaStreamInfo = null;
-            if (jsonMediaInfo.TryGetValue(MediaStreamInfoKey, out IJsonValue jsonMediaStreamInfo) && jsonMediaStreamInfo.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(MediaStreamInfoKey, out IJsonValue jsonMediaStreamInfo) && jsonMediaStreamInfo.ValueType == JsonValueType.Object)
                 MediaStreamInfo = new GoogleCastMediaStreamInfo(jsonMediaStreamInfo.GetObject().Properties);
         }
 

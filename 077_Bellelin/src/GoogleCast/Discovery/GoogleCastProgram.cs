@@ -158,28 +158,28 @@ namespace Bellelin.GoogleCast.Discovery
         {
             // id
             Id = null;
-            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonMsg) && jsonMsg.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonMsg) && jsonMsg.ValueType == JsonValueType.String)
             {
                 Id = jsonMsg.GetString();
             }
 
             // blackListed
             BlackListed = false;
-            if (jsonMediaInfo.TryGetValue(BlackListedKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(BlackListedKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.Boolean)
             {
                 BlackListed = jsonMsg2.GetBoolean();
             }
 
             // title
             Title = null;
-            if (jsonMediaInfo.TryGetValue(TitleKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(TitleKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.String)
             {
                 Title = jsonMsg3.GetString();
             }
 
             // posterUrl
             Poster = null;
-            if (jsonMediaInfo.TryGetValue(PosterUrlKey, out IJsonValue jsonMsg4) && jsonMsg4.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(PosterUrlKey, out IJsonValue jsonMsg4) && jsonMsg4.ValueType == JsonValueType.String)
             {
                 string posterUrlString = jsonMsg4.GetString();
                 // An empty URL leaves Poster null. A non-empty string that is not an absolute URI
@@ -192,7 +192,7 @@ namespace Bellelin.GoogleCast.Discovery
             
             // rating
             Rating = GoogleCastRating.NONE;
-            if (jsonMediaInfo.TryGetValue(RatingKey, out IJsonValue jsonMsg5) && jsonMsg5.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(RatingKey, out IJsonValue jsonMsg5) && jsonMsg5.ValueType == JsonValueType.String)
             {
                 string PlayerControlStatus = jsonMsg5.GetString();
                 // An empty rating string keeps GoogleCastRating.NONE.
@@ -204,7 +204,7 @@ namespace Bellelin.GoogleCast.Discovery
 
             // blackListInterval, in milliseconds
             BlackListInterval = null;
-            if (jsonMediaInfo.TryGetValue(BlackListIntervalKey, out IJsonValue jsonMsg6) && jsonMsg6.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(BlackListIntervalKey, out IJsonValue jsonMsg6) && jsonMsg6.ValueType == JsonValueType.Number)
             {
                 // The value is in milliseconds, so 90000 gives 1 minute 30 seconds. A NaN or
                 // out-of-range number makes TimeSpan.FromMilliseconds throw.
@@ -213,28 +213,28 @@ namespace Bellelin.GoogleCast.Discovery
 
             // replayWindow, milliseconds
             ReplayWindow = null;
-            if (jsonMediaInfo.TryGetValue(ReplayWindowKey, out IJsonValue jsonMsg7) && jsonMsg7.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(ReplayWindowKey, out IJsonValue jsonMsg7) && jsonMsg7.ValueType == JsonValueType.Number)
             {
                 ReplayWindow = TimeSpan.FromMilliseconds(jsonMsg7.GetNumber());
             }
 
             // isEpisodeOfSeries
             IsEpisodeOfSeries = false;
-            if (jsonMediaInfo.TryGetValue(IsEpisodeOfSeriesKey, out IJsonValue jsonMsg8) && jsonMsg8.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(IsEpisodeOfSeriesKey, out IJsonValue jsonMsg8) && jsonMsg8.ValueType == JsonValueType.Boolean)
             {
                 IsEpisodeOfSeries = jsonMsg8.GetBoolean();
             }
 
             // episodeTitle
             EpisodeTitle = null;
-            if (jsonMediaInfo.TryGetValue(EpisodeTitleKey, out IJsonValue jsonMsg9) && jsonMsg9.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(EpisodeTitleKey, out IJsonValue jsonMsg9) && jsonMsg9.ValueType == JsonValueType.String)
             {
                 EpisodeTitle = jsonMsg9.GetString();
             }
 
             // season number
             SeasonNumber = null;
-            if (jsonMediaInfo.TryGetValue(SeasonNumberKey, out IJsonValue jsonMsg10) && jsonMsg10.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(SeasonNumberKey, out IJsonValue jsonMsg10) && jsonMsg10.ValueType == JsonValueType.Number)
             {
                 // The cast drops any fractional part, so 2.9 gives season 2.
                 SeasonNumber = (int)jsonMsg10.GetNumber();
@@ -242,21 +242,21 @@ namespace Bellelin.GoogleCast.Discovery
 
             // episode number
             EpisodeNumber = null;
-            if (jsonMediaInfo.TryGetValue(EpisodeNumberKey, out IJsonValue jsonMsg11) && jsonMsg11.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(EpisodeNumberKey, out IJsonValue jsonMsg11) && jsonMsg11.ValueType == JsonValueType.Number)
             {
                 EpisodeNumber = (uint)jsonMsg11.GetNumber();
             }
 
             // visually impaired support
             IsVisuallyImpairedSupported = false;
-            if (jsonMediaInfo.TryGetValue(IsVisuallyImpairedSupportedKey, out IJsonValue jsonMsg12) && jsonMsg12.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(IsVisuallyImpairedSupportedKey, out IJsonValue jsonMsg12) && jsonMsg12.ValueType == JsonValueType.Boolean)
             {
                 IsVisuallyImpairedSupported = jsonMsg12.GetBoolean();
             }
 
             // hearing impaired support
             IsHearingImpairedSupported = false;
-            if (jsonMediaInfo.TryGetValue(IsHearingImpairedSupportedKey, out IJsonValue jsonMsg13) && jsonMsg13.ValueType == JsonValueType.BOOLEAN)
+            if (jsonMediaInfo.TryGetValue(IsHearingImpairedSupportedKey, out IJsonValue jsonMsg13) && jsonMsg13.ValueType == JsonValueType.Boolean)
             {
                 IsHearingImpairedSupported = jsonMsg13.GetBoolean();
             }

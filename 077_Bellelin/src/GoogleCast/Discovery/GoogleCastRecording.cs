@@ -60,28 +60,28 @@ namespace Bellelin.GoogleCast.Discovery
         {
             // duration
             Duration = TimeSpan.MinValue;
-            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonMsg1) && jsonMsg1.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonMsg1) && jsonMsg1.ValueType == JsonValueType.Number)
             {
                 Duration = TimeSpan.FromMilliseconds(jsonMsg1.GetNumber());
             }
 
             // id
             Id = null;
-            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.STRING)
+            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.String)
             {
                 Id = jsonMsg2.GetString();
             }
 
             // emission
             Emission = null;
-            if (jsonMediaInfo.TryGetValue(EmissionKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.OBJECT)
+            if (jsonMediaInfo.TryGetValue(EmissionKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.Object)
             {
                 Emission = new GoogleCastEmission(jsonMsg3.GetObject().Properties);
             }
 
             // start
             Start = DateTime.MinValue;
-            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonMsg4) && jsonMsg4.ValueType == JsonValueType.NUMBER)
+            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonMsg4) && jsonMsg4.ValueType == JsonValueType.Number)
             {
                 // Start arrives as milliseconds after
                 // GoogleCastMetaDataFactory.ReferenceUTCDate1970, so 86400000 gives one day after

@@ -1,7 +1,6 @@
 namespace Bellelin.GoogleCast.Player
 {
     using SELTEREL.JSON;
-    using Bellelin.Core;
     using Bellelin.Core.Conversion;
     using Bellelin.Core.Observer;
     using Bellelin.Player;
