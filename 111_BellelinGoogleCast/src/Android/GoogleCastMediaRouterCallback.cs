@@ -1,5 +1,4 @@
 using AndroidX.MediaRouter.Media;
-using Bellelin.Core;
 using Bellelin.Core.Collections;
 using Bellelin.Core.FactoryPattern;
 using Bellelin.Core.Observer;

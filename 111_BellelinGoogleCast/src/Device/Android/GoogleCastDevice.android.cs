@@ -10,6 +10,8 @@ using Bellelin.GoogleCast.Player.Android;
 using Bellelin.GoogleCast.Utils;
 using Bellelin.Player;
 using Bellelin.Player.API;
+using IResult = Bellelin.Player.API.IResult;
+using GoogleCastPlayer = Bellelin.GoogleCast.Player.GoogleCastPlayer;
 
 namespace Bellelin.GoogleCast.Device.Android
 {

@@ -16,6 +16,7 @@ using Bellelin.GoogleCast.Discovery;
 using Bellelin.GoogleCast.Utils;
 using Bellelin.Player;
 using Bellelin.Player.API;
+using IResult = Bellelin.Player.API.IResult;
 using IResultCallback = Android.Gms.Common.Apis.IResultCallback;
 using Statuses = Android.Gms.Common.Apis.Statuses;
 
@@ -100,8 +101,8 @@ namespace Bellelin.GoogleCast.Player.Android
         public GoogleCastPlayer(CastDevice googleCastDevice,
                                 IValueProvider<GoogleCastLanguageType> languageProvider,
                                 IValueProvider<string> receiverApplicationIdProvider,
-                                IConverter<Tuple<IPlayableItem, IList<IGoogleCastMediaAsset>>, IGoogleCastPlayableItem> playableItemConverter,
-                                ILinkedMediaAssetRetrievalService linkedMediaAssetService) : base(playableItemConverter, linkedMediaAssetService)
+                                Core.Conversion.IConverter<Tuple<IPlayableItem, IList<IGoogleCastMediaAsset>>, IGoogleCastPlayableItem> playableItemConverter,
+                                ILinkedMediaAssetRetrievalService linkedMediaAssetService) : base(playableItemConverter, linkedMediaAssetService, new global::Bellelin.Player.API.Player.PlayerIdentifier(Guid.NewGuid().ToString()))
         {
             CastDevice = googleCastDevice ?? throw new ArgumentNullException(nameof(googleCastDevice));
 
@@ -213,7 +214,7 @@ namespace Bellelin.GoogleCast.Player.Android
         /// The string is sent only after the message channel verifies. A failed verification is
         /// returned as the send result.
         /// </summary>
-        protected override Task<IResult> SendMessage(string message)
+        protected override Task<IResult> SendMessage(SELTEREL.JSON.JsonObject message)
         {
             TaskCompletionSource<IResult> tcs = new TaskCompletionSource<IResult>();
             Task<IResult> checkMessageChannel = VerifyMessageChannel();
@@ -222,7 +223,7 @@ namespace Bellelin.GoogleCast.Player.Android
             {
                 if (checkMessageChannel.Result.IsSuccessful)
                 {
-                    SendMessage(message, tcs);
+                    SendMessage(message.Stringify(), tcs);
 
                     return;
                 }
