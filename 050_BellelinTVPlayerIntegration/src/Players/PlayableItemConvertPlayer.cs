@@ -4,6 +4,7 @@ using Bellelin.Core;
 using Bellelin.Core.TaskBased;
 using Bellelin.Player;
 using Bellelin.Player.API;
+using IResult = Bellelin.Player.API.IResult;
 
 namespace Bellelin.TV.PlayerIntegration.Players
 {
@@ -28,7 +29,7 @@ namespace Bellelin.TV.PlayerIntegration.Players
             _Converter = converter ?? throw new ArgumentNullException(nameof(converter));
         }
 
-        public override Task<IResult> Load(IPlayableItem playableItem)
+        public override Task<IResult> Load(IPlayableItem playableItem, System.Threading.CancellationToken? cancellationToken)
         {
             var tcs = new TaskCompletionSource<IResult>();
 
@@ -40,7 +41,7 @@ namespace Bellelin.TV.PlayerIntegration.Players
             {
                 // Result is read only after the conversion task has finished, so it does not block
                 // here.
-                var sendToPlayerTask = DecoratedObject.Load(convertPlayableItemTask.Result);
+                var sendToPlayerTask = DecoratedObject.Load(convertPlayableItemTask.Result, cancellationToken);
 
                 tcs.ContinueTask(sendToPlayerTask, () => { tcs.TrySetResult(sendToPlayerTask.Result); });
             });
