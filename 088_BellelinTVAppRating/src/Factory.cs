@@ -8,7 +8,6 @@ using Bellelin.Core.HTTP1_1.Framework;
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
-using Bellelin.TV.AppRating.Bridge.Providers;
 using Bellelin.TV.AppRating.Bridge.Services;
 using Bellelin.TV.AppRating.Http;
 using Bellelin.TV.AppRating.Services;
@@ -25,7 +24,7 @@ namespace Bellelin.TV.AppRating
         /// clients are synchronized against the same dictionary of in-flight tasks.
         /// </summary>
         private static readonly IConcurrentDictionary<string, System.Threading.Tasks.Task<HttpResponse>> _HttpRequestSynchronizationContext = new ThreadSafeDictionary<string, System.Threading.Tasks.Task<HttpResponse>>();
-        private static readonly IConverter<System.Net.WebResponse, HttpResponse> _WebResponseToHttpResponseConverter = new FromWebResponseConverter();
+        private static readonly Bellelin.Core.Conversion.IConverter<System.Net.WebResponse, HttpResponse> _WebResponseToHttpResponseConverter = new FromWebResponseConverter();
 
         /// <summary>
         /// Creates a new Stateless HttpClient to be passed to other AppRating components.
@@ -41,7 +40,7 @@ namespace Bellelin.TV.AppRating
             // services.
             return new HttpClient(
                 new RedirectingUserAgent(
-                new RequestSynchronizingUserAgent(
+                new Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent(
                     nativeHttpClient: nativeHttpClient
                     , httpRequestSynchronizationContext: _HttpRequestSynchronizationContext)));
         }

@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Bellelin.Core.Container;
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
+using IHttpClientProvider = Bellelin.Core.Providers.TaskBased.IHttpClientProvider;
 
 namespace Bellelin.TV.AppRating.Adapters
 {

@@ -1,7 +1,6 @@
 using System.Text;
 using System.Xml.Linq;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.Parsing;
 
 namespace Bellelin.TV.AppRating.Services
 {

@@ -1,6 +1,8 @@
 namespace Bellelin.TV.AppRating.Bridge.Services
 {
 	using Bellelin.Core.DecoratorPattern;
+	using Bellelin.Core.HTTP1_1;
+	using Core = Bellelin.Core;
 	using Bellelin.TV.AppRating.Services;
 	using System;
 	using System.Threading;
