@@ -2,11 +2,11 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Factory
 {
     using System;
     using System.Threading.Tasks;
-    using Core.Collections;
-    using Core.Conversion;
-    using Core.HTTP.TaskBased;
-    using Core.HTTP1_1;
-    using Core.HTTP1_1.TaskBased;
+    using Bellelin.Core.Collections;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.HTTP.TaskBased;
+    using Bellelin.Core.HTTP1_1;
+    using Bellelin.Core.HTTP1_1.TaskBased;
     using HTTP;
     using SELTEREL.JSON;
     using Model;
@@ -56,7 +56,7 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Factory
             if (ReferenceEquals(nativeHttpClient, null))
                 throw new ArgumentNullException(nameof(nativeHttpClient));
 
-            return new HttpClient(new RequestSynchronizingUserAgent(new WebExceptionAsHttpResponseExposingUserAgent(nativeHttpClient), _HttpRequestSynchronizationContext));
+            return new HttpClient(new Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent(new WebExceptionAsHttpResponseExposingUserAgent(nativeHttpClient), _HttpRequestSynchronizationContext));
         }
     }
 }

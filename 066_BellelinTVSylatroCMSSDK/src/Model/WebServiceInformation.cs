@@ -2,7 +2,7 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Model
 {
     using System;
     using HTTP;
-    using Core.HTTP1_1.TaskBased;
+    using Bellelin.Core.HTTP1_1.TaskBased;
 
     /// <summary>
     /// Pairs the HTTP client with the service base URL; both are required and fixed once built.

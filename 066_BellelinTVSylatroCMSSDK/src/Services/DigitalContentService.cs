@@ -4,8 +4,8 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Services
 {
     using System.Threading;
     using System.Threading.Tasks;
-    using Core.Conversion;
-    using Core.HTTP1_1;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.HTTP1_1;
     using HTTP;
     using SELTEREL.JSON;
     using Model;

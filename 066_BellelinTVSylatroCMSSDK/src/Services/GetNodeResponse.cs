@@ -1,8 +1,8 @@
 namespace Bellelin.TV.Sylatro.CMS.SDK.Services
 {
     using System;
-    using Core.Conversion;
-    using Core.HTTP1_1;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.HTTP1_1;
     using SELTEREL.JSON;
     using Model;
 

@@ -1,6 +1,6 @@
 namespace Bellelin.TV.Sylatro.CMS.SDK.Services
 {
-    using Core.HTTP1_1;
+    using Bellelin.Core.HTTP1_1;
 
     /// <summary>
     /// Status code tests that the response types use to classify a reply.

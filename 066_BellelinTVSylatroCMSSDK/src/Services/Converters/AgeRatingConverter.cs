@@ -1,7 +1,7 @@
 namespace Bellelin.TV.Sylatro.CMS.SDK.Services.Converters
 {
     using System;
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using SELTEREL.JSON;
     using Model;
 

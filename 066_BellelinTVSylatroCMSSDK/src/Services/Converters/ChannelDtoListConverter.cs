@@ -3,7 +3,7 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Services.Converters
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using SELTEREL.JSON;
     using Model;
 

@@ -2,7 +2,7 @@ using System;
 
 namespace Bellelin.TV.Sylatro.CMS.SDK.Services.Converters
 {
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using Model;
 
     /// <summary>

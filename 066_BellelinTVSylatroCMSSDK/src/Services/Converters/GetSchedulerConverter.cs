@@ -3,7 +3,7 @@ using System;
 namespace Bellelin.TV.Sylatro.CMS.SDK.Services.Converters
 {
     using System.Collections.Generic;
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using SELTEREL.JSON;
     using Model;
 

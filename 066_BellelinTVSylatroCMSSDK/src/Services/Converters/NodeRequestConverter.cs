@@ -1,7 +1,6 @@
 using System;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.Net;
 using Bellelin.TV.Sylatro.CMS.SDK.Extensions;
 
 namespace Bellelin.TV.Sylatro.CMS.SDK.Services.Converters
