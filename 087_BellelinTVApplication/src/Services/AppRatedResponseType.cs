@@ -23,6 +23,11 @@ namespace Bellelin.TV.Application.Services
         /// <summary>
         /// Failed to do any of the choices
         /// </summary>
-        Failed = 3
+        Failed = 3,
+
+        /// <summary>
+        /// The rating prompt was raised (DrabeTec.Droid's AppRatingService reports it when it asks for a rating)
+        /// </summary>
+        Rated = 4
     }
 }
