@@ -19,17 +19,15 @@ namespace Bellelin.Core.HTTP.TaskBased {
 		readonly ConcurrentDictionary<string, Lazy<Task<HttpResponse>>> _PendingRequests =
 			new ConcurrentDictionary<string, Lazy<Task<HttpResponse>>>();
 
+		/// <summary>
+		/// Shared table of pending requests, given by the SDK factories so that every client they
+		/// build merges equivalent requests with the others; null when the instance keeps its own.
+		/// </summary>
 		readonly IConcurrentDictionary<string, Task<HttpResponse>> _SharedPendingRequests;
 
 		public RequestSynchronizingUserAgent(IHttpClient httpClient) : base(httpClient) { }
 
-		/// <summary>
-		/// Pending requests are kept in the given dictionary, so every agent built over the same
-		/// dictionary (the SDK factories hold one statically) shares them: an equivalent request from
-		/// any of these clients gets the task already pending.
-		/// </summary>
-		public RequestSynchronizingUserAgent(IHttpClient nativeHttpClient, IConcurrentDictionary<string, Task<HttpResponse>> httpRequestSynchronizationContext)
-			: base(nativeHttpClient) {
+		public RequestSynchronizingUserAgent(IHttpClient nativeHttpClient, IConcurrentDictionary<string, Task<HttpResponse>> httpRequestSynchronizationContext) : base(nativeHttpClient) {
 			_SharedPendingRequests = httpRequestSynchronizationContext ?? throw new ArgumentNullException(nameof(httpRequestSynchronizationContext));
 		}
 
@@ -72,12 +70,14 @@ namespace Bellelin.Core.HTTP.TaskBased {
 		}
 
 		/// <summary>
-		/// The shared dictionary holds plain tasks, so registration goes through a placeholder task
-		/// that is added atomically; only the caller whose placeholder got in sends the request.
+		/// Same merging over the shared table: the table holds a placeholder task that is added in
+		/// one atomic step (GetOrAdd), so only the caller whose placeholder went in sends the request;
+		/// the entry is removed before the placeholder completes with the request's outcome.
 		/// </summary>
 		Task<HttpResponse> ExecuteSharedRequest(string key, HttpRequest request, CancellationToken? cancellationToken) {
-			var placeholder = new TaskCompletionSource<HttpResponse>();
+			var placeholder = new TaskCompletionSource<HttpResponse>(TaskCreationOptions.RunContinuationsAsynchronously);
 			var pending = _SharedPendingRequests.GetOrAdd(key, placeholder.Task);
+
 			if (!ReferenceEquals(pending, placeholder.Task))
 				return pending;
 
@@ -88,12 +88,17 @@ namespace Bellelin.Core.HTTP.TaskBased {
 			catch (Exception e) {
 				sent = Task.FromException<HttpResponse>(e);
 			}
+
 			sent.ContinueWith(t => {
 				_SharedPendingRequests.TryRemove(key, out _);
-				if (t.IsFaulted) placeholder.TrySetException(t.Exception.InnerExceptions);
-				else if (t.IsCanceled) placeholder.TrySetCanceled();
-				else placeholder.TrySetResult(t.Result);
+				if (t.IsCanceled)
+					placeholder.TrySetCanceled();
+				else if (t.IsFaulted)
+					placeholder.TrySetException(t.Exception.InnerExceptions);
+				else
+					placeholder.TrySetResult(t.Result);
 			}, TaskContinuationOptions.ExecuteSynchronously);
+
 			return placeholder.Task;
 		}
 	}
