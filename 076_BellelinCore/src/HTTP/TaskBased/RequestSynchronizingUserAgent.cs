@@ -27,8 +27,8 @@ namespace Bellelin.Core.HTTP.TaskBased {
 
 		public RequestSynchronizingUserAgent(IHttpClient httpClient) : base(httpClient) { }
 
-		public RequestSynchronizingUserAgent(IHttpClient httpClient, IConcurrentDictionary<string, Task<HttpResponse>> pendingRequests) : base(httpClient) {
-			_SharedPendingRequests = pendingRequests ?? throw new ArgumentNullException(nameof(pendingRequests));
+		public RequestSynchronizingUserAgent(IHttpClient nativeHttpClient, IConcurrentDictionary<string, Task<HttpResponse>> httpRequestSynchronizationContext) : base(nativeHttpClient) {
+			_SharedPendingRequests = httpRequestSynchronizationContext ?? throw new ArgumentNullException(nameof(httpRequestSynchronizationContext));
 		}
 
 		/// <summary>
