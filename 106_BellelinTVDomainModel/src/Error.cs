@@ -27,6 +27,6 @@ namespace Bellelin.TV.DomainModel
         /// Hides the base Code, so the value seen depends on whether the object is accessed as
         /// Error or as the base type.
         /// </summary>
-        public new ErrorCode Code { get => base.Code; set => base.Code = value; }
+        public new ErrorCode Code { get => (ErrorCode)base.Code; set => base.Code = (Bellelin.API.ErrorCode)value; }
     }
 }

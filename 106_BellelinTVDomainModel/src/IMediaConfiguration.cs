@@ -1,3 +1,5 @@
+using Bellelin.TV.DataModel;
+
 namespace Bellelin.TV.DomainModel
 {
     /// <summary>

@@ -84,9 +84,9 @@ namespace Bellelin.TV.DomainModel
         /// <summary>
         /// Defaults of UNKNOWN for device and OS; a nullable token means cancellation is optional.
         /// </summary>
-        Task<bool> CanPlayDashRecordingOnDevice(DeviceType deviceType = DeviceType.UNKNOWN, OSType osType = OSType.UNKNOWN, CancellationToken? cancellationToken = null);
+        Task<bool> CanPlayDashRecordingOnDevice(DeviceType deviceType = DeviceType.Undefined, OSType osType = OSType.Undefined, CancellationToken? cancellationToken = null);
 
-        Task<bool> CanSkipRecordingAdvertisementOnDevice(DeviceType deviceType = DeviceType.UNKNOWN, OSType osType = OSType.UNKNOWN, CancellationToken? cancellationToken = null);
+        Task<bool> CanSkipRecordingAdvertisementOnDevice(DeviceType deviceType = DeviceType.Undefined, OSType osType = OSType.Undefined, CancellationToken? cancellationToken = null);
 
         /// <summary>
         /// Completes when the request is made; changes show up through PropertyChanged.

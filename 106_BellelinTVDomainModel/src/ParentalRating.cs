@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Bellelin.Core;
+using Bellelin.Core.Enumeration;
 
 namespace Bellelin.TV.DomainModel
 {
