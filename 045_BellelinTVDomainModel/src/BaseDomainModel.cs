@@ -71,7 +71,7 @@ namespace Bellelin.TV.DomainModel
             JsonObject jsonObject = JsonObject.CreateJsonObject();
 
             jsonObject.Properties
-                .Add( "id", Selberio.Core.JsonSerializer.SerializeValue( this.Id ) );
+                .Add( "id", SELTEREL.JSON.JsonSerializer.SerializeValue( this.Id ) );
 
             return jsonObject;
         }
@@ -86,7 +86,7 @@ namespace Bellelin.TV.DomainModel
                 throw new System.InvalidOperationException();
             }
 
-            this.Id = Selberio.Core.JsonSerializer
+            this.Id = SELTEREL.JSON.JsonSerializer
                 .DeserializeStringValue( jsonObject.Properties[ "id" ] );
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Bellelin.Core.Identification;
-using Bellelin.Core.Utils;
 
 
 namespace Bellelin.TV.DomainModel
@@ -11,7 +10,7 @@ namespace Bellelin.TV.DomainModel
     /// IAiring members, so callers go through the interface while subclasses can override each
     /// value.
     /// </summary>
-    public abstract class BaseAiring : BaseDomainModel, IAiring
+    public abstract class BaseAiring : BaseDomainModel, IAiring, IIdentifiable<Identifiers.AiringIdentifier>
     {
         #region datamembers
 

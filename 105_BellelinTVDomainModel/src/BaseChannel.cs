@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.API;
 using Bellelin.DeviceManagement;
-using Bellelin.Core.Utils;
 
 namespace Bellelin.TV.DomainModel
 {

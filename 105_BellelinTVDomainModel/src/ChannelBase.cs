@@ -5,14 +5,12 @@ namespace Bellelin.TV.DomainModel
 	using System.ComponentModel;
 	using System.Threading;
 	using System.Threading.Tasks;
-	using ComponentModel;
 	using EnumTypes;
 	using Bellelin.API;
 	using Bellelin.Core.Identification;
 	using Bellelin.DeviceManagement;
+	using DeviceType = Bellelin.DeviceManagement.DeviceType;
 	using Bellelin.TV.DataModel;
-	using Bellelin.TV.DataModelDefinition;
-	using Bellelin.TV.DomainModelDefinition;
 	/// <summary>
 	/// A base class for <see cref="IChannel"/>
 	/// </summary>

@@ -5,13 +5,10 @@ namespace Bellelin.TV.DomainModel
 	using System.ComponentModel;
 	using System.Threading;
 	using System.Threading.Tasks;
-	using ComponentModel;
 	using Bellelin.API;
 	using Bellelin.Core.DecoratorPattern;
 	using Bellelin.DeviceManagement;
 	using Bellelin.TV.DataModel;
-	using Bellelin.TV.DataModelDefinition;
-	using Bellelin.TV.DomainModelDefinition;
 
 	/// <summary>
 	/// A base class for a <see cref="IChannel" /> decorator

@@ -1,7 +1,6 @@
 namespace Bellelin.TV.DomainModel
 {
-	using ComponentModel;
-	using Core.Conversion;
+	using Bellelin.Core.Conversion;
 	using Bellelin.Core.Container;
 	using Bellelin.DeviceManagement;
 	using Bellelin.TV.DataModel;

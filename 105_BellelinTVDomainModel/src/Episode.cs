@@ -1,8 +1,7 @@
 namespace Bellelin.TV.DomainModel
 {
 	using System;
-	using Core.Identification;
-	using DomainModelDefinition;
+	using Bellelin.Core.Identification;
 
 	/// <summary>
 	/// Class that implements <see cref="IEpisode" />

@@ -1,4 +1,3 @@
-using Bellelin.TV.DomainModelDefinition.DomainModels;
 
 namespace Bellelin.TV.DomainModel
 {

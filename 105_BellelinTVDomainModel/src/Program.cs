@@ -4,9 +4,7 @@ using Bellelin.API;
 using Bellelin.Core.Container;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;
-using Bellelin.Core.Image;
 using Bellelin.TV.DataModel;
-using Bellelin.TV.DataModelDefinition;
 
 namespace Bellelin.TV.DomainModel
 {

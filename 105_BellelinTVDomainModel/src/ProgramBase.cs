@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Bellelin.API;
 using Bellelin.TV.DataModel;
-using Bellelin.TV.DataModelDefinition;
 
 namespace Bellelin.TV.DomainModel
 {
@@ -10,7 +9,7 @@ namespace Bellelin.TV.DomainModel
     /// Keeps the program members protected and exposes them only through explicit IProgram and
     /// IDisabilitySupport implementations, so callers must go through the interface.
     /// </summary>
-    public abstract class ProgramBase : BaseDomainModel, IProgram
+    public abstract class ProgramBase : BaseDomainModel, IProgram, IDisabilitySupport
     {
         protected abstract IList<string> Actors { get; }
         protected abstract string Language { get; }

@@ -4,7 +4,6 @@ using Bellelin.API;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.Core.Identification;
 using Bellelin.TV.DataModel;
-using Bellelin.TV.DataModelDefinition;
 
 namespace Bellelin.TV.DomainModel
 {
@@ -12,7 +11,7 @@ namespace Bellelin.TV.DomainModel
     /// Passes every program member to the wrapped IProgram so subclasses can override single
     /// members.
     /// </summary>
-    public class ProgramDecorator : ProgramBase, IDecorator<IProgram>
+    public class ProgramDecorator : ProgramBase, IDecorator<IProgram>, IEquatable<string>
     {
         protected virtual IProgram DecoratedObject { get; }
 
@@ -61,7 +60,7 @@ namespace Bellelin.TV.DomainModel
         /// Equality with a string is decided by the wrapped object, which must implement
         /// IEquatable&lt;string&gt; or the cast throws.
         /// </summary>
-        protected override bool Equals(string other) => ((IEquatable<string>)DecoratedObject).Equals(other);
+        bool IEquatable<string>.Equals(string other) => ((IEquatable<string>)DecoratedObject).Equals(other);
         IProgram IDecorator<IProgram>.DecoratedObject => DecoratedObject;
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using SELTEREL.JSON;
-using SELTEREL.JSON.Serialize;
 using System.Linq;
 
 namespace Bellelin.TV.DomainModel

@@ -1,6 +1,5 @@
 using Bellelin.TV.DataModel;
 using SELTEREL.JSON;
-using SELTEREL.JSON.Serialize;
 
 namespace Bellelin.TV.DomainModel
 {

@@ -15,7 +15,7 @@ namespace Bellelin.TV.DomainModel.Converters
             EnumTypes.DrmProtocol result = null;
             if (source == Drm.PlayReady) result = EnumTypes.DrmProtocol.PlayReady;
             if (source == Drm.WideVine) result = EnumTypes.DrmProtocol.WideVine;
-            if (source == Drm.Undefined) result = EnumTypes.DrmProtocol.Undefined;
+            if (source == null) result = EnumTypes.DrmProtocol.Undefined;
 
             return result;
         }
@@ -27,7 +27,7 @@ namespace Bellelin.TV.DomainModel.Converters
             Drm result = null;
             if (source == EnumTypes.DrmProtocol.PlayReady) result = Drm.PlayReady;
             if (source == EnumTypes.DrmProtocol.WideVine) result = Drm.WideVine;
-            if (source == EnumTypes.DrmProtocol.Undefined) result = Drm.Undefined;
+            if (source == EnumTypes.DrmProtocol.Undefined) result = null;
 
             return result;
         }

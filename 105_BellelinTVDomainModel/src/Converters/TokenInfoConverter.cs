@@ -1,5 +1,4 @@
 using Bellelin.Core.Conversion;
-using Bellelin.TV.DataModel.TVBootSessionServices;
 
 namespace Bellelin.TV.DomainModel.Converters
 {

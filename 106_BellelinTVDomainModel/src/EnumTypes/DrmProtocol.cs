@@ -20,5 +20,6 @@ namespace Bellelin.TV.DomainModel.EnumTypes
 		public static readonly DrmProtocol PlayReady = new DrmProtocol(nameof(PlayReady));
 		public static readonly DrmProtocol WideVine = new DrmProtocol(nameof(WideVine));
 		public static readonly DrmProtocol FairPlay = new DrmProtocol(nameof(FairPlay));
+		public static readonly DrmProtocol Undefined = null;
 	}
 }
