@@ -1,5 +1,6 @@
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.VODCatalog.API;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 using System.Threading;
 using System.Threading.Tasks;
 
