@@ -13,5 +13,7 @@ namespace Bellelin.TV.DomainModel
 		}
 
 		public IRecording Recording { get; set; }
+		public System.TimeSpan? StartOffset => ContainedObject.StartOffset;
+		public System.TimeSpan? Duration => ContainedObject.Duration;
 	}
 }

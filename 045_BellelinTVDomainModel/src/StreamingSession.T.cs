@@ -14,8 +14,8 @@ namespace Bellelin.TV.DomainModel
     [Obsolete("2019-03-07 the IDecoratorPattern will be removed as interface. Make use of the IContainer instead.")]
     public class StreamingSession<T> : StreamingSession, IDecoratorPattern<T>, IContainer<T> where T : DataModel.IStreamingSession
     {
-        protected virtual IConverter<Bellelin.TV.DataModel.TokenInfo, TokenInfo> TokenInfoConverter { get; }
-        protected virtual IConverter<DataModel.DrmAcquisitionInfo, DrmAcquisitionInfo> DrmAcquisitionInfoConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<Bellelin.TV.DataModel.TokenInfo, TokenInfo> TokenInfoConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<DataModel.DrmAcquisitionInfo, DrmAcquisitionInfo> DrmAcquisitionInfoConverter { get; }
       
         protected virtual T ContainedObject { get; }
 
@@ -24,7 +24,7 @@ namespace Bellelin.TV.DomainModel
         /// subclasses inject others.
         /// </summary>
         public StreamingSession(T dataModelItem) : this(dataModelItem, new DrmAcquisitionInfoConverter(new DrmProtocolConverter(), new DrmProtocolConverter()), new TokenInfoConverter()) { }
-        protected StreamingSession(T dataModelItem, IConverter<DataModel.DrmAcquisitionInfo, DrmAcquisitionInfo> drmAcquisitionInfoConverter, IConverter<Bellelin.TV.DataModel.TokenInfo, TokenInfo> tokenInfoConverter)
+        protected StreamingSession(T dataModelItem, Bellelin.Core.Conversion.IConverter<DataModel.DrmAcquisitionInfo, DrmAcquisitionInfo> drmAcquisitionInfoConverter, Bellelin.Core.Conversion.IConverter<Bellelin.TV.DataModel.TokenInfo, TokenInfo> tokenInfoConverter)
         {
             if (dataModelItem == null)
             {
@@ -34,10 +34,10 @@ namespace Bellelin.TV.DomainModel
             DrmAcquisitionInfoConverter = drmAcquisitionInfoConverter ?? throw new ArgumentNullException(nameof(drmAcquisitionInfoConverter));
             TokenInfoConverter = tokenInfoConverter ?? throw new ArgumentNullException(nameof(tokenInfoConverter));
             
-            // Must run after the converters are assigned. The DRM infos are converted once here,
-            // with null entries dropped. Later changes to the contained list are not seen, and a
-            // null list leaves DrmAcquisitionInfos null.
-            _DrmAcquisitionInfos = ContainedObject?.DrmAcquisitionInfos?.Where(drmAcquisitionInfo => drmAcquisitionInfo !=  null)?.Select(drmAcquisitionInfo => DrmAcquisitionInfoConverter.Convert(drmAcquisitionInfo))?.ToList();
+            // Must run after the converters are assigned. The DRM info is converted once here.
+            // Later changes to the contained object are not seen, and a null info leaves
+            // DrmAcquisitionInfo null.
+            _DrmAcquisitionInfo = DrmAcquisitionInfoConverter.Convert(ContainedObject?.DrmAcquisitionInfo);
         }
 
         #region IDecoratorPattern
@@ -63,8 +63,9 @@ namespace Bellelin.TV.DomainModel
         /// <summary>
         /// The setter lets subclasses replace the list that was converted once.
         /// </summary>
-        protected virtual List<DrmAcquisitionInfo> _DrmAcquisitionInfos { get; set; }
-        public override List<DrmAcquisitionInfo> DrmAcquisitionInfos => _DrmAcquisitionInfos;
+        protected virtual DrmAcquisitionInfo _DrmAcquisitionInfo { get; set; }
+        public override DrmAcquisitionInfo DrmAcquisitionInfo => _DrmAcquisitionInfo;
+        public override EnumTypes.StreamingProtocol StreamingProtocol => ((Bellelin.Core.Conversion.IConverter<DataModel.Enumeration.StreamingProtocol, EnumTypes.StreamingProtocol>)new DomainDataStreamingProtocolConverter()).Convert(ContainedObject.StreamingProtocol);
 
         #endregion
         #region IContainer

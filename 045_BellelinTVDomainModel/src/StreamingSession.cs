@@ -9,7 +9,7 @@ namespace Bellelin.TV.DomainModel
     /// A session without backing data. IsValid, MaySkipAds, Url and the other read-only members
     /// keep their defaults unless a subclass overrides them. Only KeepAlivePeriod can be set.
     /// </summary>
-    public class StreamingSession : BaseDomainModel, IStreamingSession, ISerializable<IJsonValue>
+    public class StreamingSession : BaseDomainModel, IStreamingSession, SELTEREL.JSON.ISerializable<IJsonValue>
     {
         public virtual bool IsValid { get; }
 
@@ -35,7 +35,8 @@ namespace Bellelin.TV.DomainModel
         public virtual TimeSpan? StartGracePeriod { get; }
         public virtual TimeSpan? EndGracePeriod { get; }
 
-        public virtual List<DrmAcquisitionInfo> DrmAcquisitionInfos { get; }
+        public virtual DrmAcquisitionInfo DrmAcquisitionInfo { get; }
+        public virtual EnumTypes.StreamingProtocol StreamingProtocol { get; }
 
         public virtual TokenInfo TokenInfo { get; }
         public IJsonValue Serialize()

@@ -1,5 +1,4 @@
 using System;
-using Bellelin.Core.Utils;
 using Bellelin.TV.Core;
 using Bellelin.TV.DataModel;
 

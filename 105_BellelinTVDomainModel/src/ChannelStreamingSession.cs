@@ -2,8 +2,6 @@ namespace Bellelin.TV.DomainModel
 {
 	using Bellelin.Core.Identification;
 	using Bellelin.TV.DataModel;
-	using Bellelin.TV.DomainModel.ComponentModel;
-	using Bellelin.TV.DomainModelDefinition;
 
 	/// <summary>
 	/// Channel is a plain settable property and is not read from the wrapped data model. It stays
