@@ -25,15 +25,15 @@ namespace Bellelin.TV.DomainModel
 		/// Turns the recording in an incoming message into a domain recording that replaces the
 		/// wrapped one.
 		/// </summary>
-		private readonly IConverter<Recording, IRecording> _MessageRecordingToDomainRecordingConverter;
-		private readonly IConverter<SeriesDetail, ISeriesDetail> _SeriesDetailMessageToDomainModelConverter;
+		private readonly IConverter<Messages.Model.Recording, IRecording> _MessageRecordingToDomainRecordingConverter;
+		private readonly IConverter<Messages.Model.SeriesDetail, ISeriesDetail> _SeriesDetailMessageToDomainModelConverter;
 		protected virtual ISubscriptionManager EventBus { get; }
 		protected virtual IRecording DecoratedObject { get; }
 		protected virtual ICollection<ISubscription> Subscriptions { get; } = new List<ISubscription>();
 
 		public RecordingStatusAwareRecording(IRecording decoratedObject, ISubscriptionManager eventBus,
-			IConverter<Recording, IRecording> messageRecordingToDomainRecordingConverter,
-			IConverter<SeriesDetail, ISeriesDetail> seriesDetailMessageToDomainModelConverter)
+			IConverter<Messages.Model.Recording, IRecording> messageRecordingToDomainRecordingConverter,
+			IConverter<Messages.Model.SeriesDetail, ISeriesDetail> seriesDetailMessageToDomainModelConverter)
 		{
 			this.DecoratedObject = decoratedObject ?? throw new ArgumentNullException(nameof(decoratedObject));
 			this._MessageRecordingToDomainRecordingConverter = messageRecordingToDomainRecordingConverter ??
@@ -151,6 +151,14 @@ namespace Bellelin.TV.DomainModel
 		}
 
 		public bool? Watchable => DecoratedObject.Watchable;
+
+		public Task SetLastViewedPosition(TimeSpan lastViewedPosition) => DecoratedObject.SetLastViewedPosition(lastViewedPosition);
+
+		public Task<TimeSpan?> GetLastViewedPosition() => DecoratedObject.GetLastViewedPosition();
+
+		public Task<bool> CanPlayDashRecordingOnDevice(Bellelin.DeviceManagement.DeviceType deviceType, Bellelin.DeviceManagement.OSType osType, CancellationToken? cancellationToken) => DecoratedObject.CanPlayDashRecordingOnDevice(deviceType, osType, cancellationToken);
+
+		public Task<bool> CanSkipRecordingAdvertisementOnDevice(Bellelin.DeviceManagement.DeviceType deviceType, Bellelin.DeviceManagement.OSType osType, CancellationToken? cancellationToken) => DecoratedObject.CanSkipRecordingAdvertisementOnDevice(deviceType, osType, cancellationToken);
 
 		protected virtual async Task ReceiveMessage(RecordingChangedContext context,
 			CancellationToken? cancellationToken)
