@@ -11,6 +11,13 @@ namespace Bellelin.TV.DataCollection.Exceptions
     /// </summary>
     internal class SendMessagesFailedException : Exception
     {
+        // Written for the build: the reporting service throws it with the request and the failed response.
+        public SendMessagesFailedException(HttpRequest httpRequest, HttpResponse httpResponse)
+        {
+            HttpRequest = httpRequest;
+            HttpResponse = httpResponse;
+        }
+
         public HttpRequest HttpRequest { get; }
         public HttpResponse HttpResponse { get; }
     }

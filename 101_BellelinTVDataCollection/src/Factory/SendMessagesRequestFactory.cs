@@ -44,7 +44,7 @@ namespace Bellelin.TV.DataCollection.Factory
     
     /// <param name="decoratedFactory">an instance of the decorated factory</param>
     /// <param name="dataTypeHeaderConverter">an instance of the data type header converter</param>
-    protected SendMessagesRequestFactory(IFactory<RequestFactoryParameters, HttpRequest> decoratedFactory, IConverter<DataType, Core.HTTP1_1.HttpHeader> dataTypeHeaderConverter)
+    protected SendMessagesRequestFactory(IFactory<RequestFactoryParameters, HttpRequest> decoratedFactory, IConverter<DataType, Bellelin.Core.HTTP1_1.HttpHeader> dataTypeHeaderConverter)
     {
       DecoratedObject = decoratedFactory ?? throw new ArgumentNullException(nameof(decoratedFactory));
       DataTypeHeaderConverter = dataTypeHeaderConverter ?? throw new ArgumentNullException(nameof(dataTypeHeaderConverter));
@@ -64,7 +64,7 @@ namespace Bellelin.TV.DataCollection.Factory
     /// <summary>
     /// an instance of the data type header converter
     /// </summary>
-    protected virtual IConverter<DataType, Core.HTTP1_1.HttpHeader> DataTypeHeaderConverter
+    protected virtual IConverter<DataType, Bellelin.Core.HTTP1_1.HttpHeader> DataTypeHeaderConverter
     {
       get;
     }

@@ -6,6 +6,7 @@ using Bellelin.Core.FactoryPattern;
 
 namespace Bellelin.TV.DataCollection.Factory
 {
+  using SendStatus = Bellelin.TV.DataCollection.API.SendStatus;
   /// <summary>
   /// Decorates a message into a send status aware message.
   /// </summary>

@@ -6,6 +6,7 @@ using Bellelin.TV.DataCollection.API;
 
 namespace Bellelin.TV.DataCollection.Implementation
 {
+    using SendStatus = Bellelin.TV.DataCollection.API.SendStatus;
     /// <summary>
     /// Wraps a message with its queue state; only the state fields are serialized here, and the
     /// contained message is handled elsewhere.
@@ -80,7 +81,7 @@ namespace Bellelin.TV.DataCollection.Implementation
         /// </summary>
         DataType IMessage.DataType => ContainedMessage.DataType;
 
-        IMessage Core.Container.IContainer<IMessage>.ContainedItem => ContainedMessage;
+        IMessage Bellelin.Core.Container.IContainer<IMessage>.ContainedItem => ContainedMessage;
 
 
         void ISerializable<IJsonValue>.Deserialize(IJsonValue serialized)

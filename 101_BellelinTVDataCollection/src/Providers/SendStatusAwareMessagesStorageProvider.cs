@@ -65,7 +65,7 @@ namespace Bellelin.TV.DataCollection.Providers
         /// </summary>
         protected virtual async Task<ICollection<ISendStatusAwareMessage>> GetValue(CancellationToken? token)
         {
-            return (await SerializedMessagesProvider.GetValue(token).ConfigureAwait(false) as JsonArray)?.ValueOrDefault<JsonArray, IJsonValue>(null)?.ValueOrDefault<IJsonValue, ICollection<IJsonValue>>(null)?.Select(asm => SendStatusAwareMessageSerializer.Deserialize(asm as JsonObject)).Where(m => m != null)?.ToList();
+            return (await SerializedMessagesProvider.GetValue(token).ConfigureAwait(false) as JsonArray)?.Values?.Select(asm => SendStatusAwareMessageSerializer.Deserialize(asm as JsonObject)).Where(m => m != null)?.ToList();
         }
 
 
@@ -89,17 +89,17 @@ namespace Bellelin.TV.DataCollection.Providers
                 return;
             }
 
-            JsonArray list = new JsonArray();
+            JsonArray list = JsonArray.CreateJsonArray();
             // Messages are serialized in collection order, so stored order matches the caller's
             // order.
             foreach(ISendStatusAwareMessage message in value)
             {
-                list.Add(SendStatusAwareMessageSerializer.Serialize(message));
+                list.Values.Add(SendStatusAwareMessageSerializer.Serialize(message));
             }
 
             // An empty collection is stored as null, so reading back after saving an empty list
             // yields null, not an empty list.
-            await SerializedMessagesStorage.SetValue(list.Count > 0 ? list: null, null).ConfigureAwait(false);
+            await SerializedMessagesStorage.SetValue(list.Values.Count > 0 ? list: null, null).ConfigureAwait(false);
         }
     }
 }

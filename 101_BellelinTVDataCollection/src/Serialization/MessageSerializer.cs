@@ -20,36 +20,36 @@ namespace Bellelin.TV.DataCollection.Serialization
             // another, the derived check must come first.
             if (instance is OnDemandViewingEventMessage onDemand)
             {
-                return new SerializableOnDemandViewingEventMessage(onDemand).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableOnDemandViewingEventMessage(onDemand)).Serialize();
             }
             else if (instance is AiringViewingEventMessage linear)
             {
-                return new SerializableAiringViewingEventMessage(linear).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableAiringViewingEventMessage(linear)).Serialize();
             }
             else if (instance is VodDownloadEventMessage download)
             {
-                return new SerializableVodDownloadEventMessage(download).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableVodDownloadEventMessage(download)).Serialize();
             }
             else if (instance is HeartbeatMessage heartbeat)
             {
-                return new SerializableHeartbeatMessage(heartbeat).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableHeartbeatMessage(heartbeat)).Serialize();
             }
             else if (instance is AppLifecycleEventMessage appLifecycle)
             {
-                return new SerializableAppLifecycleMessage(appLifecycle).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableAppLifecycleMessage(appLifecycle)).Serialize();
             }
             else if (instance is RecordingEventMessage recording)
             {
-                return new SerializableRecordingEventMessage(recording).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableRecordingEventMessage(recording)).Serialize();
             }
             else if (instance is BroadcastPlayerErrorMessage broadcastPlayerError)
             {
 
-                return new SerializableBroadcastPlayerErrorMessage(broadcastPlayerError).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableBroadcastPlayerErrorMessage(broadcastPlayerError)).Serialize();
             }
             else if (instance is OnDemandPlayerErrorMessage onDemandPlayerError)
             {
-                return new SerializableOnDemandPlayerErrorMessage(onDemandPlayerError).Serialize();
+                return ((SELTEREL.JSON.ISerializable<IJsonValue>)new SerializableOnDemandPlayerErrorMessage(onDemandPlayerError)).Serialize();
             }
             else
             {
@@ -57,5 +57,8 @@ namespace Bellelin.TV.DataCollection.Serialization
                 throw new ArgumentOutOfRangeException(nameof(instance), "message of unknown type is passed for serialization");
             }
         }
+
+        // Messages are only serialized (as the Serializable* wrappers, whose Deserialize throws too).
+        protected override IMessage Deserialize(IJsonValue serialized) => throw new NotSupportedException();
     }
 }

@@ -91,11 +91,9 @@ namespace Bellelin.TV.DataCollection.Serialization
                 DateTime.TryParseExact(lastSentValueAsString, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out lastSent);
             }
 
-            SendStatusAwareMessage sendStatusMessage = new SendStatusAwareMessage(deserializedCategory, message, created)
-            {
-                LastSentTime = lastSent,
-                SendStatus = deserializedSendStatus
-            };
+            ISendStatusAwareMessage sendStatusMessage = new SendStatusAwareMessage(deserializedCategory, message, created);
+            sendStatusMessage.LastSentTime = lastSent;
+            sendStatusMessage.SendStatus = deserializedSendStatus;
 
             return sendStatusMessage;
         }

@@ -6,7 +6,6 @@ namespace Bellelin.TV.DataCollection.Services
     using Bellelin.Core.Time;
     using Bellelin.TV.DataCollection.Conversion;
     using Bellelin.TV.DataCollection.Messages;
-    using Bellelin.Core.Logging;
     using Bellelin.Core.Serialization;
 
     using SELTEREL.JSON;

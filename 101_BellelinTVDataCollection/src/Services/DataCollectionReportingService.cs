@@ -56,7 +56,7 @@ namespace Bellelin.TV.DataCollection.Services
         {
             // Any status in the successful class counts, for example 200 or 204; redirects, client
             // and server errors all throw.
-            var success = response.StatusCode.GetClass() == StatusCodeClass.SUCCESSFUL;
+            var success = response.StatusCode.GetClass() == StatusCodeClass.Successful;
             if (success)
             {
                 return;

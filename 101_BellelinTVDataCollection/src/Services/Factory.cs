@@ -7,12 +7,12 @@ namespace Bellelin.TV.DataCollection.Services
     using Bellelin.Core.HTTP1_1;
     using Bellelin.Core.HTTP1_1.TaskBased;
     using Bellelin.Core.HTTP.TaskBased;
+    using RequestSynchronizingUserAgent = Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent;
     using Bellelin.Core.Providers.TaskBased;
     using Bellelin.Core.Serialization;
     using Bellelin.Core.Storage.TaskBased;
     using Bellelin.Core.TaskBased;
     using Bellelin.Core.Time;
-    using Bellelin.Core.System;
     using Bellelin.TV.DataCollection.Conversion;
     using Bellelin.TV.DataCollection.Messages;
     using Bellelin.TV.DataCollection.Providers;

@@ -7,6 +7,7 @@ using Bellelin.TV.BOOT.SDK.Model;
 
 namespace Bellelin.TV.TVBootIntegration.Model
 {
+    using DataCollection = Bellelin.TVBoot.SDK.Model.DataCollection;
     /// <summary>
     /// Conversion functionality to map SDK related responses to what MWP application uses internally
     /// </summary>

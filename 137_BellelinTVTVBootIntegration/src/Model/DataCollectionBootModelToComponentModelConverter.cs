@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace Bellelin.TV.TVBootIntegration.Model
 {
+    using DataCollection = Bellelin.TVBoot.SDK.Model.DataCollection;
     /// <summary>
     /// Conversion functionality to map SDK related responses to what MWP application uses internally
     /// </summary>

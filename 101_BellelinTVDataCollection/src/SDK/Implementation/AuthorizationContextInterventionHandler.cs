@@ -150,7 +150,7 @@ internal class AuthorizationContextInterventionHandler : CountLimitedReInvokingI
     /// trigger a retry. A null response or a missing header yields false.
     /// </summary>
     private static bool IsLoginPage(HttpResponse res) =>
-        res?.StatusCode?.GetClass() == StatusCodeClass.Success &&
+        res?.StatusCode?.GetClass() == StatusCodeClass.Successful &&
         string.Compare(res?.GetHeader<ContentTypeHeader>()?.MediaType?.SubType, "html", StringComparison.OrdinalIgnoreCase) == 0;
 
 

@@ -1,6 +1,4 @@
 using SELTEREL.JSON;
-using SELTEREL.JSON.PCLImplementation;
-using SELTEREL.JSON.PCLImplementation.Defensive;
 using Bellelin.TV.DataCollection.API;
 using System;
 using System.Globalization;

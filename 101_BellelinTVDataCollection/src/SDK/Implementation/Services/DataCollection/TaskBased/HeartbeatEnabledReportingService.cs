@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using SELTEREL.JSON;
 
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.Core.Storage;
 using Bellelin.Core.Storage.TaskBased;
 using Bellelin.Core.Time;
 using Bellelin.Core.Serialization;
