@@ -13,6 +13,7 @@ using Bellelin.TV.BrokerCDN.SDK.Services.BrokerService;
 using Bellelin.TVCDN.Bridge.TaskBased;
 using Bellelin.TVCDN.SDK.Services.Broker.TaskBased;
 using Bellelin.TVCDN.SDK.Services.Broker;
+using RequestSynchronizingUserAgent = Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent;
 
 namespace Bellelin.TV.BrokerCDN.SDK
 {

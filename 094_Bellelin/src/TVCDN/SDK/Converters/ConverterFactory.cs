@@ -3,7 +3,7 @@ using Bellelin.Core.Conversion;
 
 namespace Bellelin.TVCDN.SDK.Converters
 {
-    internal static class ConverterFactory
+    internal static partial class ConverterFactory
     {
         private delegate T Callback<T>();
 

@@ -9,7 +9,7 @@ namespace Bellelin.TVCDN.SDK.Converters
     /// Hands out one shared instance per converter type, created lazily on first use; converters
     /// are therefore shared across threads.
     /// </summary>
-    internal static class ConverterFactory
+    internal static partial class ConverterFactory
     {
         private static readonly object _AvailableEPGConverter_Lock = new object();
         private static AvailableEPGConverter _AvailableEPGConverter;
@@ -86,41 +86,7 @@ namespace Bellelin.TVCDN.SDK.Converters
         }
 
 
-        private delegate T Callback<T>();
-
-        /// <summary>
-        /// Double-checked creation: the outer null test skips locking once set, the inner one stops
-        /// two threads that both passed it from creating two instances.
-        /// </summary>
-        private static T Singleton<T>(ref T instance, object instanceLock, Callback<T> callback)
-        {
-            if (instanceLock == null) throw new ArgumentNullException(nameof(instanceLock));
-            if (callback == null) throw new ArgumentNullException(nameof(callback));
-
-            if (instance is null)
-            {
-                lock (instanceLock)
-                {
-                    if (instance is null)
-                    {
-                        instance = callback.Invoke();
-                    }
-                }
-            }
-
-            return instance;
-        }
-
-        /// <summary>
-        /// Variant for converters with a parameterless constructor.
-        /// </summary>
-        private static T Singleton<T>(ref T instance, object instanceLock) where T : new()
-        {
-            return Singleton<T>(ref instance, instanceLock, new Callback<T>(() =>
-            {
-                return new T();
-            }));
-        }
+        // Callback<T> and the two Singleton helpers stand in the 094 half of this class (094 TVCDN/SDK/Converters/ConverterFactory.cs).
     }
 }
 #nullable disable

@@ -9,7 +9,7 @@ namespace Bellelin.TV.EPGCDN.SDK.Services
 	/// Type of the actual response contained in this result.
 	/// </typeparam>
 	public abstract class Result<TResponse> : 
-		IResult<TResponse>
+		IResult<TResponse>, IContainer<TResponse>
 		where TResponse : class
 	{
 		/// <summary>

@@ -1,6 +1,5 @@
 using Bellelin.Core.HTTP1_1;
 using Bellelin.TVCDN.SDK.Model;
-using Bellelin.TVCDN.SDK.Model.Requests;
 using System;
 
 namespace Bellelin.TVCDN.SDK.Services.EPG

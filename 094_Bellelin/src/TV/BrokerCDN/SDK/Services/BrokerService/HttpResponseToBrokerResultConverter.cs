@@ -34,7 +34,7 @@ namespace Bellelin.TV.BrokerCDN.SDK.Services.BrokerService
         StatusCode httpStatusCode = source.StatusCode;
         StatusCodeClass httpStatusCodeClass = httpStatusCode.GetClass();
         // Only 2xx replies are parsed; redirects and errors leave the response null.
-        if (httpStatusCodeClass == StatusCodeClass.Success)
+        if (httpStatusCodeClass == StatusCodeClass.Successful)
         {
           var responseXDocument = ((IConverter<HttpResponse, System.Xml.Linq.XDocument>)HttpResponseToXDocumentConverter.Instance).Convert(source);
           response = new Bellelin.TVCDN.SDK.Model.Responses.ResponseGetAvailableBrokerVersions();
@@ -65,7 +65,7 @@ namespace Bellelin.TV.BrokerCDN.SDK.Services.BrokerService
       {
         StatusCode httpStatusCode = source.StatusCode;
         StatusCodeClass httpStatusCodeClass = httpStatusCode.GetClass();
-        if (httpStatusCodeClass == StatusCodeClass.Success)
+        if (httpStatusCodeClass == StatusCodeClass.Successful)
         {
           // The document is the reply's string form, returned without parsing.
           response = source.ToString();

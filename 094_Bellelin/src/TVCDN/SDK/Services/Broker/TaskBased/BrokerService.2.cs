@@ -41,7 +41,7 @@ namespace Bellelin.TVCDN.SDK.Services.Broker.TaskBased
             HttpClient httpClient, Uri resourceUri, CancellationToken? token)
         {
             HttpRequest request = RequestFactory.CreateRequest(ServiceDescription.GetBrokerDocument_Method, resourceUri);
-            HttpResponse response = await httpClient.ExecuteRequest(request, token).ConfigureAwait(false);
+            HttpResponse response = await ((IHttpClient)httpClient).ExecuteRequest(request, token).ConfigureAwait(false);
             // The payload is read as text whatever the status code, so error bodies come back the
             // same way as successful ones.
             IResult<string> result = new GetBrokerDocumentResultContainingRelatedHttpResponse(response.PayloadAsString(), response);

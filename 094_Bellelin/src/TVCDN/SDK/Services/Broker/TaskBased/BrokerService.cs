@@ -81,7 +81,7 @@ namespace Bellelin.TVCDN.SDK.Services.Broker.TaskBased
         {
             HttpRequest request = RequestFactory.CreateRequest(
                 ServiceDescription.GetAvailableBrokerVersions_Method, resourceUri);
-            HttpResponse response = await httpClient.ExecuteRequest(request, token).ConfigureAwait(false);
+            HttpResponse response = await ((IHttpClient)httpClient).ExecuteRequest(request, token).ConfigureAwait(false);
             // HTTP status and body interpretation is left entirely to the injected converter; this
             // method does no checking of its own.
             IResult<ResponseGetAvailableBrokerVersions> result =
