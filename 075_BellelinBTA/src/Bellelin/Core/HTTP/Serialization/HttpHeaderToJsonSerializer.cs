@@ -1,6 +1,6 @@
 using SELTEREL.JSON;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.RFCs.RFC7230;
+using static Bellelin.Core.RFCs.RFC7230;
 using System;
 
 namespace Bellelin.Core.HTTP.Serialization

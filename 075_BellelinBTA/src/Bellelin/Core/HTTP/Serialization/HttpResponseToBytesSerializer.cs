@@ -1,4 +1,4 @@
-using Bellelin.Core.RFCs.RFC7230;
+using static Bellelin.Core.RFCs.RFC7230;
 using Bellelin.Core.Streams;
 
 namespace Bellelin.Core.HTTP.Serialization

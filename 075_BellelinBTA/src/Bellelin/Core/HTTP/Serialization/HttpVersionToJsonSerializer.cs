@@ -5,7 +5,7 @@ using System;
 namespace Bellelin.Core.HTTP.Serialization
 {
 	using HTTP1_1;
-	using RFCs.RFC7230;
+	using static RFCs.RFC7230;
 
 	/// <summary>
 	/// Stores an HTTP version as an object with numeric Major and Minor; a null version becomes

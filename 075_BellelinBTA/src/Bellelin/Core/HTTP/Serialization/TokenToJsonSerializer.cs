@@ -3,7 +3,7 @@ using System;
 
 namespace Bellelin.Core.HTTP.Serialization
 {
-    using RFCs.RFC7230;
+    using static RFCs.RFC7230;
 
     /// <summary>
     /// Wraps a token in an object with a single "Value" string rather than writing a bare string.
