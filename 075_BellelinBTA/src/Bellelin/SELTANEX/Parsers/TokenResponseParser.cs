@@ -1,7 +1,7 @@
-using Bellelin.SELTANEX.Model;
+using Bellelin.BTA.Model;
 using System.Xml.Linq;
 using System;
-namespace Bellelin.SELTANEX.Parsers
+namespace Bellelin.BTA.Parsers
 {
     internal class TokenResponseParser : ParserBase<XElement, G_TokenResponse>
     {

@@ -1,16 +1,15 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Proximity.Utils;
-    using Bellelin.SELTANEX.Model;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
 
     /// <summary>
     /// Typed HTTP response whose payload is the TM info model.
     /// </summary>
-    public class SELTANEXHttpResponseGetTMInfo : SELTANEXBaseHttpResponse<SELTANEXResponseGetTMInfo>
+    public class BTAHttpResponseGetTMInfo : BTABaseHttpResponse<BTAResponseGetTMInfo>
     {
-        public SELTANEXHttpResponseGetTMInfo(HttpResponse httpResponse)
+        public BTAHttpResponseGetTMInfo(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
@@ -37,7 +36,7 @@ namespace Bellelin.SELTANEX.Services
 
         }
 
-        public GetTMInfoRequestParameters(Bellelin.SELTANEX.Managers.INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
+        public GetTMInfoRequestParameters(INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
             : base(networkTypeSpecificRequestParameters)
         {
 
@@ -63,22 +62,6 @@ namespace Bellelin.SELTANEX.Services
 
             queryString = AddSubscriberAccountNumberToQueryString(queryString);
             return queryString;
-        }
-    }
-
-    /// <summary>
-    /// Wraps the HTTP reply of the TM info call in its typed response.
-    /// </summary>
-    public class GetTMInfoResult : RequestResult<SELTANEXHttpResponseGetTMInfo>
-    {
-        public GetTMInfoResult(HttpResponse httpResponse)
-            : base(httpResponse)
-        {
-        }
-
-        protected override SELTANEXHttpResponseGetTMInfo GetSELTANEXHttpResponse(HttpResponse httpResponse)
-        {
-            return new SELTANEXHttpResponseGetTMInfo(httpResponse);
         }
     }
 
