@@ -1,15 +1,15 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Bellelin.SELTANEX.Model;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
 
     /// <summary>
     /// Typed HTTP response whose payload is the set-top-box registration info model.
     /// </summary>
-    public class SELTANEXHttpResponseGetSTBRegistrationInfo : SELTANEXBaseHttpResponse<SELTANEXResponseGetSTBRegistrationInfo>
+    public class BTAHttpResponseGetSTBRegistrationInfo : BTABaseHttpResponse<BTAResponseGetSTBRegistrationInfo>
     {
-        public SELTANEXHttpResponseGetSTBRegistrationInfo(HttpResponse httpResponse)
+        public BTAHttpResponseGetSTBRegistrationInfo(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
@@ -30,7 +30,7 @@ namespace Bellelin.SELTANEX.Services
 
         }
 
-        public GetSTBRegistrationInfoRequestParameters(Bellelin.SELTANEX.Managers.INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
+        public GetSTBRegistrationInfoRequestParameters(INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
             : base(networkTypeSpecificRequestParameters)
         {
 
@@ -42,16 +42,16 @@ namespace Bellelin.SELTANEX.Services
     /// <summary>
     /// Wraps the HTTP reply of the registration info call in its typed response.
     /// </summary>
-    public class GetSTBRegistrationInfoResult : RequestResult<SELTANEXHttpResponseGetSTBRegistrationInfo>
+    public class GetSTBRegistrationInfoResult : RequestResult<BTAHttpResponseGetSTBRegistrationInfo>
     {
         public GetSTBRegistrationInfoResult(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
 
-        protected override SELTANEXHttpResponseGetSTBRegistrationInfo GetSELTANEXHttpResponse(HttpResponse httpResponse)
+        protected override BTAHttpResponseGetSTBRegistrationInfo GetBTAHttpResponse(HttpResponse httpResponse)
         {
-            return new SELTANEXHttpResponseGetSTBRegistrationInfo(httpResponse);
+            return new BTAHttpResponseGetSTBRegistrationInfo(httpResponse);
         }
     }
 }

@@ -65,4 +65,20 @@ namespace Bellelin.BTA.Services
         }
     }
 
+    /// <summary>
+    /// Wraps the HTTP reply of the TM info call in its typed response.
+    /// </summary>
+    public class GetTMInfoResult : RequestResult<BTAHttpResponseGetTMInfo>
+    {
+        public GetTMInfoResult(HttpResponse httpResponse)
+            : base(httpResponse)
+        {
+        }
+
+        protected override BTAHttpResponseGetTMInfo GetBTAHttpResponse(HttpResponse httpResponse)
+        {
+            return new BTAHttpResponseGetTMInfo(httpResponse);
+        }
+    }
+
 }

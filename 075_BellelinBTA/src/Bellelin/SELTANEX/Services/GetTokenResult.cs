@@ -1,16 +1,15 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Bellelin.SELTANEX.Model;
-    using Bellelin.SELTANEX.Managers;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
 
     /// <summary>
     /// Typed HTTP response whose payload is the token model.
     /// </summary>
-    public class SELTANEXHttpResponseGetToken : SELTANEXBaseHttpResponse<SELTANEXResponseGetToken>
+    public class BTAHttpResponseGetToken : BTABaseHttpResponse<BTAResponseGetToken>
     {
-        public SELTANEXHttpResponseGetToken(HttpResponse httpResponse)
+        public BTAHttpResponseGetToken(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
@@ -32,7 +31,7 @@ namespace Bellelin.SELTANEX.Services
         /// <summary>
         /// When left null, the body falls back to the base class body.
         /// </summary>
-        public SELTANEXDocGetToken DocumentGetToken { get; set; }
+        public BTADocGetToken DocumentGetToken { get; set; }
         /// <summary>
         /// Base parameters first, then the UI language.
         /// </summary>
@@ -66,16 +65,16 @@ namespace Bellelin.SELTANEX.Services
     /// <summary>
     /// Wraps the HTTP reply of the token call in its typed response.
     /// </summary>
-    public class GetTokenResult : RequestResult<SELTANEXHttpResponseGetToken>
+    public class GetTokenResult : RequestResult<BTAHttpResponseGetToken>
     {
         public GetTokenResult(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
 
-        protected override SELTANEXHttpResponseGetToken GetSELTANEXHttpResponse(HttpResponse httpResponse)
+        protected override BTAHttpResponseGetToken GetBTAHttpResponse(HttpResponse httpResponse)
         {
-            return new SELTANEXHttpResponseGetToken(httpResponse);
+            return new BTAHttpResponseGetToken(httpResponse);
         }
     }
 

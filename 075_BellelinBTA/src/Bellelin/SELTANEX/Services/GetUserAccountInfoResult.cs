@@ -1,15 +1,15 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Bellelin.SELTANEX.Model;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
 
     /// <summary>
     /// Typed HTTP response whose payload is the user account info model.
     /// </summary>
-    public class SELTANEXHttpResponseGetUserAccountInfo : SELTANEXBaseHttpResponse<SELTANEXResponseGetUserAccountInfo>
+    public class BTAHttpResponseGetUserAccountInfo : BTABaseHttpResponse<BTAResponseGetUserAccountInfo>
     {
-        public SELTANEXHttpResponseGetUserAccountInfo(HttpResponse httpResponse)
+        public BTAHttpResponseGetUserAccountInfo(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
@@ -21,7 +21,7 @@ namespace Bellelin.SELTANEX.Services
     /// </summary>
     public class GetUserAccountInfoRequestParameters : ApplicationAreaSpecificRequestParameters
     {
-        public GetUserAccountInfoRequestParameters(Bellelin.SELTANEX.Managers.INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
+        public GetUserAccountInfoRequestParameters(INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
             : base(networkTypeSpecificRequestParameters)
         {
 
@@ -32,16 +32,16 @@ namespace Bellelin.SELTANEX.Services
     /// <summary>
     /// Wraps the HTTP reply of the user account info call in its typed response.
     /// </summary>
-    public class GetUserAccountInfoResult : RequestResult<SELTANEXHttpResponseGetUserAccountInfo>
+    public class GetUserAccountInfoResult : RequestResult<BTAHttpResponseGetUserAccountInfo>
     {
         public GetUserAccountInfoResult(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
 
-        protected override SELTANEXHttpResponseGetUserAccountInfo GetSELTANEXHttpResponse(HttpResponse httpResponse)
+        protected override BTAHttpResponseGetUserAccountInfo GetBTAHttpResponse(HttpResponse httpResponse)
         {
-            return new SELTANEXHttpResponseGetUserAccountInfo(httpResponse);
+            return new BTAHttpResponseGetUserAccountInfo(httpResponse);
         }
     }
 

@@ -1,14 +1,14 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Bellelin.SELTANEX.Model;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
     /// <summary>
     /// Typed HTTP response whose payload is the wish list model.
     /// </summary>
-    public class SELTANEXHttpResponseGetWishList : SELTANEXBaseHttpResponse<SELTANEXResponseGetWishList>
+    public class BTAHttpResponseGetWishList : BTABaseHttpResponse<BTAResponseGetWishList>
     {
-        public SELTANEXHttpResponseGetWishList(HttpResponse httpResponse)
+        public BTAHttpResponseGetWishList(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }

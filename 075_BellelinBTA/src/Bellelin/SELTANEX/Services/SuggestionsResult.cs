@@ -1,6 +1,6 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Bellelin.SELTANEX.Model;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
     #region "Response"
@@ -8,9 +8,9 @@ namespace Bellelin.SELTANEX.Services
     /// <summary>
     /// Typed HTTP response whose payload is the suggestions model.
     /// </summary>
-    public class SELTANEXHttpResponseSuggestions : SELTANEXBaseHttpResponse<SELTANEXResponseSuggestions>
+    public class BTAHttpResponseSuggestions : BTABaseHttpResponse<BTAResponseSuggestions>
     {
-        public SELTANEXHttpResponseSuggestions(HttpResponse httpResponse)
+        public BTAHttpResponseSuggestions(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
@@ -25,7 +25,7 @@ namespace Bellelin.SELTANEX.Services
     /// </summary>
     public class SuggestionsRequestParameters : ApplicationAreaSpecificRequestParameters
     {
-        public SuggestionsRequestParameters(Bellelin.SELTANEX.Managers.INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
+        public SuggestionsRequestParameters(INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
             : base(networkTypeSpecificRequestParameters)
         {
 
@@ -52,16 +52,16 @@ namespace Bellelin.SELTANEX.Services
     /// <summary>
     /// Wraps the HTTP reply of the suggestions call in its typed response.
     /// </summary>
-    public class SuggestionsResult : RequestResult<SELTANEXHttpResponseSuggestions>
+    public class SuggestionsResult : RequestResult<BTAHttpResponseSuggestions>
     {
         public SuggestionsResult(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
 
-        protected override SELTANEXHttpResponseSuggestions GetSELTANEXHttpResponse(HttpResponse httpResponse)
+        protected override BTAHttpResponseSuggestions GetBTAHttpResponse(HttpResponse httpResponse)
         {
-            return new SELTANEXHttpResponseSuggestions(httpResponse);
+            return new BTAHttpResponseSuggestions(httpResponse);
         }
     }
 }

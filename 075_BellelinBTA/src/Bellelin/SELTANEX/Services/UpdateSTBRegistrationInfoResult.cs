@@ -1,15 +1,15 @@
-namespace Bellelin.SELTANEX.Services
+namespace Bellelin.BTA.Services
 {
-    using Bellelin.SELTANEX.Model;
+    using Bellelin.BTA.Model;
     using Bellelin.Core.HTTP1_1;
 
     /// <summary>
     /// Typed HTTP response for the registration update; the payload is the generic success model,
     /// not a call-specific one.
     /// </summary>
-    public class SELTANEXHttpResponseUpdateSTBRegistrationInfo : SELTANEXBaseHttpResponse<SELTANEXResponseSuccess>
+    public class BTAHttpResponseUpdateSTBRegistrationInfo : BTABaseHttpResponse<BTAResponseSuccess>
     {
-        public SELTANEXHttpResponseUpdateSTBRegistrationInfo(HttpResponse httpResponse)
+        public BTAHttpResponseUpdateSTBRegistrationInfo(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
@@ -22,7 +22,7 @@ namespace Bellelin.SELTANEX.Services
     public class UpdateSTBRegistrationInfoRequestParameters : ApplicationAreaSpecificRequestParameters
     {
 
-        public UpdateSTBRegistrationInfoRequestParameters(Bellelin.SELTANEX.Managers.INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
+        public UpdateSTBRegistrationInfoRequestParameters(INetworkTypeSpecificRequestParameters networkTypeSpecificRequestParameters)
             : base(networkTypeSpecificRequestParameters)
         {
 
@@ -31,7 +31,7 @@ namespace Bellelin.SELTANEX.Services
         /// <summary>
         /// When left null, the body falls back to the base class body.
         /// </summary>
-        public SELTANEXDocUpdateSTBRegistrationInfo DocumentUpdateSTBRegistrationInfo { get; set; }
+        public BTADocUpdateSTBRegistrationInfo DocumentUpdateSTBRegistrationInfo { get; set; }
 
         /// <summary>
         /// Serializes the document to XML text; without a document the base body is returned
@@ -56,16 +56,16 @@ namespace Bellelin.SELTANEX.Services
     /// <summary>
     /// Wraps the HTTP reply of the registration update call in its typed response.
     /// </summary>
-    public class UpdateSTBRegistrationInfoResult : RequestResult<SELTANEXHttpResponseUpdateSTBRegistrationInfo>
+    public class UpdateSTBRegistrationInfoResult : RequestResult<BTAHttpResponseUpdateSTBRegistrationInfo>
     {
         public UpdateSTBRegistrationInfoResult(HttpResponse httpResponse)
             : base(httpResponse)
         {
         }
 
-        protected override SELTANEXHttpResponseUpdateSTBRegistrationInfo GetSELTANEXHttpResponse(HttpResponse httpResponse)
+        protected override BTAHttpResponseUpdateSTBRegistrationInfo GetBTAHttpResponse(HttpResponse httpResponse)
         {
-            return new SELTANEXHttpResponseUpdateSTBRegistrationInfo(httpResponse);
+            return new BTAHttpResponseUpdateSTBRegistrationInfo(httpResponse);
         }
     }
 }
