@@ -1,5 +1,5 @@
 using Bellelin.BTA.SDK.HTTP;
-using Bellelin.BTA.SDK.HTTP.BTACachingUserAgent;
+using static Bellelin.BTA.SDK.HTTP.BTACachingUserAgent;
 using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.HTTP.TaskBased;
 using Bellelin.Core.HTTP1_1;

@@ -21,6 +21,7 @@ namespace Bellelin.Core.Plugin { }
 namespace Bellelin.Core.Providers.Helpers { }
 namespace Bellelin.Core.ReferenceData { }
 namespace Bellelin.Core.Results.TaskBased { }
+namespace Bellelin.Core.Serialization.XmlSerializers { }
 namespace Bellelin.Core.Utility { }
 namespace Bellelin.Core.Validation.Collections { }
 namespace SELTEREL.Common.Extensions { }

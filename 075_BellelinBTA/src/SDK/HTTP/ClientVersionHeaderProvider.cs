@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.Providers;
 using Bellelin.Core.Providers.TaskBased;
 
 namespace Bellelin.BTA.SDK.HTTP

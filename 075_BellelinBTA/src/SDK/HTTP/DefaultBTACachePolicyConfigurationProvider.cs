@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Bellelin.Core.HTTP.TaskBased.ConfigurationBasedCachingUserAgent;
+using static Bellelin.Core.HTTP.TaskBased.ConfigurationBasedCachingUserAgent;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Providers.TaskBased;
 

@@ -1,4 +1,4 @@
-using Bellelin.Core.HTTP.TaskBased.ConfigurationBasedCachingUserAgent;
+using static Bellelin.Core.HTTP.TaskBased.ConfigurationBasedCachingUserAgent;
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.Time.TaskBased;
 

@@ -1,9 +1,7 @@
 using System;
 using Bellelin.BTA.SDK.HTTP;
-using Bellelin.Core.HTTP.TaskBased.ConfigurationBasedCachingUserAgent;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Providers;
-using Bellelin.Core.Providers.TaskBased;
 
 namespace Bellelin.BTA.SDK.Bridge.STBUIVersion
 {
