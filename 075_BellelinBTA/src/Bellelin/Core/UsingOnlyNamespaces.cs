@@ -1,4 +1,4 @@
-// Namespaces of Bellelin.Core and SELTEREL that using directives in 075_BellelinBTA and 027_BellelinBTA
+// Namespaces of Bellelin.Core, SELTEREL and Bellelin.BTA.SDK that using directives in 075_BellelinBTA and 027_BellelinBTA
 // name (for example "using Bellelin.Core.Extensions;" in 35 parsers, "using SELTEREL.Common.Extensions;"
 // in 17) but that no part declares. None of those files takes a type from them (the extension methods
 // the parsers call, such as ToDateTimeWithBase1970Jan1st, stand in Bellelin.BTA.ExtensionMethods), so
@@ -26,3 +26,4 @@ namespace Bellelin.Core.Utility { }
 namespace Bellelin.Core.Validation.Collections { }
 namespace SELTEREL.Common.Extensions { }
 namespace SELTEREL.JSON.Core { }
+namespace Bellelin.BTA.SDK.Builder { }
