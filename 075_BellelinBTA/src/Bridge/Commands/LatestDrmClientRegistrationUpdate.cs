@@ -1,6 +1,7 @@
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.FactoryPattern.TaskBased;

@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.BTA.Intervention;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.FactoryPattern.TaskBased;

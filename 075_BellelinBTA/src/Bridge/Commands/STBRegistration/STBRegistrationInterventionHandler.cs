@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.Core.Providers.TaskBased;

@@ -1,4 +1,5 @@
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using System.Threading.Tasks;
 
 

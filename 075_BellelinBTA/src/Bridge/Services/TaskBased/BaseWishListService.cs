@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.DecoratorPattern;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased

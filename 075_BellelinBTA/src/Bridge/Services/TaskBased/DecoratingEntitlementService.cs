@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using System.Threading;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.DecoratorPattern;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased

@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.DecoratorPattern;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased

@@ -1,6 +1,7 @@
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {
     using Bellelin.BTA.Services;
+    using Bellelin.BTA.Services.TaskBased;
     using System.Threading.Tasks;
 
     /// <summary>

@@ -4,6 +4,7 @@ using Bellelin.Core.Results.TaskBased;
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {
     using Bellelin.BTA.Services;
+    using Bellelin.BTA.Services.TaskBased;
     using System.Threading.Tasks;
 
     /// <summary>

@@ -4,6 +4,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 {
     using Core.HTTP1_1;
     using Bellelin.BTA.Services;
+    using Bellelin.BTA.Services.TaskBased;
     using System.Threading.Tasks;
 
     /// <summary>

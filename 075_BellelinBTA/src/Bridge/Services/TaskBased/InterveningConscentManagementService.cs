@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Intervention;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased

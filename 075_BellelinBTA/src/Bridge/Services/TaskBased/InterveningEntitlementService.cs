@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using System.Threading;
 
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
