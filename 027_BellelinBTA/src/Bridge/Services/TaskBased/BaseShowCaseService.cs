@@ -7,7 +7,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
     /// Implements the interface explicitly and forwards to a protected abstract method, so
     /// subclasses override one hook while callers only reach it through the interface.
     /// </summary>
-    public abstract class BaseShowCaseService : BTA.Services.TaskBased.IShowCaseService
+    public abstract class BaseShowCaseService : IShowCaseService
     {
         protected abstract Task<BTA.Services.TaskBased.GetShowCaseResult> GetShowCase(BTA.Services.GetShowCaseRequestParameters requestParameters);
 
@@ -17,7 +17,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
         /// Explicit implementation, so the call is only reachable through an IShowCaseService
         /// reference.
         /// </summary>
-        Task<BTA.Services.TaskBased.GetShowCaseResult> BTA.Services.TaskBased.IShowCaseService.GetShowCase(BTA.Services.GetShowCaseRequestParameters requestParameters)
+        Task<BTA.Services.TaskBased.GetShowCaseResult> IShowCaseService.GetShowCase(BTA.Services.GetShowCaseRequestParameters requestParameters)
         {
             return GetShowCase(requestParameters);
         }

@@ -9,7 +9,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
     /// <summary>
     /// Defines a <see cref="SearchService"/> which forwards its operations to an instance of <see cref="SearchService"/>.
     /// </summary>
-    public class BridgingSearchService : BaseSearchService
+    internal class BridgingSearchService : BaseSearchService
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="BridgingSearchService"/> class.

@@ -9,7 +9,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
     /// <summary>
     /// Allows to bridge an <see cref="ISeriesRecordingService"/> to a <see cref="SeriesRecordingService"/>
     /// </summary>
-    public class BridgingSeriesRecordingService : BaseSeriesRecordingService
+    internal class BridgingSeriesRecordingService : BaseSeriesRecordingService
     {
         /// <summary>
         /// The target is the concrete SeriesRecordingService type. A null argument throws

@@ -7,7 +7,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
     /// Adapts the concrete ShowCaseService to the interface, letting the concrete class be wrapped
     /// like any other implementation.
     /// </summary>
-    public class BridgingShowCaseService : BaseShowCaseService
+    internal class BridgingShowCaseService : BaseShowCaseService
     {
         public BridgingShowCaseService(ShowCaseService bridgedShowCaseService)
         {

@@ -7,9 +7,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
     /// Plain pass-through decorator. Subclasses override GetShowCase and reach the wrapped instance
     /// through DecoratedObject.
     /// </summary>
-    public class DecoratingShowCaseService : BaseShowCaseService, Bellelin.Core.IDecoratorPattern<BTA.Services.TaskBased.IShowCaseService>
+    public class DecoratingShowCaseService : BaseShowCaseService, Bellelin.Core.IDecoratorPattern<IShowCaseService>
     {
-        public DecoratingShowCaseService(BTA.Services.TaskBased.IShowCaseService decoratedObject)
+        public DecoratingShowCaseService(IShowCaseService decoratedObject)
         {
             // A null decorated object is rejected here, so the forwarding methods can dereference
             // it without checks.
@@ -27,13 +27,13 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
         #region IDecoratorPattern
 
-        protected virtual BTA.Services.TaskBased.IShowCaseService DecoratedObject { get; }
+        protected virtual IShowCaseService DecoratedObject { get; }
 
         /// <summary>
         /// Exposes the wrapped instance through the decorator interface while keeping the property
         /// protected on the class itself.
         /// </summary>
-        BTA.Services.TaskBased.IShowCaseService Bellelin.Core.IDecoratorPattern<BTA.Services.TaskBased.IShowCaseService>.DecoratedObject
+        IShowCaseService Bellelin.Core.IDecoratorPattern<IShowCaseService>.DecoratedObject
         {
             get { return DecoratedObject; }
         }

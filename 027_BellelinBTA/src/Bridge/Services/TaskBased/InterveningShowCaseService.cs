@@ -14,7 +14,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
         protected virtual IInterventionHandler<GetShowCaseRequestParameters, BTA.Services.TaskBased.GetShowCaseResult> GetShowCaseHandler { get; }
 
         public InterveningShowCaseService(
-            BTA.Services.TaskBased.IShowCaseService decoratedObject,
+            IShowCaseService decoratedObject,
             IInterventionHandler<GetShowCaseRequestParameters, BTA.Services.TaskBased.GetShowCaseResult> getShowCaseHandler = null)
             : base(decoratedObject)
         {

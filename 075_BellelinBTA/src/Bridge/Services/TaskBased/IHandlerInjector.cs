@@ -1,7 +1,6 @@
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core;
-using Bellelin.Core.Intervention.TaskBased.AspectTransformers.HttpResponseStatus.OverwriteFunctionResultBecauseOfHardcodedResponseStatus;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;

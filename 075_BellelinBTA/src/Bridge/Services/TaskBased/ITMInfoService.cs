@@ -1,5 +1,4 @@
 using System.Threading;
-using Bellelin.Core.Results.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

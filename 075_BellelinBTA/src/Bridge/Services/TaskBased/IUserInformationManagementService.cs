@@ -1,5 +1,4 @@
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.Results.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

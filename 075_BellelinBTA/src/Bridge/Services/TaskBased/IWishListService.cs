@@ -1,4 +1,3 @@
-using Bellelin.Core.Results.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

@@ -26,11 +26,11 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// This service takes no cancellation token, so the two-argument form of
 		/// StartAndInjectHandler is used.
 		/// </summary>
-		Task<Bellelin.BTA.Services.TaskBased.GetNte2HubResult> INte2HubService.GetNte2Hub(Bellelin.BTA.Services.GetNte2HubRequestParameters requestParameters)
+		Task<Bellelin.BTA.Services.TaskBased.GetNte2HubResult> INte2HubService.GetNte2Hub(Bellelin.BTA.Services.GetNte2HubRequestParameters requestParameters, System.Threading.CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetNte2HubResult, Bellelin.BTA.Services.GetNte2HubRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetNte2Hub>(
 				DecoratedObject.GetNte2Hub,
-				requestParameters);
+				requestParameters, cancellationToken);
 		}
 	}
 }

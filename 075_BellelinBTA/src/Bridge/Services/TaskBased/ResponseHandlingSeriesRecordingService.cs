@@ -5,9 +5,6 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core;
-using Bellelin.Core.Intervention.TaskBased.AspectTransformers;
-using Bellelin.Core.Intervention.TaskBased.AspectTransformers.HttpResponseStatus;
-using Bellelin.Core.Intervention.TaskBased.AspectTransformers.HttpResponseStatus.OverwriteFunctionResultBecauseOfHardcodedResponseStatus;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {
