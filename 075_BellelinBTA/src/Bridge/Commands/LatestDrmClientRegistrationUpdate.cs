@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 
 namespace Bellelin.BTA.Bridge.Commands
 {
+    using Error = Bellelin.BTA.Model.Error;
     /// <summary>
     /// Command that reconciles a device's registered DRM and clear clients with the ones it
     /// supports, and returns the first error the registration service reports.
@@ -66,8 +67,8 @@ namespace Bellelin.BTA.Bridge.Commands
             // Every register, unregister and update request builds its own in the same way.
             var getDrmClientRegistrationsRequestParameters
               = new GetDrmClientRegistrationsRequestParameters(
-                await _NetworkSpecificRequestParameterFactoryComponentSelector
-                  .SelectComponent()
+                await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                  .SelectComponent().ConfigureAwait(false))
                   .Create(cancellationToken)
                   .ConfigureAwait(false));
 
@@ -148,20 +149,20 @@ namespace Bellelin.BTA.Bridge.Commands
             // with an AggregateException, and Task.WhenAll below rethrows it.
             drmClientUpdateTasks.AddRange(
               drmClientCapabilitiesToBeRemoved.Select(drmClientCapabilityToBeRemoved =>
-              UnregisterDrmClient(drmClientCapabilityToBeRemoved, cancellationToken).ContinueWith(task => task.Result.Response)));
+              UnregisterDrmClient(drmClientCapabilityToBeRemoved, cancellationToken).ContinueWith<BTABaseHttpResponse>(task => task.Result.Response)));
           }
 
           if (drmClientCapabilitiesToBeAdded != null)
           {
             drmClientUpdateTasks.AddRange(
               drmClientCapabilitiesToBeAdded.Select(drmClientCapabilityToBeAdded =>
-              RegisterDrmClient(drmClientCapabilityToBeAdded, cancellationToken).ContinueWith(task => task.Result.Response)));
+              RegisterDrmClient(drmClientCapabilityToBeAdded, cancellationToken).ContinueWith<BTABaseHttpResponse>(task => task.Result.Response)));
           }
           if (drmClientCapabilitiesToBeUpdated != null)
           {
             drmClientUpdateTasks.AddRange(
               drmClientCapabilitiesToBeUpdated.Select(drmClientCapabilityToBeUpdated =>
-              UpdateDrmClient(drmClientCapabilityToBeUpdated, cancellationToken).ContinueWith(task => task.Result.Response)));
+              UpdateDrmClient(drmClientCapabilityToBeUpdated, cancellationToken).ContinueWith<BTABaseHttpResponse>(task => task.Result.Response)));
           }
 
           #region Verify result of above executed requests
@@ -289,8 +290,8 @@ namespace Bellelin.BTA.Bridge.Commands
 
             var registerDrmClientRequestParameters
               = new RegisterDrmClientRequestParameters(
-                await _NetworkSpecificRequestParameterFactoryComponentSelector
-                .SelectComponent()
+                await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                .SelectComponent().ConfigureAwait(false))
                 .Create(cancellationToken)
                 .ConfigureAwait(false))
             {
@@ -315,8 +316,8 @@ namespace Bellelin.BTA.Bridge.Commands
 
             var unregisterDrmClientRequestParameters =
               new UnregisterDrmClientRequestParameters(
-              await _NetworkSpecificRequestParameterFactoryComponentSelector
-                .SelectComponent()
+              await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                .SelectComponent().ConfigureAwait(false))
                 .Create(cancellationToken)
                 .ConfigureAwait(false))
             {
@@ -347,8 +348,8 @@ namespace Bellelin.BTA.Bridge.Commands
 
             var updateDrmClientRegistrationRequestParameters
               = new UpdateDrmClientRegistrationRequestParameters(
-                await _NetworkSpecificRequestParameterFactoryComponentSelector
-                .SelectComponent()
+                await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                .SelectComponent().ConfigureAwait(false))
                 .Create(cancellationToken)
                 .ConfigureAwait(false))
             {
@@ -381,20 +382,20 @@ namespace Bellelin.BTA.Bridge.Commands
           {
             clearClientUpdateTasks.AddRange(
               clearClientCapabilitiesToBeRemoved.Select(clearClientCapabilityToBeRemoved =>
-              UnregisterClearClient(clearClientCapabilityToBeRemoved, cancellationToken).ContinueWith(task => task.Result.Response)));
+              UnregisterClearClient(clearClientCapabilityToBeRemoved, cancellationToken).ContinueWith<BTABaseHttpResponse>(task => task.Result.Response)));
           }
 
           if (clearClientCapabilitiesToBeAdded != null)
           {
             clearClientUpdateTasks.AddRange(
               clearClientCapabilitiesToBeAdded.Select(clearClientCapabilityToBeAdded =>
-              RegisterClearClient(clearClientCapabilityToBeAdded, cancellationToken).ContinueWith(task => task.Result.Response)));
+              RegisterClearClient(clearClientCapabilityToBeAdded, cancellationToken).ContinueWith<BTABaseHttpResponse>(task => task.Result.Response)));
           }
           if (clearClientCapabilitiesToBeUpdated != null)
           {
             clearClientUpdateTasks.AddRange(
               clearClientCapabilitiesToBeUpdated.Select(clearClientCapabilityToBeUpdated =>
-              UpdateClearClient(clearClientCapabilityToBeUpdated, cancellationToken).ContinueWith(task => task.Result.Response)));
+              UpdateClearClient(clearClientCapabilityToBeUpdated, cancellationToken).ContinueWith<BTABaseHttpResponse>(task => task.Result.Response)));
           }
 
           #region Verify result of above executed requests
@@ -509,8 +510,8 @@ namespace Bellelin.BTA.Bridge.Commands
 
             var registerDrmClientRequestParameters
               = new RegisterDrmClientRequestParameters(
-                await _NetworkSpecificRequestParameterFactoryComponentSelector
-                .SelectComponent()
+                await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                .SelectComponent().ConfigureAwait(false))
                 .Create(cancellationToken)
                 .ConfigureAwait(false))
             {
@@ -534,8 +535,8 @@ namespace Bellelin.BTA.Bridge.Commands
 
             var unregisterDrmClientRequestParameters =
               new UnregisterDrmClientRequestParameters(
-              await _NetworkSpecificRequestParameterFactoryComponentSelector
-                .SelectComponent()
+              await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                .SelectComponent().ConfigureAwait(false))
                 .Create(cancellationToken)
                 .ConfigureAwait(false))
             {
@@ -561,8 +562,8 @@ namespace Bellelin.BTA.Bridge.Commands
 
             var updateDrmClientRegistrationRequestParameters
               = new UpdateDrmClientRegistrationRequestParameters(
-                await _NetworkSpecificRequestParameterFactoryComponentSelector
-                .SelectComponent()
+                await (await _NetworkSpecificRequestParameterFactoryComponentSelector
+                .SelectComponent().ConfigureAwait(false))
                 .Create(cancellationToken)
                 .ConfigureAwait(false))
             {

@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Bridge.Services
 		/// <summary>
 		/// Overload for operations that take arguments and return a result.
 		/// </summary>
-		public static Task<TMethodResult> TryPerformOperationWithIntervention<TMethodParameters, TMethodResult>(TMethodParameters arguments, IInterventionHandler<TMethodParameters, TMethodResult> interventionHandler, Func<TMethodParameters, CancellationToken?, Task<TMethodResult>> performOperationOnCalleeCallback, CancellationToken? token)
+		public static Task<TMethodResult> TryPerformOperationWithIntervention<TMethodParameters, TMethodResult>(TMethodParameters arguments, IInterventionHandler<TMethodParameters, TMethodResult> interventionHandler, Func<TMethodParameters, CancellationToken?, Task<TMethodResult>> performOperationOnCalleeCallback, CancellationToken? token = null)
 		{
 			if (interventionHandler == null)
 				return performOperationOnCalleeCallback(arguments, token);

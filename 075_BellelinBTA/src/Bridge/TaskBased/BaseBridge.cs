@@ -83,7 +83,7 @@ namespace Bellelin.BTA.Bridge.TaskBased
 		/// <summary>
 		/// Gets the bridged service on its own.
 		/// </summary>
-		protected Task<TBridgedComponent> Service => GetBridgedService();
+		protected Task<TBridgedComponent> Service => GetBridgedService(null);
 
 		/// <seealso cref="BaseHttpServiceBridge{TBridgedComponent}.InstantiateBridgedService(IValueProvider{IHttpClient}, IValueProvider{Uri}, CancellationToken?)"/>
 		protected override async Task<TBridgedComponent> InstantiateBridgedService(IValueProvider<IHttpClient> httpClientProvider, 

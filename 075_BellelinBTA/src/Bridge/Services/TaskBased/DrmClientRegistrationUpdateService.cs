@@ -6,6 +6,7 @@ using System.Linq;
 
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using System.Runtime.InteropServices;
 using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.Core.FactoryPattern.TaskBased;

@@ -150,10 +150,10 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                 OperationSynchronizer<GetCategoriesRequestParameters, GetCategoriesResult>
                     .PerformOperation(
                         synchronizationContext: _GetCategoriesSynchronizationContext,
-                        synchronizationKey: "GetCategories_broker/bta/getCategories_" + requestParameters.ToQueryString(),
-                        operationProvider: _GetCategoriesOperationProvider,
-                        requestParameters: requestParameters,
-                        token: token);
+                        operationIdentifier: "GetCategories_broker/bta/getCategories_" + requestParameters.ToQueryString(),
+                        operationPerformer: _GetCategoriesOperationProvider,
+                        arguments: requestParameters,
+                        cancellationToken: token);
         }
 
         /// <summary>
@@ -170,10 +170,10 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                 OperationSynchronizer<GetChannelsRequestParameters, GetChannelsResult>
                     .PerformOperation(
                         synchronizationContext: _GetChannelsSynchronizationContext,
-                        synchronizationKey: "GetChannels_broker/bta/getChannels_" + requestParameters.ToQueryString(),
-                        operationProvider: _GetChannelsOperationProvider,
-                        requestParameters: requestParameters,
-                        token: token);
+                        operationIdentifier: "GetChannels_broker/bta/getChannels_" + requestParameters.ToQueryString(),
+                        operationPerformer: _GetChannelsOperationProvider,
+                        arguments: requestParameters,
+                        cancellationToken: token);
         }
 
         /// <summary>
@@ -190,10 +190,10 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                 OperationSynchronizer<GetDetailsRequestParameters, GetDetailsResult>
                     .PerformOperation(
                         synchronizationContext: _GetDetailsSynchronizationContext,
-                        synchronizationKey: "GetDetails_broker/bta/getDetails_" + requestParameters.ToQueryString(),
-                        operationProvider: _GetDetailsOperationProvider,
-                        requestParameters: requestParameters,
-                        token: token);
+                        operationIdentifier: "GetDetails_broker/bta/getDetails_" + requestParameters.ToQueryString(),
+                        operationPerformer: _GetDetailsOperationProvider,
+                        arguments: requestParameters,
+                        cancellationToken: token);
         }
 
         /// <summary>
@@ -210,10 +210,10 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                 OperationSynchronizer<GetGlobalDataRequestParameters, GetGlobalDataResult>
                     .PerformOperation(
                         synchronizationContext: _GetGlobalDataSynchronizationContext,
-                        synchronizationKey: "GetGlobalData_broker/bta/getGlobalData_" + requestParameters.ToQueryString(),
-                        operationProvider: _GetGlobalDataOperationProvider,
-                        requestParameters: requestParameters,
-                        token: token);
+                        operationIdentifier: "GetGlobalData_broker/bta/getGlobalData_" + requestParameters.ToQueryString(),
+                        operationPerformer: _GetGlobalDataOperationProvider,
+                        arguments: requestParameters,
+                        cancellationToken: token);
         }
 
         /// <summary>
@@ -230,10 +230,10 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                 OperationSynchronizer<GetServerListRequestParameters, GetServerListResult>
                     .PerformOperation(
                         synchronizationContext: _GetServerListSynchronizationContext,
-                        synchronizationKey: "GetServerList_broker/bta/getServerList_" + requestParameters.ToQueryString(),
-                        operationProvider: _GetServerListOperationProvider,
-                        requestParameters: requestParameters,
-                        token: token);
+                        operationIdentifier: "GetServerList_broker/bta/getServerList_" + requestParameters.ToQueryString(),
+                        operationPerformer: _GetServerListOperationProvider,
+                        arguments: requestParameters,
+                        cancellationToken: token);
         }
 
         #endregion Service Methods

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.FactoryPattern.TaskBased;
 
