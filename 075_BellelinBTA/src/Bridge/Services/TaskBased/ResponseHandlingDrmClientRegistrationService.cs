@@ -35,7 +35,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		{
 			// The wrapped method is passed as a delegate rather than called here, so the handler
 			// injector decides when the call starts and sees its result before the caller does.
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetDrmClientRegistrationsResult, Bellelin.BTA.Services.GetDrmClientRegistrationsRequestParameters, BTAHttpResponseGetDrmClientRegistrations>(
 				DecoratedObject.GetDrmClientRegistrations,
 				requestParameters,
 				token);
@@ -43,7 +43,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<RegisterDrmClientResult> IDrmClientRegistrationService.RegisterDrmClient(Bellelin.BTA.Services.RegisterDrmClientRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<RegisterDrmClientResult, Bellelin.BTA.Services.RegisterDrmClientRequestParameters, BTAHttpResponseRegisterDrmClient>(
 				DecoratedObject.RegisterDrmClient,
 				requestParameters,
 				token);
@@ -51,7 +51,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<UnregisterDrmClientResult> IDrmClientRegistrationService.UnregisterDrmClient(Bellelin.BTA.Services.UnregisterDrmClientRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<UnregisterDrmClientResult, Bellelin.BTA.Services.UnregisterDrmClientRequestParameters, BTAHttpResponseUnregisterDrmClient>(
 				DecoratedObject.UnregisterDrmClient,
 				requestParameters,
 				token);
@@ -59,7 +59,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<UpdateDrmClientRegistrationResult> IDrmClientRegistrationService.UpdateDrmClientRegistration(Bellelin.BTA.Services.UpdateDrmClientRegistrationRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<UpdateDrmClientRegistrationResult, Bellelin.BTA.Services.UpdateDrmClientRegistrationRequestParameters, BTAHttpResponseUpdateDrmClientRegistration>(
 				DecoratedObject.UpdateDrmClientRegistration,
 				requestParameters,
 				token);

@@ -33,7 +33,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// </summary>
 		Task<CheckEntitlementResult> IEntitlementService.CheckEntitlement(Bellelin.BTA.Services.CheckEntitlementRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<CheckEntitlementResult, Bellelin.BTA.Services.CheckEntitlementRequestParameters, BTAHttpResponseCheckEntitlement>(
 				DecoratedObject.CheckEntitlement,
 				requestParameters,
 				token);
@@ -41,7 +41,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<GetUrlResult> IEntitlementService.GetUrl(Bellelin.BTA.Services.GetUrlRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetUrlResult, Bellelin.BTA.Services.GetUrlRequestParameters, BTAHttpResponseGetUrl>(
 				DecoratedObject.GetUrl,
 				requestParameters,
 				token);

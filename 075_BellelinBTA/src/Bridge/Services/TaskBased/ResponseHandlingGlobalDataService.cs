@@ -36,7 +36,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		{
 			// Each of the five members follows the same pattern: the wrapped method group, the
 			// request and the token go to the handler injector, which starts the call.
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetCategoriesResult, Bellelin.BTA.Services.GetCategoriesRequestParameters, BTAHttpResponseGetCategories>(
 				DecoratedObject.GetCategories,
 				requestParameters,
 				token);
@@ -44,7 +44,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<GetChannelsResult> IGlobalDataService.GetChannels(Bellelin.BTA.Services.GetChannelsRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetChannelsResult, Bellelin.BTA.Services.GetChannelsRequestParameters, BTAHttpResponseGetChannels_v410>(
 				DecoratedObject.GetChannels,
 				requestParameters,
 				token);
@@ -52,7 +52,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<Bellelin.BTA.Services.TaskBased.GetDetailsResult> IGlobalDataService.GetDetails(Bellelin.BTA.Services.GetDetailsRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetDetailsResult, Bellelin.BTA.Services.GetDetailsRequestParameters, BTAHttpResponseGetDetails>(
 				DecoratedObject.GetDetails,
 				requestParameters,
 				token);
@@ -60,7 +60,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<GetGlobalDataResult> IGlobalDataService.GetGlobalData(Bellelin.BTA.Services.GetGlobalDataRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetGlobalDataResult, Bellelin.BTA.Services.GetGlobalDataRequestParameters, BTAHttpResponseGetGlobalData>(
 				DecoratedObject.GetGlobalData,
 				requestParameters,
 				token);
@@ -68,7 +68,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<GetServerListResult> IGlobalDataService.GetServerList(Bellelin.BTA.Services.GetServerListRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetServerListResult, Bellelin.BTA.Services.GetServerListRequestParameters, BTAHttpResponseGetServerList>(
 				DecoratedObject.GetServerList,
 				requestParameters,
 				token);

@@ -30,7 +30,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// </summary>
 		protected virtual Task<LastSearchesResult> GetLastSearches(LastSearchesRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<LastSearchesResult, LastSearchesRequestParameters, BTAHttpResponseLastSearches>(
 				DecoratedObject.GetLastSearches,
 				requestParameters,
 				cancellationToken);

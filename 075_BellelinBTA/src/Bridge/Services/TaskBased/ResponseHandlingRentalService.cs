@@ -31,7 +31,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// </summary>
 		Task<GetRentedItemsResult> IRentalService.GetRentedItems(Bellelin.BTA.Services.GetRentedItemsRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetRentedItemsResult, Bellelin.BTA.Services.GetRentedItemsRequestParameters, BTAHttpResponseGetRentedItems>(
 				DecoratedObject.GetRentedItems,
 				requestParameters,
 				cancellationToken);
@@ -39,7 +39,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<ItemRentalResult> IRentalService.ItemRental(Bellelin.BTA.Services.ItemRentalRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<ItemRentalResult, Bellelin.BTA.Services.ItemRentalRequestParameters, BTAHttpResponseItemRental>(
 				DecoratedObject.ItemRental,
 				requestParameters,
 				cancellationToken);
@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		Task<GetRentalHistoryResult> IRentalService.GetRentalHistory(Bellelin.BTA.Services.GetRentalHistoryRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<GetRentalHistoryResult, Bellelin.BTA.Services.GetRentalHistoryRequestParameters, BTAHttpResponseGetRentalHistory>(
 				DecoratedObject.GetRentalHistory,
 				requestParameters,
 				cancellationToken);

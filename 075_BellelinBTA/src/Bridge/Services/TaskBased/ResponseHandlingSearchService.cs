@@ -30,9 +30,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// deprecated call stays flagged like the interface member.
 		/// </summary>
 		[Obsolete("2018/11/13: Deprecated in BTA 5.2.4 - DoSearch is replaced by Search")]
-		Task<Bellelin.BTA.Services.TaskBased.DoSearchResult> ISearchService.DoSearch(Bellelin.BTA.Services.TaskBased.DoSearchRequestParameters requestParameters, CancellationToken? token)
+		Task<Bellelin.BTA.Services.TaskBased.DoSearchResult> ISearchService.DoSearch(DoSearchRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DoSearchResult, DoSearchRequestParameters, BTAHttpResponseDoSearch>(
 				DecoratedObject.DoSearch,
 				requestParameters,
 				token);
@@ -42,9 +42,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// Search goes through the same handler path as DoSearch, so responses are processed the
 		/// same way whichever call is used.
 		/// </summary>
-		Task<SearchResult> ISearchService.Search(Bellelin.BTA.Services.TaskBased.SearchRequestParameters requestParameters, CancellationToken? token)
+		Task<SearchResult> ISearchService.Search(SearchRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler(
+			return HandlerInjector.StartAndInjectHandler<SearchResult, SearchRequestParameters, BTAHttpResponseSearch>(
 				DecoratedObject.Search,
 				requestParameters,
 				token);
