@@ -33,7 +33,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		{
 			// The method group base.AddRecording binds to the base implementation, so the delegate
 			// does not call back into this override.
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.AddRecordingResult, Bellelin.BTA.Services.AddRecordingRequestParameters, BTAHttpResponseAddRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.AddRecordingResult, Bellelin.BTA.Services.AddRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseAddRecording>(
 				base.AddRecording,
 				requestParameters,
 				cancellationToken);
@@ -45,7 +45,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// </summary>
 		override protected Task<Bellelin.BTA.Services.TaskBased.DeleteRecordingsResult> DeleteRecordings(Bellelin.BTA.Services.DeleteRecordingsRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DeleteRecordingsResult, Bellelin.BTA.Services.DeleteRecordingsRequestParameters, BTAHttpResponseDeleteRecordings>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DeleteRecordingsResult, Bellelin.BTA.Services.DeleteRecordingsRequestParameters, Bellelin.BTA.Services.BTAHttpResponseDeleteRecordings>(
 				base.DeleteRecordings,
 				requestParameters,
 				cancellationToken);
@@ -53,7 +53,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		override protected Task<Bellelin.BTA.Services.TaskBased.DuplicateRecordingResult> DuplicateRecording(Bellelin.BTA.Services.DuplicateRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DuplicateRecordingResult, Bellelin.BTA.Services.DuplicateRecordingRequestParameters, BTAHttpResponseDuplicateRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DuplicateRecordingResult, Bellelin.BTA.Services.DuplicateRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseDuplicateRecording>(
 				base.DuplicateRecording,
 				requestParameters,
 				cancellationToken);
@@ -61,7 +61,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		override protected Task<Bellelin.BTA.Services.TaskBased.GetRecordingListResult> GetRecordingList(Bellelin.BTA.Services.GetRecordingListRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetRecordingListResult, Bellelin.BTA.Services.GetRecordingListRequestParameters, BTAHttpResponseGetRecordingList>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetRecordingListResult, Bellelin.BTA.Services.GetRecordingListRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetRecordingList>(
 				base.GetRecordingList,
 				requestParameters,
 				cancellationToken);
@@ -69,7 +69,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		override protected Task<Bellelin.BTA.Services.TaskBased.StopRecordingResult> StopRecording(Bellelin.BTA.Services.StopRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.StopRecordingResult, Bellelin.BTA.Services.StopRecordingRequestParameters, BTAHttpResponseStopRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.StopRecordingResult, Bellelin.BTA.Services.StopRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseStopRecording>(
 				base.StopRecording,
 				requestParameters,
 				cancellationToken);
@@ -77,14 +77,14 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
 		override protected Task<Bellelin.BTA.Services.TaskBased.UpdateRecordingResult> UpdateRecording(Bellelin.BTA.Services.UpdateRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.UpdateRecordingResult, Bellelin.BTA.Services.UpdateRecordingRequestParameters, BTAHttpResponseUpdateRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.UpdateRecordingResult, Bellelin.BTA.Services.UpdateRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseUpdateRecording>(
 				base.UpdateRecording,
 				requestParameters,
 				cancellationToken);
 		}
 		override protected Task<Bellelin.BTA.Services.TaskBased.GetRecordingQuotaResult> GetRecordingQuota(Bellelin.BTA.Services.GetRecordingQuotaRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetRecordingQuotaResult, Bellelin.BTA.Services.GetRecordingQuotaRequestParameters, BTAHttpResponseGetRecordingQuota>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetRecordingQuotaResult, Bellelin.BTA.Services.GetRecordingQuotaRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetRecordingQuota>(
 				base.GetRecordingQuota,
 				requestParameters,
 				cancellationToken);
