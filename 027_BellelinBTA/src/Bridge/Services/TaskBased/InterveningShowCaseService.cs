@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.BTA.Intervention;
 using Bellelin.BTA.Services;
+using Bellelin.BTA.Services.TaskBased;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {
@@ -13,7 +14,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
         protected virtual IInterventionHandler<GetShowCaseRequestParameters, BTA.Services.TaskBased.GetShowCaseResult> GetShowCaseHandler { get; }
 
         public InterveningShowCaseService(
-            BTA.Services.TaskBased.IShowCaseService decoratedObject,
+            IShowCaseService decoratedObject,
             IInterventionHandler<GetShowCaseRequestParameters, BTA.Services.TaskBased.GetShowCaseResult> getShowCaseHandler = null)
             : base(decoratedObject)
         {
