@@ -5,6 +5,7 @@ using Bellelin.BTA.Parsers;
 
 namespace Bellelin.BTA.Model
 {
+#if BTA_027_REPEATS // 075 builds BTAResponseGetDeviceRegistrations_v51 (Model/BTAResponseGetDeviceRegistrations_v51.cs); this older repeat stays out.
     /// <summary>
     /// Lists the accounts this device is registered to, in the v51 layout.
     /// </summary>
@@ -69,6 +70,7 @@ namespace Bellelin.BTA.Model
 
         #endregion
     }
+#endif
 
     /// <summary>
     /// Older registrations response; it parses the same way as the v51 one but into T_RegisteredTo.

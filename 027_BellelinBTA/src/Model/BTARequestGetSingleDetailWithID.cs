@@ -50,6 +50,7 @@ namespace Bellelin.BTA.Model
         #endregion
     }
 
+#if BTA_027_REPEATS // 075 builds G_Airings2 in Model/BTAResponseGetDetail_v4_2.cs (same members); this repeat stays out.
     /// <summary>
     /// Same shape as G_Airings except for the airing list, which uses the v2 type and serializes
     /// under "AiringList2". The other names match G_Airings, so both shapes share member names
@@ -103,6 +104,7 @@ namespace Bellelin.BTA.Model
         #endregion
 
     }
+#endif
 
     /// <summary>
     /// Title details. G_Titles2 has the same members plus Meta.
@@ -167,6 +169,7 @@ namespace Bellelin.BTA.Model
         #endregion
     }
 
+#if BTA_027_REPEATS // 075 builds G_Titles2 in Model/BTAResponseGetDetail_v4_2.cs (same members); this repeat stays out.
     /// <summary>
     /// Adds the Meta member, of type T_EPGMeta; every other name matches G_Titles.
     /// </summary>
@@ -233,4 +236,5 @@ namespace Bellelin.BTA.Model
 
         #endregion
     }
+#endif
 }

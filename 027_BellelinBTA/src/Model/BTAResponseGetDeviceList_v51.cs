@@ -5,6 +5,7 @@ using Bellelin.BTA.Parsers;
 
 namespace Bellelin.BTA.Model
 {
+#if BTA_027_REPEATS // 075 builds BTAResponseGetDeviceList_v51 (Model/BTAResponseGetDeviceList_v51.cs), which reads RegisteredDevices with the list parser; this older repeat looks a RegisteredDevices child up inside RegisteredDevices and stays out.
     /// <summary>
     /// Device list response in the v51 layout. It differs from BTAResponseGetDeviceList only in
     /// using a string-filtering parser and the T_RegisteredDeviceList2 type.
@@ -82,6 +83,7 @@ namespace Bellelin.BTA.Model
 
         #endregion
     }
+#endif
 
     /// <summary>
     /// Older device list response. The plain parser gets only the element and no filter string.

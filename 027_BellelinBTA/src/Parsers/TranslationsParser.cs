@@ -7,6 +7,7 @@ using System.Xml.Linq;
 
 namespace Bellelin.BTA.Parsers
 {
+#if BTA_027_REPEATS // 075 builds TranslationsParser (Parsers/TranslationsParser.cs, on ParserBase, which ParserFactory creates); this older repeat stays out.
     /// <summary>
     /// Parses each lowercase translation child in order; other children, including differently
     /// cased ones, are skipped.
@@ -54,6 +55,7 @@ namespace Bellelin.BTA.Parsers
             return returnValue;
         }
     }
+#endif
 
     /// <summary>
     /// Reads only the code attribute, kept as text; T_TRC is returned even when code is absent.

@@ -1,0 +1,13 @@
+using System;
+
+namespace Bellelin.BTA.Model
+{
+    /// <summary>
+    /// Marks a model property that may be absent from a document the BTA server sends. The model classes carry it as documentation of the
+    /// BTA schema; the parsers read the documents on their own.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public sealed class IncomingOptionalAttribute : Attribute
+    {
+    }
+}
