@@ -30,8 +30,8 @@ namespace Bellelin.BTA.Factory
 		/// <typeparam name="TResultParameters"></typeparam>
 		/// <returns></returns>
 		public static IInterventionHandler<TRequestParameters, TRequestResult> CreateSystemErrorInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>()
-			where TRequestResult : RequestResult<TResultParameters>, new ()
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TRequestResult : RequestResult<TResultParameters>
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return new ToFlowContextAwareIInterventionHandlerAdapter<TRequestParameters, TRequestResult>(null, null, new SystemErrorInterventionHandler<TRequestResult, TResultParameters>());
@@ -125,7 +125,7 @@ namespace Bellelin.BTA.Factory
 			Func<TRequestParameters, CancellationToken?, Task<TRequestResult>> reinvokeCall,
 			ICommand<bool> registerDeviceCommand)
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return new UnregisteredDeviceResponseInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(reinvokeCall, registerDeviceCommand);
@@ -142,7 +142,7 @@ namespace Bellelin.BTA.Factory
 			Func<TRequestParameters, Task<TRequestResult>> reinvokeCall,
 			ICommand<bool> registerDeviceCommand)
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return CreateUnregisteredDeviceResponseInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>((requestParam, cancellationToken) => reinvokeCall(requestParam), registerDeviceCommand);
@@ -156,7 +156,7 @@ namespace Bellelin.BTA.Factory
 			Func<TRequestParameters, CancellationToken?, Task<TRequestResult>> reinvokeCall)
 			where TRequestParameters : BTARequestParameters
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 			return new MissingGeoLocationInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(geolocationProvider, reinvokeCall);
 		}
@@ -169,7 +169,7 @@ namespace Bellelin.BTA.Factory
 			Func<TRequestParameters, Task<TRequestResult>> reinvokeCall)
 			where TRequestParameters : BTARequestParameters
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 			return CreateGeoLocationInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(geolocationProvider, (requestParam, cancellationToken) => reinvokeCall(requestParam));
 		}
@@ -180,7 +180,7 @@ namespace Bellelin.BTA.Factory
 		public static IInterventionHandler<TRequestParameters, TRequestResult> CreateExponentialBackoffInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(
 			Func<TRequestParameters, CancellationToken?, Task<TRequestResult>> reinvokeCall)
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return new ExponentialBackoffInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(reinvokeCall);
@@ -192,7 +192,7 @@ namespace Bellelin.BTA.Factory
 		public static IInterventionHandler<TRequestParameters, TRequestResult> CreateExponentialBackoffInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(
 			Func<TRequestParameters, Task<TRequestResult>> reinvokeCall)
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return CreateExponentialBackoffInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>((requestParam, cancellationToken) => reinvokeCall(requestParam));
@@ -206,7 +206,7 @@ namespace Bellelin.BTA.Factory
 			ICommand registrationCommand,
 			Func<TRequestParameters, CancellationToken?, Task<TRequestResult>> reinvokeCall)
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return new STBRegistrationInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(registrationCommand, reinvokeCall);
@@ -219,7 +219,7 @@ namespace Bellelin.BTA.Factory
 			ICommand registrationCommand,
 			Func<TRequestParameters, Task<TRequestResult>> reinvokeCall)
 			where TRequestResult : RequestResult<TResultParameters>
-			where TResultParameters : BTABaseHttpResponse, new()
+			where TResultParameters : BTABaseHttpResponse
 		{
 
 			return CreateSTBRegistrationInterventionHandler<TRequestParameters, TRequestResult, TResultParameters>(registrationCommand, (requestParam, cancellationToken) => reinvokeCall(requestParam));
@@ -246,7 +246,7 @@ namespace Bellelin.BTA.Factory
 		public static IInterventionHandler<TRequestParameters, TRequestResult> CreateMissingOrInactiveAccountReponseInterventionHandler<TRequestParameters, TRequestResult, TResultParams>(
 			Func<CancellationToken?, Task> missingOrInactiveAccountHandler)
 			where TRequestResult : RequestResult<TResultParams>
-			where TResultParams : BTABaseHttpResponse, new()
+			where TResultParams : BTABaseHttpResponse
 		{
 
 			return new MissingOrInactiveAccountReponseInterventionHandler<TRequestParameters, TRequestResult, TResultParams>(

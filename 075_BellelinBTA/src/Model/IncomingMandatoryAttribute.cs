@@ -7,7 +7,7 @@ namespace Bellelin.BTA.Model
     /// BTA schema; the parsers read the documents on their own.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public sealed class IncomingMandatoryAttribute : Attribute
+    public sealed class IncomingMandatoryAttribute : System.Attribute
     {
     }
 }

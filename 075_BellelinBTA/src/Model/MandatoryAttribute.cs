@@ -7,7 +7,7 @@ namespace Bellelin.BTA.Model
     /// BTA schema; the parsers read the documents on their own.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public sealed class MandatoryAttribute : Attribute
+    public sealed class MandatoryAttribute : System.Attribute
     {
     }
 }

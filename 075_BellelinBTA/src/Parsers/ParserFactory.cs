@@ -11,7 +11,7 @@ namespace Bellelin.BTA.Parsers
     /// <summary>
     /// Factory for all the parsers
     /// </summary>
-    internal static class ParserFactory
+    internal static partial class ParserFactory
     {
         /// <summary>
         /// Gets the parser resulting in a <see cref="Bellelin.BTA.Model.T_BandwidthProfile"/>.
