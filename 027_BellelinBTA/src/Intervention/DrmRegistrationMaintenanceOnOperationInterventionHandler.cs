@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Threading;
-using Bellelin.Core.IntroduceAssert;
 using Bellelin.Core.Providers;
 using Bellelin.Core.Intervention.TaskBased;
 

@@ -1,5 +1,4 @@
 using Bellelin.BTA.Model;
-using Bellelin.BTA.ModelExtensions;
 using System;
 using System.Xml.Linq;
 

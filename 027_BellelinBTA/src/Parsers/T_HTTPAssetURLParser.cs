@@ -1,4 +1,3 @@
-using Bellelin.BTA.Interfaces.Parsers;
 using Bellelin.BTA.Model;
 using System;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.SDK.HTTP;
 using Bellelin.Core.CommandPattern.TaskBased;
-using Bellelin.Core.Enums;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using ICreditsService = Bellelin.BTA.Bridge.Services.TaskBased.ICreditsService;

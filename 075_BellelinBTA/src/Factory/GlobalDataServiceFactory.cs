@@ -3,12 +3,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
-using Bellelin.BTA.SDK.Builder;
 using Bellelin.BTA.SDK.HTTP;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core.CommandPattern.TaskBased;
-using Bellelin.Core.Extensions;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
-using Bellelin.BTA.SDK.Builder;
 using Bellelin.BTA.SDK.HTTP;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;

@@ -14,7 +14,6 @@ namespace Bellelin.BTA.Factory
 {
     using Model;
     using SDK.Factory;
-    using ProvidersTBTA = Providers.TaskBased;
 
     public static class RecordingServiceFactory
     {

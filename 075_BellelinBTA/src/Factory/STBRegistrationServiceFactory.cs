@@ -1,5 +1,4 @@
 using Bellelin.BTA.Bridge.Services.TaskBased;
-using Bellelin.BTA.Commands.STBRegistrationInfo;
 using Bellelin.BTA.Model;
 using static Bellelin.BTA.SDK.Factory;
 using Bellelin.BTA.SDK.HTTP;

@@ -1,5 +1,4 @@
 using Bellelin.BTA.Bridge.Commands.STBRegistration;
-using Bellelin.BTA.Commands.Device;
 using Bellelin.BTA.Intervention;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.SDK.Intervention.Handlers;

@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Factory
         /// </summary>
         public static ISuggestionsService CreateService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, Bellelin.Core.Providers.IValueProvider<Task> drmClientUpdateTaskProvider = null, ICommand stbRegistrationCommand = null, IValueProvider<Geolocation> geolocationProvider = null, ICommand updateDeviceCommand = null, ICommand<bool> registerCurrentDeviceCommand = null, Func<CancellationToken?, Task> missingOrInactiveAccountHandler = null)
         {            
-            ISuggestionsService service = new BridgingSuggestionsService(new Bellelin.BTA.Services.TaskBased.SuggestionsService(httpClient, baseUriProvider, new BtaRequestFactory()));
+            ISuggestionsService service = new BridgingSuggestionsService(new Bellelin.BTA.Services.TaskBased.SuggestionsService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
             
             // The system-error layer is always added and sits innermost, closest to the bridged
             // HTTP service.

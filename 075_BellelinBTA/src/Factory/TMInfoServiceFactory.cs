@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Factory
         /// </summary>
         public static ITMInfoService CreateService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, Bellelin.Core.Providers.IValueProvider<Task> drmClientUpdateTaskProvider = null, ICommand stbRegistrationCommand = null, IValueProvider<Geolocation> geolocationProvider = null, ICommand updateDeviceCommand = null, ICommand<bool> registerCurrentDeviceCommand = null, Func<CancellationToken?, Task> missingOrInactiveAccountHandler = null)
         {            
-            ITMInfoService service = new BridgingTMInfoService(new global::Bellelin.BTA.Services.TaskBased.TMInfoService(httpClient, baseUriProvider, new BtaRequestFactory()));
+            ITMInfoService service = new BridgingTMInfoService(new global::Bellelin.BTA.Services.TaskBased.TMInfoService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
             
             // Innermost layer, always added, closest to the bridged HTTP service.
             service = GenerateInterveningTMInfoService(service, ServiceInterventionUtility.CreateSystemErrorInterventionHandler<GetTMInfoRequestParameters, GetTMInfoResult, BTAHttpResponseGetTMInfo>());

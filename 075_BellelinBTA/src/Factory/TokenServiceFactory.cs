@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Factory
         /// </summary>
         public static ITokenService CreateService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, Bellelin.Core.Providers.IValueProvider<Task> drmClientUpdateTaskProvider = null, ICommand stbRegistrationCommand = null, IValueProvider<Geolocation> geolocationProvider = null, ICommand updateDeviceCommand = null, ICommand<bool> registerCurrentDeviceCommand = null, Func<CancellationToken?, Task> missingOrInactiveAccountHandler = null)
         {            
-            ITokenService service = new BridgingTokenService(new Bellelin.BTA.Services.TaskBased.TokenService(httpClient, baseUriProvider, new BtaRequestFactory()));
+            ITokenService service = new BridgingTokenService(new Bellelin.BTA.Services.TaskBased.TokenService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
             
             // Always the innermost layer over the bridged HTTP service.
             service = GenerateInterveningTokenService(service, ServiceInterventionUtility.CreateSystemErrorInterventionHandler<GetTokenRequestParameters, GetTokenResult, BTAHttpResponseGetToken>());

@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Factory
         /// </summary>
         public static IUserInformationManagementService CreateService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, Bellelin.Core.Providers.IValueProvider<Task> drmClientUpdateTaskProvider = null, ICommand stbRegistrationCommand = null, IValueProvider<Geolocation> geolocationProvider = null, ICommand updateDeviceCommand = null, ICommand<bool> registerCurrentDeviceCommand = null, Func<CancellationToken?, Task> missingOrInactiveAccountHandler = null)
         {
-            IUserInformationManagementService service = new BridgingUserInformationManagementService(new Bellelin.BTA.Services.TaskBased.UserInformationManagementService(httpClient, baseUriProvider, new BtaRequestFactory()));
+            IUserInformationManagementService service = new BridgingUserInformationManagementService(new Bellelin.BTA.Services.TaskBased.UserInformationManagementService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
 
             // Unconditional innermost layer, next to the bridged HTTP service.
             service = GenerateInterveningUserInformationManagementService(service, ServiceInterventionUtility.CreateSystemErrorInterventionHandler<GetUserAccountInfoRequestParameters, GetUserAccountInfoResult, BTAHttpResponseGetUserAccountInfo>());

@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Factory
         /// </summary>
         public static IWishListService CreateService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, IValueProvider<bool> isNonDashContentFilteredOutProvider = null, IValueProvider<bool> isAdultContentFilteredOutProvider = null, Bellelin.Core.Providers.IValueProvider<Task> drmClientUpdateTaskProvider = null, ICommand stbRegistrationCommand = null, IValueProvider<Geolocation> geolocationProvider = null, ICommand updateDeviceCommand = null, ICommand<bool> registerCurrentDeviceCommand = null, Func<CancellationToken?, Task> missingOrInactiveAccountHandler = null)
         {
-            IWishListService service = new BridgingWishListService(new Bellelin.BTA.Services.TaskBased.WishListService(httpClient, baseUriProvider, new BtaRequestFactory()));
+            IWishListService service = new BridgingWishListService(new Bellelin.BTA.Services.TaskBased.WishListService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
 
             // Always the innermost layer over the bridged HTTP service.
             service = GenerateInterveningWishlistService(service, ServiceInterventionUtility.CreateSystemErrorInterventionHandler<GetWishListRequestParameters, GetWishListResult, BTAHttpResponseGetWishList>());

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Xml.Linq;
-using Bellelin.BTA.Model.Supportive;
 using Bellelin.BTA.Parsers;
 
 namespace Bellelin.BTA.Model

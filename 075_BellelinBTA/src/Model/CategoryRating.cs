@@ -1,9 +1,6 @@
 namespace Bellelin.BTA.Model
 {
   using System;
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
-  using Bellelin.Core.Extensions;
 
   /// <summary>
   /// The type CategoryRating translates to the CategoryRating type in the WSDL.

@@ -4,12 +4,8 @@ namespace Bellelin.BTA.Model
   using System.Collections.Generic;
   using System.Linq;
   using System.Xml.Linq;
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
   using Selberio.Core;
-  using Bellelin.Core.Extensions;
   using Bellelin.Core.Validation;
-  using Bellelin.Core.Validation.Collections;
 
   /// <summary>
   /// Represents a list of ratings.

@@ -1,8 +1,5 @@
 namespace Bellelin.BTA.Model
 {
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
-  using Bellelin.Core.IO;
 
   /// <summary>
   /// The type Resource translates to the Resource type in the WSDL.

@@ -2,11 +2,7 @@ namespace Bellelin.BTA.Model
 {
   using System;
   using System.Collections.Generic;
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
   using Bellelin.Core;
-  using Bellelin.Core.Extensions;
-  using Bellelin.Core.IO;
   using Bellelin.Core.Validation;
 
   /// <summary>

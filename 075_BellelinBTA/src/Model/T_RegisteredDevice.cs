@@ -1,6 +1,5 @@
 namespace Bellelin.BTA.Model
 {
-    using Bellelin.BTA.Helpers;
 
     /// <summary>
     /// Plain data holder; the Property constants are the XML element names, so DeviceId maps to

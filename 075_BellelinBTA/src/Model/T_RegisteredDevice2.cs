@@ -1,6 +1,5 @@
 namespace Bellelin.BTA.Model
 {
-    using Bellelin.BTA.Helpers;
 
     /// <summary>
     /// Same shape as T_RegisteredDevice plus BEPExternalId; element names match so both read the

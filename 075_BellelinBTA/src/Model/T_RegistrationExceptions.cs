@@ -1,6 +1,5 @@
 namespace Bellelin.BTA.Model
 {
-    using Bellelin.BTA.Helpers;
     using System;
 
     /// <summary>

@@ -1,10 +1,6 @@
 namespace Bellelin.BTA.Model
 {
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
   using Bellelin.Core;
-  using Bellelin.Core.Extensions;
-  using Bellelin.Core.IO;
 
   /// <summary>
   /// The type T_VODCategoryDetail translates to the CategoryDetail type in the WSDL.

@@ -1,11 +1,7 @@
 namespace Bellelin.BTA.Model
 {
   using System.Collections.Generic;
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
-  using Bellelin.Core.Extensions;
   using Bellelin.Core.Validation;
-  using Bellelin.Core.Validation.Collections;
 
   /// <summary>
   /// The type T_VODCategoryPosters translates to the Posters type in the WSDL.

@@ -1,9 +1,6 @@
 namespace Bellelin.BTA.Model
 {
   using System.Collections.Generic;
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
-  using Bellelin.Core.Extensions;
 
   /// <summary>
   /// The type T_VODCategorySortOptions translates to the SortingOptions type in the WSDL.

@@ -3,8 +3,6 @@ namespace Bellelin.BTA.Model
     using System;
     using System.Xml.Linq;
     using Selberio.Core;
-    using Exceptions;
-    using Helpers;
     using Parsers;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Bellelin.BTA.Model
 {
     using Selberio.Core;
-    using Bellelin.BTA.Exceptions;
     using System;
     using System.Collections.Generic;
     using System.Xml.Linq;

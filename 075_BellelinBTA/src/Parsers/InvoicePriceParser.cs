@@ -3,9 +3,6 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Globalization;
 using Bellelin.BTA.Model;
-using SELTEREL.Common.Extensions;
-using Bellelin.BTA.ErrorMessages;
-using Bellelin.Core.Extensions;
 
 namespace Bellelin.BTA.Parsers
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Linq;
 using Bellelin.BTA.Model;
-using SELTEREL.Common.Extensions;
-using Bellelin.BTA.ErrorMessages;
-using Bellelin.Core.Extensions;
 
 namespace Bellelin.BTA.Parsers
 {

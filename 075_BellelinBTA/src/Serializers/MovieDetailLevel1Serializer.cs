@@ -2,7 +2,6 @@ namespace Bellelin.BTA.Serializers
 {
     using System.Xml.Linq;
     using Core.Serialization;
-    using Core.Serialization.XmlSerializers;
     using Model;
     using Parsers;
 

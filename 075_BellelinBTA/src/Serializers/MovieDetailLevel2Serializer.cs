@@ -2,10 +2,8 @@ namespace Bellelin.BTA.Serializers
 {
     using System.Xml.Linq;
     using Core.Serialization;
-    using Core.Serialization.XmlSerializers;
     using Model;
     using Parsers;
-    using XmlSerializers;
 
     /// <summary>
     /// Writes a level-2 movie record. It has the level-1 fields plus sort name, license end, media

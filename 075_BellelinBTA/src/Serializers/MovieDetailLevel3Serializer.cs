@@ -2,10 +2,8 @@ namespace Bellelin.BTA.Serializers
 {
     using System.Xml.Linq;
     using Core.Serialization;
-    using Core.Serialization.XmlSerializers;
     using Model;
     using Parsers;
-    using XmlSerializers;
 
     /// <summary>
     /// Writes the fullest (level-3) movie record. It adds license begin, bitrate, runtime,

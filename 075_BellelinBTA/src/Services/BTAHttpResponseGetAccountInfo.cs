@@ -1,7 +1,6 @@
 using Bellelin.BTA.Model;
 using Bellelin.Core.Exceptions;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.Managers.JsonSerializerNamespace;
 
 namespace Bellelin.BTA.Services
 {   

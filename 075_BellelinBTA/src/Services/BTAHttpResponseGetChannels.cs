@@ -3,15 +3,12 @@ using Bellelin.BTA.Intervention;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.SDK.Intervention.Handlers;
 using Bellelin.Core;
-using Bellelin.Core.ChannelHandler;
 using Bellelin.Core.Exceptions;
-using Bellelin.Core.Exceptions.Http;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Intervention.FlowContextAware;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using System;
-using Bellelin.BTA.Services.Endpoints;
 
 namespace Bellelin.BTA.Services
 {

@@ -1,7 +1,6 @@
 using Bellelin.BTA.Bridge;
 using Bellelin.BTA.Bridge.Commands.STBRegistration;
 using Bellelin.BTA.Intervention;
-using Bellelin.BTA.Intervention.Implementations;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.SDK;
 using Bellelin.Core.CommandPattern.TaskBased;
@@ -9,8 +8,6 @@ using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using System;
 using Bellelin.BTA.Intervention.Handlers;
-using Bellelin.BTA.Services.Endpoints;
-using Bellelin.Core.ChannelHandler;
 using Bellelin.BTA.Services.TaskBased;
 using Bellelin.BTA.SDK.Intervention.Handlers;
 

@@ -2,7 +2,6 @@ using Bellelin.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static Bellelin.BTA.Model.EPGFilter;
 namespace Bellelin.BTA.Services
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using Bellelin.Core;
 using Bellelin.Core.Serialization;
 using System.Linq;
-using static Bellelin.BTA.Model.EPGFilter;
 using System.Security;
 
 namespace Bellelin.BTA.Services

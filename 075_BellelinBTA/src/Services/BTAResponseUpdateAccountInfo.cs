@@ -3,17 +3,10 @@ using Bellelin.BTA.Intervention;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.SDK.Services;
 using Bellelin.Core;
-using Bellelin.Core.Bridge;
-using Bellelin.Core.ChannelHandler;
 using Bellelin.Core.Exceptions;
-using Bellelin.Core.Exceptions.Http;
-using Bellelin.Core.Generics.Repository;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Intervention.FlowContextAware;
-using Bellelin.Core.Logging;
-using Bellelin.Core.Plugin;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.Core.ReferenceData;
 
 namespace Bellelin.BTA.Services
 {

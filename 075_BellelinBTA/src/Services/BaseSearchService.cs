@@ -1,3 +1,4 @@
+using Bellelin.BTA.Bridge.Services.TaskBased;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,3 +1,4 @@
+using Bellelin.BTA.Bridge.Services.TaskBased;
 using System.Threading.Tasks;
 
 namespace Bellelin.BTA.Services

@@ -1,6 +1,5 @@
 using Bellelin.BTA.Model;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.Managers.JsonSerializerNamespace;
 
 namespace Bellelin.BTA.Services
 {

@@ -4,7 +4,6 @@ namespace Bellelin.BTA.Services
     using System.Net.Http;
 
     using Core.HTTP1_1;
-    using Core.Results;
 
     /// <summary>
     /// This interface is implemented by request parameters classes

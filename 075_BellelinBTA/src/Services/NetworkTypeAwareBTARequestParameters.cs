@@ -1,8 +1,5 @@
-using Bellelin.BTA.Configuration;
-using Bellelin.BTA.Exceptions;
 using Bellelin.BTA.Model;
 using Bellelin.Core;
-using Bellelin.Core.Extensions;
 using System;
 
 namespace Bellelin.BTA.Services

@@ -1,5 +1,4 @@
 using Bellelin.BTA.Model;
-using Bellelin.Core.Extensions;
 
 namespace Bellelin.BTA.Services
 {

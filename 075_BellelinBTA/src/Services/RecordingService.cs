@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SELTEREL.JSON.Core;
 using Bellelin.BTA.Model;
 
 namespace Bellelin.BTA.Services

@@ -1,4 +1,3 @@
-using SELTEREL.JSON.Core;
 using Bellelin.BTA.Model;
 
 namespace Bellelin.BTA.Services

@@ -1,5 +1,4 @@
 using System;
-using SELTEREL.JSON.Core;
 using Bellelin.BTA.Model;
 
 namespace Bellelin.BTA.Services

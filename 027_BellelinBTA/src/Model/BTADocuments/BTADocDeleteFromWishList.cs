@@ -1,5 +1,4 @@
 using System;
-using Bellelin.BTA.Exceptions;
 using Bellelin.BTA.Model;
 using System.Net.Http;
 using System.Runtime.Serialization;

@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using Bellelin.BTA;
-using Bellelin.BTA.Exceptions;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Parsers;
 

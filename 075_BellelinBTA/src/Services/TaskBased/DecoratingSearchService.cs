@@ -1,3 +1,4 @@
+using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using System;

@@ -1,3 +1,4 @@
+using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.Core.DecoratorPattern;
 using System;
 using System.Threading.Tasks;

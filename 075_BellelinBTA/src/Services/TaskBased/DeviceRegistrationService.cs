@@ -1,6 +1,5 @@
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.Core.Utility;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Bellelin.Core;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.HTTP1_1.TaskBased;
-using Bellelin.Core.Providers.Helpers;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Validation;
 

@@ -1,5 +1,4 @@
 using Selberio.Core;
-using Bellelin.BTA.Core.Connectivity;
 using Bellelin.BTA.Model;
 
 namespace Bellelin.BTA.Services.TaskBased

@@ -1,5 +1,3 @@
-using Bellelin.BTA.Core.Connectivity;
-using Bellelin.BTA.Core.Connectivity.HTTP;
 
 namespace Bellelin.BTA.Services.TaskBased
 {

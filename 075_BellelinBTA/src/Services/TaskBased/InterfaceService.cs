@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.SDK.HTTP;
 using Bellelin.Core;
-using Bellelin.Core.Factories.TaskBased.Request;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.Providers.TaskBased;

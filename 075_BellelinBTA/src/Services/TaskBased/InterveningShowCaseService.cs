@@ -1,3 +1,4 @@
+using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Intervention;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using Bellelin.BTA.Core.Connectivity;
 
 namespace Bellelin.BTA.Services.TaskBased
 {

@@ -1,7 +1,6 @@
 namespace Bellelin.BTA.Services.TaskBased
 {
     using Selberio.Core;
-    using DTOs.Indexed;
     using Bellelin.Core;
     using Bellelin.Core.HTTP1_1;
     using Bellelin.Core.Providers.TaskBased;

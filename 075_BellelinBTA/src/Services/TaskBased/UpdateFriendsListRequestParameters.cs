@@ -1,4 +1,3 @@
-using Bellelin.BTA.Core.Connectivity;
 using Bellelin.BTA.Model;
 
 namespace Bellelin.BTA.Services.TaskBased

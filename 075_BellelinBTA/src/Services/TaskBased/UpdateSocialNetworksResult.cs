@@ -1,4 +1,3 @@
-using Bellelin.BTA.Core.Connectivity.HTTP;
 using Bellelin.Core.HTTP1_1;
 
 namespace Bellelin.BTA.Services.TaskBased
