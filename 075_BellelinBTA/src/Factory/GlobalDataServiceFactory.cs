@@ -46,7 +46,7 @@ namespace Bellelin.BTA.Factory
 			// Innermost layer: the HTTP-backed service bridged to IGlobalDataService. Every later
 			// assignment wraps the current stack, so the last one added is the first to see a
 			// call.
-			IGlobalDataService service = new BridgingGlobalDataService(new GlobalDataService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
+			IGlobalDataService service = new BridgingGlobalDataService(new Bellelin.BTA.Services.TaskBased.GlobalDataService(httpClient, baseUriProvider, Bellelin.BTA.SDK.Factory.BtaRequestFactory));
 
 			// The system-error handlers always sit directly on the HTTP layer, underneath every
 			// optional layer, so they see raw responses before anything else does.

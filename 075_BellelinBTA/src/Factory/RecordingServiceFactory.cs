@@ -13,7 +13,7 @@ using Core = Bellelin.Core;
 namespace Bellelin.BTA.Factory
 {
     using Model;
-    using SDK.Factory;
+    using static SDK.Factory;
 
     public static class RecordingServiceFactory
     {

@@ -1,6 +1,6 @@
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
-using Bellelin.BTA.SDK.Factory;
+using static Bellelin.BTA.SDK.Factory;
 using Bellelin.BTA.SDK.HTTP;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;

@@ -5,6 +5,7 @@ namespace Bellelin.BTA.Model
     using System.Collections.ObjectModel;
     using System.Diagnostics;
     using Bellelin.Core.Specifications.ISO;
+    using Bellelin.Core.Specifications.ISO.ISO3166_1;
     
     /// <summary>
     /// User type as defined in authentication
