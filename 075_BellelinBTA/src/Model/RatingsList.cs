@@ -5,6 +5,7 @@ namespace Bellelin.BTA.Model
   using System.Linq;
   using System.Xml.Linq;
   using Selberio.Core;
+  using IValidatable = Bellelin.Core.Validation.IValidatable;
   using Bellelin.Core.Validation;
 
   /// <summary>

@@ -25,7 +25,7 @@ namespace Bellelin.BTA.Services.TaskBased
             if ((requestParameters as Bellelin.Core.Validation.IValidatable)?.IsValid() == false) { throw new System.ArgumentException("Invalid argument", nameof(requestParameters)); }
 else if ((requestParameters as Selberio.Core.IValidatable)?.Validate() == false) { throw new System.ArgumentException("Invalid argument", nameof(requestParameters)); }
             var httpRequest = await this.RequestFactory
-                .CreateRequest(ServiceDescription.GetConsents_Method, this.BaseUriProvider, "broker/bta/getConsents", requestParameters: requestParameters, requestType: "xml").ConfigureAwait(false);
+                .CreateRequest(ServiceDescription.GetConsents_Method, this.BaseUriProvider, "broker/bta/getConsents", requestParameters: requestParameters, contentSubType: "xml").ConfigureAwait(false);
             // The client is cast to the task-based interface so that the awaitable ExecuteRequest
             // overload is the one called.
             var httpResponse = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this.HttpClient).ExecuteRequest(httpRequest).ConfigureAwait(false);
@@ -42,7 +42,7 @@ else if ((requestParameters as Selberio.Core.IValidatable)?.Validate() == false)
             if ((requestParameters as Bellelin.Core.Validation.IValidatable)?.IsValid() == false) { throw new System.ArgumentException("Invalid argument", nameof(requestParameters)); }
 else if ((requestParameters as Selberio.Core.IValidatable)?.Validate() == false) { throw new System.ArgumentException("Invalid argument", nameof(requestParameters)); }
             var httpRequest = await this.RequestFactory
-                .CreateRequest(ServiceDescription.SetConsent_Method, this.BaseUriProvider, "broker/bta/setConsent", requestParameters: requestParameters, requestType: "xml").ConfigureAwait(false);
+                .CreateRequest(ServiceDescription.SetConsent_Method, this.BaseUriProvider, "broker/bta/setConsent", requestParameters: requestParameters, contentSubType: "xml").ConfigureAwait(false);
             var httpResponse = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this.HttpClient).ExecuteRequest(httpRequest).ConfigureAwait(false);
             return new SetConsentResult(httpResponse);
         }

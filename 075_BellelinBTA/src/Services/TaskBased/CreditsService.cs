@@ -37,7 +37,7 @@ namespace Bellelin.BTA.Services.TaskBased
         protected virtual Task<HttpRequest> BuildGetCreditsHttpRequest(GetCreditsRequestParameters requestParameters)
         {
             var requestUri = BuildGetCreditsResourceUri(requestParameters);
-            return RequestFactory.CreateRequest(ServiceDescription.GetCredits_Method, BaseUriProvider, requestUri, requestParameters: requestParameters, requestType: "xml");
+            return RequestFactory.CreateRequest(ServiceDescription.GetCredits_Method, BaseUriProvider, requestUri, requestParameters: requestParameters, contentSubType: "xml");
         }
 
         /// <summary>

@@ -115,14 +115,14 @@ namespace Bellelin.BTA.Services.TaskBased
         {
             // The handler gets the request first. DecoratedSearchService.DoSearch is passed
             // uninvoked for the helper to call.
-            return Intervention.TryPerformOperationWithIntervention(requestParameters, DoSearchInterventionHandler, DecoratedSearchService.DoSearch, token);
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, DoSearchInterventionHandler, DecoratedSearchService.DoSearch, token);
         }
 
         /// <inheritdoc/>
         protected override Task<SearchResult> Search(SearchRequestParameters requestParameters, CancellationToken? token)
         {
             // The token is forwarded unchanged, including when it is null.
-            return Intervention.TryPerformOperationWithIntervention(requestParameters, SearchInterventionHandler, DecoratedSearchService.Search, token);
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, SearchInterventionHandler, DecoratedSearchService.Search, token);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Bellelin.BTA.Services.TaskBased
             // The endpoint path and method descriptor must match each other. ConfigureAwait(false)
             // keeps continuations off the caller's synchronization context, which avoids deadlocks
             // when callers block on the task.
-            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.GetDrmClientRegistrations_Method, BaseUriProvider, "broker/bta/getDRMClientRegistrations", requestParameters, contentType: "xml", token: token).ConfigureAwait(false);
+            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.GetDrmClientRegistrations_Method, BaseUriProvider, "broker/bta/getDRMClientRegistrations", requestParameters, contentSubType: "xml", cancellationToken: token).ConfigureAwait(false);
             // The cast selects the task-based ExecuteRequest on the HTTP client. The raw response
             // is wrapped unchanged in the typed result, and exceptions from sending propagate to
             // the caller.
@@ -72,7 +72,7 @@ namespace Bellelin.BTA.Services.TaskBased
 
             // The cancellation token is passed both to request creation and to execution, so
             // cancellation can stop either step.
-            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.RegisterDrmClient_Method, BaseUriProvider, "broker/bta/registerDRMClient", requestParameters, contentType: "xml", token: token).ConfigureAwait(false);
+            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.RegisterDrmClient_Method, BaseUriProvider, "broker/bta/registerDRMClient", requestParameters, contentSubType: "xml", cancellationToken: token).ConfigureAwait(false);
             return new RegisterDrmClientResult(await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(request, token).ConfigureAwait(false));
         }
 
@@ -90,7 +90,7 @@ namespace Bellelin.BTA.Services.TaskBased
             if (((requestParameters as Bellelin.Core.Validation.IValidatable)?.IsValid()) == false) throw new ArgumentException("Invalid argument", "requestParameters");
             if (((requestParameters as Selberio.Core.IValidatable)?.Validate()) == false) throw new ArgumentException("Invalid argument", "requestParameters");
 
-            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.UnregisterDrmClient_Method, BaseUriProvider, "broker/bta/unregisterDRMClient", requestParameters, contentType: "xml", token: token).ConfigureAwait(false);
+            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.UnregisterDrmClient_Method, BaseUriProvider, "broker/bta/unregisterDRMClient", requestParameters, contentSubType: "xml", cancellationToken: token).ConfigureAwait(false);
             return new UnregisterDrmClientResult(await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(request, token).ConfigureAwait(false));
         }
 
@@ -107,7 +107,7 @@ namespace Bellelin.BTA.Services.TaskBased
             if (((requestParameters as Bellelin.Core.Validation.IValidatable)?.IsValid()) == false) throw new ArgumentException("Invalid argument", "requestParameters");
             if (((requestParameters as Selberio.Core.IValidatable)?.Validate()) == false) throw new ArgumentException("Invalid argument", "requestParameters");
 
-            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.UpdateDrmClientRegistration_Method, BaseUriProvider, "broker/bta/updateDRMClientRegistration", requestParameters, contentType: "xml", token: token).ConfigureAwait(false);
+            HttpRequest request = await RequestFactory.CreateRequest(ServiceDescription.UpdateDrmClientRegistration_Method, BaseUriProvider, "broker/bta/updateDRMClientRegistration", requestParameters, contentSubType: "xml", cancellationToken: token).ConfigureAwait(false);
             return new UpdateDrmClientRegistrationResult(await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(request, token).ConfigureAwait(false));
         }
 

@@ -58,8 +58,8 @@ namespace Bellelin.BTA.Services.TaskBased
 
 			// Cancellation applies only from this point on, because request creation was given
 			// null. A null token means the request cannot be cancelled.
-			HttpResponse response = await this
-				.HttpClient
+			HttpResponse response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this
+				.HttpClient)
 				.ExecuteRequest(request, cancellationToken)
 				.ConfigureAwait(false);
 
@@ -93,8 +93,8 @@ namespace Bellelin.BTA.Services.TaskBased
 				.ConfigureAwait(false);
 
 			// Cancellation takes effect only during execution.
-			HttpResponse response = await this
-				.HttpClient
+			HttpResponse response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this
+				.HttpClient)
 				.ExecuteRequest(request, cancellationToken)
 				.ConfigureAwait(false);
 
@@ -148,8 +148,8 @@ namespace Bellelin.BTA.Services.TaskBased
 
 			// Cancellation takes effect only during execution, not while the request is being
 			// created.
-			HttpResponse response = await this
-				.HttpClient
+			HttpResponse response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this
+				.HttpClient)
 				.ExecuteRequest(request, cancellationToken)
 				.ConfigureAwait(false);
 
@@ -181,8 +181,8 @@ namespace Bellelin.BTA.Services.TaskBased
 				.ConfigureAwait(false);
 
 			// ConfigureAwait(false) avoids resuming on the caller's context.
-			HttpResponse response = await this
-				.HttpClient
+			HttpResponse response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this
+				.HttpClient)
 				.ExecuteRequest(request, cancellationToken)
 				.ConfigureAwait(false);
 
@@ -215,8 +215,8 @@ namespace Bellelin.BTA.Services.TaskBased
 				.ConfigureAwait(false);
 
 			// Cancellation takes effect only during execution.
-			HttpResponse response = await this
-				.HttpClient
+			HttpResponse response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this
+				.HttpClient)
 				.ExecuteRequest(request, cancellationToken)
 				.ConfigureAwait(false);
 
@@ -245,8 +245,8 @@ namespace Bellelin.BTA.Services.TaskBased
 				.CreateRequest(ServiceDescription.GetRecordingQuota_Method, this.BaseUriProvider, "broker/bta/getRecordingQuota", requestParameters, "xml", cancellationToken)
 				.ConfigureAwait(false);
 
-			HttpResponse response = await this
-				.HttpClient
+			HttpResponse response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)this
+				.HttpClient)
 				.ExecuteRequest(request, cancellationToken)
 				.ConfigureAwait(false);
 

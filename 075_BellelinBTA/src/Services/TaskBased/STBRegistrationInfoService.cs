@@ -8,6 +8,7 @@ namespace Bellelin.BTA.Services.TaskBased
     using Bellelin.Core.HTTP1_1;
     using Bellelin.Core.HTTP1_1.TaskBased;
     using Selberio.Core;
+    using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
 
     /// <summary>
     /// The request builders, parsers and paths below still exist and can be overridden, but neither
@@ -16,7 +17,7 @@ namespace Bellelin.BTA.Services.TaskBased
     internal class STBRegistrationInfoService
     : BTABaseService
     {
-        internal STBRegistrationInfoService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, BTA.TaskBased.IRequestFactory requestFactory)
+        internal STBRegistrationInfoService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, IRequestFactory requestFactory)
             : base(httpClient, baseUriProvider, requestFactory)
         {}
 

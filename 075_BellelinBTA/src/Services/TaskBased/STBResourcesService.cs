@@ -15,7 +15,7 @@ namespace Bellelin.BTA.Services.TaskBased
     internal class STBResourcesService
     : BTABaseService
     {
-        internal STBResourcesService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, BTA.TaskBased.IRequestFactory requestFactory)
+        internal STBResourcesService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, IRequestFactory requestFactory)
             : base(httpClient, baseUriProvider, requestFactory)
         {}
 

@@ -10,7 +10,7 @@ namespace Bellelin.BTA.Services.TaskBased
     internal class SeriesRecordingService
     : BTABaseService
     {
-        internal SeriesRecordingService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, BTA.TaskBased.IRequestFactory requestFactory)
+        internal SeriesRecordingService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, IRequestFactory requestFactory)
             : base(httpClient, baseUriProvider, requestFactory)
         {}
 

@@ -19,7 +19,7 @@ namespace Bellelin.BTA.Services.TaskBased
         /// <summary>
         /// Still takes the shared dependencies, although no method here ever uses them.
         /// </summary>
-        internal SocialService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, BTA.TaskBased.IRequestFactory requestFactory)
+        internal SocialService(HttpClient httpClient, IValueProvider<Uri> baseUriProvider, IRequestFactory requestFactory)
             : base(httpClient, baseUriProvider, requestFactory)
         {}
 
