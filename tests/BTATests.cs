@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using Bellelin.BTA.Model;
+using Bellelin.BTA.Services;
+using Bellelin.Core.HTTP1_1;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The BTA client library reads the broker's XML replies: a channel list reply is parsed into
+    /// the channel model, and a reply carrying an ERROR element is what the services report as an
+    /// error (IsError with the parsed code and description) instead of a parsed response.
+    /// </summary>
+    public class BTATests
+    {
+        private static HttpResponse XmlReply(string xml) => new HttpResponse
+        {
+            StatusCode = StatusCodes.OK,
+            Headers = new List<HttpHeader> { new ContentTypeHeader("text/xml; charset=utf-8") },
+            Payload = Encoding.UTF8.GetBytes(xml),
+        };
+
+        [Fact]
+        public void ChannelListReplyIsParsedIntoChannels()
+        {
+            var reply = XDocument.Parse(
+                "<BTAResponse><Channels>" +
+                "<Channel><ChannelId>101</ChannelId><DisplayChannelName>Een</DisplayChannelName><EnableNPVR>true</EnableNPVR></Channel>" +
+                "<Channel><ChannelId>102</ChannelId><DisplayChannelName>Canvas</DisplayChannelName><EnableNPVR>false</EnableNPVR></Channel>" +
+                "</Channels></BTAResponse>");
+
+            var response = new BTAResponseGetChannels_v410();
+            response.Parse(reply);
+
+            Assert.Equal(new[] { 101, 102 }, response.Channels.Select(c => c.ChannelId));
+            Assert.Equal(new[] { "Een", "Canvas" }, response.Channels.Select(c => c.DisplayChannelName));
+            Assert.Equal(new bool?[] { true, false }, response.Channels.Select(c => c.IsNPVREnabled));
+            // No GeoLocate element in the reply: nothing is read for it.
+            Assert.Null(response.GeoLocate);
+        }
+
+        [Fact]
+        public void ErrorReplyIsReportedAsErrorWithItsCode()
+        {
+            var httpResponse = XmlReply(
+                "<BTAResponse><ERROR><ErrorCode>0xbe100004</ErrorCode>" +
+                "<ErrorDescription>Mandatory parameter missing</ErrorDescription></ERROR></BTAResponse>");
+
+            var result = new GetServerListResult(httpResponse);
+
+            Assert.True(result.Response.IsError);
+            Assert.Equal(Error.ErrorCodeMandatoryParameterMissing, result.Response.Error.Code);
+            Assert.Equal("Mandatory parameter missing", result.Response.Error.Description);
+            // An error reply is not parsed as a server list.
+            Assert.Null(result.Response.BTAResponse);
+        }
+
+        [Fact]
+        public void ServerListReplyWithoutErrorIsParsed()
+        {
+            var httpResponse = XmlReply(
+                "<BTAResponse><ServerList><Server><Type>VES</Type><Name>VCAS</Name><Address>vcas.example:8080</Address></Server></ServerList></BTAResponse>");
+
+            var result = new GetServerListResult(httpResponse);
+
+            Assert.False(result.Response.IsError);
+            Assert.Null(result.Response.Error);
+            var server = Assert.Single(result.Response.BTAResponse.ServerList);
+            Assert.Equal(("VES", "VCAS", "vcas.example:8080"), (server.Type, server.Name, server.Address));
+        }
+    }
+}
