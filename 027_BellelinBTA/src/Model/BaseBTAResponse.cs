@@ -93,7 +93,7 @@ namespace Bellelin.BTA.Model
             // GeoLocate is replaced on every call, so parsing a second document overwrites the
             // first result instead of merging.
             GeoLocate = _GeoLocateParser.Parse(
-                element: document.Root,
+                input: document.Root,
                 filter: PropertyGeoLocate);
         }
     }

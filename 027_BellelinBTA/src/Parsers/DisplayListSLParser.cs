@@ -57,7 +57,7 @@ namespace Bellelin.BTA.Parsers
                                 returnT_DisplayListSL.TotalDisplayItems = int.Parse(att.Value);
                                 break;
                             case "count":
-                                returnT_DisplayListSL.Count = int.Parse(att.Value);
+                                returnT_DisplayListSL.CountByServer = int.Parse(att.Value);
                                 break;
                             default:
                                 break;
