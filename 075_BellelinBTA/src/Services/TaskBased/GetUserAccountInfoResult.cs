@@ -1,6 +1,6 @@
 using Bellelin.Core.HTTP1_1;
 
-namespace Bellelin.BTA.Services.TaskBased
+namespace Bellelin.BTA.Services
 {
     public class GetUserAccountInfoResult : RequestResult<BTAHttpResponseGetUserAccountInfo>
     {

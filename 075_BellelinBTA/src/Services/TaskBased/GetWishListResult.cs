@@ -1,6 +1,6 @@
 using Bellelin.Core.HTTP1_1;
 
-namespace Bellelin.BTA.Services.TaskBased
+namespace Bellelin.BTA.Services
 {
     /// <summary>
     /// Result wrapper for the get-wish-list call, pairing the raw response with its typed parser.

@@ -1,6 +1,6 @@
 using Bellelin.BTA.Model;
 
-namespace Bellelin.BTA.Services.TaskBased
+namespace Bellelin.BTA.Services
 {
     public class SuggestionsRequestParameters : NetworkTypeAwareBTARequestParameters
     {

@@ -1,6 +1,7 @@
 namespace Bellelin.BTA.Services.TaskBased
 {
     using Selberio.Core;
+    using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
     using Bellelin.Core;
     using Bellelin.Core.HTTP1_1;
     using Bellelin.Core.Providers.TaskBased;
@@ -34,7 +35,7 @@ namespace Bellelin.BTA.Services.TaskBased
             // from the provider here, per call, rather than at construction.
             HttpRequest Request = await BuildSuggestionsHttpRequest(requestParameters).ConfigureAwait(false);
 
-            HttpResponse Response = await HttpClient.ExecuteRequest(Request).ConfigureAwait(false);
+            HttpResponse Response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(Request).ConfigureAwait(false);
 
             return ParseSuggestionsResponse(Response);
         }

@@ -30,7 +30,7 @@ namespace Bellelin.BTA.Services.TaskBased
 
             var request = await RequestFactory.CreateRequest(ServiceDescription.GetTMInfo_Method, BaseUriProvider, "broker/bta/getTMInfo", requestParameters, "xml", cancellationToken).ConfigureAwait(false);
 
-            var response = await HttpClient.ExecuteRequest(request).ConfigureAwait(false);
+            var response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(request).ConfigureAwait(false);
 
             return new GetTMInfoResult(response);
         }

@@ -29,7 +29,7 @@ namespace Bellelin.BTA.Services.TaskBased
 
             var Request = await RequestFactory.CreateRequest(ServiceDescription.GetToken_Method, BaseUriProvider, "broker/bta/getToken", requestParameters, "xml").ConfigureAwait(false);
 
-            var Response = await HttpClient.ExecuteRequest(Request).ConfigureAwait(false);
+            var Response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(Request).ConfigureAwait(false);
 
             // The result is built from the raw response; any parsing of the XML happens in
             // GetTokenResult.

@@ -34,7 +34,7 @@ namespace Bellelin.BTA.Services.TaskBased
             // the caller cannot cancel this call.
             var request = await RequestFactory.CreateRequest(ServiceDescription.GetUserAccountInfo_Method, BaseUriProvider, "broker/bta/getUserAccountInfo", requestParameters, "xml").ConfigureAwait(false);
 
-            var response = await HttpClient.ExecuteRequest(request).ConfigureAwait(false);
+            var response = await ((Bellelin.Core.HTTP1_1.TaskBased.IHttpClient)HttpClient).ExecuteRequest(request).ConfigureAwait(false);
 
             return new GetUserAccountInfoResult(response);
         }
