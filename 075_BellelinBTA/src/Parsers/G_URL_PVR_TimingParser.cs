@@ -30,13 +30,13 @@ namespace Bellelin.BTA.Parsers
 						case "userRecordingStartDeltaMs":
 							// int.Parse accepts negative offsets such as "-5000" but throws on
 							// empty or non-numeric text, or on values beyond the int range.
-							p.userRecordingStartDeltaMs = int.Parse(el.Value);
+							p.UserRecordingStartDeltaMs = int.Parse(el.Value);
 							break;
 						case "userRecordingStopDeltaMs":
-							p.userRecordingStopDeltaMs = int.Parse(el.Value);
+							p.UserRecordingStopDeltaMs = int.Parse(el.Value);
 							break;
 						case "assetStartDeltaMs":
-							p.assetStartDeltaMs = int.Parse(el.Value);
+							p.AssetStartDeltaMs = int.Parse(el.Value);
 							break;
 						default:
 							break;

@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Parsers
                                 throw new NotSupportedException("Xml is not formatted according to xsd. Every ProgramData element should be followed by a ScheduleData element.");
                             // Program and schedule data are added as one pair, so pairs keep
                             // document order.
-                            returnValue.Add(new ProgramDataScheduleData() {
+                            returnValue.Add(new T_ProgramSchedulev2.ProgramDataScheduleData() {
                                 ProgramData = _PipedScheduleDetailLeveledProgramParser.Parse(xElement),
                                 ScheduleData = _PipedScheduleDetailLeveledScheduleParser.Parse(scheduleData)
                             });

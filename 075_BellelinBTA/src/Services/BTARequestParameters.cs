@@ -90,7 +90,7 @@ namespace Bellelin.BTA.Services
 
         // Get parameters
         public List<string> Uids { get; set; }
-        public T_ID AccountId { get; set; }
+        public Model.T_ID AccountId { get; set; }
         public AuthParameters AuthParameters { get; set; }
         public int? HowMany { get; set; }
         public int? Limit { get; set; }

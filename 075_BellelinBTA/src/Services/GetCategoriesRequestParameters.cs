@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Services
         /// Adds fc_Selection. When Selection is null, a null value is passed to
         /// AddValueToQueryString.
         /// </summary>
-        protected virtual string AddSelectionToQueryString(string queryString) => queryString.AddValueToQueryString(PropertySelection, Selection?.Value);
+        protected virtual string AddSelectionToQueryString(string queryString) => queryString.AddValueToQueryString(PropertySelection, Selection?.Name);
 
         #endregion
 

@@ -1,7 +1,7 @@
 using Bellelin.BTA.Model;
 using Bellelin.Core.HTTP1_1;
 
-namespace Bellelin.BTA.Services.TaskBased
+namespace Bellelin.BTA.Services
 {
     /// <summary>
     /// Typed response whose body the base class reads as BTAResponseSuggestions.
