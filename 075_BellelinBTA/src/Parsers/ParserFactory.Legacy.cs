@@ -14,7 +14,7 @@ namespace Bellelin.BTA.Parsers
         public static AiringDeltaParser AiringDeltaParser { get { return _LazyAiringDeltaParser.Value; } }
         private static readonly Lazy<AiringDeltaParser> _LazyAiringDeltaParser = CreateLazy<AiringDeltaParser>(() => new AiringDeltaParser(G_AiringDeltaParser));
 
-        public static BatchLimitsListParser BTABatchLimitsListParser { get { return _LazyBTABatchLimitsListParser.Value; } }
+        public static IParser<XElement, T_BTABatchLimitsList> BTABatchLimitsListParser { get { return _LazyBTABatchLimitsListParser.Value; } }
         private static readonly Lazy<BatchLimitsListParser> _LazyBTABatchLimitsListParser = CreateLazy<BatchLimitsListParser>();
 
         public static ChannelAccessUrlsParser ChannelAccessUrlsParser { get { return _LazyChannelAccessUrlsParser.Value; } }
@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Parsers
         public static ContentDisplayParser ContentDisplayParser { get { return _LazyContentDisplayParser.Value; } }
         private static readonly Lazy<ContentDisplayParser> _LazyContentDisplayParser = CreateLazy<ContentDisplayParser>(() => new ContentDisplayParser(WebAccessPackageParser, WebAccessRentalItemsParser, ChannelRefParser));
 
-        public static DateParser DateParser { get { return _LazyDateParser.Value; } }
+        public static IParser<string, DateTime> DateParser { get { return _LazyDateParser.Value; } }
 
         public static DeltaEPGParser DeltaEPGParser { get { return _LazyDeltaEPGParser.Value; } }
         private static readonly Lazy<DeltaEPGParser> _LazyDeltaEPGParser = CreateLazy<DeltaEPGParser>();
@@ -34,7 +34,7 @@ namespace Bellelin.BTA.Parsers
         public static DeviceReferenceParser DeviceReferenceParser { get { return _LazyDeviceReferenceParser.Value; } }
         private static readonly Lazy<DeviceReferenceParser> _LazyDeviceReferenceParser = CreateLazy<DeviceReferenceParser>();
 
-        public static EPGMetaParser EPGMetaParser { get { return _LazyEPGMetaParser.Value; } }
+        public static IParser<XElement, T_EPGMeta> EPGMetaParser { get { return _LazyEPGMetaParser.Value; } }
         private static readonly Lazy<EPGMetaParser> _LazyEPGMetaParser = CreateLazy<EPGMetaParser>(() => new EPGMetaParser(PipedScheduleProgram_DetailLeveledParser, PipedScheduleSchedule_DetailLeveledParser));
 
         public static G_AiringDeltaParser G_AiringDeltaParser { get { return _LazyG_AiringDeltaParser.Value; } }
@@ -126,10 +126,10 @@ namespace Bellelin.BTA.Parsers
 
         public static IParser<XElement, T_PIPEDSCHEDULE_DetailLeveled> PIPEDSCHEDULE_DetailLeveledParser { get { return PipedScheduleProgram_DetailLeveledParser; } }
 
-        public static ProgramParser ProgramLevel1Parser { get { return _LazyProgramLevel1Parser.Value; } }
+        public static IParser<XElement, T_Program> ProgramLevel1Parser { get { return _LazyProgramLevel1Parser.Value; } }
         private static readonly Lazy<ProgramParser> _LazyProgramLevel1Parser = CreateLazy<ProgramParser>(() => new ProgramParser(AiringsParser, Level1StringProgramParser));
 
-        public static ProgramListParser ProgramListLevel1Parser { get { return _LazyProgramListLevel1Parser.Value; } }
+        public static IParser<XElement, T_ProgramList> ProgramListLevel1Parser { get { return _LazyProgramListLevel1Parser.Value; } }
         private static readonly Lazy<ProgramListParser> _LazyProgramListLevel1Parser = CreateLazy<ProgramListParser>(() => new ProgramListParser(ProgramLevel1Parser));
 
         public static VODCategoryTypeParser VODCategoryTypeParser { get { return _LazyVODCategoryTypeParser.Value; } }
