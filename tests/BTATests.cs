@@ -19,7 +19,7 @@ namespace Tests
         private static HttpResponse XmlReply(string xml) => new HttpResponse
         {
             StatusCode = StatusCodes.OK,
-            Headers = new List<HttpHeader> { new ContentTypeHeader("text/xml; charset=utf-8") },
+            Headers = new List<HttpHeader> { new ContentTypeHeader("text/xml") },
             Payload = Encoding.UTF8.GetBytes(xml),
         };
 
