@@ -43,28 +43,28 @@ namespace Bellelin.BTA.Services.TaskBased
             // This operation has no token, so InterventionAdapterProvider.Adapt converts the
             // single-argument method into the form the helper expects. No token is passed to the
             // helper.
-            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, AddSeriesRecordingHandler, InterventionAdapterProvider.Adapt<AddSeriesRecordingRequestParameters, AddSeriesRecordingResult>(DecoratedSeriesRecordingService.AddSeriesRecording));
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, AddSeriesRecordingHandler, InterventionAdapterProvider.Adapt<AddSeriesRecordingRequestParameters, AddSeriesRecordingResult>(DecoratedSeriesRecordingService.AddSeriesRecording), null);
         }
 
         protected override Task<DeleteSeriesRecordingResult> DeleteSeriesRecording(DeleteSeriesRecordingRequestParameters requestParameters)
         {
             // Delete, duplicate, list and update use the same adapt-then-intervene pattern as add.
-            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, DeleteSeriesRecordingHandler, InterventionAdapterProvider.Adapt<DeleteSeriesRecordingRequestParameters, DeleteSeriesRecordingResult>(DecoratedSeriesRecordingService.DeleteSeriesRecording));
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, DeleteSeriesRecordingHandler, InterventionAdapterProvider.Adapt<DeleteSeriesRecordingRequestParameters, DeleteSeriesRecordingResult>(DecoratedSeriesRecordingService.DeleteSeriesRecording), null);
         }
 
         protected override Task<DuplicateSeriesRecordingResult> DuplicateSeriesRecording(DuplicateSeriesRecordingRequestParameters requestParameters)
         {
-            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, DuplicateSeriesRecordingHandler, InterventionAdapterProvider.Adapt<DuplicateSeriesRecordingRequestParameters, DuplicateSeriesRecordingResult>(DecoratedSeriesRecordingService.DuplicateSeriesRecording));
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, DuplicateSeriesRecordingHandler, InterventionAdapterProvider.Adapt<DuplicateSeriesRecordingRequestParameters, DuplicateSeriesRecordingResult>(DecoratedSeriesRecordingService.DuplicateSeriesRecording), null);
         }
 
         protected override Task<GetSeriesRecordingListResult> GetSeriesRecordingList(GetSeriesRecordingListRequestParameters requestParameters)
         {
-            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, GetSeriesRecordingListHandler, InterventionAdapterProvider.Adapt<GetSeriesRecordingListRequestParameters, GetSeriesRecordingListResult>(DecoratedSeriesRecordingService.GetSeriesRecordingList));
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, GetSeriesRecordingListHandler, InterventionAdapterProvider.Adapt<GetSeriesRecordingListRequestParameters, GetSeriesRecordingListResult>(DecoratedSeriesRecordingService.GetSeriesRecordingList), null);
         }
 
         protected override Task<UpdateSeriesRecordingResult> UpdateSeriesRecording(UpdateSeriesRecordingRequestParameters requestParameters)
         {
-            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, UpdateSeriesRecordingHandler, InterventionAdapterProvider.Adapt<UpdateSeriesRecordingRequestParameters, UpdateSeriesRecordingResult>(DecoratedSeriesRecordingService.UpdateSeriesRecording));
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, UpdateSeriesRecordingHandler, InterventionAdapterProvider.Adapt<UpdateSeriesRecordingRequestParameters, UpdateSeriesRecordingResult>(DecoratedSeriesRecordingService.UpdateSeriesRecording), null);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Bellelin.BTA.Services.TaskBased
         {
             // GetShowCase takes no token, so InterventionAdapterProvider.Adapt wraps it for the
             // helper and no token is passed on.
-            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, GetShowCaseHandler, InterventionAdapterProvider.Adapt<GetShowCaseRequestParameters, GetShowCaseResult>(DecoratedObject.GetShowCase));
+            return Bellelin.BTA.Bridge.Services.Intervention.TryPerformOperationWithIntervention(requestParameters, GetShowCaseHandler, InterventionAdapterProvider.Adapt<GetShowCaseRequestParameters, GetShowCaseResult>(DecoratedObject.GetShowCase), null);
         }
     }
 }
