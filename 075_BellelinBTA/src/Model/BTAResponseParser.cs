@@ -255,7 +255,7 @@ namespace Bellelin.BTA.Model
         
         public virtual T_PIPEDSCHEDULE_DetailLeveled ParsePIPEDSCHEDULE_DetailLeveled(XElement element, bool isProgramInfo)
         {
-            return ParserFactory.PIPEDSCHEDULE_DetailLeveledParser.Parse(element, isProgramInfo);
+            return (isProgramInfo ? ParserFactory.PipedScheduleProgram_DetailLeveledParser : ParserFactory.PipedScheduleSchedule_DetailLeveledParser).Parse(element);
         }
 
         [Obsolete("2018/09/29: ")]
@@ -391,14 +391,14 @@ namespace Bellelin.BTA.Model
         
         public virtual T_TOP_MediaDistributionProfilesList ParseMediaDistributionProfiles(XElement element)
         {
-            return ParserFactory.MediaDistributionProfilesListParser.Parse(element);
+            return ParserFactory.TopMediaDistributionProfilesListParser.Parse(element);
         }
 
         [Obsolete("2018/09/29: ")]
         
         public virtual T_TOP_MediaDistributionProfile ParseMediaDistributionProfile(XElement element)
         {
-            return ParserFactory.MediaDistributionProfileParser.Parse(element);
+            return ParserFactory.TopMediaDistributionProfileParser.Parse(element);
         }
 
         [Obsolete("2018/09/29: ")]
@@ -575,7 +575,7 @@ namespace Bellelin.BTA.Model
         
         public virtual T_DeviceResources ParseDeviceResources(XElement element, string elementName)
         {
-            return ParserFactory.DeviceResourcesParser.Parse(element, elementName);
+            return ParserFactory.DeviceResourcesParser.Parse(element?.Element(elementName));
         }
 
         [Obsolete("2018/09/29: ")]
@@ -745,7 +745,7 @@ namespace Bellelin.BTA.Model
             // A new generic parser is created on each call, because one parser instance per T
             // cannot come from a single factory property. The new() constraint lets the parser
             // create T.
-            return new SocialFromParser<T>().Parse(element);
+            return ((IParser<XElement, T>)new SocialFromParser<T>()).Parse(element);
         }
 
         [Obsolete("2018/09/29: ")]
