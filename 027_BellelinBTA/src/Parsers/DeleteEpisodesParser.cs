@@ -18,7 +18,7 @@ namespace Bellelin.BTA.Parsers
                 // Each identifier is parsed eagerly as an int; one non-numeric entry throws and
                 // the whole parse fails.
                 deleteEpisodes.AddRange(from e in element.Elements("RecordID")
-                                        select new int?(int.Parse(e.Value)));
+                                        select new T_ID(e.Value));
                 // Neither loop below reads anything; only the AddRange above fills the result.
                 foreach (XElement e in element.Elements())
                 {

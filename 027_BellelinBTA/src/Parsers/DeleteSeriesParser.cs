@@ -28,8 +28,7 @@ namespace Bellelin.BTA.Parsers
                 deleteSeries = new DeleteSeries();
                 // Each "Episodes" child becomes its own entry, so a series can have several
                 // episode groups in document order.
-                deleteSeries.AddRange(from e in element.Elements("Episodes")
-                                      select _DeleteEpisodesParser.Parse(e));
+                deleteSeries.Episodes = _DeleteEpisodesParser.Parse(element.Element("Episodes"));
                 foreach (XElement e in element.Elements())
                 {
                     switch (e.Name.ToString())
@@ -43,10 +42,10 @@ namespace Bellelin.BTA.Parsers
                         // The "id" attribute fills SystemSeriesId and "userSeriesId" fills
                         // UserSeriesId; both must be whole numbers, or int.Parse throws.
                         case "id":
-                            deleteSeries.SystemSeriesId = int.Parse(current.Value);
+                            deleteSeries.SystemSeriesId = new T_SystemSeriesID(current.Value);
                             break;
                         case "userSeriesId":
-                            deleteSeries.UserSeriesId = int.Parse(current.Value);
+                            deleteSeries.UserSeriesId = new T_UserSeriesID(current.Value);
                             break;
                     }
                 }
