@@ -6,6 +6,7 @@ namespace Bellelin.BTA.Model
     using System.Diagnostics;
     using Bellelin.Core.Specifications.ISO;
     using Bellelin.Core.Specifications.ISO.ISO3166_1;
+    using ISO3166_1 = Bellelin.Core.Specifications.ISO.ISO3166_1;
     
     /// <summary>
     /// User type as defined in authentication

@@ -124,5 +124,13 @@ namespace Bellelin.BTA.Model
       return this.Any() && this.All(a => 
         a.IsValid());
     }  // IsValid()
+
+    /// <summary>
+    /// Reading the list back is not supported, as for its items (T_RatingInformation.Deserialize).
+    /// </summary>
+    public void Deserialize(XElement serialized)
+    {
+      throw new NotImplementedException();
+    }
   }  // class RatingsList
 }  // namespace

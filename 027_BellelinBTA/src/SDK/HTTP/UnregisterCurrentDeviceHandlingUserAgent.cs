@@ -76,7 +76,7 @@ namespace Bellelin.BTA.SDK.HTTP
         private bool HasRequestSucceeded(HttpResponse response)
         {
             // A 2xx status is not enough; the body must also carry no error.
-            if (response.StatusCode.GetClass() != StatusCodeClass.Success)
+            if (response.StatusCode.GetClass() != StatusCodeClass.Successful)
             {
                 return false;
             }

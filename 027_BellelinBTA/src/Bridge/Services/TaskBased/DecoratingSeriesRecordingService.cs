@@ -1,3 +1,4 @@
+using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;
 using Bellelin.Core;
 using System;

@@ -50,7 +50,7 @@ namespace Bellelin.BTA.Services
         /// </summary>
         protected virtual string AddSubscriberAccountNumberToQueryString(string queryString)
         {
-            return this.AddValueToQueryString(queryString, PropertySubscriberAccountNum, SubscriberAccountNumber);
+            return queryString.AddValueToQueryString(PropertySubscriberAccountNum, SubscriberAccountNumber);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;
+using GlobalDataService = Bellelin.BTA.Services.TaskBased.GlobalDataService;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

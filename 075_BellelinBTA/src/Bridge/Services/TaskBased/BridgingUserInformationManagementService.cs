@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Services.TaskBased;
+using UserInformationManagementService = Bellelin.BTA.Services.TaskBased.UserInformationManagementService;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {

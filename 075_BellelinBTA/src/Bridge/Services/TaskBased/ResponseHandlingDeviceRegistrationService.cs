@@ -38,7 +38,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
             => HandlerInjector.StartAndInjectHandler<UpdateDeviceResult,UpdateDeviceRequestParameters,BTAHttpResponseUpdateDevice>(DecoratedObject.UpdateDevice, requestParameters, token);
 
         Task<GetDeviceListResult> IDeviceRegistrationService.GetDeviceList(GetDeviceListRequestParameters requestParameters, CancellationToken? token)
-            => HandlerInjector.StartAndInjectHandler<GetDeviceListResult,GetDeviceListRequestParameters,BTAHttpResponseGetDeviceList>(DecoratedObject.GetDeviceList, requestParameters, token);
+            => HandlerInjector.StartAndInjectHandler<GetDeviceListResult,GetDeviceListRequestParameters,BTAHttpResponseGetDeviceList_v51>(DecoratedObject.GetDeviceList, requestParameters, token);
 
         /// <summary>
         /// Explicit implementation returns the same instance as the public property.

@@ -32,11 +32,11 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// The result types are fully qualified to pick the task-based versions; the imported
 		/// namespaces make these names ambiguous otherwise.
 		/// </summary>
-		Task<Bellelin.BTA.Services.TaskBased.GetCategoriesResult> IGlobalDataService.GetCategories(Bellelin.BTA.Services.GetCategoriesRequestParameters requestParameters, CancellationToken? token)
+		Task<Bellelin.BTA.Services.GetCategoriesResult> IGlobalDataService.GetCategories(Bellelin.BTA.Services.GetCategoriesRequestParameters requestParameters, CancellationToken? token)
 		{
 			// Each of the five members follows the same pattern: the wrapped method group, the
 			// request and the token go to the handler injector, which starts the call.
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetCategoriesResult, Bellelin.BTA.Services.GetCategoriesRequestParameters, BTAHttpResponseGetCategories>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.GetCategoriesResult, Bellelin.BTA.Services.GetCategoriesRequestParameters, BTAHttpResponseGetCategories>(
 				DecoratedObject.GetCategories,
 				requestParameters,
 				token);
@@ -50,9 +50,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 				token);
 		}
 
-		Task<Bellelin.BTA.Services.TaskBased.GetDetailsResult> IGlobalDataService.GetDetails(Bellelin.BTA.Services.GetDetailsRequestParameters requestParameters, CancellationToken? token)
+		Task<Bellelin.BTA.Services.GetDetailsResult> IGlobalDataService.GetDetails(Bellelin.BTA.Services.GetDetailsRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetDetailsResult, Bellelin.BTA.Services.GetDetailsRequestParameters, BTAHttpResponseGetDetails>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.GetDetailsResult, Bellelin.BTA.Services.GetDetailsRequestParameters, BTAHttpResponseGetDetails>(
 				DecoratedObject.GetDetails,
 				requestParameters,
 				token);

@@ -26,9 +26,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// This service takes no cancellation token, so the two-argument form of
 		/// StartAndInjectHandler is used.
 		/// </summary>
-		Task<Bellelin.BTA.Services.TaskBased.GetNte2HubResult> INte2HubService.GetNte2Hub(Bellelin.BTA.Services.GetNte2HubRequestParameters requestParameters, System.Threading.CancellationToken? cancellationToken)
+		Task<Bellelin.BTA.Services.GetNte2HubResult> INte2HubService.GetNte2Hub(Bellelin.BTA.Services.GetNte2HubRequestParameters requestParameters, System.Threading.CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetNte2HubResult, Bellelin.BTA.Services.GetNte2HubRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetNte2Hub>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.GetNte2HubResult, Bellelin.BTA.Services.GetNte2HubRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetNte2Hub>(
 				DecoratedObject.GetNte2Hub,
 				requestParameters, cancellationToken);
 		}

@@ -25,9 +25,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// This is a public member rather than an explicit one, so it can be called on the class
 		/// type too; no cancellation token is passed on.
 		/// </summary>
-		public Task<Bellelin.BTA.Services.TaskBased.GetNte2SwimlaneResult> GetNte2Swimlane(Bellelin.BTA.Services.GetNte2SwimlaneRequestParameters requestParameters, System.Threading.CancellationToken? cancellationToken)
+		public Task<Bellelin.BTA.Services.GetNte2SwimlaneResult> GetNte2Swimlane(Bellelin.BTA.Services.GetNte2SwimlaneRequestParameters requestParameters, System.Threading.CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetNte2SwimlaneResult, Bellelin.BTA.Services.GetNte2SwimlaneRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetNte2Swimlane>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.GetNte2SwimlaneResult, Bellelin.BTA.Services.GetNte2SwimlaneRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetNte2Swimlane>(
 				DecoratedObject.GetNte2Swimlane,
 				requestParameters, cancellationToken);
 		}

@@ -29,11 +29,11 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// The handler wraps base.AddRecording, not the wrapped service directly, so the base
 		/// class's own forwarding still runs inside the handled call.
 		/// </summary>
-		override protected Task<Bellelin.BTA.Services.TaskBased.AddRecordingResult> AddRecording(Bellelin.BTA.Services.AddRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.AddRecordingResult> AddRecording(Bellelin.BTA.Services.AddRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
 			// The method group base.AddRecording binds to the base implementation, so the delegate
 			// does not call back into this override.
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.AddRecordingResult, Bellelin.BTA.Services.AddRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseAddRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.AddRecordingResult, Bellelin.BTA.Services.AddRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseAddRecording>(
 				base.AddRecording,
 				requestParameters,
 				cancellationToken);
@@ -43,48 +43,48 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// Every override below follows the same pattern; a new recording operation needs its own
 		/// override here, or it reaches the base class without passing through the handler.
 		/// </summary>
-		override protected Task<Bellelin.BTA.Services.TaskBased.DeleteRecordingsResult> DeleteRecordings(Bellelin.BTA.Services.DeleteRecordingsRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.DeleteRecordingsResult> DeleteRecordings(Bellelin.BTA.Services.DeleteRecordingsRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DeleteRecordingsResult, Bellelin.BTA.Services.DeleteRecordingsRequestParameters, Bellelin.BTA.Services.BTAHttpResponseDeleteRecordings>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.DeleteRecordingsResult, Bellelin.BTA.Services.DeleteRecordingsRequestParameters, Bellelin.BTA.Services.BTAHttpResponseDeleteRecordings>(
 				base.DeleteRecordings,
 				requestParameters,
 				cancellationToken);
 		}
 
-		override protected Task<Bellelin.BTA.Services.TaskBased.DuplicateRecordingResult> DuplicateRecording(Bellelin.BTA.Services.DuplicateRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.DuplicateRecordingResult> DuplicateRecording(Bellelin.BTA.Services.DuplicateRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DuplicateRecordingResult, Bellelin.BTA.Services.DuplicateRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseDuplicateRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.DuplicateRecordingResult, Bellelin.BTA.Services.DuplicateRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseDuplicateRecording>(
 				base.DuplicateRecording,
 				requestParameters,
 				cancellationToken);
 		}
 
-		override protected Task<Bellelin.BTA.Services.TaskBased.GetRecordingListResult> GetRecordingList(Bellelin.BTA.Services.GetRecordingListRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.GetRecordingListResult> GetRecordingList(Bellelin.BTA.Services.GetRecordingListRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetRecordingListResult, Bellelin.BTA.Services.GetRecordingListRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetRecordingList>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.GetRecordingListResult, Bellelin.BTA.Services.GetRecordingListRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetRecordingList>(
 				base.GetRecordingList,
 				requestParameters,
 				cancellationToken);
 		}
 
-		override protected Task<Bellelin.BTA.Services.TaskBased.StopRecordingResult> StopRecording(Bellelin.BTA.Services.StopRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.StopRecordingResult> StopRecording(Bellelin.BTA.Services.StopRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.StopRecordingResult, Bellelin.BTA.Services.StopRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseStopRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.StopRecordingResult, Bellelin.BTA.Services.StopRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseStopRecording>(
 				base.StopRecording,
 				requestParameters,
 				cancellationToken);
 		}
 
-		override protected Task<Bellelin.BTA.Services.TaskBased.UpdateRecordingResult> UpdateRecording(Bellelin.BTA.Services.UpdateRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.UpdateRecordingResult> UpdateRecording(Bellelin.BTA.Services.UpdateRecordingRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.UpdateRecordingResult, Bellelin.BTA.Services.UpdateRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseUpdateRecording>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.UpdateRecordingResult, Bellelin.BTA.Services.UpdateRecordingRequestParameters, Bellelin.BTA.Services.BTAHttpResponseUpdateRecording>(
 				base.UpdateRecording,
 				requestParameters,
 				cancellationToken);
 		}
-		override protected Task<Bellelin.BTA.Services.TaskBased.GetRecordingQuotaResult> GetRecordingQuota(Bellelin.BTA.Services.GetRecordingQuotaRequestParameters requestParameters, CancellationToken? cancellationToken)
+		override protected Task<Bellelin.BTA.Services.GetRecordingQuotaResult> GetRecordingQuota(Bellelin.BTA.Services.GetRecordingQuotaRequestParameters requestParameters, CancellationToken? cancellationToken)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.GetRecordingQuotaResult, Bellelin.BTA.Services.GetRecordingQuotaRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetRecordingQuota>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.GetRecordingQuotaResult, Bellelin.BTA.Services.GetRecordingQuotaRequestParameters, Bellelin.BTA.Services.BTAHttpResponseGetRecordingQuota>(
 				base.GetRecordingQuota,
 				requestParameters,
 				cancellationToken);

@@ -30,9 +30,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// deprecated call stays flagged like the interface member.
 		/// </summary>
 		[Obsolete("2018/11/13: Deprecated in BTA 5.2.4 - DoSearch is replaced by Search")]
-		Task<Bellelin.BTA.Services.TaskBased.DoSearchResult> ISearchService.DoSearch(DoSearchRequestParameters requestParameters, CancellationToken? token)
+		Task<Bellelin.BTA.Services.DoSearchResult> ISearchService.DoSearch(DoSearchRequestParameters requestParameters, CancellationToken? token)
 		{
-			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.TaskBased.DoSearchResult, DoSearchRequestParameters, BTAHttpResponseDoSearch>(
+			return HandlerInjector.StartAndInjectHandler<Bellelin.BTA.Services.DoSearchResult, DoSearchRequestParameters, BTAHttpResponseDoSearch>(
 				DecoratedObject.DoSearch,
 				requestParameters,
 				token);

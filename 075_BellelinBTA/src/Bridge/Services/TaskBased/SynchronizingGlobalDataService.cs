@@ -11,11 +11,11 @@ using GetChannelsRequestParameters = Bellelin.BTA.Services.GetChannelsRequestPar
 using GetDetailsRequestParameters = Bellelin.BTA.Services.GetDetailsRequestParameters;
 using GetGlobalDataRequestParameters = Bellelin.BTA.Services.GetGlobalDataRequestParameters;
 
-using GetServerListResult = Bellelin.BTA.Services.TaskBased.GetServerListResult;
-using GetCategoriesResult = Bellelin.BTA.Services.TaskBased.GetCategoriesResult;
-using GetChannelsResult = Bellelin.BTA.Services.TaskBased.GetChannelsResult;
-using GetDetailsResult = Bellelin.BTA.Services.TaskBased.GetDetailsResult;
-using GetGlobalDataResult = Bellelin.BTA.Services.TaskBased.GetGlobalDataResult;
+using GetServerListResult = Bellelin.BTA.Services.GetServerListResult;
+using GetCategoriesResult = Bellelin.BTA.Services.GetCategoriesResult;
+using GetChannelsResult = Bellelin.BTA.Services.GetChannelsResult;
+using GetDetailsResult = Bellelin.BTA.Services.GetDetailsResult;
+using GetGlobalDataResult = Bellelin.BTA.Services.GetGlobalDataResult;
 
 namespace Bellelin.BTA.Bridge.Services.TaskBased
 {
