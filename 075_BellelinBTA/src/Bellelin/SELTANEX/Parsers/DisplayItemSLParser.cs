@@ -1,8 +1,8 @@
-using Bellelin.SELTANEX.Model;
+using Bellelin.BTA.Model;
 using System.Xml.Linq;
 using System;
 using System.Linq;
-namespace Bellelin.SELTANEX.Parsers
+namespace Bellelin.BTA.Parsers
 {
     internal class DisplayItemSLParser : ParserBase<XElement, T_DisplayItemSL>
     {
@@ -12,9 +12,9 @@ namespace Bellelin.SELTANEX.Parsers
         private readonly IParser<XElement, Model.T_PVR_ref> _PvrRefParser;
         private readonly IParser<XElement, Model.T_Channel_ref> _ChannelRefParser;
         private readonly IParser<XElement, Model.T_ContentCategory_ref> _ContentCategoryRefParser;
-        private readonly IParser<XElement, Model.T_SELTANEXBanner> _SELTANEXBannerParser;
+        private readonly IParser<XElement, Model.T_BTABanner> _SELTANEXBannerParser;
 
-        public DisplayItemSLParser(IParser<XElement, Model.T_App_ref> appRefParser, IParser<XElement, Model.T_Movie_ref> movieRefParser, IParser<XElement, Model.T_Program_ref> programRefParser, IParser<XElement, Model.T_PVR_ref> pvrRefParser, IParser<XElement, Model.T_Channel_ref> channelRefParser, IParser<XElement, Model.T_ContentCategory_ref> contentCategoryRefParser, IParser<XElement, Model.T_SELTANEXBanner> seltanexBannerParser)
+        public DisplayItemSLParser(IParser<XElement, Model.T_App_ref> appRefParser, IParser<XElement, Model.T_Movie_ref> movieRefParser, IParser<XElement, Model.T_Program_ref> programRefParser, IParser<XElement, Model.T_PVR_ref> pvrRefParser, IParser<XElement, Model.T_Channel_ref> channelRefParser, IParser<XElement, Model.T_ContentCategory_ref> contentCategoryRefParser, IParser<XElement, Model.T_BTABanner> seltanexBannerParser)
         {
             if ((appRefParser == null))
             {
