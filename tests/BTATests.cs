@@ -62,7 +62,8 @@ namespace Tests
         public void ServerListReplyWithoutErrorIsParsed()
         {
             var httpResponse = XmlReply(
-                "<BTAResponse><ServerList><Server><Type>VES</Type><Name>VCAS</Name><Address>vcas.example:8080</Address></Server></ServerList></BTAResponse>");
+                // The broker gives a server's type, name and address as attributes of Server.
+                "<BTAResponse><ServerList><Server Type=\"VES\" Name=\"VCAS\" Address=\"vcas.example:8080\"/></ServerList></BTAResponse>");
 
             var result = new GetServerListResult(httpResponse);
 
