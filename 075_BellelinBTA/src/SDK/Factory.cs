@@ -187,7 +187,7 @@ namespace Bellelin.BTA.SDK
                 // Fall back to the valid authorization context when no current one is available.
                 var authorizationContext = await currentAuthorizationContextProvider.GetValue(cToken).ConfigureAwait(false);
                 if (authorizationContext == null)
-                    authorizationContext = await validAuthorizationContextProvider.GetValue(null, cToken).ConfigureAwait(false);
+                    authorizationContext = await ((IValueProvider<string, string>)validAuthorizationContextProvider).GetValue(null, cToken).ConfigureAwait(false);
 
                 return authorizationContext;
             }
@@ -208,8 +208,9 @@ namespace Bellelin.BTA.SDK
             // intervention handler and cannot intervene on itself.
             var executeRequestDelegate = (Func<HttpRequest, CancellationToken?, Task<HttpResponse>>)httpClient.ExecuteRequest;
 
+            // The handler is the one of the data collection SDK (same constructor); no BTA copy exists.
             var authorizationContextInterventionHandler =
-                new Intervention.AuthorizationContextInterventionHandler(
+                new Bellelin.TV.DataCollection.SDK.Implementation.AuthorizationContextInterventionHandler(
                     executeRequestDelegate, new ExplicitValueProvider<string>(getCacheKeyContribution),
                     validAuthorizationContextProvider
                 );

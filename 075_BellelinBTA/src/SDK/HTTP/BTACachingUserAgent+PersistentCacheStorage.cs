@@ -15,7 +15,7 @@ namespace Bellelin.BTA.SDK.HTTP
   {
     internal partial class PersistentCacheStorage : BaseCacheStorage
     {
-      public class PersistableCacheItem : CacheItem
+      public partial class PersistableCacheItem : CacheItem
       {
         private Func<Task<HttpResponse>> _HttpResponseRetrievalDelegate;
 
@@ -90,6 +90,14 @@ namespace Bellelin.BTA.SDK.HTTP
           cancellationToken);
       }
 
+      // Left out (#if): StoreInCache and TryGetFromCache below repeat PutInCache and TryGetFromCache of
+      // BTACachingUserAgent.2.cs, which are kept: that PutInCache writes the response file before indexing it,
+      // while StoreInCache here only indexes a full path under CachePath and never writes the file. The
+      // System.IO back-end after them (RemoveStoredHttpResponse, StoreHttpResponse, PersistToFile,
+      // ReadStoredHttpResponse over CachePath, _FileLocks and HttpResponseBuilder, none of which exists)
+      // repeats the IAsyncFileStorageProvider back-end of BTACachingUserAgent.cs that the Factory's
+      // constructor call (directory provider + file storage provider) feeds.
+#if BTA_CACHE_SYSTEM_IO_BACKEND
       protected override async Task StoreInCache(
         string key,
         CacheItem cacheItem,
@@ -291,6 +299,7 @@ namespace Bellelin.BTA.SDK.HTTP
           filepath,
           cancellationToken);
       }
+#endif
     }
   }
 }

@@ -52,7 +52,7 @@ namespace Bellelin.BTA.SDK.HTTP
 		/// Serves a fresh stored copy when one exists; otherwise asks the server and falls back to
 		/// the stored copy when the server returns an error.
 		/// </summary>
-		public override async Task<HttpResponse> sp(HttpRequest request, CancellationToken? token) {
+		protected override async Task<HttpResponse> ExecuteRequest(HttpRequest request, CancellationToken? token) {
 			CacheItem item = null;
 			HttpResponse response = null;
 			bool lookForFreshVersion;
@@ -74,7 +74,7 @@ namespace Bellelin.BTA.SDK.HTTP
 				} else lookForFreshVersion = true;
 			} else lookForFreshVersion = true;
 			if (lookForFreshVersion) {
-				response = await base.sp(request, token).ConfigureAwait(false);
+				response = await base.ExecuteRequest(request, token).ConfigureAwait(false);
 				if (IsErrorResponse(response)) {
 					var latestCurrentTime = await this._TimeService.GetCurrentTime().ConfigureAwait(false);
 					// The server's error is passed through once the stored copy is past its
@@ -84,7 +84,7 @@ namespace Bellelin.BTA.SDK.HTTP
 				} else {
 					// Related entries are invalidated after every non-error response, even for
 					// requests that are not cacheable.
-					await this.InvalidateRelatedCache(request, response, token).ConfigureAwait(false);
+					await this.AddResponse(request, response, token).ConfigureAwait(false);
 					// Both the request and the response must be cacheable before anything is
 					// stored.
 					if (isCacheable && this.IsCacheable(response)) {
@@ -100,7 +100,7 @@ namespace Bellelin.BTA.SDK.HTTP
 							AllowedErrorAge = cacheTimes.Item2,
 							Size = this.GetSize(response)
 						};
-						await this.PutInCacheIfAllowed(key, cacheItem, currentTime, token).ConfigureAwait(false);
+						await this.AddToCache(key, cacheItem, currentTime, token).ConfigureAwait(false);
 					}
 				}
 			}

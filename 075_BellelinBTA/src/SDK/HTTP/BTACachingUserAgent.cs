@@ -6,6 +6,7 @@ using System;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
+using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
 
 namespace Bellelin.BTA.SDK.HTTP
 {
@@ -17,7 +18,7 @@ namespace Bellelin.BTA.SDK.HTTP
 
             /// <summary>
             /// Returns the deserialized response for a cached file, or default when the file is not
-            /// indexed; index keys are bare file names, not full paths.
+            /// indexed; items are matched by their bare file name, not the full path.
             /// </summary>
             private async Task<HttpResponse> TryReadCacheItemContentAsync(
                 string filepath,
@@ -44,13 +45,14 @@ namespace Bellelin.BTA.SDK.HTTP
                 await _LockableCacheIndex.ExecuteLocked(
                         cacheIndex =>
                         {
-                            if (!cacheIndex.ContainsKey(filename))
+                            // The index is keyed by cache key, so the item is found by its file name.
+                            foreach (var cacheItem in cacheIndex.Values)
                             {
-                                return;
+                                if (cacheItem.Filename == filename)
+                                {
+                                    fileLock = GetFileLockObjectForCacheItem(cacheItem);
+                                }
                             }
-
-                            var cacheItem = cacheIndex[filename];
-                            fileLock = GetFileLockObjectForCacheItem(cacheItem);
                         },
                         _TryReadTimeout,
                         cancellationToken
@@ -158,7 +160,7 @@ namespace Bellelin.BTA.SDK.HTTP
                         {
                             foreach (var cacheItem in cacheIndex.Values)
                             {
-                                jsonArray.Add(cacheItem.ToJson());
+                                jsonArray.Values.Add(cacheItem.ToJson());
                             }
                         },
                         _TryReadTimeout,

@@ -27,7 +27,7 @@ namespace Bellelin.BTA.SDK.HTTP
             Task<ulong> GetCurrentCacheSize(CancellationToken? cancellationToken = default(CancellationToken?));
         }
 
-        protected override async Task AddResponse(HttpRequest request, HttpResponse response, CancellationToken? cancellationToken)
+        protected virtual async Task AddResponse(HttpRequest request, HttpResponse response, CancellationToken? cancellationToken)
         {
             // A failed call changes nothing on the server side, so cached lists stay valid and no
             // invalidation runs.
