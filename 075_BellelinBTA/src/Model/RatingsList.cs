@@ -4,12 +4,9 @@ namespace Bellelin.BTA.Model
   using System.Collections.Generic;
   using System.Linq;
   using System.Xml.Linq;
-  using Bellelin.BTA.Exceptions;
-  using Bellelin.BTA.Internal;
   using Selberio.Core;
-  using Bellelin.Core.Extensions;
+  using IValidatable = Bellelin.Core.Validation.IValidatable;
   using Bellelin.Core.Validation;
-  using Bellelin.Core.Validation.Collections;
 
   /// <summary>
   /// Represents a list of ratings.
@@ -127,5 +124,13 @@ namespace Bellelin.BTA.Model
       return this.Any() && this.All(a => 
         a.IsValid());
     }  // IsValid()
+
+    /// <summary>
+    /// Reading the list back is not supported, as for its items (T_RatingInformation.Deserialize).
+    /// </summary>
+    public void Deserialize(XElement serialized)
+    {
+      throw new NotImplementedException();
+    }
   }  // class RatingsList
 }  // namespace

@@ -2,7 +2,6 @@ using Bellelin.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static Bellelin.BTA.Model.EPGFilter;
 namespace Bellelin.BTA.Services
 {
     /// <summary>
@@ -91,7 +90,7 @@ namespace Bellelin.BTA.Services
 
         // Get parameters
         public List<string> Uids { get; set; }
-        public T_ID AccountId { get; set; }
+        public Model.T_ID AccountId { get; set; }
         public AuthParameters AuthParameters { get; set; }
         public int? HowMany { get; set; }
         public int? Limit { get; set; }
