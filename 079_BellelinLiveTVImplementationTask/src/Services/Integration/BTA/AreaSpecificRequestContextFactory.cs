@@ -25,7 +25,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Integration.BTA
                         applicationAreaSpecificRequestContext = new STBAreaSpecificRequestContext(macAddressProvider.GetValue());
                         break;
                     }
-                case ApplicationArea.OTTConnect_Bellelin:
+                case ApplicationArea.CPD:
                     {
                         if (accountIdAndDeviceIdProvider == null) throw new InvalidOperationException();
                         // Item1 is the account id and Item2 the device id; the provider is read

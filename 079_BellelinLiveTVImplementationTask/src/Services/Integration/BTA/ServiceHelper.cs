@@ -20,7 +20,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Integration.BTA
         {
             // Parameters are built fresh per call, so provider values are re-read on every
             // request.
-            GetAccountInfoRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetAccountInfoRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.OTTConnect_Bellelin, macAddressProvider, accountIdAndDeviceIdProvider));
+            GetAccountInfoRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetAccountInfoRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.CPD, macAddressProvider, accountIdAndDeviceIdProvider));
             GetAccountInfoResult result = await btaAccountInfoService.GetAccountInfo(parameters, cancellationToken).ConfigureAwait(false);
 
             // The backend reports failures inside a normal result, so callers would otherwise
@@ -39,7 +39,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Integration.BTA
         /// </summary>
         public static async Task<GetChannelsResult> GetAllChannels(IGlobalDataService btaGlobalDataService, IValueProvider<string> macAddressProvider, IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider)
         {
-            GetChannelsRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetChannelsRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.OTTConnect_Bellelin, macAddressProvider, accountIdAndDeviceIdProvider));
+            GetChannelsRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetChannelsRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.CPD, macAddressProvider, accountIdAndDeviceIdProvider));
             GetChannelsResult result = await btaGlobalDataService.GetChannels(parameters).ConfigureAwait(false);
 
             if (result.Response.IsError)
@@ -52,7 +52,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Integration.BTA
 
         public static async Task<GetChannelsResult> GetEntitledChannels(IGlobalDataService btaGlobalDataService, IValueProvider<string> macAddressProvider, IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider)
         {
-            GetChannelsRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetChannelsRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.OTTConnect_Bellelin, macAddressProvider, accountIdAndDeviceIdProvider));
+            GetChannelsRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetChannelsRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.CPD, macAddressProvider, accountIdAndDeviceIdProvider));
             // Restricts the list to channels in unlocked packages; this flag is the only
             // difference from GetAllChannels.
             parameters.UnlockedPackagesOnly = true;
@@ -68,7 +68,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Integration.BTA
 
         public static async Task<GetGlobalDataResult> GetGlobalData(IGlobalDataService btaGlobalDataService, IValueProvider<string> macAddressProvider, IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider)
         {
-            GetGlobalDataRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetGlobalDataRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.OTTConnect_Bellelin, macAddressProvider, accountIdAndDeviceIdProvider));
+            GetGlobalDataRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetGlobalDataRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.CPD, macAddressProvider, accountIdAndDeviceIdProvider));
             GetGlobalDataResult result = await btaGlobalDataService.GetGlobalData(parameters).ConfigureAwait(false);
 
             if (result.Response.IsError)
@@ -85,7 +85,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Integration.BTA
         /// </summary>
         public static async Task<GetTMInfoResult> GetTMInfo(ITMInfoService btaTmInfoService, IValueProvider<string> macAddressProvider, IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider, CancellationToken? cancellationToken)
         {
-            GetTMInfoRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetTMInfoRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.OTTConnect_Bellelin, macAddressProvider, accountIdAndDeviceIdProvider));
+            GetTMInfoRequestParameters parameters = ApplicationAreaSpecificRequestParameterFactory.Create<GetTMInfoRequestParameters>(AreaSpecificRequestContextFactory.Create(macAddressProvider != null ? ApplicationArea.STB : ApplicationArea.CPD, macAddressProvider, accountIdAndDeviceIdProvider));
             GetTMInfoResult result = await btaTmInfoService.GetTMInfo(parameters, cancellationToken).ConfigureAwait(false);
 
             if (result.Response.IsError)
