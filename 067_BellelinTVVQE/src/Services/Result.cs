@@ -4,7 +4,7 @@ namespace Bellelin.TV.VQE.Services
     /// Base implementation for <see cref="IResult{TResponse}"/>.
     /// </summary>
     /// <typeparam name="TResponse">The type of object that contains the response.</typeparam>
-    public abstract class Result<TResponse> : IResult<TResponse>, Core.Container.IContainer<TResponse>
+    public abstract class Result<TResponse> : IResult<TResponse>, Bellelin.Core.Container.IContainer<TResponse>
         where TResponse : class
     {
         /// <summary>
@@ -54,6 +54,6 @@ namespace Bellelin.TV.VQE.Services
         /// The container view exposes the same object as Response, so an overriding Response also
         /// changes what containers see.
         /// </summary>
-        TResponse Core.Container.IContainer<TResponse>.ContainedItem => Response;
+        TResponse Bellelin.Core.Container.IContainer<TResponse>.ContainedItem => Response;
     }
 }

@@ -76,7 +76,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Bridge
                 }
             }
 
-            var successResponsesModels = new Core.Collections.ThreadSafeDictionary<API.InformationModel.IConsumptionContext, API.Service.Models.GetAllChannels.ISuccessResponseModel>();
+            Core.Collections.IConcurrentDictionary<API.InformationModel.IConsumptionContext, API.Service.Models.GetAllChannels.ISuccessResponseModel> successResponsesModels = new Core.Collections.ThreadSafeDictionary<API.InformationModel.IConsumptionContext, API.Service.Models.GetAllChannels.ISuccessResponseModel>();
 
             // The tasks are all started before this loop, so awaiting them one by one still lets
             // them run concurrently.

@@ -92,7 +92,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Bridge
                     var result = await channelQuery.Value.ConfigureAwait(false) as ISuccessResponseModel;
                     if (result != null)
                     {
-                        successfulChannelQueries.AddOrUpdate(channelQuery.Key, result);
+                        successfulChannelQueries.AddOrUpdate(channelQuery.Key, result, null);
                         continue;
                     }
 

@@ -1,6 +1,8 @@
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using ClientType = Bellelin.LiveTV.API.InformationModel.ClientType;
+using BTAException = Bellelin.LiveTV.Implementation.TaskBased.InformationModel.BTAException;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers;
 using Bellelin.LiveTV.API.InformationModel;
@@ -194,7 +196,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
 
             // Each call creates a new random session identifier, and the session carries no
             // expiration time.
-            var session = new LiveTvSession(new LiveTvSessionIdentifier(Guid.NewGuid().ToString()), consumptionConfiguration, expirationTime: null);
+            var session = new LiveTvSession(new LiveTvSessionIdentifier(Guid.NewGuid().ToString()), consumptionConfiguration, signalUsageBefore: null);
             return new SuccessResponseModel(session);
         }
     }

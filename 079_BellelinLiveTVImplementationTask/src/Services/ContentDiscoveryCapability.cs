@@ -9,6 +9,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
     using Bellelin.Core.Providers;
     using Bellelin.BTA.Bridge.Services.TaskBased;
     using Bellelin.BTA.Services;
+    using ClientType = Bellelin.LiveTV.API.InformationModel.ClientType;
     using Bellelin.LiveTV.API.InformationModel;
     using Bellelin.LiveTV.API.Service.Models.GetAllChannels;
     using Bellelin.LiveTV.Implementation.TaskBased.InformationModel;

@@ -5,6 +5,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
     using System.Threading;
     using System.Threading.Tasks;
     using Bellelin.BTA.Services;
+    using BTAException = Bellelin.LiveTV.Implementation.TaskBased.InformationModel.BTAException;
     using Bellelin.BTA.Bridge.Services.TaskBased;
     using Bellelin.Core.Conversion;
     using Bellelin.Core.Providers;

@@ -6,6 +6,8 @@ using System.Threading.Tasks;
 
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Services;
+using ClientType = Bellelin.LiveTV.API.InformationModel.ClientType;
+using BTAException = Bellelin.LiveTV.Implementation.TaskBased.InformationModel.BTAException;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers;
 using Bellelin.LiveTV.API.InformationModel;

@@ -24,6 +24,7 @@ using SELTEREL.JSON;
 using GetMatchServiceTypeDependencies = Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service.GetMatch.GetMatchService;
 using GetEventServiceTypeDependencies = Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service.GetEvent.GetEventService;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service;
+using RequestSynchronizingUserAgent = Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent;
 
 namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service
 {

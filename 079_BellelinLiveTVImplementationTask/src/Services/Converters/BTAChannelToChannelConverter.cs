@@ -23,7 +23,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Converters
                 VideoResolution? resolution = null;
                 if (source.IsHdContents.HasValue)
                 {
-                    resolution = source.IsHdContents == true ? VideoResolution.HighDefinition : VideoResolution.Standard;
+                    resolution = source.IsHdContents == true ? VideoResolution.HD : VideoResolution.SD;
                 }
 
                 // A null MDP list yields null policies, which selects the constructor without

@@ -74,23 +74,23 @@ namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Conversion.Http
             }
             else if (statusCode == StatusCodes.BadRequest)
             {
-                return new ErrorResponseModel(ErrorResponse.RequestParametersNotSupported);
+                return new ErrorResponseModel(ErrorResponse.BadRequest);
             }
             else if (statusCode == StatusCodes.Unauthorized)
             {
-                return new ErrorResponseModel(ErrorResponse.NotAuthenticated);
+                return new ErrorResponseModel(ErrorResponse.Unauthorized);
             }
             else if (statusCode == StatusCodes.Forbidden)
             {
-                return new ErrorResponseModel(ErrorResponse.NotAuthorized);
+                return new ErrorResponseModel(ErrorResponse.Forbidden);
             }
             else if (statusCode == StatusCodes.RequestTimeout)
             {
-                return new ErrorResponseModel(ErrorResponse.Timeout);
+                return new ErrorResponseModel(ErrorResponse.RequestTimeout);
             }
             else if (statusCode == StatusCodes.InternalServerError)
             {
-                return new ErrorResponseModel(ErrorResponse.ServerError);
+                return new ErrorResponseModel(ErrorResponse.InternalServerError);
             }
             else if (statusCode == StatusCodes.ServiceUnavailable)
             {

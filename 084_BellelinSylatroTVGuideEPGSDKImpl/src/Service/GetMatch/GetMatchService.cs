@@ -8,6 +8,7 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.UriExtensions;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model.GetMatch;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Http;
+using ServiceDescription = Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Http.ServiceDescription;
 using IGetMatchResponseModelV2 = Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model.GetMatch.IResponseModel;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service;
 

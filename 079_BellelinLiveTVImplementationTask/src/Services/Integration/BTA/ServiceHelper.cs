@@ -2,6 +2,7 @@ using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Factory;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using BTAException = Bellelin.LiveTV.Implementation.TaskBased.InformationModel.BTAException;
 using Bellelin.Core.Providers;
 using Bellelin.LiveTV.Implementation.TaskBased.InformationModel;
 using System;
