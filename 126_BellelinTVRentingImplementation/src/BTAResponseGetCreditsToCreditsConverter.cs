@@ -13,6 +13,7 @@ using Bellelin.Core.Identification;
 
 namespace Bellelin.TV.Renting.Implementation
 {
+    using Bellelin.Core.Conversion;
 	/// <summary>
 	/// Converts <see cref="BTAResponseGetCredits"/> to <see cref="DedicatedCredit"/>
 	/// </summary>

@@ -1,11 +1,11 @@
 namespace Bellelin.TV.Renting.Implementation
 {
     using BTA.Model;
-    using Core.Container;
-    using Core.Conversion;
-    using Core.Enumeration;
-    using Core.Identification;
-    using Core.Range;
+    using Bellelin.Core.Container;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.Enumeration;
+    using Bellelin.Core.Identification;
+    using Bellelin.Core.Range;
     using System;
     using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.Core;
-using Bellelin.Core.Attributes;
 using Bellelin.Core.Collections;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.Conversion;
@@ -19,6 +18,8 @@ using System.Threading.Tasks;
 
 namespace Bellelin.TV.Renting.Implementation
 {
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     /// <summary>
     /// Supplies rental credits for a customer: free rentals from the account info, each valued at
     /// the configured free rental credit limit, plus dedicated credits from the credits backend.

@@ -1,7 +1,7 @@
 namespace Bellelin.TV.Renting.Implementation
 {
-    using Core.ComponentSelection.TaskBased;
-    using Core.Identification;
+    using Bellelin.Core.ComponentSelection.TaskBased;
+    using Bellelin.Core.Identification;
     using Renting.API;
     using System;
     using System.Collections.Generic;

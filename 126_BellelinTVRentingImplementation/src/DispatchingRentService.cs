@@ -1,6 +1,6 @@
 namespace Bellelin.TV.Renting.Implementation
 {
-    using Core.ComponentSelection.TaskBased;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     using Renting.API;
     using System;
     using System.Collections.Generic;

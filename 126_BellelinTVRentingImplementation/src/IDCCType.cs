@@ -5,7 +5,7 @@ namespace Bellelin.TV.Renting.Implementation
     /// <summary>
     /// Distributor settings, identified and compared by IDCCTypeId.
     /// </summary>
-    public interface IDCCType : Core.Identification.IIdentifiable<IDCCTypeId>, System.IEquatable<IDCCTypeId>
+    public interface IDCCType : Bellelin.Core.Identification.IIdentifiable<IDCCTypeId>, System.IEquatable<IDCCTypeId>
     {
         string Name { get; }
 

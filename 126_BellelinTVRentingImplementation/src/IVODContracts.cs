@@ -1,6 +1,6 @@
 namespace Bellelin.TV.Renting.Implementation
 {
-    using Core.Range;
+    using Bellelin.Core.Range;
     using System;
     using System.Collections.Generic;
 

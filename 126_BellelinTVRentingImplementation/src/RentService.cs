@@ -6,22 +6,21 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Bridge;
 using Bellelin.BTA.Bridge.Services;
 using Bellelin.BTA.Bridge.Services.TaskBased;
-using Bellelin.BTA.Bridge.Services.TVAnytimeTaskBased;
 using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.Core;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.EqualityComparison;
 using Bellelin.Core.FactoryPattern.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time.TaskBased;
-using Bellelin.TV.Generic.TaskBased;
 using Bellelin.TV.Renting.API;
 
 namespace Bellelin.TV.Renting.Implementation
 {
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     /// <summary>
     /// Rental, offer and renting operations over the BTA backend, with request parameters built per
     /// network type by the base class.

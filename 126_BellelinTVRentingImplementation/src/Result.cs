@@ -1,5 +1,6 @@
 using Bellelin.Core;
 using Bellelin.TV.Renting.API;
+using IResult = Bellelin.TV.Renting.API.IResult;
 
 namespace Bellelin.TV.Renting.Implementation
 {

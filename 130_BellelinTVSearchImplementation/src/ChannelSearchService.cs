@@ -8,7 +8,6 @@ using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.FactoryPattern.TaskBased;
-using Bellelin.Core.Service;
 using Bellelin.TV.BOOT.SDK.Model;
 using Bellelin.TV.Search.API;
 using Bellelin.TVBoot.SDK.Bridge.TaskBased;

@@ -105,7 +105,7 @@ namespace Bellelin.TV.Search.Implementation
 		/// Excluding and restricting to the UI language are separate backend calls. The choice is
 		/// not expressed as a flag, and both reach the same ISearchService selector.
 		/// </summary>
-		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchExcludingUILanguage(ISuggestion suggestion, Language uiLanguage, CancellationToken? cancellationToken)
+		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchExcludingUILanguage(ISuggestion suggestion, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			var searchService = await SearchServiceComponentSelector.SelectComponent()
 			                                                         .ConfigureAwait(false);
@@ -114,7 +114,7 @@ namespace Bellelin.TV.Search.Implementation
 			return searchResultItems;
 		}
 
-		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchForUILanguage(ISuggestion suggestion, Language uiLanguage, CancellationToken? cancellationToken)
+		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchForUILanguage(ISuggestion suggestion, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			var searchService = await SearchServiceComponentSelector.SelectComponent()
 																	 .ConfigureAwait(false);
@@ -123,7 +123,7 @@ namespace Bellelin.TV.Search.Implementation
 			return searchResultItems;
 		}
 
-		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchExcludingUILanguage(FreeText freeText, Language uiLanguage, CancellationToken? cancellationToken)
+		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchExcludingUILanguage(FreeText freeText, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			var searchService = await SearchServiceComponentSelector.SelectComponent()
 			                                                         .ConfigureAwait(false);
@@ -131,7 +131,7 @@ namespace Bellelin.TV.Search.Implementation
 					.ConfigureAwait(false);
 			return searchResultItems;
 		}
-		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchForUILanguage(FreeText freeText, Language uiLanguage, CancellationToken? cancellationToken)
+		protected virtual async Task<IEnumerable<ISearchResultItem>> SearchForUILanguage(FreeText freeText, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			var searchService = await SearchServiceComponentSelector.SelectComponent()
 																	 .ConfigureAwait(false);
@@ -178,21 +178,21 @@ namespace Bellelin.TV.Search.Implementation
 			return this.Search(freeText, freeTextSearchSelector, cancellationToken);
 		}
 
-		Task<IEnumerable<ISearchResultItem>> ISearchService.SearchExcludingUILanguage(ISuggestion suggestion, Language uiLanguage, CancellationToken? cancellationToken)
+		Task<IEnumerable<ISearchResultItem>> ISearchService.SearchExcludingUILanguage(ISuggestion suggestion, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			return SearchExcludingUILanguage(suggestion, uiLanguage, cancellationToken);
 		}
 
-		Task<IEnumerable<ISearchResultItem>> ISearchService.SearchExcludingUILanguage(FreeText freeText, Language uiLanguage, CancellationToken? cancellationToken)
+		Task<IEnumerable<ISearchResultItem>> ISearchService.SearchExcludingUILanguage(FreeText freeText, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			return SearchExcludingUILanguage(freeText, uiLanguage, cancellationToken);
 		}
-        Task<IEnumerable<ISearchResultItem>> ISearchService.SearchForUILanguage(ISuggestion suggestion, Language uiLanguage, CancellationToken? cancellationToken)
+        Task<IEnumerable<ISearchResultItem>> ISearchService.SearchForUILanguage(ISuggestion suggestion, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			return SearchForUILanguage(suggestion, uiLanguage, cancellationToken);
 		}
 
-		Task<IEnumerable<ISearchResultItem>> ISearchService.SearchForUILanguage(FreeText freeText, Language uiLanguage, CancellationToken? cancellationToken)
+		Task<IEnumerable<ISearchResultItem>> ISearchService.SearchForUILanguage(FreeText freeText, API.Language uiLanguage, CancellationToken? cancellationToken)
 		{
 			return SearchForUILanguage(freeText, uiLanguage, cancellationToken);
 		}

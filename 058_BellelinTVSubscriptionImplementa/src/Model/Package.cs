@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using Bellelin.Core.Identification;
 using Bellelin.TV.Subscription.API.Model;
+using IPackageItem = Bellelin.TV.Subscription.API.IPackageItem;
 
 namespace Bellelin.TV.Subscription.Implementation.Model
 {

@@ -12,7 +12,7 @@ namespace Bellelin.TV.Subscription.Implementation.Model
 	/// Offer identified by an int id that is also exposed as its decimal string, so 42 matches "42"
 	/// through either interface.
 	/// </summary>
-	public class SubscriptionOffer : ISubscriptionOffer
+	public class SubscriptionOffer : ISubscriptionOffer, IIdentifiable<int>
 	{
 		public SubscriptionOffer(int id, string name, IEnumerable<ISubscriptionItem> items, IRange<DateTime> availability)
 		{

@@ -16,12 +16,14 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Model;
 using Bellelin.TV.Search.API;
 using Bellelin.TV.Search.Implementation.BEP.Models;
-using Language = Bellelin.TV.Search.API.Language;
 using ISearchService = Bellelin.TV.Search.API.ISearchService;
 using SearchSelector = Bellelin.BTA.Services.SearchSelector;
 
 namespace Bellelin.TV.Search.Implementation.BEP
 {
+    using Language = Bellelin.TV.Search.API.Language;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     public class SearchService : BaseBTAServiceForClientProfileNetworkTypeSpecificBasedServices, ISearchService, ISearchSelectorOrientedSearchService
     {
         public SearchService(IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>>  networkSpecificRequestParameterFactoryComponentSelector,

@@ -11,6 +11,7 @@ using Bellelin.Core.Time.TaskBased;
 using Bellelin.TV.Subscription.API.Model;
 using Bellelin.TV.Subscription.API.TaskBased;
 using Bellelin.TV.Subscription.Implementation.Converters;
+using Fc_Selection = Bellelin.BTA.Services.Fc_Selection;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +19,8 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace Bellelin.TV.Subscription.Implementation.TaskBased
 {
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     public class SubscriptionService : BaseBTAServiceForClientProfileNetworkTypeSpecificBasedServices, ISubscriptionService
     {
         private readonly string _AnyLanguage;

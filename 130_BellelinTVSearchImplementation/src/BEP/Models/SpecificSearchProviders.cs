@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 
 using Bellelin.BTA.Services;
 using Bellelin.TV.Search.API;
+using SearchSelector = Bellelin.BTA.Services.SearchSelector;
 
 namespace Bellelin.TV.Search.Implementation.BEP.Models
 {
