@@ -36,7 +36,7 @@ namespace Bellelin.TV.Renting.Implementation
             IConverter<Tuple<BTAResponseGetCredits, double>, IEnumerable<ICredit>> dedicatedCreditsConverter,
             IConverter<double, ICredit> freeCreditConverter,
             IConverter<IRentItem, T_Movie> rentItemToBTAMovieConverter,
-            IConverter<Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
+            IConverter<BTA.Model.Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
             // Every dependency is required; a null argument throws ArgumentNullException here
             // rather than failing later inside a credit lookup.
@@ -60,7 +60,7 @@ namespace Bellelin.TV.Renting.Implementation
             IAccountInfoService accountInfoService,
             IConverter<Tuple<BTAResponseGetCredits, double>, IEnumerable<ICredit>> dedicatedCreditsConverter,
             IConverter<double, ICredit> freeCreditConverter,
-            IConverter<Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
+            IConverter<BTA.Model.Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
             FreeRentalCreditLimitProvider = freeRentalCreditLimitProvider ?? throw new ArgumentNullException(nameof(freeRentalCreditLimitProvider));
             CreditsService = creditsService ?? throw new ArgumentNullException(nameof(creditsService));
@@ -81,7 +81,7 @@ namespace Bellelin.TV.Renting.Implementation
 
         protected virtual IConverter<double, ICredit> FreeCreditConverter { get; }
 
-        protected virtual IConverter<Error, IError> ErrorConverter { get; }
+        protected virtual IConverter<BTA.Model.Error, IError> ErrorConverter { get; }
 
         protected virtual IValueProvider<double> FreeRentalCreditLimitProvider { get; }
 

@@ -8,7 +8,7 @@ namespace Bellelin.TV.Renting.Implementation
     /// <summary>
     /// The concrete implementation of a dedicated credit.
     /// </summary>
-    public class DedicatedCredit : ICredit, ICurrencyType
+    public class DedicatedCredit : ICredit, ICurrencyType, IIdentifiable<IDCCId>
     {
         #region Constructors
 

@@ -62,7 +62,7 @@ namespace Bellelin.TV.Renting.Implementation
                     IEnumerable<IRentOffer>>
                 rentOffersConverter,
             IConverter<IRentItem, T_Movie> rentItemToBTAMovieConverter,
-            IConverter<Error, IError> errorConverter,
+            IConverter<BTA.Model.Error, IError> errorConverter,
             IConverter<PriceDetermination, T_PriceDeterminationResult> priceDeterminationConverter)
             : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
@@ -107,7 +107,7 @@ namespace Bellelin.TV.Renting.Implementation
                     System.Tuple<BTAResponseGetDetail_v4_2, IImageServer, IImageServer, IDictionary<IRentItemId, IEnumerable<ICredit>>, bool>,
                     IEnumerable<IRentOffer>>
                 detailsToRentOffersConverter,
-            IConverter<Error, IError> errorConverter,
+            IConverter<BTA.Model.Error, IError> errorConverter,
             IConverter<PriceDetermination, T_PriceDeterminationResult> priceDeterminationConverter)
             : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
@@ -165,7 +165,7 @@ namespace Bellelin.TV.Renting.Implementation
         [Obsolete("2020/04/02: Will be removed in the near future.")]
         private IConverter<IRentItem, T_Movie> RentItemToBTAMovieConverter { get; }
 
-        protected virtual IConverter<Error, IError> ErrorConverter { get; }
+        protected virtual IConverter<BTA.Model.Error, IError> ErrorConverter { get; }
         protected virtual IConverter<PriceDetermination, T_PriceDeterminationResult> PriceDeterminationConverter { get; }
         #endregion
 
