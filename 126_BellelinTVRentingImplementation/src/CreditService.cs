@@ -3,7 +3,6 @@ using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.Core;
-using Bellelin.Core.Attributes;
 using Bellelin.Core.Collections;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.Conversion;
@@ -19,6 +18,8 @@ using System.Threading.Tasks;
 
 namespace Bellelin.TV.Renting.Implementation
 {
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     /// <summary>
     /// Supplies rental credits for a customer: free rentals from the account info, each valued at
     /// the configured free rental credit limit, plus dedicated credits from the credits backend.
@@ -35,7 +36,7 @@ namespace Bellelin.TV.Renting.Implementation
             IConverter<Tuple<BTAResponseGetCredits, double>, IEnumerable<ICredit>> dedicatedCreditsConverter,
             IConverter<double, ICredit> freeCreditConverter,
             IConverter<IRentItem, T_Movie> rentItemToBTAMovieConverter,
-            IConverter<Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
+            IConverter<BTA.Model.Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
             // Every dependency is required; a null argument throws ArgumentNullException here
             // rather than failing later inside a credit lookup.
@@ -59,7 +60,7 @@ namespace Bellelin.TV.Renting.Implementation
             IAccountInfoService accountInfoService,
             IConverter<Tuple<BTAResponseGetCredits, double>, IEnumerable<ICredit>> dedicatedCreditsConverter,
             IConverter<double, ICredit> freeCreditConverter,
-            IConverter<Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
+            IConverter<BTA.Model.Error, IError> errorConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
             FreeRentalCreditLimitProvider = freeRentalCreditLimitProvider ?? throw new ArgumentNullException(nameof(freeRentalCreditLimitProvider));
             CreditsService = creditsService ?? throw new ArgumentNullException(nameof(creditsService));
@@ -80,7 +81,7 @@ namespace Bellelin.TV.Renting.Implementation
 
         protected virtual IConverter<double, ICredit> FreeCreditConverter { get; }
 
-        protected virtual IConverter<Error, IError> ErrorConverter { get; }
+        protected virtual IConverter<BTA.Model.Error, IError> ErrorConverter { get; }
 
         protected virtual IValueProvider<double> FreeRentalCreditLimitProvider { get; }
 

@@ -6,22 +6,21 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Bridge;
 using Bellelin.BTA.Bridge.Services;
 using Bellelin.BTA.Bridge.Services.TaskBased;
-using Bellelin.BTA.Bridge.Services.TVAnytimeTaskBased;
 using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.Core;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.EqualityComparison;
 using Bellelin.Core.FactoryPattern.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time.TaskBased;
-using Bellelin.TV.Generic.TaskBased;
 using Bellelin.TV.Renting.API;
 
 namespace Bellelin.TV.Renting.Implementation
 {
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.ComponentSelection.TaskBased;
     /// <summary>
     /// Rental, offer and renting operations over the BTA backend, with request parameters built per
     /// network type by the base class.
@@ -63,7 +62,7 @@ namespace Bellelin.TV.Renting.Implementation
                     IEnumerable<IRentOffer>>
                 rentOffersConverter,
             IConverter<IRentItem, T_Movie> rentItemToBTAMovieConverter,
-            IConverter<Error, IError> errorConverter,
+            IConverter<BTA.Model.Error, IError> errorConverter,
             IConverter<PriceDetermination, T_PriceDeterminationResult> priceDeterminationConverter)
             : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
@@ -108,7 +107,7 @@ namespace Bellelin.TV.Renting.Implementation
                     System.Tuple<BTAResponseGetDetail_v4_2, IImageServer, IImageServer, IDictionary<IRentItemId, IEnumerable<ICredit>>, bool>,
                     IEnumerable<IRentOffer>>
                 detailsToRentOffersConverter,
-            IConverter<Error, IError> errorConverter,
+            IConverter<BTA.Model.Error, IError> errorConverter,
             IConverter<PriceDetermination, T_PriceDeterminationResult> priceDeterminationConverter)
             : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
@@ -166,7 +165,7 @@ namespace Bellelin.TV.Renting.Implementation
         [Obsolete("2020/04/02: Will be removed in the near future.")]
         private IConverter<IRentItem, T_Movie> RentItemToBTAMovieConverter { get; }
 
-        protected virtual IConverter<Error, IError> ErrorConverter { get; }
+        protected virtual IConverter<BTA.Model.Error, IError> ErrorConverter { get; }
         protected virtual IConverter<PriceDetermination, T_PriceDeterminationResult> PriceDeterminationConverter { get; }
         #endregion
 
