@@ -68,7 +68,7 @@ namespace Bellelin.PushNotification.SDK.InterventionHandlers
             var typeIsHTML = string.Compare(contentTypeHeader?.MediaType?.SubType, "html", StringComparison.OrdinalIgnoreCase) == 0;
             // An HTML body only counts as a login page when the status is in the successful class,
             // such as 200.
-            return res?.StatusCode?.GetClass() == StatusCodeClass.SuccessfulResponse && typeIsHTML;
+            return res?.StatusCode?.GetClass() == StatusCodeClass.Successful && typeIsHTML;
         }
     }
 }

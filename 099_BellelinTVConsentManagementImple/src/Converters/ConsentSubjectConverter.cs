@@ -2,6 +2,8 @@ using System;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.ConsentManagement.API;
 using Bellelin.TV.ConsentManagement.Implementation.Model;
+using ConsentSubject = Bellelin.TV.ConsentManagement.Implementation.Model.ConsentSubject;
+using ConsentSubjectIdentifier = Bellelin.TV.ConsentManagement.Implementation.Model.ConsentSubjectIdentifier;
 using UserConsentSDK = Bellelin.TV.UserConsent.SDK.API.Model;
 
 namespace Bellelin.TV.ConsentManagement.Implementation.Converters

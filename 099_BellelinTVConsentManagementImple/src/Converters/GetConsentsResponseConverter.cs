@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.ConsentManagement.API;
 using Bellelin.TV.ConsentManagement.Implementation.Model;
+using ConsentSubject = Bellelin.TV.ConsentManagement.Implementation.Model.ConsentSubject;
+using ConsentSubjectAnswer = Bellelin.TV.ConsentManagement.Implementation.Model.ConsentSubjectAnswer;
 using UserConsentSDK = Bellelin.TV.UserConsent.SDK.API.Model;
 
 namespace Bellelin.TV.ConsentManagement.Implementation.Converters

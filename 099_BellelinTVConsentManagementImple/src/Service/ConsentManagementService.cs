@@ -34,12 +34,12 @@ namespace Bellelin.TV.ConsentManagement.Implementation.Service
       : this (
       userConsentService,
       userLanguageProvider,
-      LanguageConverter.Instance,
-      UseCaseConverter.Instance,
-      AccountIdConverter.Instance,
-      ConsentIdConverter.Instance,
-      GetConsentsResponseConverter.Instance,
-      GetConsentResponseConverter.Instance)
+      Converters.LanguageConverter.Instance,
+      Converters.UseCaseConverter.Instance,
+      Converters.AccountIdConverter.Instance,
+      Converters.ConsentIdConverter.Instance,
+      Converters.GetConsentsResponseConverter.Instance,
+      Converters.GetConsentResponseConverter.Instance)
     {
     }
 
@@ -184,7 +184,7 @@ namespace Bellelin.TV.ConsentManagement.Implementation.Service
       GetConsentsRequest request = new GetConsentsRequest (
           accountId: this.AccountIdConverter.Convert (bepAccountIdentifier),
           ownerType: OwnerType.Household,
-          language: consentLanguage,
+          consentLanguage: consentLanguage,
           requestScenario: requestScenario);
 
       GetConsentsResponse response = await this
@@ -259,7 +259,7 @@ namespace Bellelin.TV.ConsentManagement.Implementation.Service
        accountId: accountId,
         consentId: consentId,
         ownerType: OwnerType.Household,
-        language: consentLanguage,
+        consentLanguage: consentLanguage,
         requestScenario: requestScenario);
 
       GetConsentResponse response = await this

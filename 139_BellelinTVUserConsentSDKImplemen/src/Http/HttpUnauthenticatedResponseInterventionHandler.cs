@@ -100,7 +100,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http
         {
             // The subtype check ignores case, so "text/HTML" matches; a missing Content-Type or
             // status is never counted as a login page.
-            return res != null && res.StatusCode?.GetClass() == StatusCodeClass.Success && string.Compare(res.GetHeader<ContentTypeHeader>()?.MediaType?.SubType, "html", StringComparison.OrdinalIgnoreCase) == 0;
+            return res != null && res.StatusCode?.GetClass() == StatusCodeClass.Successful && string.Compare(res.GetHeader<ContentTypeHeader>()?.MediaType?.SubType, "html", StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         private class StatefulValueProvider<TValue, TState> : InvocationCountingProvider<TValue>

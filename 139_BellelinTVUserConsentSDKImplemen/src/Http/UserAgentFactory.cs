@@ -5,9 +5,9 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http
 	using System.Threading.Tasks;
 	using API.Model;
 	using Core;
-	using Core.Extensions;
-	using Core.HTTP1_1;
-	using Core.Providers.TaskBased;
+	using Bellelin.Core.Extensions;
+	using Bellelin.Core.HTTP1_1;
+	using Bellelin.Core.Providers.TaskBased;
 
 	/// <summary>
 	/// Builds the header that identifies the client product, version and device on outgoing

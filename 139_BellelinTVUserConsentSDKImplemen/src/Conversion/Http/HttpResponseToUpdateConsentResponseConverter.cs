@@ -1,8 +1,8 @@
 namespace Bellelin.TV.UserConsent.SDK.Implementation.Conversion.Http
 {
     using API.Model;
-    using Core.Conversion;
-    using Core.HTTP1_1;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.HTTP1_1;
     using Bellelin.TV.UserConsent.SDK.Implementation.Exceptions;
 
     internal class HttpResponseToUpdateConsentResponseConverter : IConverter<HttpResponse, UpdateConsentResponse>

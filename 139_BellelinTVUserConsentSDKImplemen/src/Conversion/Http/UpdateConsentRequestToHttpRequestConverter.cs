@@ -3,9 +3,9 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Conversion.Http
     using System;
     using System.Text;
     using API.Model;
-    using Core.Conversion;
-    using Core.HTTP1_1;
-    using Core.Serialization;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.HTTP1_1;
+    using Bellelin.Core.Serialization;
     using Bellelin.TV.UserConsent.SDK.Implementation.Http.ServiceDescription;
     using SELTEREL.JSON;
 

@@ -1,6 +1,6 @@
 namespace Bellelin.TV.UserConsent.SDK.Implementation.Http.ServiceDescription
 {
-    using Core.HTTP1_1;
+    using Bellelin.Core.HTTP1_1;
 
     /// <summary>
     /// Method and HTTP version per endpoint, read by the request converters so every request for an
@@ -13,13 +13,13 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http.ServiceDescription
             internal static class GetConsent
             {
                 internal static readonly RequestMethod RequestMethod = RequestMethods.GET;
-                internal static readonly HttpVersion HttpVersion = Core.HTTP.HttpVersions.Http1_1;
+                internal static readonly HttpVersion HttpVersion = Bellelin.Core.HTTP.HttpVersions.Http1_1;
             }
             
             internal static class GetConsents
             {
                 internal static readonly RequestMethod RequestMethod = RequestMethods.GET;
-                internal static readonly HttpVersion HttpVersion = Core.HTTP.HttpVersions.Http1_1;
+                internal static readonly HttpVersion HttpVersion = Bellelin.Core.HTTP.HttpVersions.Http1_1;
             }
             
             internal static class UpdateConsent
@@ -29,7 +29,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http.ServiceDescription
                 /// bytes.
                 /// </summary>
                 internal static readonly RequestMethod RequestMethod = RequestMethods.PUT;
-                internal static readonly HttpVersion HttpVersion = Core.HTTP.HttpVersions.Http1_1;
+                internal static readonly HttpVersion HttpVersion = Bellelin.Core.HTTP.HttpVersions.Http1_1;
 
                 /// <summary>
                 /// Sent as the Content-Type of the update body, matching the JSON the converter

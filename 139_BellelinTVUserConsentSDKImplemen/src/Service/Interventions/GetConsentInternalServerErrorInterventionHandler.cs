@@ -28,8 +28,8 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
             // inspected.
             var response = await operationResponseProvider.GetValue().ConfigureAwait( false );
 
-            return response.Code == EndpointTypes.ErrorCodes.Types.InternalServerError
-                   || response.Code == EndpointTypes.ErrorCodes.Types.ServiceUnavailable;
+            return response.Code == GetConsentResponseCode.Response500Code
+                   || response.Code == GetConsentResponseCode.Response503Code;
         }
     }
 }

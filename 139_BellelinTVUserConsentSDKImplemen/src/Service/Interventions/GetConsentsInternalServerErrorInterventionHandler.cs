@@ -28,8 +28,8 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
             // re-invocation.
             var response = await operationResponseProvider.GetValue().ConfigureAwait( false );
 
-            return response.Code == EndpointTypes.ErrorCodes.Types.InternalServerError
-                   || response.Code == EndpointTypes.ErrorCodes.Types.ServiceUnavailable;
+            return response.Code == GetConsentsResponseCode.Response500Code
+                   || response.Code == GetConsentsResponseCode.Response503Code;
         }
     }
 }

@@ -27,8 +27,8 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
             // returned directly.
             var response = await operationResponseProvider.GetValue().ConfigureAwait( false );
 
-            return response.Code == EndpointTypes.ErrorCodes.Types.InternalServerError
-                   || response.Code == EndpointTypes.ErrorCodes.Types.ServiceUnavailable;
+            return response.Code == UpdateConsentResponseCode.Response500Code
+                   || response.Code == UpdateConsentResponseCode.Response503Code;
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using Bellelin.TV.UserProfile.Http;
 using Bellelin.TV.UserProfile.OTT;
-using Bellelin.Core.UriTemplates;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.TV.UserProfile.OTT.AuthenticatedUser.RetrieveProfiles;

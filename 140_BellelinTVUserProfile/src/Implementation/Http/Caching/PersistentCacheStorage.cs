@@ -14,7 +14,7 @@ using Bellelin.Core.OperationSynchronization.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Serialization;
 using Bellelin.Core.Threading;
-using Bellelin.Core.Threading.LockableResources.Monitors;
+using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
 using Bellelin.Core.TaskBased;
 
 namespace Bellelin.TV.UserProfile.Implementation.Http.Caching
@@ -75,7 +75,7 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Caching
         /// 09.1234567". It keeps full tick precision but drops DateTimeKind.
         /// </summary>
         private const string _DateTimeFormat = "MM/dd/yyyy HH:mm ss.fffffff";
-        private readonly ISerializer<HttpResponse, byte[]> _ResponseSerializer = HttpResponseSerializer.Instance;
+        private readonly Bellelin.Core.Serialization.ISerializer<HttpResponse, byte[]> _ResponseSerializer = HttpResponseSerializer.Instance;
 
         private readonly SemaphoreSlim _PersistentStorageLock;
         private readonly LockableResource<IDictionary<string, PersistableCacheItem>> _LockableCacheIndex;

@@ -102,7 +102,7 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Intervention
         {
             // A success status with an HTML body is taken as a login page served in place of the
             // data, so it is treated like an unauthorized response.
-            return res.StatusCode?.GetClass() == Bellelin.Core.HTTP1_1.StatusCodeClass.Success
+            return res.StatusCode?.GetClass() == Bellelin.Core.HTTP1_1.StatusCodeClass.Successful
                 && res.GetHeader<Bellelin.Core.HTTP1_1.ContentTypeHeader>()?.MediaType?.SubType?.Equals("html", StringComparison.OrdinalIgnoreCase) == true;
         }
         #endregion Helper methods

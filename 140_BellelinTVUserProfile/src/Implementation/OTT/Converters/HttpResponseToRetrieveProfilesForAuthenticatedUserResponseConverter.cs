@@ -31,7 +31,7 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Converters
             var statuscode = source.StatusCode;
             
             IResponse result;
-            if (statuscode == Core.HTTP1_1.StatusCodes.OK)
+            if (statuscode == Bellelin.Core.HTTP1_1.StatusCodes.OK)
             {
                 result = ConvertSuccessResponse(source);
             }
@@ -41,23 +41,23 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Converters
                 // body is not valid error JSON fails here even if it later maps to null.
                 var details = ConvertErrorResponseDetails(source);
             
-                if (statuscode == Core.HTTP1_1.StatusCodes.BadRequest)
+                if (statuscode == Bellelin.Core.HTTP1_1.StatusCodes.BadRequest)
                 {
                     result = new BadRequestErrorResponse(details.ObjectType, details.Detail);
                 }
-                else if (statuscode == Core.HTTP1_1.StatusCodes.Unauthorized)
+                else if (statuscode == Bellelin.Core.HTTP1_1.StatusCodes.Unauthorized)
                 {
                     result = new UnauthorizedErrorResponse(details.ObjectType);
                 }
-                else if (statuscode == Core.HTTP1_1.StatusCodes.Forbidden)
+                else if (statuscode == Bellelin.Core.HTTP1_1.StatusCodes.Forbidden)
                 {
                     result = new ForbiddenErrorResponse(details.ObjectType, details.Detail);
                 }
-                else if (statuscode == Core.HTTP1_1.StatusCodes.NotFound)
+                else if (statuscode == Bellelin.Core.HTTP1_1.StatusCodes.NotFound)
                 {
                     result = new NotFoundErrorResponse(details.ObjectType, details.Detail, details.SessionId);
                 }
-                else if (statuscode == Core.HTTP1_1.StatusCodes.ServiceUnavailable)
+                else if (statuscode == Bellelin.Core.HTTP1_1.StatusCodes.ServiceUnavailable)
                 {
                     result = new ServiceTemporarilyUnavailableResponse(details.ObjectType, details.Detail,
                         details.SessionId);

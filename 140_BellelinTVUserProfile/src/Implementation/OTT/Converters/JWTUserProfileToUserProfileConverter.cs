@@ -37,7 +37,7 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Converters
             string issuer =  properties["iss"].GetString();
             // "iat" is read as seconds since the Unix epoch, e.g. 1000 becomes 00:16:40 UTC on 1
             // January 1970.
-            var issuedAt = Core.Time.DateTimeUtility.FromUnixEpochTime(TimeSpan.FromSeconds(properties["iat"].GetNumber()));
+            var issuedAt = Bellelin.Core.Time.DateTimeUtility.FromUnixEpochTime(TimeSpan.FromSeconds(properties["iat"].GetNumber()));
             // "exp" is kept as a plain span of seconds, not as an epoch time like "iat", so its
             // value is passed on as a duration.
             var validForDuration = TimeSpan.FromSeconds(properties["exp"].GetNumber());

@@ -1,8 +1,4 @@
 using Bellelin.Core;
-using Bellelin.Core.Connector;
-using Bellelin.Utils.Exceptions;
-using Bellelin.Utils.Json;
-using Bellelin.Utils.Log;
 
 namespace Bellelin.TV.UserProfile.OTT.AuthenticatedUser.RetrieveProfiles
 {

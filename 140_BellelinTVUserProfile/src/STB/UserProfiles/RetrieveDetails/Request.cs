@@ -1,7 +1,4 @@
 using Bellelin.Core;
-using Bellelin.Core.Connector;
-using Bellelin.Utils.Exceptions;
-using Bellelin.Utils.Json;
 
 namespace Bellelin.TV.UserProfile.STB.UserProfiles.RetrieveDetails
 {

@@ -1,0 +1,10 @@
+namespace Bellelin.TV.UserProfile.STB.UserProfiles.RetrieveDetails
+{
+    /// <summary>
+    /// The answer to this call: the success reply or one of the typed error replies, told apart by
+    /// their type.
+    /// </summary>
+    public interface IResponse
+    {
+    }
+}
