@@ -8,7 +8,6 @@ namespace Bellelin.PushNotification.SDK.InterventionHandlers
     using Bellelin.Core.HTTP1_1;
     using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
     using Bellelin.Core.Providers.TaskBased;
-    using Bellelin.Core.Utils.Validation;
 
     /// <summary>
     /// An intervention handler that re-invokes the inner Func (<see cref="OperationToReInvoke"/>) when the response

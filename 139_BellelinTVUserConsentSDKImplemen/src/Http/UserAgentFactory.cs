@@ -13,7 +13,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http
 	/// Builds the header that identifies the client product, version and device on outgoing
 	/// requests.
 	/// </summary>
-	public static class UserAgentFactory
+	public static partial class UserAgentFactory
 	{
 		internal static async Task<HttpHeader> CreateUserAgentHeaderAsync(IValueProvider<DrabetecVersion> drabetecVersionProvider, CancellationToken? token = null)
 		{

@@ -17,7 +17,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
         /// maxAllowedInterventions is 1, so a second failing response is returned to the caller as
         /// is.
         /// </summary>
-        public GetConsentInternalServerErrorInterventionHandler( Func<GetConsentRequest, CancellationToken?, Task<GetConsentResponse>> operationToReinvoke ) : base( operationToReinvoke, maxAllowedInterventions: 1 )
+        public GetConsentInternalServerErrorInterventionHandler( Func<GetConsentRequest, CancellationToken?, Task<GetConsentResponse>> operationToReinvoke ) : base( operationToReinvoke, maximumNumberOfReInvokes: 1 )
         { }
 
         protected override async Task<bool> IsReInvokeNeeded( GetConsentRequest contextAtMethodInvocation,

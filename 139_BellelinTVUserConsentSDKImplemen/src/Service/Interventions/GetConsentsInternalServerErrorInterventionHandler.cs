@@ -17,7 +17,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
         /// With maxAllowedInterventions set to 1, a failing retry is returned unchanged instead of
         /// retried again.
         /// </summary>
-        public GetConsentsInternalServerErrorInterventionHandler( Func<GetConsentsRequest, CancellationToken?, Task<GetConsentsResponse>> operationToReinvoke ) : base( operationToReinvoke, maxAllowedInterventions: 1 )
+        public GetConsentsInternalServerErrorInterventionHandler( Func<GetConsentsRequest, CancellationToken?, Task<GetConsentsResponse>> operationToReinvoke ) : base( operationToReinvoke, maximumNumberOfReInvokes: 1 )
         { }
 
         protected override async Task<bool> IsReInvokeNeeded( GetConsentsRequest contextAtMethodInvocation,

@@ -16,7 +16,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
         /// <summary>
         /// The limit of 1 means an update is sent no more than twice in total for these two codes.
         /// </summary>
-        public UpdateConsentInternalServerErrorInterventionHandler( Func<UpdateConsentRequest, CancellationToken?, Task<UpdateConsentResponse>> operationToReinvoke ) : base( operationToReinvoke, maxAllowedInterventions: 1 )
+        public UpdateConsentInternalServerErrorInterventionHandler( Func<UpdateConsentRequest, CancellationToken?, Task<UpdateConsentResponse>> operationToReinvoke ) : base( operationToReinvoke, maximumNumberOfReInvokes: 1 )
         { }
 
         protected override async Task<bool> IsReInvokeNeeded( UpdateConsentRequest contextAtMethodInvocation,

@@ -13,7 +13,7 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Intervention
     /// A provider used to extend the <see cref="HttpRequest"/> with an exponential backoff duration *AND* to
     /// keep track of the number of times this request was invoked.
     /// </summary>
-    internal class InvocationCountingExponentialBackoffContextProvider : BaseValueProvider<HttpRequest>
+    internal class InvocationCountingExponentialBackoffContextProvider : Bellelin.Core.Providers.TaskBased.BaseValueProvider<HttpRequest>
     {
         /// <summary>
         /// Completed once in the constructor, so every GetValue call returns the same

@@ -13,6 +13,21 @@ namespace Bellelin.TV.UserProfile.Implementation.Serializers.Json
         {
         }
 
+        /// <summary>
+
+        /// This SDK only reads these replies from the service; writing them back to JSON is not supported.
+
+        /// </summary>
+
+        protected override IJsonValue Serialize(ErrorDetails instance)
+
+        {
+
+            throw new NotSupportedException();
+
+        }
+
+
         protected override ErrorDetails Deserialize(IJsonValue serialized)
         {
             if (serialized == null)

@@ -16,6 +16,21 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Serializers.Json
         {
         }
 
+        /// <summary>
+
+        /// This SDK only reads these replies from the service; writing them back to JSON is not supported.
+
+        /// </summary>
+
+        protected override IJsonValue Serialize(Bellelin.TV.UserProfile.OTT.Role instance)
+
+        {
+
+            throw new NotSupportedException();
+
+        }
+
+
         protected override Bellelin.TV.UserProfile.OTT.Role Deserialize(IJsonValue serialized)
         {
             if (serialized == null)

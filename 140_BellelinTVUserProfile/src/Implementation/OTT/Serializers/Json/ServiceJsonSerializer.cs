@@ -18,6 +18,21 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Serializers.Json
         {
         }
 
+        /// <summary>
+
+        /// This SDK only reads these replies from the service; writing them back to JSON is not supported.
+
+        /// </summary>
+
+        protected override IJsonValue Serialize(ServiceType instance)
+
+        {
+
+            throw new NotSupportedException();
+
+        }
+
+
         protected override ServiceType Deserialize(IJsonValue serialized)
         {
             if (serialized == null)

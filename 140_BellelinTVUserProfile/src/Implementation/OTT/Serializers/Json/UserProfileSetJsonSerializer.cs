@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using SELTEREL.JSON;
+using Microsoft.IdentityModel.Tokens;
 using Bellelin.Authorization.IAM;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Serialization;
@@ -20,6 +21,21 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Serializers.Json
         private UserProfileSetJsonSerializer()
         {
         }
+
+        /// <summary>
+
+        /// This SDK only reads these replies from the service; writing them back to JSON is not supported.
+
+        /// </summary>
+
+        protected override IJsonValue Serialize(UserProfileSet instance)
+
+        {
+
+            throw new NotSupportedException();
+
+        }
+
 
         protected override UserProfileSet Deserialize(IJsonValue serialized)
         {
