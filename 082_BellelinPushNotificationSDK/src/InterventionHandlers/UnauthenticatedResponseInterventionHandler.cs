@@ -8,7 +8,6 @@ namespace Bellelin.PushNotification.SDK.InterventionHandlers
     using Bellelin.Core.HTTP1_1;
     using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
     using Bellelin.Core.Providers.TaskBased;
-    using Bellelin.Core.Utils.Validation;
 
     /// <summary>
     /// An intervention handler that re-invokes the inner Func (<see cref="OperationToReInvoke"/>) when the response
@@ -68,7 +67,7 @@ namespace Bellelin.PushNotification.SDK.InterventionHandlers
             var typeIsHTML = string.Compare(contentTypeHeader?.MediaType?.SubType, "html", StringComparison.OrdinalIgnoreCase) == 0;
             // An HTML body only counts as a login page when the status is in the successful class,
             // such as 200.
-            return res?.StatusCode?.GetClass() == StatusCodeClass.SuccessfulResponse && typeIsHTML;
+            return res?.StatusCode?.GetClass() == StatusCodeClass.Successful && typeIsHTML;
         }
     }
 }

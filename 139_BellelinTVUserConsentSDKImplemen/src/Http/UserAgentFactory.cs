@@ -5,15 +5,15 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http
 	using System.Threading.Tasks;
 	using API.Model;
 	using Core;
-	using Core.Extensions;
-	using Core.HTTP1_1;
-	using Core.Providers.TaskBased;
+	using Bellelin.Core.Extensions;
+	using Bellelin.Core.HTTP1_1;
+	using Bellelin.Core.Providers.TaskBased;
 
 	/// <summary>
 	/// Builds the header that identifies the client product, version and device on outgoing
 	/// requests.
 	/// </summary>
-	public static class UserAgentFactory
+	public static partial class UserAgentFactory
 	{
 		internal static async Task<HttpHeader> CreateUserAgentHeaderAsync(IValueProvider<DrabetecVersion> drabetecVersionProvider, CancellationToken? token = null)
 		{

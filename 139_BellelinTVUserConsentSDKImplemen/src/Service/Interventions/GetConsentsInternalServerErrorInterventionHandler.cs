@@ -17,7 +17,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
         /// With maxAllowedInterventions set to 1, a failing retry is returned unchanged instead of
         /// retried again.
         /// </summary>
-        public GetConsentsInternalServerErrorInterventionHandler( Func<GetConsentsRequest, CancellationToken?, Task<GetConsentsResponse>> operationToReinvoke ) : base( operationToReinvoke, maxAllowedInterventions: 1 )
+        public GetConsentsInternalServerErrorInterventionHandler( Func<GetConsentsRequest, CancellationToken?, Task<GetConsentsResponse>> operationToReinvoke ) : base( operationToReinvoke, maximumNumberOfReInvokes: 1 )
         { }
 
         protected override async Task<bool> IsReInvokeNeeded( GetConsentsRequest contextAtMethodInvocation,
@@ -28,8 +28,8 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Service.Interventions
             // re-invocation.
             var response = await operationResponseProvider.GetValue().ConfigureAwait( false );
 
-            return response.Code == EndpointTypes.ErrorCodes.Types.InternalServerError
-                   || response.Code == EndpointTypes.ErrorCodes.Types.ServiceUnavailable;
+            return response.Code == GetConsentsResponseCode.Response500Code
+                   || response.Code == GetConsentsResponseCode.Response503Code;
         }
     }
 }
