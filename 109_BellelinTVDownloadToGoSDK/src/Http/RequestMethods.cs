@@ -2,7 +2,7 @@ namespace Bellelin.TV.DownloadToGo.SDK.Http
 {
    using Bellelin.Core.HTTP;
    using Bellelin.Core.HTTP1_1;
-   using Bellelin.Core.RFCs.RFC7230;
+   using static Bellelin.Core.RFCs.RFC7230;
 
    /// <summary>
    /// PATCH is not predefined in the core library, so it is declared here. It has a body and is
@@ -14,8 +14,8 @@ namespace Bellelin.TV.DownloadToGo.SDK.Http
          new Token("PATCH"),
          isIdempotent: false,
          isSafe: false,
-         Cacheability.Unspecified,
-         hasRequestBody: true
+         cacheability: Cacheability.ForbiddenUnlessExplicitlyAllowed,
+         transfersPayload: true
       );
    }
 }

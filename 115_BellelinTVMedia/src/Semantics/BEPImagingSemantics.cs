@@ -6,6 +6,7 @@ using System.Linq;
 
 namespace Bellelin.TV.Media.Semantics
 {
+    using AllowedSize = Bellelin.BTA.Model.AllowedSize;
     public static class BEPImagingSemantics
     {
         /// <summary>

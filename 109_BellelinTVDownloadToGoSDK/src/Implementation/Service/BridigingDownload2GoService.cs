@@ -3,6 +3,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.TV.DownloadToGo.SDK.UrlProvider;
 using Bellelin.TV.DownloadToGo.SDK.UsageTracker;
+using OwnerType = Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerType;
+using OwnerId = Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerId;
+using DeviceId = Bellelin.TV.DownloadToGo.SDK.UsageTracker.DeviceId;
 
 namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Service
 {

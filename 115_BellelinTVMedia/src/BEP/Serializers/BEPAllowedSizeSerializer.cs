@@ -7,6 +7,7 @@ using Bellelin.TV.Media.ImagingService.BEP;
 
 namespace Bellelin.TV.Media.BEP.Serializers
 {
+    using AllowedSize = Bellelin.BTA.Model.AllowedSize;
     /// <summary>
     /// Saves a BEPAllowedSize as a "BEPAllowedSize" element that wraps the inner size, which the
     /// BTA serializer writes and reads.

@@ -5,8 +5,18 @@ using System;
 
 namespace Bellelin.TV.Media.ImagingService.BEP
 {
-    public class BEPAllowedSize : AllowedSize, Core.Container.IContainer<Bellelin.BTA.Model.AllowedSize>
+    public class BEPAllowedSize : AllowedSize, Bellelin.Core.Container.IContainer<Bellelin.BTA.Model.AllowedSize>
     {
+        /// <summary>
+        /// Wraps the BTA size (called by BEPAllowedSizeSerializer): width and height are taken from it, a negative or
+        /// missing one stays null.
+        /// </summary>
+        public BEPAllowedSize(Bellelin.BTA.Model.AllowedSize btaAllowedSize)
+            : base(btaAllowedSize?.Width >= 0 ? (uint?)btaAllowedSize.Width : null, btaAllowedSize?.Height >= 0 ? (uint?)btaAllowedSize.Height : null)
+        {
+            _BTAAllowedSize = btaAllowedSize;
+        }
+
         internal Uri BaseUri { get; }
 
         private readonly Bellelin.BTA.Model.AllowedSize _BTAAllowedSize;
@@ -14,6 +24,6 @@ namespace Bellelin.TV.Media.ImagingService.BEP
         /// <summary>
         /// Implemented explicitly, so only code going through IContainer sees the wrapped BTA size.
         /// </summary>
-        Bellelin.BTA.Model.AllowedSize Core.Container.IContainer<Bellelin.BTA.Model.AllowedSize>.ContainedItem => _BTAAllowedSize;
+        Bellelin.BTA.Model.AllowedSize Bellelin.Core.Container.IContainer<Bellelin.BTA.Model.AllowedSize>.ContainedItem => _BTAAllowedSize;
     }
 }

@@ -6,6 +6,7 @@ using Bellelin.Core.Serialization;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.TV.DownloadToGo.SDK.Synchronizer;
 using Bellelin.TV.DownloadToGo.SDK.UsageTracker;
+using ContentStatus = Bellelin.TV.DownloadToGo.SDK.Synchronizer.ContentStatus;
 
 using SELTEREL.JSON;
 

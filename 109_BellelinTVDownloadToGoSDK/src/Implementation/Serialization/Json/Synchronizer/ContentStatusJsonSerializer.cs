@@ -3,6 +3,7 @@ using System.Linq;
 using Bellelin.Core.Serialization;
 using SELTEREL.JSON;
 using Bellelin.TV.DownloadToGo.SDK.Synchronizer;
+using Action = Bellelin.TV.DownloadToGo.SDK.Synchronizer.Action;
 
 namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.Synchronizer
 {
