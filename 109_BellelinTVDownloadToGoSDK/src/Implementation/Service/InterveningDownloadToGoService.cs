@@ -102,7 +102,7 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Service
             // With a handler present, the handler and the callback into the wrapped service are
             // passed on together; whether and when the wrapped service is called is left to
             // Intervention.PerformOperationWithIntervention.
-            return Intervention.PerformOperationWithIntervention(arguments, interventionHandler, performOperationOnCalleeCallback, token);
+            return global::Bellelin.Core.Intervention.FlowContextAware.TaskBased.Intervention.PerformOperationWithIntervention(arguments, interventionHandler, performOperationOnCalleeCallback, token);
         }
     }
 }

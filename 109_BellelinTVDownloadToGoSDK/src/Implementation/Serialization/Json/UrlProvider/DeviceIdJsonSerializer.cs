@@ -13,6 +13,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UrlProv
 	[ExcludeFromCodeCoverage]
 	internal class DeviceIdJsonSerializer : BaseSerializer<DeviceId, IJsonValue>
     {
+		// One-way serializer: only Serialize is used; the other direction is not supported.
+		protected override DeviceId Deserialize(IJsonValue serialized) => throw new NotSupportedException();
+
 		protected override IJsonValue Serialize(DeviceId instance)
 		{
 			if (instance == null)

@@ -14,6 +14,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UrlProv
 	[ExcludeFromCodeCoverage]
 	internal class GeoLocationResponseJsonSerializer : BaseSerializer<GetDownloadUrlGeoLocationCheckFailedErrorResponse, IJsonValue>
     {
+		// One-way serializer: only Deserialize is used; the other direction is not supported.
+		protected override IJsonValue Serialize(GetDownloadUrlGeoLocationCheckFailedErrorResponse instance) => throw new NotSupportedException();
+
 		protected override GetDownloadUrlGeoLocationCheckFailedErrorResponse Deserialize(IJsonValue source)
 		{
 			if (source == null) 

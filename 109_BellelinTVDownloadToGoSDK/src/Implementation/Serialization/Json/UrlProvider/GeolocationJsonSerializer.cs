@@ -29,6 +29,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UrlProv
 		/// Latitude and longitude each come from their own injected serializer, so how they are
 		/// written (number or text, precision) is decided there, not here.
 		/// </summary>
+		// One-way serializer: only Serialize is used; the other direction is not supported.
+		protected override Geolocation Deserialize(IJsonValue serialized) => throw new NotSupportedException();
+
 		protected override IJsonValue Serialize(Geolocation instance)
 		{
 			if (instance == null)
@@ -85,6 +88,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UrlProv
 		/// All five child values are serialized before any key is added, so a failing child leaves
 		/// no partly filled object behind.
 		/// </summary>
+		// One-way serializer: only Serialize is used; the other direction is not supported.
+		protected override GetDownloadUrlRequest Deserialize(IJsonValue serialized) => throw new NotSupportedException();
+
 		protected override IJsonValue Serialize(GetDownloadUrlRequest instance)
 		{
 			if (instance == null)

@@ -14,6 +14,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UrlProv
 	[ExcludeFromCodeCoverage]
 	internal class NotFoundResponseJsonSerializer : BaseSerializer<GetDownloadUrlNotFoundErrorResponse, IJsonValue>
     {
+		// One-way serializer: only Deserialize is used; the other direction is not supported.
+		protected override IJsonValue Serialize(GetDownloadUrlNotFoundErrorResponse instance) => throw new NotSupportedException();
+
 		protected override GetDownloadUrlNotFoundErrorResponse Deserialize(IJsonValue source)
 		{
 			if (source == null) 

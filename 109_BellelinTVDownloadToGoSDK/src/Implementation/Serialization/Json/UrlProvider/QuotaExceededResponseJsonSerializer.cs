@@ -24,6 +24,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UrlProv
 			Contract.Ensures(_ReservationWithoutIdJsonSerializer != null);
 		}
 
+		// One-way serializer: only Deserialize is used; the other direction is not supported.
+		protected override IJsonValue Serialize(GetDownloadUrlConcurrentQuotaExceededErrorResponse instance) => throw new NotSupportedException();
+
 		protected override GetDownloadUrlConcurrentQuotaExceededErrorResponse Deserialize(IJsonValue source)
 		{
 			if (source == null) 

@@ -34,6 +34,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UsageTr
 		/// Each child serializer sees the property value directly, so a null ReservationId,
 		/// WatchStatus or ContentStatus is handled, or rejected, by that serializer, not here.
 		/// </summary>
+		// One-way serializer: only Serialize is used; the other direction is not supported.
+		protected override ReservationStatus Deserialize(IJsonValue serialized) => throw new NotSupportedException();
+
 		protected override IJsonValue Serialize(ReservationStatus instance)
 		{
 			if (instance == null)
@@ -61,6 +64,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UsageTr
 	[ExcludeFromCodeCoverage]
 	internal class ReservationWithoutIdJsonSerializer : BaseSerializer<ReservationWithoutId, IJsonValue>
 	{
+		// One-way serializer: only Deserialize is used; the other direction is not supported.
+		protected override IJsonValue Serialize(ReservationWithoutId instance) => throw new NotSupportedException();
+
 		protected override ReservationWithoutId Deserialize(IJsonValue source)
 		{
 			if (source == null) 
@@ -144,6 +150,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UsageTr
 			Contract.Ensures(_ReservationStatusJsonSerializer != null);
 		}
 
+		// One-way serializer: only Serialize is used; the other direction is not supported.
+		protected override UpdateReservationsForDeviceRequest Deserialize(IJsonValue serialized) => throw new NotSupportedException();
+
 		protected override IJsonValue Serialize(UpdateReservationsForDeviceRequest instance)
 		{
 			if (instance == null)
@@ -162,6 +171,9 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UsageTr
 	[ExcludeFromCodeCoverage]
 	internal class WatchStatusJsonSerializer : BaseSerializer<WatchStatus, IJsonValue>
     {
+		// One-way serializer: only Serialize is used; the other direction is not supported.
+		protected override WatchStatus Deserialize(IJsonValue serialized) => throw new NotSupportedException();
+
 		protected override IJsonValue Serialize(WatchStatus instance)
 		{
 			if (instance == null)

@@ -27,7 +27,7 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Service.Intervention.Usage
         /// invocations have happened.
         /// </summary>
         protected override IValueProvider<Tuple<OwnerType, OwnerId>> OnBeforeOperation(Tuple<OwnerType, OwnerId> contextAtMethodInvocation) =>
-                new InvocationCountingProvider<Tuple<OwnerType, OwnerId>>(parameter: contextAtMethodInvocation);
+                new InvocationCountingProvider<Tuple<OwnerType, OwnerId>>(value: contextAtMethodInvocation);
 
 
         protected override Task<bool> IsReInvokeAllowed
