@@ -4,6 +4,7 @@ using System.Linq;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DownloadToGo.SDK.Synchronizer;
 using Bellelin.TV.DownloadToGo.SDK.UsageTracker;
+using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Conversion
 {
