@@ -8,11 +8,11 @@ namespace Bellelin.TV.Media.ImagingService.BEP
     public class BEPAllowedSize : AllowedSize, Bellelin.Core.Container.IContainer<Bellelin.BTA.Model.AllowedSize>
     {
         /// <summary>
-        /// Wraps the BTA size (called by BEPAllowedSizeSerializer): width and height are taken from it, a negative or
-        /// missing one stays null.
+        /// Wraps the BTA size (called by BEPAllowedSizeSerializer): width and height are taken from it as
+        /// BEPImagingSemantics takes them (cast to uint); a missing one stays null.
         /// </summary>
         public BEPAllowedSize(Bellelin.BTA.Model.AllowedSize btaAllowedSize)
-            : base(btaAllowedSize?.Width >= 0 ? (uint?)btaAllowedSize.Width : null, btaAllowedSize?.Height >= 0 ? (uint?)btaAllowedSize.Height : null)
+            : base((uint?)btaAllowedSize?.Width, (uint?)btaAllowedSize?.Height)
         {
             _BTAAllowedSize = btaAllowedSize;
         }
