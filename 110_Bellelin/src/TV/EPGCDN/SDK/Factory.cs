@@ -7,6 +7,7 @@ using Bellelin.TV.EPGCDN.SDK.Services.EPGService;
 using Bellelin.TVCDN.Bridge.TaskBased;
 using System;
 using System.Threading.Tasks;
+using RequestSynchronizingUserAgent = Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent;
 
 namespace Bellelin.TV.EPGCDN.SDK
 {

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.TVCDN.SDK.Model.Responses;
 using Bellelin.Core.OperationSynchronization.TaskBased;
-using Bellelin.Core.Tuples;
 
 namespace Bellelin.TVCDN.Bridge.TaskBased
 {

@@ -29,7 +29,7 @@ namespace Bellelin.TV.EPGCDN.SDK.Services.EPGService
 			ResponseGetSchedule_v42 serviceResponseBodyResponseObject;
 			// A null source or any non-success status skips parsing, so the result carries a null
 			// response and reports an error.
-			if (source == null || source.StatusCode.GetClass() != StatusCodeClass.Success)
+			if (source == null || source.StatusCode.GetClass() != StatusCodeClass.Successful)
 			{
 				serviceResponseBodyResponseObject = null;
 			}
@@ -53,7 +53,7 @@ namespace Bellelin.TV.EPGCDN.SDK.Services.EPGService
 			ResponseGetAvailableEPG_v42 serviceResponseBodyResponseObject;
 			// Same rule as the schedule reply: anything but a success status yields a null
 			// response and an error result.
-			if (source == null || source.StatusCode.GetClass() != StatusCodeClass.Success)
+			if (source == null || source.StatusCode.GetClass() != StatusCodeClass.Successful)
 			{
 				serviceResponseBodyResponseObject = null;
 			}
