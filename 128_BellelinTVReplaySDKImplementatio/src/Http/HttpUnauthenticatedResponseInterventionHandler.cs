@@ -35,14 +35,14 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Http
                     currentAuthorizationContextProvider,
                     validAuthorizationContextProvider);
             return new UserAgents.ReplayServiceUserAgent(
-                new Core.HTTP.TaskBased.InterveningUserAgent(nativeHttpClient, stb3ProxyInterventionHandler));
+                new Bellelin.Core.HTTP.TaskBased.InterveningUserAgent(nativeHttpClient, stb3ProxyInterventionHandler));
         }
     }
 }
 
 namespace Bellelin.TV.Replay.SDK.Implementation.Http.UserAgents
 {
-    public class ReplayServiceUserAgent : Core.HTTP.TaskBased.BaseDecoratingUserAgent
+    public class ReplayServiceUserAgent : Bellelin.Core.HTTP.TaskBased.BaseDecoratingUserAgent
     {
         internal ReplayServiceUserAgent(IHttpClient httpClient) : base(httpClient) { }
 

@@ -1,4 +1,5 @@
 using System;
+using JetBrains.Annotations;
 
 using Bellelin.Core.Conversion;
 using Bellelin.Core.HTTP1_1;

@@ -12,7 +12,7 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Http.ServiceDescription
             internal static class GetReplay
             {
                 internal static readonly RequestMethod RequestMethod = RequestMethods.POST;
-                internal static readonly HttpVersion HttpVersion = Core.HTTP.HttpVersions.Http1_1;
+                internal static readonly HttpVersion HttpVersion = Bellelin.Core.HTTP.HttpVersions.Http1_1;
 
                 /// <summary>
                 /// Media type of request bodies sent to the endpoint; ProducingMimeType describes

@@ -1,4 +1,5 @@
 using System;
+using JetBrains.Annotations;
 using System.Threading;
 using System.Threading.Tasks;
 
