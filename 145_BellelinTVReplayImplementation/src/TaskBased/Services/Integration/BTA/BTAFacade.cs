@@ -10,6 +10,7 @@ using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.BTA.Factory;
 using Bellelin.BTA.Semantics;
+using BTAException = Bellelin.TVReplay.Implementation.TaskBased.InformationModel.BTAException;
 
 
 namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Bellelin.BTA.Factory;
 using Bellelin.BTA.Model;
 using Bellelin.Core.Providers.TaskBased;
+using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
 
 namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA
 {
