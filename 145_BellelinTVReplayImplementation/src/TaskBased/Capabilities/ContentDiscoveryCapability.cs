@@ -33,6 +33,8 @@ using BroadcastOfferResponseModels = Bellelin.TVReplay.API.Service.Models.GetBro
 using ChannelsResponses = Bellelin.TVReplay.Implementation.TaskBased.Capabilities.GetOfferedChannels;
 using BroadcastsResponses = Bellelin.TVReplay.Implementation.TaskBased.Capabilities.GetOfferedBroadcasts;
 using BroadcastOfferResponses = Bellelin.TVReplay.Implementation.TaskBased.Capabilities.GetBroadcastOffer;
+using Error = Bellelin.TVReplay.API.InformationModel.Error;
+using ProgramSemantics = Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG.ProgramSemantics;
 
 
 namespace Bellelin.TVReplay.Implementation.TaskBased.Capabilities

@@ -23,6 +23,7 @@ using Bellelin.TVReplay.Implementation.TaskBased.FactoryPattern;
 using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
 
 using Error = Bellelin.TVReplay.API.InformationModel.Error;
+using ClientType = Bellelin.TVReplay.API.InformationModel.ClientType;
 
 
 namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA

@@ -21,6 +21,8 @@ using Bellelin.TVReplay.Implementation.BEP.Integration;
 using Bellelin.TVReplay.Implementation.TaskBased.FactoryPattern;
 using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
 using Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA;
+using Error = Bellelin.TVReplay.API.InformationModel.Error;
+using Geolocation = Bellelin.TV.Replay.SDK.API.Model.Geolocation;
 
 namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.µService
 {
