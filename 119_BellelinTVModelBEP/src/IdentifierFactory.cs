@@ -4,6 +4,8 @@ using Bellelin.TV.Model.BEP;
 using Bellelin.TVCDN.SDK.Model;
 using System;
 using Bellelin.TV.DownloadToGo.SDK.UrlProvider;
+using ProgramDetailv2 = Bellelin.BTA.Model.ProgramDetailv2;
+using ScheduleDetailv2 = Bellelin.BTA.Model.ScheduleDetailv2;
 
 namespace Bellelin.TV.Model.BEP
 {
