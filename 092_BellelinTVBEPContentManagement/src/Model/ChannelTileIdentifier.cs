@@ -2,7 +2,6 @@ using System;
 using Bellelin.BTA.Model;
 using Bellelin.Core;
 using Bellelin.Core.Container;
-using Bellelin.TV.BEPContentManagement.Containers;
 using Bellelin.TV.Model.BEP;
 
 namespace Bellelin.TV.BEPContentManagement.Model

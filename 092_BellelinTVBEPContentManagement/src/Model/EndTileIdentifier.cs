@@ -1,9 +1,8 @@
 using System;
 using Bellelin.BTA.Model;
-using Bellelin.BTA.SDK.Semantics.LocalSwimlaneSemantics;
+using static Bellelin.BTA.SDK.Semantics.LocalSwimlaneSemantics;
 using Bellelin.Core;
 using Bellelin.Core.Container;
-using Bellelin.TV.BEPContentManagement.Containers;
 
 namespace Bellelin.TV.BEPContentManagement.Model
 {

@@ -60,7 +60,7 @@ namespace Bellelin.TV.VodService.Implementation
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,
             ITransferService<MediaResource, MediaResource> mediaTransferService,
             ITransferService<ImageResource, ImageResource> imageTransferService,
-            ISerializer<TransferIdentifier, string> transferIdentifierSerializer,
+            Bellelin.Core.Serialization.ISerializer<TransferIdentifier, string> transferIdentifierSerializer,
             IValueProvider<DirectoryInfo> fileDirectoryProvider,
             IAsyncFileStorageProvider asyncFileStorageProvider,
             ITimeService timeService,

@@ -33,8 +33,8 @@ using Bellelin.TV.VodService.Implementation.BEP.Model;
 using Selberio.Core;
 using Bellelin.Core;
 using Bellelin.Core.Container;
-using Bellelin.Core.Logging.Diagnostics;
 using Exception = System.Exception;
+using BTAException = Bellelin.TV.MediaConsumption.DownloadToGo.Api.BTAException;
 
 namespace Bellelin.TV.VodService.Implementation.BEP.Capabilities
 {
@@ -45,7 +45,7 @@ namespace Bellelin.TV.VodService.Implementation.BEP.Capabilities
     /// </summary>
     internal class BEPVodDownloadRequestManagementCapability : BEPBaseDownloadRequestManagement<BEPVodIdentifier, BEPVodDownloadRequestIdentifier, BEPBaseDownloadRequest<BEPVodIdentifier, BEPVodDownloadRequestIdentifier>>
     {
-        public BEPVodDownloadRequestManagementCapability(IDownload2GoService download2GoSDKService, BEPDownloadManagement downloadManagementCapability, IGlobalDataService btaGlobalDataService, IRentalService btaRentalService, IValueProvider<BEPAccountIdentifier> accountIdentifierProvider, IValueProvider<BEPClientIdentifier> clientIdentifierProvider, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider, ISerializer<BEPBaseDownloadRequest<BEPVodIdentifier, BEPVodDownloadRequestIdentifier>, XElement> downloadRequestSerializer, IValueProvider<DirectoryInfo> fileDirectoryProvider, IAsyncFileStorageProvider asyncFileStorageProvider, ITimeService timeService, IReportingService reportingService, IValueProvider<ImageQualityServerEnum> imageQualitySelectionProvider)
+        public BEPVodDownloadRequestManagementCapability(IDownload2GoService download2GoSDKService, BEPDownloadManagement downloadManagementCapability, IGlobalDataService btaGlobalDataService, IRentalService btaRentalService, IValueProvider<BEPAccountIdentifier> accountIdentifierProvider, IValueProvider<BEPClientIdentifier> clientIdentifierProvider, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider, Bellelin.Core.Serialization.ISerializer<BEPBaseDownloadRequest<BEPVodIdentifier, BEPVodDownloadRequestIdentifier>, XElement> downloadRequestSerializer, IValueProvider<DirectoryInfo> fileDirectoryProvider, IAsyncFileStorageProvider asyncFileStorageProvider, ITimeService timeService, IReportingService reportingService, IValueProvider<ImageQualityServerEnum> imageQualitySelectionProvider)
             : base(download2GoSDKService, downloadManagementCapability, accountIdentifierProvider, clientIdentifierProvider, networkInformationReadOnlyProvider, downloadRequestSerializer, fileDirectoryProvider, asyncFileStorageProvider, timeService, reportingService)
         {
             if (btaGlobalDataService == null) throw new ArgumentNullException("btaGlobalDataService");
@@ -388,7 +388,7 @@ namespace Bellelin.TV.VodService.Implementation.BEP.Capabilities
             if (vodIdentifier == null) throw new ArgumentNullException(nameof(vodIdentifier));
 
 
-            var btaAssets = vodIdentifier.ContainedItem;
+            var btaAssets = ((IContainer<Tuple<T_Movie, T_Pricing>>)vodIdentifier).ContainedItem;
             var tPrice = btaAssets.Item2;
             var tMovie = btaAssets.Item1;
             var tRequestedFileUrlIdentifier = VodSemantics.GetExternalId(tMovie);
