@@ -28,11 +28,11 @@ namespace Bellelin.TV.BEPContentManagement
             // for an EPG channel, and the external identifier for a replay channel.
             switch (channelIdentifier.Containment)
             {
-                case BEPChannelIdentifier.ContainmentMode.Epg:
+                case BEPChannelIdentifier.ContainmentMode.CDNStation:
                     // The cast relies on an Epg identifier containing a Station; an identifier
                     // that does not will throw InvalidCastException here.
                     return ((IContainer<Station>)channelIdentifier).ContainedItem.Id;
-                case BEPChannelIdentifier.ContainmentMode.Replay:
+                case BEPChannelIdentifier.ContainmentMode.BTAChannel:
                     return ((IContainer<T_Channel>)channelIdentifier).ContainedItem.ExternalId;
                 default:
                     // Any other containment mode is rejected, so new modes must be added here
