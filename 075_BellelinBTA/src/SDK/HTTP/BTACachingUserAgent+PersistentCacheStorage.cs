@@ -97,7 +97,7 @@ namespace Bellelin.BTA.SDK.HTTP
       // ReadStoredHttpResponse over CachePath, _FileLocks and HttpResponseBuilder, none of which exists)
       // repeats the IAsyncFileStorageProvider back-end of BTACachingUserAgent.cs that the Factory's
       // constructor call (directory provider + file storage provider) feeds.
-#if BTA_CACHE_SYSTEM_IO_BACKEND
+#if BTA_CACHE_SYSTEM_IO_BACKEND // StoreInCache and TryGetFromCache repeat those of BTACachingUserAgent.2.cs, and the System.IO back-end repeats the IAsyncFileStorageProvider one of BTACachingUserAgent.cs (see the comment above); this block stays out.
       protected override async Task StoreInCache(
         string key,
         CacheItem cacheItem,
