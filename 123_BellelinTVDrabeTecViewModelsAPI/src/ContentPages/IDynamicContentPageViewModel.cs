@@ -1,5 +1,5 @@
 using Bellelin.TV.BEPContentManagement.Model;
-using Bellelin.TV.BEPContentManagement.Model.PageDefinition;
+using static Bellelin.TV.BEPContentManagement.Model.PageDefinition;
 using Bellelin.TV.Media;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages.Tiles;

@@ -1,5 +1,5 @@
 using Bellelin.TV.BEPContentManagement.Model;
-using Bellelin.TV.BEPContentManagement.Model.TileGroup;
+using static Bellelin.TV.BEPContentManagement.Model.TileGroup;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages.Tiles;
 using System.ComponentModel;
 
