@@ -16,6 +16,11 @@ using Bellelin.TV.AVR.SDK.Services.TaskBased;
 
 namespace Bellelin.TV.AVR.Facade
 {
+	using Core = Bellelin.Core;
+	using Bellelin.Core.HTTP1_1;
+	using Bellelin.TV.Core;
+	using SELTEREL.JSON;
+	using JsonSerializer = Bellelin.TV.AVR.SDK.Serialization.JsonSerializer;
     /// <summary>
     /// Queues log messages in memory, mirrors the not-yet-sending ones to a JSON file, and sends
     /// them in batches capped by the flush buffer size.
@@ -344,7 +349,7 @@ namespace Bellelin.TV.AVR.Facade
             return await HandleSendMessagesResult(result, messages).ConfigureAwait(continueOnCapturedContext: false);
         }
 
-        private async Task<SDK.Model.Error> HandleSendMessagesResult(LogMessageResult result, Message[] messages)
+        private async Task<SDK.Model.Error> HandleSendMessagesResult(SDK.Services.TaskBased.LogMessageResult result, Message[] messages)
         {
             SDK.Model.Error returnValue = null;
 

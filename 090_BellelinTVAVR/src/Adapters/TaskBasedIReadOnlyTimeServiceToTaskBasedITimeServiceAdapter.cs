@@ -1,10 +1,10 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Core = Bellelin.Core;
 
 namespace Bellelin.TV.AVR.Adapters
 {
+	using Core = Bellelin.Core;
 	/// <summary>
 	///     Obsolete - 2018/12/06: Do not add any new usage of this class!
 	///     This adapter class will be removed as soon as IReadOnlyTimeService is removed.

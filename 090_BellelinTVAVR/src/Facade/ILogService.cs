@@ -1,10 +1,10 @@
 using System.Threading;
 using System.Threading.Tasks;
-using Core = Bellelin.Core;
-using Model = Bellelin.TV.AVR.SDK.Model;
 
 namespace Bellelin.TV.AVR.Facade
 {
+	using Core = Bellelin.Core;
+	using Model = Bellelin.TV.AVR.SDK.Model;
 	/// <summary>
 	///     Interface for an object wrapping the LogService from TV.AVR.SDK, adding local queue options.
 	/// </summary>

@@ -1,12 +1,12 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Core = Bellelin.Core;
 using Providers = Bellelin.TV.AVR.Providers;
 using Runnable = Bellelin.Core.Runnable;
 
 namespace Bellelin.TV.AVR.Facade
 {
+	using Core = Bellelin.Core;
 	/// <summary>
 	///     An object that flushes the underlying flushable service if the buffer time is reached.
 	/// </summary>

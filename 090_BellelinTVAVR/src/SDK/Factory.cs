@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 
 namespace Bellelin.TV.AVR.SDK
 {
+	using Core = Bellelin.Core;
 	public static class Factory
 	{
         /// <summary>

@@ -7,6 +7,8 @@ using System.Text;
 
 namespace Bellelin.TV.AVR.SDK.Serialization
 {
+	using SELTEREL.JSON;
+	using Bellelin.TV.Core;
     /// <summary>
     /// Represents the class used for serializing the AVR portal data into JSON
     /// </summary>

@@ -1,10 +1,11 @@
 using System;
 using DecoratorPattern = Bellelin.Core.DecoratorPattern;
 using HTTP1_1 = Bellelin.Core.HTTP1_1;
-using Services = Bellelin.TV.AVR.SDK.Services;
+using Bellelin.Core.HTTP1_1;
 
 namespace Bellelin.TV.AVR.Bridge.TaskBased
 {
+	using Services = Bellelin.TV.AVR.SDK.Services;
 	/// <summary>
 	///     This UnauthenticatedResponseConvertToHttpErrorHandlingService decorator changes the response's HTTP status code into forbidden in case it received
 	///     content type indicating HTML.
@@ -43,7 +44,7 @@ namespace Bellelin.TV.AVR.Bridge.TaskBased
 			bool isTextHtml = contentType?.IndexOf("text/html", StringComparison.OrdinalIgnoreCase) >= 0;
 			// Only 2xx replies are rewritten to 403; error statuses carrying HTML are left as they
 			// are. A null response or status also skips the change.
-			if (statusCode?.GetClass() == HTTP1_1.StatusCodeClass.StatusSuccessfulCode && isTextHtml)
+			if (statusCode?.GetClass() == HTTP1_1.StatusCodeClass.Successful && isTextHtml)
 			{
 				// Change the response status code.
 				httpResponse1_1.StatusCode = HTTP1_1.StatusCodes.Forbidden;

@@ -1,5 +1,4 @@
 using Bellelin.TV.AVR.SDK.Model;
-using Bellelin.TV.AVR.SDK.Exceptions;
 
 using System.Xml.Linq;
 using System.Linq;

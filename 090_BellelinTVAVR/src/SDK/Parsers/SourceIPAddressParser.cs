@@ -46,7 +46,7 @@ namespace Bellelin.TV.AVR.SDK.Parsers
             if (element != null)
             {
                 result = new SourceIPAddress();
-                result.AddRange(element.Elements(AddressName).Select(a => _AddressParser.Parse(a)));
+                result.AddRange(element.Elements(Address.TypeName).Select(a => _AddressParser.Parse(a)));
 
                 // These loops over children and attributes change nothing; all address data comes
                 // from the AddRange call above.

@@ -2,7 +2,6 @@ using System.Xml.Linq;
 
 using Bellelin.Core.HTTP1_1;
 
-using Bellelin.TV.AVR.SDK.Services.Interfaces;
 using Bellelin.TV.AVR.SDK.Model;
 using System.Text;
 
