@@ -1,5 +1,6 @@
 using Bellelin.TV.DownloadToGo.SDK.UrlProvider;
 using Bellelin.TV.Model.BEP;
+using Bellelin.Core.Container;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP
 {
@@ -11,28 +12,28 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP
         /// </summary>
         public static string GetDeviceIdentifier(this BEPClientIdentifier clientId)
         {
-            return clientId.ContainedItem.DeviceId;
+            return ((IContainer<Bellelin.BTA.Model.T_RegisteredDevice2>)clientId).ContainedItem.DeviceId;
         }
 
         public static string GetHouseholdIdentifier(this BEPAccountIdentifier accountId)
         {
             // Returns null when the account has no household id.
-            return accountId.ContainedItem.Item1.HouseHoldId?.Value;
+            return ((IContainer<System.Tuple<Bellelin.BTA.Model.T_AccountInfo, Bellelin.BTA.Model.T_UserAccountInfo>>)accountId).ContainedItem.Item1.HouseHoldId?.Value;
         }
 
         public static string GetReservationId(this BEPDownloadIdentifier identifier)
         {
-            return identifier.ContainedItem.ReservationId;
+            return ((IContainer<GetDownloadUrlResponseContent>)identifier).ContainedItem.ReservationId;
         }
 
         public static System.TimeSpan GetPlayoutDuration(this BEPDownloadIdentifier identifier)
         {
-            return identifier.ContainedItem.PlayoutDuration;
+            return ((IContainer<GetDownloadUrlResponseContent>)identifier).ContainedItem.PlayoutDuration;
         }
 
         public static System.TimeSpan GetPersistenceDuration(this BEPDownloadIdentifier identifier)
         {
-            return identifier.ContainedItem.PersistenceDuration;
+            return ((IContainer<GetDownloadUrlResponseContent>)identifier).ContainedItem.PersistenceDuration;
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
         private const string _ExceptionMessageDownloadAlreadyRegistered = "The given download was already registered before.";
         private readonly ITransferService<MediaResource, MediaResource> _MediaTransferService;
         private readonly ITransferService<ImageResource, ImageResource> _ImageTransferService;
-        private readonly ISerializer<BEPDownloadSerializerDataStructure, XElement> _BEPDownloadSerializerDataStructureXmlSerializer;
+        private readonly Bellelin.Core.Serialization.ISerializer<BEPDownloadSerializerDataStructure, XElement> _BEPDownloadSerializerDataStructureXmlSerializer;
         private readonly IConcurrentDictionary<BEPDownloadIdentifier, IDownload> _Downloads = new ThreadSafeDictionary<BEPDownloadIdentifier, IDownload>();
         private readonly IAsyncFileStorageProvider _AsyncFileStorageProvider;
 
@@ -42,7 +42,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
         /// <param name="imageTransferService">A <see cref="ITransferService{TSource,TDestination}"/> instance for the image transfers.</param>
         /// <param name="transferIdentifierSerializer">A <see cref="ISerializer{TIn,TOut}"/> implementation for <see cref="TransferIdentifier"/> deserialization.</param>
         /// <param name="asyncFileStorageProvider">A <see cref="IAsyncFileStorageProvider"/> instance for file management.</param>
-        internal BEPDownloadManagement(ITransferService<MediaResource, MediaResource> mediaTransferService, ITransferService<ImageResource, ImageResource> imageTransferService, ISerializer<TransferIdentifier, string> transferIdentifierSerializer, IAsyncFileStorageProvider asyncFileStorageProvider)
+        internal BEPDownloadManagement(ITransferService<MediaResource, MediaResource> mediaTransferService, ITransferService<ImageResource, ImageResource> imageTransferService, Bellelin.Core.Serialization.ISerializer<TransferIdentifier, string> transferIdentifierSerializer, IAsyncFileStorageProvider asyncFileStorageProvider)
         {
             _MediaTransferService = mediaTransferService ?? throw new ArgumentNullException(nameof(mediaTransferService));
             _ImageTransferService = imageTransferService ?? throw new ArgumentNullException(nameof(imageTransferService));

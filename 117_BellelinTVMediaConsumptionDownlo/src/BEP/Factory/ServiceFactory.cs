@@ -4,9 +4,9 @@ using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilities;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Factory
 {
-	using Core.BLOBTransfer;
-    using Core.Serialization;
-    using Core.Time.TaskBased;
+	using Bellelin.Core.BLOBTransfer;
+    using Bellelin.Core.Serialization;
+    using Bellelin.Core.Time.TaskBased;
     using Media;
     using Selberio.Core;
     using TV.Model.BEP;
@@ -24,7 +24,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Factory
 		public static IDownloadManagement CreateDownloadManagementCapability(
 			ITransferService<MediaResource, MediaResource> mediaTransferService,
 			ITransferService<ImageResource, ImageResource> imageTransferService,
-            ISerializer<TransferIdentifier, String> transferIdentifierSerializer,
+            Bellelin.Core.Serialization.ISerializer<TransferIdentifier, String> transferIdentifierSerializer,
 		    IAsyncFileStorageProvider asyncFileStorageProvider)
 		{
 			return ServiceFactory.CreateDownloadManagementCapability(ServiceFactory.CreateBEPDownloadManagement(mediaTransferService, imageTransferService, transferIdentifierSerializer, asyncFileStorageProvider));
@@ -43,7 +43,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Factory
 		public static BEPDownloadManagement CreateBEPDownloadManagement(
 			ITransferService<MediaResource, MediaResource> mediaTransferService,
 			ITransferService<ImageResource, ImageResource> imageTransferService,                
-            ISerializer<TransferIdentifier, String> transferIdentifierSerializer,
+            Bellelin.Core.Serialization.ISerializer<TransferIdentifier, String> transferIdentifierSerializer,
             IAsyncFileStorageProvider asyncFileStorageProvider)
 		{
 			return new BEPDownloadManagement(

@@ -3,7 +3,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
 	using System;
 	using System.Collections.Generic;
 
-	using Core.BLOBTransfer;
+	using Bellelin.Core.BLOBTransfer;
 	using Media;
     using Bellelin.TV.Model.BEP;
 
