@@ -197,6 +197,17 @@ namespace Bellelin.TV.Model.BEP
 		{
 			ProgramDetailv2_ScheduleDetailv2,
 			ProgramDetailv2_Airing,
+			Broadcast,
+			Airing,
+			BroadcastScheduleData,
+			ReplayTvData,
+			Schedule,
+			Containment,
+			ContainmentAiring,
+			AppointmentId,
+			ContentId,
+			TVProgram,
+			TVSchedule,
 		}
 	}
 }

@@ -99,6 +99,7 @@ namespace Bellelin.TV.Model.BEP
 		{
 			BTAChannel,
 			CDNStation,
+			BrowsingStation,
 		}
 	}
 }

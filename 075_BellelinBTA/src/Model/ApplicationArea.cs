@@ -7,5 +7,13 @@ namespace Bellelin.BTA.Model
     {
         STB,
         CPD,
+        OTT,
+        OTV,
+        Fixed,
+        Mobile,
+        inhome,
+        outhome,
+        CPDDesktopArea,
+        CPDMyMediaArea,
     }
 }

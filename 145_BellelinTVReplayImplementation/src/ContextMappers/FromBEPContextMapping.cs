@@ -8,14 +8,14 @@ namespace Bellelin.TVReplay.Implementation.ContextMappers {
 
     public static class FromBEPContextMapping {
 
-        public static ChannelIdentifier MapToChannelIdentifier(T_Channel channel) {
+        public static ChannelIdentifier MapToChannelIdentifier(this T_Channel channel) {
 
             if (channel == null) { throw new ArgumentNullException(nameof(channel)); }
 
             return IdentifierFactory.CreateChannelIdentifier(channel);
         }
 
-        public static StationIdentifier MapToStationIdentifier(T_Channel channel) {
+        public static StationIdentifier MapToStationIdentifier(this T_Channel channel) {
 
             if (channel == null) { throw new ArgumentNullException(nameof(channel)); }
 

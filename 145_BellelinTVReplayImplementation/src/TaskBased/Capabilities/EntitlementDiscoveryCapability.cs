@@ -15,7 +15,6 @@ using Bellelin.TVReplay.Implementation.BEP.Integration;
 using Bellelin.TVReplay.Implementation.ContextMappers;
 using Bellelin.TVReplay.Implementation.TaskBased.FactoryPattern;
 using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
-using Bellelin.TVReplay.Implementation.TaskBased.Services.Features;
 using Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA;
 using Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG;
 using System;

@@ -20,7 +20,6 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Capabilities
     using TVReplay.API.Service.Models.GetBroadcastOffer;
     using TVReplay.API.Service.Models.GetOfferedBroadcasts;
     using TVReplay.API.Service.Models.GetOfferedChannels;
-    using TVReplay.Capabilities.TaskBased;
 
     /// <summary>
     /// Overrides every public lookup and each protected building step of the base capability, and

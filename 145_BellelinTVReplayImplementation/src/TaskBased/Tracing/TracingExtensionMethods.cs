@@ -8,7 +8,6 @@ using Bellelin.Core.DDD;
 using Bellelin.Core.Range;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
-using Bellelin.TV.Solution.EPGCDN.SDK;
 
 using GetBroadcastEntitlements = Bellelin.TVReplay.API.Service.Models.GetBroadcastEntitlements;
 using GetBroadcastOffer = Bellelin.TVReplay.API.Service.Models.GetBroadcastOffer;

@@ -17,6 +17,11 @@ namespace Bellelin.Core.Diagnostics.Tracing.TaskBased
 			this.ScheduleMode = scheduleMode;
 		}
 
+		public AsyncToSyncTraceListenerAdapter(ITraceListener asyncTraceListenerToAdapt)
+			: this(asyncTraceListenerToAdapt, AsyncToSyncAdapter.ScheduleMode.OnCallingThread)
+		{
+		}
+
 		protected ITraceListener AsyncTraceListener { get; }
 		protected AsyncToSyncAdapter.ScheduleMode ScheduleMode { get; }
 

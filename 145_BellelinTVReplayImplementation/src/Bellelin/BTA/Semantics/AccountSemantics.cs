@@ -8,7 +8,7 @@ namespace Bellelin.BTA.Semantics
         /// <summary>
         /// Throws on a null account; the site is returned as stored, so it may itself be null.
         /// </summary>
-        public static string GetSite(T_AccountInfo btaAccountInfo)
+        public static string GetSite(this T_AccountInfo btaAccountInfo)
         {
             if (btaAccountInfo == null)
             {

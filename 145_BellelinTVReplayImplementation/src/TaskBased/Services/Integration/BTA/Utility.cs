@@ -26,7 +26,7 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA
 		///   <see cref="IApplicationAreaSpecificRequestContext" /> the context.
 		/// </returns>
 		internal static async Task<IApplicationAreaSpecificRequestContext> GetApplicationAreaSpecificRequestContext(
-			ApplicationArea applicationArea, IValueProvider<String> macAddressProvider, IValueProvider<Tuple<String, String>> accountIdAndDeviceIdProvider)
+			this ApplicationArea applicationArea, IValueProvider<String> macAddressProvider, IValueProvider<Tuple<String, String>> accountIdAndDeviceIdProvider)
 		{
 			// The area decides which provider is mandatory; the other one may be null and is
 			// ignored.

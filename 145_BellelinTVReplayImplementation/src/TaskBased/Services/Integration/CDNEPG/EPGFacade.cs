@@ -170,7 +170,7 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG
 
         #region CDN EPG
 
-        public static async Task<Tuple<IEnumerable<ProgramDetailv2>, IEnumerable<ScheduleDetailv2>>> GetScheduleProgramData(IEPGService epgService,
+        public static async Task<Tuple<IEnumerable<ProgramDetailv2>, IEnumerable<ScheduleDetailv2>>> GetScheduleProgramData(this IEPGService epgService,
             string site, IEnumerable<string> channelIds, IRange<DateTime> searchRange, uint numberOfSimultaneousEPGCalls,
             uint maxCountOfChannelRequestsBeforeAllChannelsAreFetched, CancellationToken? cancellationToken)
         {

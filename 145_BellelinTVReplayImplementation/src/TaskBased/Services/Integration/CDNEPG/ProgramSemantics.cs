@@ -30,7 +30,7 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG
         /// program
         /// or
         /// broadcast</exception>
-        public static bool AreReferringToSameProgram(ProgramDetailv2 program, ScheduleDetailv2 broadcast)
+        public static bool AreReferringToSameProgram(this ProgramDetailv2 program, ScheduleDetailv2 broadcast)
         {
             // Both arguments are checked before any member access, so a null surfaces as
             // ArgumentNullException naming the parameter rather than as a NullReferenceException.

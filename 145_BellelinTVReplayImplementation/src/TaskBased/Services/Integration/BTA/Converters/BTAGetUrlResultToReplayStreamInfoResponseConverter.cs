@@ -1,5 +1,4 @@
 using Bellelin.Core.Conversion;
-using Bellelin.Core.General;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.TVReplay.API.InformationModel;
