@@ -29,7 +29,7 @@ namespace Bellelin.TV.DomainModel
 		private readonly IConverter<Messages.Model.SeriesDetail, ISeriesDetail> _SeriesDetailMessageToDomainModelConverter;
 		protected virtual ISubscriptionManager EventBus { get; }
 		protected virtual IRecording DecoratedObject { get; }
-		protected virtual ICollection<ISubscription> Subscriptions { get; } = new List<ISubscription>();
+		protected virtual ICollection<Bellelin.Core.PublishSubscribePattern.ISubscription> Subscriptions { get; } = new List<Bellelin.Core.PublishSubscribePattern.ISubscription>();
 
 		public RecordingStatusAwareRecording(IRecording decoratedObject, ISubscriptionManager eventBus,
 			IConverter<Messages.Model.Recording, IRecording> messageRecordingToDomainRecordingConverter,

@@ -5,8 +5,6 @@ namespace Bellelin.TV.DomainModel
 	using System;
 	using System.Collections.Generic;
 	using Bellelin.Core.Container;
-	using Bellelin.TV.DomainModelDefinition;
-	using ComponentModel;
 
 	/// <summary>
 	/// Implementation of <see cref="IContentSubscription" />

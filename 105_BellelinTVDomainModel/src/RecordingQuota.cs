@@ -14,7 +14,7 @@ namespace Bellelin.TV.DomainModel
     ///   The <see cref="RecordingQuota" />
     ///   implements <see cref="IRecordingQuota" />
     /// </summary>
-    public class RecordingQuota : BaseDomainModel, IRecordingQuota
+    public class RecordingQuota : BaseDomainModel, IRecordingQuota, IContainer<IRecordingQuotaDataModel>
     {
         /// <summary>
         /// Wraps the data record without copying it: every getter reads the record on each access,

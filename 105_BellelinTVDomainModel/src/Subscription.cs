@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Bellelin.Core.Range;
 using Bellelin.Core.Validation;
-using Bellelin.Core.Validation.ComponentModel;
 using Bellelin.TV.Subscription.API.Model;
 
 namespace Bellelin.TV.DomainModel

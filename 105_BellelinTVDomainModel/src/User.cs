@@ -9,7 +9,7 @@ namespace Bellelin.TV.DomainModel
     /// Domain view of a data-layer user. Id always comes from the wrapped item, while Name is held
     /// here.
     /// </summary>
-    public class User : IUser
+    public class User : IUser, IContainer<DataModel.IUser>
 	{
         #region Constructor 
 

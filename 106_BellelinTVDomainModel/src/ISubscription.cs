@@ -8,7 +8,7 @@ namespace Bellelin.TV.DomainModel
     /// Legacy subscription contract that joins the API subscription and offer contracts.
     /// </summary>
     [Obsolete("2018/10/04 Use the namespace Subscription.API instead.")]
-    public interface ISubscription : IBaseDomainModel, Subscription.API.Model.ISubscription, ISubscriptionOffer
+    public interface ISubscription : IBaseDomainModel, global::Bellelin.TV.Subscription.API.Model.ISubscription, ISubscriptionOffer
     {
         string Name { get; }
 
