@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.TV.Model;
 using Bellelin.TV.VODCatalog.API;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 
 namespace Bellelin.TV.DomainModelServices
 {

@@ -57,7 +57,7 @@ namespace Bellelin.TV.DomainModelServices
 
         protected virtual IRecordingService RecordingService { get; }
 
-        protected virtual ICollection<ISubscription> Subscriptions { get; } = new List<ISubscription>();
+        protected virtual ICollection<Bellelin.Core.PublishSubscribePattern.ISubscription> Subscriptions { get; } = new List<Bellelin.Core.PublishSubscribePattern.ISubscription>();
 
         /// <summary>
         /// The finalizer detaches from the bus and the recording service so that neither keeps

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Bellelin.Core.Storage;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.VODCatalog.API;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 
 namespace Bellelin.TV.DomainModelServices
 {

@@ -8,7 +8,7 @@ namespace Bellelin.TV.DomainModelServices
     /// Input for a range lookup over several channels. From and To bound the window and are carried
     /// exactly as set.
     /// </summary>
-    internal class GetAiringsRequest : AiringService.IGetAiringsRequest
+    internal class GetAiringsRequest : Services.AiringService.IGetAiringsRequest
     {
         public ICollection<IChannelDataModel> Channels
         {

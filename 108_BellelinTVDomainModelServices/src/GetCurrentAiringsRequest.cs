@@ -6,7 +6,7 @@ namespace Bellelin.TV.DomainModelServices
     /// <summary>
     /// Input for the current-airing lookup over a set of channels.
     /// </summary>
-    internal class GetCurrentAiringsRequest : AiringService.IGetCurrentAiringsRequest
+    internal class GetCurrentAiringsRequest : Services.AiringService.IGetCurrentAiringsRequest
     {
         public ICollection<IChannelDataModel> Channels
         {

@@ -5,7 +5,7 @@ namespace Bellelin.TV.DomainModelServices
     /// <summary>
     /// Input for the next-replayable lookup. It names the airing to start from and its channel.
     /// </summary>
-    internal class GetNextReplayableAiringRequest : AiringService.IGetNextReplayableAiringRequest
+    internal class GetNextReplayableAiringRequest : Services.AiringService.IGetNextReplayableAiringRequest
     {
         public IAiringDataModel Airing
         {

@@ -5,7 +5,7 @@ namespace Bellelin.TV.DomainModelServices
     /// <summary>
     /// Input for the previous-replayable lookup. It names the airing to start from and its channel.
     /// </summary>
-    internal class GetPreviousReplayableAiringRequest : AiringService.IGetPreviousReplayableAiringRequest
+    internal class GetPreviousReplayableAiringRequest : Services.AiringService.IGetPreviousReplayableAiringRequest
     {
         public GetPreviousReplayableAiringRequest()
         {

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 using Bellelin.TV.Core;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.ServiceDefinition;
-using Bellelin.TV.ServiceDefinition.Core;
 
 namespace Bellelin.TV.DomainModelServices
 {

@@ -5,6 +5,7 @@ namespace Bellelin.TV.DomainModelServices
   using Bellelin.Core.DecoratorPattern;
   using Bellelin.TV.DomainModel;
   using Bellelin.TV.VODCatalog.API;
+  using IVOD = Bellelin.TV.DomainModel.IVOD;
 
   /// <summary>
   /// Default decorable Parental Control service.
