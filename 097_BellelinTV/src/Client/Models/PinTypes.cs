@@ -1,4 +1,4 @@
-using Bellelin.Core;
+using Bellelin.Core.Enumeration;
 
 namespace Bellelin.TV.Client.Models
 {
