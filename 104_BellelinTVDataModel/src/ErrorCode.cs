@@ -34,6 +34,9 @@ namespace Bellelin.TV.DataModel
 		InvalidPin,
 		NoResourceFoundForGivenStreamingConfigurations,
 		AccountNotFound,
-		AccountIsInactive
+		AccountIsInactive,
+		// The EPG CDN schedule fetch failed on the server (037 CDNIntegration AiringService sets it); added last so the
+		// numbers of the codes above stay as they were.
+		ServerError
 	}
 }

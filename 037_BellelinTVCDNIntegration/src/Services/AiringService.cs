@@ -67,7 +67,7 @@ namespace Bellelin.TV.CDNIntegration.Services
         /// </summary>
         private class EPGFetchTaskInfo
         {
-            public Task<IResult<ResponseGetSchedule_v42>> GetScheduleTask
+            public Task<EPGCDN.SDK.Services.IResult<ResponseGetSchedule_v42>> GetScheduleTask
             {
                 get;
                 set;
@@ -158,7 +158,7 @@ namespace Bellelin.TV.CDNIntegration.Services
             // segments.
             var airings = airingTasks.Where(r => r.Result.IsSuccess && r.Result.Airings != null).SelectMany(r => r.Result.Airings).ToList();
 
-            return new GetCurrentAiringsResult(airings, versionTask.Result);
+            return new GetAiringsResult(airings, versionTask.Result);
         }
 
         async Task<IGetCurrentAiringsResult> TaskBased.IAiringService.GetCurrentAirings(IGetCurrentAiringsRequest request)
@@ -500,11 +500,11 @@ namespace Bellelin.TV.CDNIntegration.Services
             {
                 if (fetchingTaskInfo.GetScheduleTask.Result is IContainer<HttpResponse> httpRes)
                 {                    
-                    return new GetAiringsResult(new DataModel.Error { Details = httpRes.ContainedItem.StatusCode.ReasonPhrase, Code = ErrorCode.ServerError }, httpRes.ContainedItem);
+                    return new GetAiringsResult(new DataModel.Error { Details = httpRes.ContainedItem.StatusCode.ReasonPhrase, Code = DataModel.ErrorCode.ServerError }, httpRes.ContainedItem);
                 }
                 else
                 {
-                    return new GetAiringsResult(new DataModel.Error { Details = null, Code = ErrorCode.ServerError }, null);                    
+                    return new GetAiringsResult(new DataModel.Error { Details = null, Code = DataModel.ErrorCode.ServerError }, null);                    
                 }
             }            
 
@@ -563,7 +563,7 @@ namespace Bellelin.TV.CDNIntegration.Services
                             // without an error.
                             if (httpRes != null && httpRes.ContainedItem.StatusCode != StatusCodes.NotFound)
                             {
-                                var error = new DataModel.Error { Code = ErrorCode.ServerError, 
+                                var error = new DataModel.Error { Code = DataModel.ErrorCode.ServerError, 
                                                                   InnerError = new HttpError 
                                                                   {                                  
                                                                       Code = httpRes.ContainedItem.StatusCode.Code, 
@@ -732,7 +732,7 @@ namespace Bellelin.TV.CDNIntegration.Services
 
                         result.Add(item: new EPGFetchTaskInfo
                         {
-                            GetScheduleTask = _EPGService.GetSchedule(site: site, date: timeDate, station: station, timeRange: timeSegment.Range),
+                            GetScheduleTask = _EPGService.GetSchedule(site: site, date: timeDate, station: station, segment: timeSegment.Range),
                             IsFirstSegment = true,
                             Start = timeDate.AddHours((double) timeSegment.Range.Start.Value),
                             End = timeDate.AddHours((double) timeSegment.Range.End.Value )
@@ -746,7 +746,7 @@ namespace Bellelin.TV.CDNIntegration.Services
                         result.Add(item: new EPGFetchTaskInfo
                         {
                             // Note: No station parameter supplied so will fetch airings of all stations
-                            GetScheduleTask = _EPGService.GetSchedule(site: site, date: timeDate, timeRange: timeSegment.Range),
+                            GetScheduleTask = _EPGService.GetSchedule(site: site, date: timeDate, segment: timeSegment.Range),
                             IsFirstSegment = true,
                             Start = timeDate.AddHours((double) timeSegment.Range.Start.Value),
                             End = timeDate.AddHours((double) timeSegment.Range.End.Value )
@@ -775,7 +775,7 @@ namespace Bellelin.TV.CDNIntegration.Services
                     // Note: No station parameter supplied so will fetch airings of all stations
                     result.AddRange(timeSegments.Select(segment => new EPGFetchTaskInfo
                     {
-                        GetScheduleTask = _EPGService.GetSchedule(site: site, date: segment.Date.Date, timeRange: segment.Range),
+                        GetScheduleTask = _EPGService.GetSchedule(site: site, date: segment.Date.Date, segment: segment.Range),
                         IsFirstSegment = timeSegments.IndexOf(segment) == 0,
                         Start = segment.Date.Date.AddHours((double)segment.Range.Start.Value),
                         End = segment.Date.Date.AddHours((double)segment.Range.End.Value)
@@ -786,7 +786,7 @@ namespace Bellelin.TV.CDNIntegration.Services
             return result;
         }
 
-        private ICollection<IAiringDataModel> ConvertCDNAiringsToDataModelAirings(T_AiringListv2 airings)
+        private ICollection<IAiringDataModel> ConvertCDNAiringsToDataModelAirings(BTA.Model.T_AiringListv2 airings)
         {
             return ConverterFactory.AiringConverter.Convert(airings?.ProgramScheduleData);
         }
