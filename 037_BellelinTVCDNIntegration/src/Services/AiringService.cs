@@ -31,7 +31,7 @@ namespace Bellelin.TV.CDNIntegration.Services
 
         private readonly IValueProvider<IAiringDataModel, IReadOnlyCollection<ImageSource>> _ImageSourcesProvider;  
 
-        private readonly IReadOnlyTimeService<Task <DateTime>> _TimeService;
+        private readonly Bellelin.Core.Time.TaskBased.ITimeService _TimeService;
 
         private readonly IEPGService _EPGService;
 
@@ -101,7 +101,7 @@ namespace Bellelin.TV.CDNIntegration.Services
             IEPGService epgService,
             IReadOnlySiteProvider siteProvider,
             IValueProvider<IAiringDataModel, IReadOnlyCollection<ImageSource>> imageSourcesProvider,
-            IReadOnlyTimeService<Task<DateTime>> timeService,
+            Bellelin.Core.Time.TaskBased.ITimeService timeService,
             IReplayConfigurationService replayConfigurationService)
         {
             if (epgService == null)
