@@ -3,7 +3,6 @@ using Bellelin.BTA.Model;
 using Bellelin.Core.Collections;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Diagnostics;
-using Bellelin.Core.Providers;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time.TaskBased;
 using Bellelin.Instrumentation.AppLifecycleMessages;
@@ -25,11 +24,14 @@ using DataCollectionSerivce = Bellelin.TV.DataCollection.Services;
 using DataModel = Bellelin.TV.DataModel;
 using DeviceManager = Bellelin.DeviceManagement;
 using DomainModel = Bellelin.TV.DomainModel;
-using InstrumentationDefinition = Bellelin.TV.InstrumentationDefinition.Exceptions;
 using Model = Bellelin.TV.Model;
-using VODCatalog = Bellelin.TV.VODCatalog.API;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration;
+
+// Inside the namespace, so that VODCatalog and InstrumentationDefinition name these aliases and not the namespaces
+// Bellelin.TV.VODCatalog and Bellelin.TV.InstrumentationDefinition.
+using VODCatalog = Bellelin.TV.VODCatalog.API;
+using InstrumentationDefinition = Bellelin.TV.InstrumentationDefinition.Exceptions;
 
 public class DataCollectionReportingService
     : BaseReportingService
@@ -38,9 +40,9 @@ public class DataCollectionReportingService
     private AppForegroundSession _AppForegroundSession;
     private readonly IConcurrentDictionary<Model.PlayerIdentifier, ViewingSession> _ViewingSessionDictionary;
 
-    protected IValueProvider<UIInvocationPoint, DataCollectionSDKEnums.InvocationPoint> InvocationPointProvider { get; }
-    protected IValueProvider<MessageTrigger, DataCollectionSDKEnums.Action> ActionProvider { get; }
-    protected IValueProvider<VODCatalog.IVODVariant, DataCollectionSDKEnums.VodType> VodTypeProvider { get; }
+    protected Bellelin.Core.Providers.IValueProvider<UIInvocationPoint, DataCollectionSDKEnums.InvocationPoint> InvocationPointProvider { get; }
+    protected Bellelin.Core.Providers.IValueProvider<MessageTrigger, DataCollectionSDKEnums.Action> ActionProvider { get; }
+    protected Bellelin.Core.Providers.IValueProvider<VODCatalog.IVODVariant, DataCollectionSDKEnums.VodType> VodTypeProvider { get; }
     protected IValueProvider<OAuth2Client> OAuthClientProvider { get; }
     protected IValueProvider<T_AccountInfo> AccountInfoProvider { get; }
     protected DataCollectionSerivce.IReportingService DataCollectionBackendImplementation { get; }
@@ -58,9 +60,9 @@ public class DataCollectionReportingService
         IValueProvider<string> macAddressProvider,
         IValueProvider<DeviceManager.ISystemInformation> systemInfoProvider,
         ITimeService timeService,
-        IValueProvider<UIInvocationPoint, DataCollectionSDKEnums.InvocationPoint> invocationPointProvider,
-        IValueProvider<MessageTrigger, DataCollectionSDKEnums.Action> actionProvider,
-        IValueProvider<VODCatalog.IVODVariant, DataCollectionSDKEnums.VodType> vodTypeProvider,
+        Bellelin.Core.Providers.IValueProvider<UIInvocationPoint, DataCollectionSDKEnums.InvocationPoint> invocationPointProvider,
+        Bellelin.Core.Providers.IValueProvider<MessageTrigger, DataCollectionSDKEnums.Action> actionProvider,
+        Bellelin.Core.Providers.IValueProvider<VODCatalog.IVODVariant, DataCollectionSDKEnums.VodType> vodTypeProvider,
         IValueProvider<OAuth2Client> oAuthClientProvider,
         IValueProvider<T_AccountInfo> accountInfoProvider,
         ILogService<Exception> exceptionReportingService)
@@ -391,9 +393,9 @@ public class DataCollectionReportingService
             // returned session has its duration closed at the message's current position.
             var action = ActionProvider.GetValue(eventToReport.MessageTrigger);
 
-            if (action is DataCollectionSDKEnums.Action.Stop
-                or DataCollectionSDKEnums.Action.Pause or DataCollectionSDKEnums.Action.Rewind
-                or DataCollectionSDKEnums.Action.FastForward)
+            if (action == DataCollectionSDKEnums.Action.Stop
+                || action == DataCollectionSDKEnums.Action.Pause || action == DataCollectionSDKEnums.Action.Rewind
+                || action == DataCollectionSDKEnums.Action.FastForward)
             {
                 // The removal runs even when no session was found. TryRemove then just returns
                 // false.

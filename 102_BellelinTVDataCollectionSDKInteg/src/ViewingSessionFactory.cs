@@ -7,6 +7,7 @@ using Bellelin.Core.Time;
 using Bellelin.Core.Time.TaskBased;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.DataModel;
+using ITimeService = Bellelin.Core.Time.TaskBased.ITimeService;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration
 {
@@ -36,7 +37,7 @@ namespace Bellelin.TV.DataCollectionSDKIntegration
         public async Task<ViewingSession> CreateViewingSession(
             IStreamingSession streamingSession,
             TimeSpan currentBroadcastPosition,
-            CancellationToken? cancellationToken)
+            CancellationToken? cancellationToken = null)
         {
             if (streamingSession == null) throw new ArgumentNullException(nameof(streamingSession));
 

@@ -8,7 +8,6 @@ using Bellelin.TV.DataCollection.Messages;
 using Bellelin.TV.DataCollection.Messages.Parts;
 using Bellelin.TV.DataCollectionSDKIntegration.Conversion;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModelDefinition;
 using Bellelin.TV.InstrumentationDefinition.Exceptions;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
@@ -21,6 +20,7 @@ using Bellelin.TV.Instrumentation.Reporting;
 using Bellelin.Core.Container;
 using Bellelin.TV.Instrumentation.RecordingMessages;
 using Action = Bellelin.TV.DataCollection.Action;
+using Language = Bellelin.TV.DataCollection.Language;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 {

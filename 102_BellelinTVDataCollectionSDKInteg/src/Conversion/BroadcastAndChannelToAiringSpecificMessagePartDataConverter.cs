@@ -11,6 +11,8 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TV.Core;
+// 105's Channel is not built yet (it waits for 095/037); its data model is read through the base class that holds it.
+using Channel = Bellelin.TV.DomainModel.BaseChannelContainingDataModelChannel;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 {
@@ -41,9 +43,9 @@ namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
             {
                 switch (bepIdentifier.Containment)
                 {
-                    case BEPBroadcastIdentifier.ContainmentMode.ProgramSchedule:
+                    case BEPBroadcastIdentifier.ContainmentMode.ProgramDetailv2_ScheduleDetailv2:
                         return ConvertProgramScheduleContainmentToAiringSpecificMessagePartData(bepIdentifier, source.Item1);
-                    case BEPBroadcastIdentifier.ContainmentMode.ProgramAiring:
+                    case BEPBroadcastIdentifier.ContainmentMode.ProgramDetailv2_Airing:
                         return ConvertProgramAiringContainmentToAiringSpecificMessagePartData(bepIdentifier, source.Item1);
                     default:
                         break;

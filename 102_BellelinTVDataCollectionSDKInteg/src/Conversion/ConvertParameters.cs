@@ -3,6 +3,7 @@ using Bellelin.BTA.Model;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.DataCollection;
 using Bellelin.TV.Model.BEP;
+using Action = Bellelin.TV.DataCollection.Action;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 {

@@ -12,6 +12,8 @@ using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel.Identifiers;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Core;
+// 105's Channel is not built yet (it waits for 095/037); its data model is read through the base class that holds it.
+using Channel = Bellelin.TV.DomainModel.BaseChannelContainingDataModelChannel;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 {

@@ -4,12 +4,12 @@ using Bellelin.TV.Core;
 using Bellelin.BTA.Model;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TV.DataCollection.Messages.Parts;
-using Bellelin.TV.Core.Conversion;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DataCollection;
 using Bellelin.TV.DataCollection.Messages;
 using Bellelin.TV.Instrumentation.DownloadMessages;
 using Bellelin.TV.DataCollection.DownloadToGo;
+using Language = Bellelin.TV.DataCollection.Language;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 {
@@ -51,63 +51,66 @@ namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
             var deviceProperty = systemInformation != null ? $"{systemInformation?.Manufacturer}_{systemInformation?.Model}" : null;
             var agentSpecificMessagePartData = new AgentSpecificMessagePartData(
                 macAddress: macAddress,
-                device: systemInformation?.UniqueDeviceId,
-                deviceProperty: deviceProperty,
-                firmwareVersion: systemInformation?.OSVersion.ToString(),
-                applicationVersion: systemInformation?.AppVersion.ToString(),
-                commonCodeVersion: ExtensionMethods.GetCommonCodeVersion(),
+                deviceIdentifier: systemInformation?.UniqueDeviceId,
+                hardwareType: deviceProperty,
+                osVersion: systemInformation?.OSVersion.ToString(),
+                clientSoftwareVersionApp: systemInformation?.AppVersion.ToString(),
+                clientSoftwareVersionCommonCode: ExtensionMethods.GetCommonCodeVersion(),
                 ipAddress: ipAddress,
-                room: systemInformation?.SystemName,
+                deviceName: systemInformation?.SystemName,
                 oAuth2ClientId: oAuthClient?.ClientId,
-                householdId: btaAccountInformation?.HouseHoldId.ToString(),
-                location: btaAccountInformation?.LocationName,
-                site: btaAccountInformation?.Site,
+                householdIdentifier: btaAccountInformation?.HouseHoldId.ToString(),
+                companyLocationName: btaAccountInformation?.LocationName,
+                companySite: btaAccountInformation?.Site,
                 subscriberType: btaAccountInformation?.SubscriberType.ToString(),
-                accessDevice: $"{systemInformation?.OSVersion.ToString()}_{deviceProperty}",
-                audio1: Language.Off,
-                audio2: Language.Off,
-                subtitle1: Language.Off,
-                subtitle2: Language.Off
+                clientType: $"{systemInformation?.OSVersion.ToString()}_{deviceProperty}",
+                languageAudio: Language.Off,
+                languageSubtitles: Language.Off,
+                languageInterface: Language.Off,
+                languageShop: Language.Off
                 );
 
             // A completed download is reported as a successful download handling with no elapsed
             // time.
             var downloadEventSpecificMessageParts = new DownloadEventSpecificMessageParts(
-                downloadHandlingParameter: new SuccessHandlingParameter(
-                    downloadHandlingType: HandlingType.Download,
-                    timeSpanSinceEventTriggered: null
+                handlingParameter: new SuccessHandlingParameter(
+                    type: HandlingType.Download,
+                    duration: null
                     ));
 
             // prepare onDemand specific message parts
             var vod = (downloadCompletedMessage.VodIdentifier as IContainer<Tuple<T_Movie, T_Pricing>>)?.ContainedItem.Item1;
             var movieDetailLevel100 = vod.MovieDetailLevel100;
             var onDemandSpecificMessageParts = new OnDemandSpecificMessagePartData(
-                title: movieDetailLevel100?.Title,
+                vodTitle: movieDetailLevel100?.Title,
                 groupTitle: movieDetailLevel100?.GroupTitle,
-                vodSystemId: movieDetailLevel100 != null ? movieDetailLevel100.Id.ToString() : null,
-                vodExternalId: movieDetailLevel100?.ExternalId,
-                vodAssetId: movieDetailLevel100?.ExternalId,
+                vodItemIdentifier: movieDetailLevel100 != null ? movieDetailLevel100.Id.ToString() : null,
+                vodExternalIdentifier: movieDetailLevel100?.ExternalId,
+                externalId: movieDetailLevel100?.ExternalId,
                 genre: movieDetailLevel100?.Genre,
                 superGenre: movieDetailLevel100?.SuperGenre,
                 seriesTitle: movieDetailLevel100?.SeriesTitle,
-                seasonNumber: (uint?)movieDetailLevel100?.SeasonNumber,
+                seriesNumber: (uint?)movieDetailLevel100?.SeasonNumber,
                 episodeNumber: (uint?)movieDetailLevel100?.EpisodeNumber,
-                viewType: vodType,
+                vodType: vodType,
+                rentalCost: null,
+                currencyUnit: null,
+                preview: null,
                 itemType: vod.GetItemType(),
                 qualityProfile: _VqiToQualityProfileConverter.Convert(movieDetailLevel100?.VideoQuality)
                 );
             
             // prepare quota event specific message parts 
             var quotaEventSpecificMessageParts = new QuotaEventSpecificMessageParts(
-                viewedDurationMilliseconds: 0,
-                downloadDurationMilliseconds: 0
+                allowedQuotum: 0,
+                usedQuotum: 0
                 );
 
             var message = new VodDownloadEventMessage(
-                dateTime: downloadCompletedMessage.MessageInitiationTime,
-                agentSpecificMessageParts: agentSpecificMessagePartData,
+                eventTime: downloadCompletedMessage.MessageInitiationTime,
+                agentSpecificMessagePartData: agentSpecificMessagePartData,
                 downloadEventSpecificMessageParts: downloadEventSpecificMessageParts,
-                onDemandSpecificMessageParts: onDemandSpecificMessageParts,
+                onDemandSpecificMessagePartData: onDemandSpecificMessageParts,
                 quotaEventSpecificMessageParts: quotaEventSpecificMessageParts
                 );
           

@@ -9,7 +9,7 @@ namespace Bellelin.TV.DataCollection.Messages.Parts
     /// </summary>
     public class ViewingEventSpecificMessagePartData
     {
-        public ViewingEventSpecificMessagePartData(string streamContentUrl, StreamControlProtocol streamControlProtocol, StreamMode streamMode, StreamAdaptivityIndicator streamAdaptivityIndicator, Action action, ActionType actionType, string invocationPoint, string viewingIdentifier, ConsecutivePlayoutIndicator consecutivePlayoutIndicator, TimeSpan? viewingDuration, TimeSpan? timePosition, ScreenMode screenMode)
+        public ViewingEventSpecificMessagePartData(string streamContentUrl, StreamControlProtocol streamControlProtocol, StreamMode streamMode, StreamAdaptivityIndicator streamAdaptivityIndicator, Action action, ActionType actionType, string invocationPoint, string viewingIdentifier, ConsecutivePlayoutIndicator consecutivePlayoutIndicator, TimeSpan? viewingDuration, TimeSpan? timePosition, ScreenMode screenMode = null)
         {
             StreamContentUrl = streamContentUrl;
             StreamControlProtocol = streamControlProtocol;
