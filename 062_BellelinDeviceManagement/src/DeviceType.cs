@@ -43,6 +43,12 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// AppleTV type device.
         /// </summary>
-        AppleTV
+        AppleTV,
+
+        // Device types the 095 BTA integration converters name (SystemInformationToBTAOsTypeConverter,
+        // DrmConverters).
+        TIZEN,
+
+        TVOS
     }
 }

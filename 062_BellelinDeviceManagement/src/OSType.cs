@@ -38,6 +38,22 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// Apple tvOS.
         /// </summary>
-        tvOS = 6
+        tvOS = 6,
+
+        // Platforms the 095 BTA integration converters name (OSTypeToDeviceTypeExternalIdConverter,
+        // PlatformToBTAOsTypeConverter, DrmConverters, VodSemantics); added after the numbers above.
+        Android = 7,
+
+        iOS = 8,
+
+        Mac = 9,
+
+        WindowsPhone = 10,
+
+        AndroidTablet = 11,
+
+        IPhone = 12,
+
+        AppleTV = 13
     }
 }

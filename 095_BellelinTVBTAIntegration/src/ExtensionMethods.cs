@@ -43,11 +43,11 @@ namespace Bellelin.TV.BTAIntegration
                 throw new ArgumentNullException(nameof(channelIdentifier));
             }
 
-            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.DataModelWithBTAData)
+            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.BTAChannel)
             {
                 return ((IContainer<T_Channel>)channelIdentifier).ContainedItem.ExternalId;
             }
-            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.DataModelWithCDNData)
+            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.CDNStation)
             {
                 return ((IContainer<Station>)channelIdentifier).ContainedItem.Id;
             }

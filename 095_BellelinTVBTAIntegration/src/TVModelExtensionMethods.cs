@@ -12,6 +12,8 @@ using Bellelin.TV.Media.BEP;
 using Bellelin.TV.Media.Semantics;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
+using Server = Bellelin.BTA.Model.Server;
+using Program = Bellelin.TV.CDNIntegration.Model.Program;
 
 namespace Bellelin.TV.BTAIntegration
 {
@@ -51,11 +53,11 @@ namespace Bellelin.TV.BTAIntegration
             }
 
 			var posterServer = servers.FirstOrDefault(s => Bellelin.BTA.SDK.Semantics.ServerSemantics.IsTypeOf(s, imageQuality));
-            if (identifier.Containment == BEPBroadcastIdentifier.ContainmentMode.DataModelWithBTAData)
+            if (identifier.Containment == BEPBroadcastIdentifier.ContainmentMode.ProgramDetailv2_ScheduleDetailv2)
             {
                 return Convert(((IContainer<System.Tuple<ScheduleDetailv2, ProgramDetailv2>>)identifier).ContainedItem, posterServer);
             }
-            else if (identifier.Containment == BEPBroadcastIdentifier.ContainmentMode.DataModelWithCDNData)
+            else if (identifier.Containment == BEPBroadcastIdentifier.ContainmentMode.ProgramDetailv2_Airing)
             {
                 return Convert(((IContainer<System.Tuple<BTA.Model.Airing, ProgramDetailv2>>)identifier).ContainedItem, posterServer);
             }

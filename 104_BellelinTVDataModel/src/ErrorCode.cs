@@ -37,6 +37,33 @@ namespace Bellelin.TV.DataModel
 		AccountIsInactive,
 		// The EPG CDN schedule fetch failed on the server (037 CDNIntegration AiringService sets it); added last so the
 		// numbers of the codes above stay as they were.
-		ServerError
+		ServerError,
+		// Codes 095's DrmConverters (device registration errors) and Replay{Error,Exception}ToDomainErrorConverter
+		// (replay service errors) map to; added after the codes above.
+		InvalidDeviceMac,
+		InvalidSubscriberId,
+		InvalidHouseholdId,
+		InvalidDeviceId,
+		DeviceRegistrationError,
+		DeviceSerialNumberOrMacError,
+		QueueTokenError,
+		QueueAccessTokenError,
+		NotQuiet,
+		FcmTokenError,
+		DomainNotFoundError,
+		TunerNotFoundError,
+		StreamNotAvailable,
+		Content,
+		MediaRightsUnavailable,
+		GeofencingViolation,
+		ServiceNotSupported,
+		HigherStreamLimitation,
+		UnknownAccount,
+		GeoCoordinatesNeeded,
+		Unknown,
+		JsonParsingError,
+		Authorization,
+		AccountNotActivated,
+		Technical
 	}
 }

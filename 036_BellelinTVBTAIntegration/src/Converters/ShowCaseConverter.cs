@@ -29,7 +29,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
             if (source?.ShowCase == null)
                 return null;
 
-            var showCase = new ShowCaseDataModel();
+            var showCase = new ShowCaseDataModel(null);
             showCase.ShowCaseItems = new List<IShowCaseItem>();
 
             // Iterates up to CountByServer, so the items kept follow the count the server reports.

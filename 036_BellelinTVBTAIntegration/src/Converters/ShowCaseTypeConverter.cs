@@ -30,7 +30,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 case nameof(ShowCaseType.Store):
                     return Sc_Type.Store;
                 case nameof(ShowCaseType.TV):
-                    return Sc_Type.TV;
+                    return Sc_Type.Tv;
                 case nameof(ShowCaseType.Undefined):
                     return Sc_Type.Undefined;
                 case nameof(ShowCaseType.Library):
@@ -58,7 +58,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                     return ShowCaseType.Music;
                 case nameof(Sc_Type.Store):
                     return ShowCaseType.Store;
-                case nameof(Sc_Type.TV):
+                case nameof(Sc_Type.Tv):
                     return ShowCaseType.TV;
                 case nameof(Sc_Type.Undefined):
                     return ShowCaseType.Undefined;

@@ -7,6 +7,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

@@ -5,6 +5,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.VODCatalog.API;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {
@@ -44,7 +45,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                                           category.CategoryName, 
                                           segments, 
                                           server?.BuildImageSources(image),
-                                         (category.SortingOptions?.Select(sortOption=>new VODSortingOption { Name = sortOption.Value.Name, IsDefault = sortOption.IsDefault })),
+                                         (category.SortingOptions?.Select(sortOption=>new VODSortingOption { Option = ConverterFactory.SortingOptionConverter.Convert(sortOption.Value), IsDefault = sortOption.IsDefault })),
                                           category.IsHidden,
                                           category.IsLeaf);
         }

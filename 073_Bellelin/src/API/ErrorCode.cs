@@ -53,7 +53,20 @@ namespace Bellelin.API
         /// <summary>
         /// New codes must take the next unused number, after 23.
         /// </summary>
-        ItemNotAllowedAccordingToStreamingResourcePolicy = 23
+        ItemNotAllowedAccordingToStreamingResourcePolicy = 23,
+
+        // Codes 095's BTAErrorToAPIErrorConverter maps back-end error codes to.
+        InvalidInput = 24,
+        IncorrectPinCode = 25,
+        InvalidPinCode = 26,
+        TooManyRequest = 27,
+        UserNotFound = 28,
+        InvalidFormat = 29,
+        NotFound = 30,
+        Forbidden = 31,
+        StaleData = 32,
+        Unauthorized = 33,
+        GeneralError = 34
 
     }
 }

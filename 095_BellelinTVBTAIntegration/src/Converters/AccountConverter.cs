@@ -7,6 +7,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.MicrosoftProprietary.XMLSerialization;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
+using Account = Bellelin.TV.BTAIntegration.Model.Account;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

@@ -5,6 +5,7 @@ using Bellelin.BTA.Model;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
+using ChannelDataModel = Bellelin.TV.BTAIntegration.Model.ChannelDataModel;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

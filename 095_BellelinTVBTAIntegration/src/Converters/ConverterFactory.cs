@@ -10,6 +10,9 @@ using Bellelin.TV.DataModel;
 using Bellelin.TV.DataModel.Enumeration;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TV.BTAIntegration.Model;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
+using ICategory = Bellelin.TV.VODCatalog.API.ICategory;
+using VODSortingOption = Bellelin.API.VODCatalog.VODSortingOption;
 
 
 namespace Bellelin.TV.BTAIntegration.Converters

@@ -4,6 +4,7 @@ using Bellelin.BTA.Model;
 using Bellelin.Core.Conversion;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.Core;
+using Bellelin.Core.ExtensionMethods;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

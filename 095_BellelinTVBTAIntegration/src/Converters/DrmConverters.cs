@@ -21,8 +21,8 @@ namespace Bellelin.TV.BTAIntegration.Converters
         IConverter<IDrmClient, ProBTA.BTADocRegisterDrmClient>,
         IConverter<IDrmClient, ProBTA.BTADocUnregisterDrmClient>,
         IConverter<IDrmClient, ProBTA.BTADocUpdateDrmClientRegistration>,
-        IConverter<(ICollection<StreamingType>, IDeviceInfo, ISystemInformation), ICollection<IDrmClient>>,
-        IConverter<(ICollection<StreamingType>, ISystemInformation), ICollection<ProBTA.T_DrmClientCapability>>
+        IConverter<(ICollection<StreamingType> streamingTypes, IDeviceInfo deviceInfo, ISystemInformation systemInformation), ICollection<IDrmClient>>,
+        IConverter<(ICollection<StreamingType> streamingTypes, ISystemInformation systemInformation), ICollection<ProBTA.T_DrmClientCapability>>
     {
         #region Constructor
 
@@ -379,12 +379,12 @@ namespace Bellelin.TV.BTAIntegration.Converters
             // Item1 must not be null, since its Platform is read with no check.
             var platform = systemInformation.Platform;
 
-            if (platform == OSType.TVOS)
+            if (platform == OSType.tvOS)
             {
                 return "TVOS_DRM_INSTANCE_FP";
             }
 
-            if (platform == OSType.IOS)
+            if (platform == OSType.iOS)
             {
                 return "IOS_FP";
             }
@@ -395,7 +395,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
             }
 
             // Any device type other than STB, including unknown ones, falls back to "NTE2".
-            string devicetype = systemInformation.DeviceType == DeviceType.STB ? "STBV7" : "NTE2";
+            string devicetype = systemInformation.DeviceType == DeviceType.SetTopBox ? "STBV7" : "NTE2";
             ProBTA.DRMSystemExternalId drmSystemExternalId = _DrmSystemExternalTypeConverter.Convert(inputTuple.Item2);
             return $"D_{devicetype}_{drmSystemExternalId.Name}";
         }
@@ -417,13 +417,13 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 return "C_TVOS_DRM_INSTANCE_FP";
             }
 
-            string devicetype = systemInformation.DeviceType == DeviceType.STB ? "STBV7" : "NTE2";
+            string devicetype = systemInformation.DeviceType == DeviceType.SetTopBox ? "STBV7" : "NTE2";
             string osType = null;
             // Platforms other than iOS and Android, tvOS included, fall into "PC"; for example a
             // non-STB Windows client gives "C_NTE2_PC".
             switch (systemInformation.Platform)
             {
-                case OSType.IOS:
+                case OSType.iOS:
                     osType = "IOS";
                     break;
 

@@ -4,6 +4,7 @@ using Bellelin.BTA.Model;
 using Bellelin.TV.DataModel;
 using System;
 using System.Linq;
+using EnumTypes = Bellelin.TV.DataModel.EnumTypes;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

@@ -11,6 +11,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.BTAIntegration.Services.PackageService;
 using Bellelin.TV.VODCatalog.API;
 using ServerType = Bellelin.TV.BTAIntegration.Model.ServerType;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
 #endregion
 

@@ -19,7 +19,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 case OSType.Android:
                     os = T_XDeviceOS.Android;
                     break;
-                case OSType.iOs:
+                case OSType.iOS:
                     os = T_XDeviceOS.iOS;
                     break;
                 // Mac is reported to the service as iOS, because there is no separate Mac value in

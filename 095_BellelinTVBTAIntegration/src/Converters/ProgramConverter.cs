@@ -6,6 +6,7 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.BTAIntegration.Model;
 using BTAModel = Bellelin.BTA.Model;
 using IProgramDataModel = Bellelin.TV.DataModel.IProgramDataModel;
+using Program = Bellelin.TV.CDNIntegration.Model.Program;
 
 #endregion
 

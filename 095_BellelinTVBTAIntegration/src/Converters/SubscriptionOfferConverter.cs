@@ -35,10 +35,10 @@ namespace Bellelin.TV.BTAIntegration.Converters
 			{
 				return null;
 			}
-			// Casting PackageId to integer and reading Value takes its numeric id. The start and
+			// Casting PackageId to integer and parsing its Value takes its numeric id. The start and
 			// end dates bound the offer's validity range, and the item list is built once here
 			// rather than lazily.
-			return new SubscriptionOffer(((integer)package.PackageId).Value, category.CategoryName, subCategories.Select((T_VodCategoryType c) => BTAVodCategoryToSubscriptionItemConverter.Convert(c)).ToList(), new ComparableBoundsCheckableRange<DateTime>(package.PackageStartDate, package.PackageEndDate));
+			return new SubscriptionOffer(int.Parse(((integer)package.PackageId).Value, System.Globalization.CultureInfo.InvariantCulture), category.CategoryName, subCategories.Select((T_VodCategoryType c) => BTAVodCategoryToSubscriptionItemConverter.Convert(c)).ToList(), new ComparableBoundsCheckableRange<DateTime>(package.PackageStartDate, package.PackageEndDate));
 		}
 	}
 }

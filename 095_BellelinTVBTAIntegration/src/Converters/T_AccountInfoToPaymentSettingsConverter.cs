@@ -1,6 +1,6 @@
 namespace Bellelin.TV.BTAIntegration.Converters
 {
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using DataModel;
     using DataModel.Enumeration;
 

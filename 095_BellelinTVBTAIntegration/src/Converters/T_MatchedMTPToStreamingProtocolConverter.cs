@@ -1,7 +1,7 @@
 namespace Bellelin.TV.BTAIntegration.Converters
 {
     using System;
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using DataModel.Enumeration;
 
     /// <summary>

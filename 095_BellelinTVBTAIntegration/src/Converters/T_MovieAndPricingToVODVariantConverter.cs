@@ -4,7 +4,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
     using System.Collections.Generic;
     using System.Linq;
     using BTA.Model;
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using Model;
     using VODCatalog.API;
 

@@ -2,7 +2,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
 {
     using System.Linq;
     using BTA.Model;
-    using Core.Conversion;
+    using Bellelin.Core.Conversion;
     using DataModel;
 
     /// <summary>

@@ -4,12 +4,14 @@ namespace Bellelin.TV.BTAIntegration.Converters
     using System.Collections.Generic;
     using System.Text.RegularExpressions;
     using BTA.Model;
-    using Core.Conversion;
-    using Core.Providers.TaskBased;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.Providers.TaskBased;
     using DataModel;
     using Model;
     using TV.Model.BEP;
     using VODCatalog.API;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
+    using ParentalRating = Bellelin.TV.DataModel.ParentalRating;
 
     /// <summary>
     /// Provides a T_Movie and <see cref="ICollection{string}"/> to IRentable converter for the Bellelin.TV.BTAIntegration.
@@ -73,7 +75,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
             var posterServer = _ServerProvider.GetValue(ServerType.PosterMovie).GetAwaiter().GetResult();
             var backgroundServer = _ServerProvider.GetValue(ServerType.PosterMovieBackground).GetAwaiter().GetResult();
 
-            var vodIdentifier = IdentifierFactory.CreateVodIdentifier(movie);
+            var vodIdentifier = IdentifierFactory.CreateVodIdentifier(movie, null);
 
             // The local id joins category and external id, so one movie listed in two categories
             // gets two distinct rentable ids.

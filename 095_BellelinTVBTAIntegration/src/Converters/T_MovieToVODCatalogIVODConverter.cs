@@ -4,11 +4,12 @@ namespace Bellelin.TV.BTAIntegration.Converters
     using System.Collections.Generic;
     using System.Linq;
     using BTA.Model;
-    using Core.Conversion;
-    using Core.Providers.TaskBased;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.Providers.TaskBased;
     using DataModel;
     using Model;
     using VODCatalog.API;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
     /// <summary>
     /// Provides a T_Movie and variants to IVOD converter for the Bellelin.TV.BTAIntegration.

@@ -4,8 +4,8 @@ namespace Bellelin.TV.BTAIntegration.Converters
     using System.Collections.Generic;
     using System.Linq;
     using BTA.Model;
-    using Core.Conversion;
-    using Core.Providers;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.Providers;
     using Model;
 
     /// <summary>

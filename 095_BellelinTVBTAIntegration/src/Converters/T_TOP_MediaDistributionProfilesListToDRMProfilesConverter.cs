@@ -6,6 +6,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.VODCatalog.API;
 using System.Collections.Generic;
 using System.Linq;
+using MTPExternalId = Bellelin.BTA.Model.MTPExternalId;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

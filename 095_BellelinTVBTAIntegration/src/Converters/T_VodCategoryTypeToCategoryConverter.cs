@@ -10,6 +10,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
     using Bellelin.Core.Providers.TaskBased;
     using Bellelin.TV.BTAIntegration.Model;
     using Bellelin.TV.DataModel;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
     /// <summary>
     /// Converts a backend category into a data model, picking the detail and poster for the display

@@ -12,6 +12,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
     using Bellelin.TV.VODCatalog.API;
     using System.Collections.Generic;
     using VODSortingOption = Bellelin.API.VODCatalog.VODSortingOption;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
     /// <summary>
     /// Builds a catalogue category from a backend category and a display-language code, with
@@ -56,17 +57,17 @@ namespace Bellelin.TV.BTAIntegration.Converters
             string imagePath = GetImagePath(btaCategory, displayLanguage);
 
             return new Category(
-                externalId : btaCategory.ExternalCategoryId,
+                id : btaCategory.ExternalCategoryId,
                 name : btaCategory.CategoryName,
                 segments: segments,
-                images : server?.BuildImageSources(imagePath),
-                sortingOptions: btaCategory.SortingOptions?.Select(sortOption => new Model.VODSortingOption
+                imageSources : server?.BuildImageSources(imagePath),
+                vodSortingOptions: btaCategory.SortingOptions?.Select(sortOption => new Model.VODSortingOption
                 {
                    Option = this._SortingOptionConverter.Convert(sortOption.Value),
                    IsDefault = sortOption.IsDefault
                 }).ToList(),
-                isHidden: btaCategory.IsHidden,
-                isLeaf : btaCategory.IsLeaf)
+                hidden: btaCategory.IsHidden,
+                leaf : btaCategory.IsLeaf)
             {
                 // Compares the rating name with the category rating code exactly, including case.
                 // A missing rating yields the first rating whose Equals(null) is true, which is

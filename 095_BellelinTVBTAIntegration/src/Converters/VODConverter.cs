@@ -29,7 +29,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
             // Returns null unless the movie has level-100 details.
             if (source != null && detailsLevel100 != null)
             {
-                 BEPVodIdentifier vodIdentifier = IdentifierFactory.CreateVodIdentifier(source);
+                 BEPVodIdentifier vodIdentifier = IdentifierFactory.CreateVodIdentifier(source, null);
 
                 vodDataModel = new VODDataModel (detailsLevel100.ExternalId, vodIdentifier)
                 {

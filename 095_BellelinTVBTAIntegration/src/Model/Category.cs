@@ -12,7 +12,7 @@ namespace Bellelin.TV.BTAIntegration.Model
     /// only through explicit interface implementations, so callers must go through ICategory or
     /// IIdentifiable.
     /// </summary>
-    public class Category : ICategory
+    public class Category : ICategory, ISubscriptionItem
     {
         private string _Id;
         private string _Name;

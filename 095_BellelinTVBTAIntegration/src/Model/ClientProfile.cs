@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Bellelin.Core;
+using Bellelin.Core.Enumeration;
 
 namespace Bellelin.TV.BTAIntegration.Model
 {

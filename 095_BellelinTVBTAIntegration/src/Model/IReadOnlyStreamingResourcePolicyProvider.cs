@@ -29,6 +29,11 @@ namespace Bellelin.TV.BTAIntegration.Model
         /// <summary>
         /// Means no streaming resource policy is applied, as opposed to SD or HD.
         /// </summary>
-        Off
+        Off,
+        /// <summary>
+        /// HD, chosen when the device's profile allows HD reception and the device is interested in HD
+        /// (ReadOnlyStreamingResourcePolicyProvider.DeterminePolicy).
+        /// </summary>
+        AutomaticHD
     }
 }

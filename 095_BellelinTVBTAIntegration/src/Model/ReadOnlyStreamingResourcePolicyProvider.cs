@@ -30,7 +30,7 @@ namespace Bellelin.TV.BTAIntegration.Model
                 .GetValue(cancellationToken)
                     .ConfigureAwait(false);
 
-            return networkConnectionType == NetworkConnectionType.IPTV;
+            return networkConnectionType == NetworkConnectionType.ManagedNetwork;
         }
         
         #endregion

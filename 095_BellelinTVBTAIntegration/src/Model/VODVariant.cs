@@ -17,6 +17,7 @@ namespace Bellelin.TV.BTAIntegration.Model
 	using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
 	using IVODVariantId = Bellelin.API.VODCatalog.IVODVariantId;
 	using IIdentifiable = Bellelin.Core.Identification.IIdentifiable<Bellelin.API.VODCatalog.IVODVariantId>;
+	using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
 
 	/// <summary>
 	/// The BTA variant for the <see cref="Bellelin.TV.VODCatalog.API.IVOD"/> object.

@@ -18,6 +18,7 @@ namespace Bellelin.TV.BTAIntegration.Model
 	using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
 	using IVODVariantId = Bellelin.API.VODCatalog.IVODVariantId;
 	using IIdentifiable = Bellelin.Core.Identification.IIdentifiable<Bellelin.API.VODCatalog.IVODVariantId>;
+	using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
 
 	/// <summary>
 	/// A grouping that will contain a main <see cref="IVODVariant"/> and an <see cref="IEnumerable{IVODVariantId}"/> relating to it
