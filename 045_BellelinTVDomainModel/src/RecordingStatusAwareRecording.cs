@@ -11,6 +11,7 @@ using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Core;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.DomainModel
 {

@@ -43,6 +43,19 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// AppleTV type device.
         /// </summary>
-        AppleTV
+        AppleTV,
+
+        /// <summary>
+        /// The app running on a streaming device (TV box, stick) rather than on a phone.
+        /// </summary>
+        StreamingApp,
+
+        /// <summary>
+        /// The names the domain model (channel feature settings) reads for the types above.
+        /// </summary>
+        Unknown = Undefined,
+        SmartPhone = Phone,
+        TabletPC = Tablet,
+        ChromeCast = GoogleCast
     }
 }

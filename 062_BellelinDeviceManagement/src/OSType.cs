@@ -38,6 +38,21 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// Apple tvOS.
         /// </summary>
-        tvOS = 6
+        tvOS = 6,
+
+        /// <summary>
+        /// Apple iOS, whatever the DRM.
+        /// </summary>
+        iOS = 7,
+
+        /// <summary>
+        /// Google Android, whatever the DRM.
+        /// </summary>
+        Android = 8,
+
+        /// <summary>
+        /// Not specified (the name the domain model reads).
+        /// </summary>
+        Unknown = Undefined
     }
 }

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 using Bellelin.TV.Messages;
 
 namespace Bellelin.TV.DomainModel

@@ -3,6 +3,7 @@ using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 using Bellelin.TV.Messages;
 using System;
 using System.Collections.Generic;
@@ -19,7 +20,7 @@ namespace Bellelin.TV.DomainModel
     public class ProgressAwareRecording : RecordingDecorator, IUpdatableDecoratedObject<IRecording>, IReceiver<TimeProgressedContext>
     {
         protected virtual ISubscriptionManager EventBus { get; }
-        protected virtual ICollection<ISubscription> Subscriptions { get; } = new List<ISubscription>();
+        protected virtual ICollection<Bellelin.Core.PublishSubscribePattern.ISubscription> Subscriptions { get; } = new List<Bellelin.Core.PublishSubscribePattern.ISubscription>();
 
         public ProgressAwareRecording(IRecording decoratedObject, ISubscriptionManager publishSubscribeBus) : base(decoratedObject)
         {
@@ -51,10 +52,10 @@ namespace Bellelin.TV.DomainModel
                     return start <= message.CurrentTime;
                 };
 
-                ICollection<ISubscription> subscriptions = Subscriptions;
+                ICollection<Bellelin.Core.PublishSubscribePattern.ISubscription> subscriptions = Subscriptions;
                 // Async void, so an exception from Subscribe is not observed by the constructor
                 // that starts it.
-                ISubscription subscription = await EventBus.Subscribe(this, callbackCondition).ConfigureAwait(false);
+                Bellelin.Core.PublishSubscribePattern.ISubscription subscription = await EventBus.Subscribe(this, callbackCondition).ConfigureAwait(false);
                 subscriptions.Add(subscription);
             }
         }
@@ -67,7 +68,7 @@ namespace Bellelin.TV.DomainModel
         {
             if (Subscriptions?.Count() > 0)
             {
-                foreach (ISubscription subscription in Subscriptions)
+                foreach (Bellelin.Core.PublishSubscribePattern.ISubscription subscription in Subscriptions)
                 {
                     EventBus.Unsubscribe(subscription);
                 }

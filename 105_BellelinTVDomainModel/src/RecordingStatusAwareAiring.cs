@@ -14,6 +14,7 @@ namespace Bellelin.TV.DomainModel
     using Bellelin.Core.PublishSubscribePattern.TaskBased;
     using Bellelin.TV.Core;
     using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
     using Bellelin.TV.Messages;
 
     /// <summary>
@@ -31,7 +32,7 @@ namespace Bellelin.TV.DomainModel
         private bool _IsGetRecordingsExecuted;
         private IValueProvider<Tuple<bool, bool>> _GetRecordingsOngoingAndPlannedOperationProvider;
         private IValueProvider<bool> _GetPlannedForSeriesRecordingOperationProvider;
-        protected virtual ICollection<ISubscription> Subscriptions { get; } = new List<ISubscription>();
+        protected virtual ICollection<Bellelin.Core.PublishSubscribePattern.ISubscription> Subscriptions { get; } = new List<Bellelin.Core.PublishSubscribePattern.ISubscription>();
         private IConcurrentDictionary<string, Task<Tuple<bool, bool>>> _GetRecordingsOngoingAndPlannedTaskSynchronizationContext = new ThreadSafeDictionary<string, Task<Tuple<bool, bool>>>();
         private IConcurrentDictionary<string, Task<bool>> _GetPlannedForSeriesRecordingTaskSynchronizationContext = new ThreadSafeDictionary<string, Task<bool>>();
         #region Constructors/Destructors
@@ -88,7 +89,7 @@ namespace Bellelin.TV.DomainModel
         private async void SubscribeToEventBus()
         {
             // Subscribe for any SeriesDetailChangedContext update to determine, if this Airing can also be scheduled for series recording or unscheduled for series recording
-            var subscriptionTasks = new List<Task<ISubscription>>();
+            var subscriptionTasks = new List<Task<Bellelin.Core.PublishSubscribePattern.ISubscription>>();
 
             // Series events are only subscribed when the program has a series id; without one only
             // recording events are received.
@@ -180,11 +181,11 @@ namespace Bellelin.TV.DomainModel
         {
             // Keyed by method name on a per-instance dictionary, so concurrent callers on this
             // airing are meant to share one in-flight task rather than issue duplicate commands.
-            return ParameterlessOperationSynchronizer<Tuple<bool, bool>>.PerformOperation(_GetRecordingsOngoingAndPlannedTaskSynchronizationContext, nameof(GetRecordingsOngoingAndPlanned), _GetRecordingsOngoingAndPlannedOperationProvider);
+            return ParameterlessOperationSynchronizer<Tuple<bool, bool>>.PerformOperation(_GetRecordingsOngoingAndPlannedTaskSynchronizationContext, nameof(GetRecordingsOngoingAndPlanned), _GetRecordingsOngoingAndPlannedOperationProvider, null);
         }
         private Task<bool> GetPlannedForSeriesRecording()
         {
-            return ParameterlessOperationSynchronizer<bool>.PerformOperation(_GetPlannedForSeriesRecordingTaskSynchronizationContext, nameof(GetPlannedForSeriesRecording), _GetPlannedForSeriesRecordingOperationProvider);
+            return ParameterlessOperationSynchronizer<bool>.PerformOperation(_GetPlannedForSeriesRecordingTaskSynchronizationContext, nameof(GetPlannedForSeriesRecording), _GetPlannedForSeriesRecordingOperationProvider, null);
         }
 
         private Task ProcessUpdates()

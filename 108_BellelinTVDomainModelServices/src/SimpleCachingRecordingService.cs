@@ -279,7 +279,7 @@ namespace Bellelin.TV.DomainModelServices
 
         protected override Task<IDomainModelResult<ICollection<IRecording>>> GetUsersRecordings(RecordingsFilter filter, bool groupItems, SortDirection direction, CancellationToken? cancellationToken)
         {
-            return FromCache(items =>
+            return FromCache<ICollection<IRecording>>(items =>
             {
                 IEnumerable<IRecording> recordings = items.Filter(filter).Sort(direction);
                 if (groupItems)
@@ -290,7 +290,7 @@ namespace Bellelin.TV.DomainModelServices
 
         protected override Task<IDomainModelResult<ICollection<IRecording>>> GetRelatedRecordings(RecordingsFilter filter, IRecording recording, SortDirection direction, CancellationToken? cancellationToken)
         {
-            return FromCache(original =>
+            return FromCache<ICollection<IRecording>>(original =>
             {
                 // Related means the same channel, plus either the same program or the same series.
                 // A blank series id on the given recording never matches by series.
@@ -308,7 +308,7 @@ namespace Bellelin.TV.DomainModelServices
 
         protected override Task<IDomainModelResult<ICollection<IRecording>>> GetRecordingsByAiringId(string airingId, CancellationToken? cancellationToken)
         {
-            return FromCache(original => original?.Where(r => r.Airing?.Id == airingId).ToArray(), cancellationToken);
+            return FromCache<ICollection<IRecording>>(original => original?.Where(r => r.Airing?.Id == airingId).ToArray(), cancellationToken);
         }
 
         protected override async Task<IDomainModelResult<IRecording>> UpdateRecording(IRecording recording, CancellationToken? cancellationToken)

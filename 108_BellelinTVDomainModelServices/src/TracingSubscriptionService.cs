@@ -32,7 +32,7 @@ namespace Bellelin.TV.DomainModelServices
 
             // The operation is passed as a delegate so the tracer runs and times the wrapped call
             // itself.
-            return OperationTracer.TraceOperation(caller: GetCaller(), serviceType: DecoratedObject.GetType(), operation: () => base.GetFeatureSubscription(account, token), token: token, properties: properties);
+            return OperationTracer.TraceOperation(GetCaller(), DecoratedObject.GetType(), () => base.GetFeatureSubscription(account, token), token, properties);
         }
 
         protected override Task<IDomainModelResult<System.Collections.Generic.ICollection<ISubscription>>> GetSubscriptions(IAccount account, CancellationToken? token = null)
@@ -43,7 +43,7 @@ namespace Bellelin.TV.DomainModelServices
                 new Tuple<string, string>("token", token.ToString())
             };
 
-            return OperationTracer.TraceOperation(caller: GetCaller(), serviceType: DecoratedObject.GetType(), operation: () => base.GetSubscriptions(account, token), token: token, properties: properties);
+            return OperationTracer.TraceOperation(GetCaller(), DecoratedObject.GetType(), () => base.GetSubscriptions(account, token), token, properties);
         }
 
         /// <summary>

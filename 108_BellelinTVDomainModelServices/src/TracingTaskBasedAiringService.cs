@@ -57,11 +57,11 @@ namespace Bellelin.TV.DomainModelServices
             // source is the runtime type of the wrapped service, not this decorator.
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         /// <summary>
@@ -95,11 +95,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<DomainModel.IDomainModelResult<ICollection<DomainModel.IAiring>>> TaskBased.IAiringService.GetCurrentAirings(
@@ -131,11 +131,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<DomainModel.IDomainModelResult<ICollection<DomainModel.IAiring>>> TaskBased.IAiringService.GetAirings(
@@ -162,11 +162,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<IGetReplayableAiringResponse> TaskBased.IAiringService.GetPreviousReplayableAiring(
@@ -190,11 +190,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<IGetReplayableAiringResponse> TaskBased.IAiringService.GetNextReplayableAiring(
@@ -221,11 +221,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<DomainModel.IDomainModelResult<DomainModel.IAiring>> TaskBased.IAiringService.GetAiring(
@@ -259,11 +259,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<DomainModel.IDomainModelResult<DomainModel.IAiring>> TaskBased.IAiringService.GetAiring(
@@ -294,11 +294,11 @@ namespace Bellelin.TV.DomainModelServices
 
             return
                 OperationTracer.TraceOperation(
-                    operationName: GetCallerMemberName(),
-                    source: DecoratedService.GetType(),
-                    action: traceAction,
-                    cancellationToken: cancellationToken,
-                    parameters: parameters);
+                    GetCallerMemberName(),
+                    DecoratedService.GetType(),
+                    traceAction,
+                    cancellationToken,
+                    parameters);
         }
 
         Task<DomainModel.IDomainModelResult<IEnumerable<DomainModel.IAiring>>> TaskBased.IAiringService.GetAirings(

@@ -30,5 +30,18 @@ namespace Bellelin.TV.Messages
         /// Recording was updated (example: WatchedDuration, ...)
         /// </summary>
         Updated,
+
+        /// <summary>
+        /// Recording has ended (it no longer keeps its airing scheduled)
+        /// </summary>
+        Ended,
+
+        /// <summary>
+        /// The names the domain services publish and read: a recording scheduled or created is an
+        /// added one, a deleted one a removed one.
+        /// </summary>
+        Scheduled = Added,
+        Created = Added,
+        Deleted = Removed,
     }
 }

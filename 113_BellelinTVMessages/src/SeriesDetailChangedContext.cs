@@ -29,6 +29,13 @@ namespace Bellelin.TV.Messages
         /// <summary>
         /// SeriesDetail was unscheduled
         /// </summary>
-        Unscheduled
+        Unscheduled,
+
+        /// <summary>
+        /// The names the domain model reads: an added series detail is a scheduled one, a deleted
+        /// one an unscheduled one.
+        /// </summary>
+        Added = Scheduled,
+        Deleted = Unscheduled
     }
 }

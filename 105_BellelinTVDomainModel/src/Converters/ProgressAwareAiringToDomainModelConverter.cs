@@ -2,7 +2,6 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.TV.DataModel;
 using System;
-using Bellelin.Core.Logging.Client.TaskBased;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 
 

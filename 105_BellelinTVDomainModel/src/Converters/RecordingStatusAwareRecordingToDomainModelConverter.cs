@@ -2,7 +2,6 @@ using System;
 
 using Bellelin.Core.Conversion;
 using Bellelin.Core.DecoratorPattern;
-using Bellelin.Core.ServiceLocation;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Messages.Model;
@@ -18,13 +17,13 @@ namespace Bellelin.TV.DomainModel.Converters
 		private readonly IConverter<Tuple<IRecordingDataModel, IChannel>, IRecording> _DecoratedObject;
 		private readonly ISubscriptionManager _EventBus;
 		private readonly IConverter<Messages.Model.Recording, IRecording> _MessageRecordingToDomainRecordingConverter;
-		private readonly IConverter<SeriesDetail, ISeriesDetail> _SeriesDetailMessageToDomainModelConverter;
+		private readonly IConverter<Messages.Model.SeriesDetail, ISeriesDetail> _SeriesDetailMessageToDomainModelConverter;
 
 		/// <summary>
 		/// All four dependencies are required; a null one throws ArgumentNullException here rather
 		/// than failing later inside Convert.
 		/// </summary>
-		public RecordingStatusAwareRecordingToDomainModelConverter(IConverter<Tuple<IRecordingDataModel, IChannel>, IRecording> decoratedObject, IConverter<Messages.Model.Recording, IRecording> messageRecordingToDomainRecordingConverter, IConverter<SeriesDetail, ISeriesDetail> seriesDetailMessageToDomainModelConverter, ISubscriptionManager eventBus)
+		public RecordingStatusAwareRecordingToDomainModelConverter(IConverter<Tuple<IRecordingDataModel, IChannel>, IRecording> decoratedObject, IConverter<Messages.Model.Recording, IRecording> messageRecordingToDomainRecordingConverter, IConverter<Messages.Model.SeriesDetail, ISeriesDetail> seriesDetailMessageToDomainModelConverter, ISubscriptionManager eventBus)
 		{
 			_DecoratedObject = decoratedObject ?? throw new ArgumentNullException(nameof(decoratedObject));
 			_MessageRecordingToDomainRecordingConverter = messageRecordingToDomainRecordingConverter ?? throw new ArgumentNullException(nameof(messageRecordingToDomainRecordingConverter));

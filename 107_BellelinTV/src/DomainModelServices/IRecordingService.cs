@@ -58,7 +58,19 @@ namespace Bellelin.TV.DomainModelServices
         Finished = (1 << 2),
 
         Executed = Ongoing | Finished,
-        All = Executed | Planned
+        All = Executed | Planned,
+
+        // The same states under the names other callers use: scheduled/upcoming recordings are
+        // planned ones, in progress/live ones ongoing, completed/played/past ones finished.
+        Scheduled = Planned,
+        Upcoming = Planned,
+        InProgress = Ongoing,
+        Live = Ongoing,
+        Completed = Finished,
+        Played = Finished,
+        Past = Finished,
+        ScheduledAndInProgress = Planned | Ongoing,
+        Both = All
     }
 
     public enum SortDirection

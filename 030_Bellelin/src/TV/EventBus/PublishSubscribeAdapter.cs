@@ -6,6 +6,7 @@ using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using IPublisher = Bellelin.Core.PublishSubscribePattern.TaskBased.IPublisher;
+using ISubscriptionManager = Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.EventBus
 {

@@ -13,8 +13,13 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
     /// Maps each subscription to its message type and receiver; the default ConcurrentDictionary
     /// allows subscribing while another thread enumerates receivers.
     /// </summary>
-    public class SubscriptionManager : ISubscriptionManager
+    public class SubscriptionManager : ISubscriptionManager, Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager
     {
+        /// <summary>
+        /// The message filters of the subscriptions made with one; a subscription without an entry
+        /// gets every message of its type.
+        /// </summary>
+        private readonly ConcurrentDictionary<ISubscription, Func<object, bool>> _MessageFilters = new ConcurrentDictionary<ISubscription, Func<object, bool>>();
         /// <summary>
         /// The stored object is always the IReceiver&lt;TMessage&gt; matching the stored type,
         /// which GetReceivers relies on when casting.
@@ -40,10 +45,29 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
             return subscription;
         }
 
+        /// <summary>
+        /// Subscribes the receiver to the messages of its type for which canHandleMessage answers
+        /// true (GetReceivers(message) leaves it out for the others).
+        /// </summary>
+        protected virtual async Task<ISubscription> Subscribe<TMessage>(IReceiver<TMessage> subscriber, Func<TMessage, bool> canHandleMessage, CancellationToken? cancellationToken)
+        {
+            if (canHandleMessage == null)
+            {
+                throw new ArgumentNullException(nameof(canHandleMessage));
+            }
+
+            var subscription = await Subscribe(subscriber, cancellationToken).ConfigureAwait(false);
+
+            _MessageFilters[subscription] = message => message is TMessage typedMessage && canHandleMessage(typedMessage);
+
+            return subscription;
+        }
+
         protected virtual Task Unsubscribe(ISubscription subscriptionToken, CancellationToken? cancellationToken)
         {
             // Removing an unknown or already removed subscription is a no-op.
             _ActionDictionary.Remove(subscriptionToken);
+            _MessageFilters.TryRemove(subscriptionToken, out _);
 
             return Task.FromResult<object>(null);
         }
@@ -54,7 +78,22 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
             return Subscribe(subscriber, cancellationToken);
         }
 
+        Task<ISubscription> ISubscriptionManager.Subscribe<TMessage>(IReceiver<TMessage> subscriber, Func<TMessage, bool> canHandleMessage, CancellationToken? cancellationToken)
+        {
+            return Subscribe(subscriber, canHandleMessage, cancellationToken);
+        }
+
         Task ISubscriptionManager.Unsubscribe(ISubscription subscription, CancellationToken? cancellationToken)
+        {
+            return Unsubscribe(subscription, cancellationToken);
+        }
+
+        Task<ISubscription> Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager.Subscribe<TMessage>(IReceiver<TMessage> subscriber, CancellationToken? cancellationToken)
+        {
+            return Subscribe(subscriber, cancellationToken);
+        }
+
+        Task Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager.Unsubscribe(ISubscription subscription, CancellationToken? cancellationToken)
         {
             return Unsubscribe(subscription, cancellationToken);
         }
@@ -73,9 +112,16 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
         }
 
         /// <summary>
-        /// The form the Publisher of 081 calls: the receivers for the type of the given message.
+        /// The form the Publisher of 081 calls: the receivers for the type of the given message,
+        /// less those whose message filter turns this message down.
         /// </summary>
-        public virtual IEnumerable<IReceiver<TMessage>> GetReceivers<TMessage>(TMessage message) => GetReceivers<TMessage>();
+        public virtual IEnumerable<IReceiver<TMessage>> GetReceivers<TMessage>(TMessage message)
+        {
+            return _ActionDictionary
+                        .Where(tuple => tuple.Value.Item1 == typeof(TMessage))
+                        .Where(tuple => !_MessageFilters.TryGetValue(tuple.Key, out var canHandleMessage) || canHandleMessage(message))
+                        .Select(tuple => tuple.Value.Item2 as IReceiver<TMessage>);
+        }
 
         public virtual IEnumerable<ISubscription> GetSubscriptions<TMessage>()
         {

@@ -6,13 +6,8 @@ namespace Bellelin.TV.DomainModel.Converters
     using Bellelin.Core.TaskBased;
     using Bellelin.TV.Core;
     using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
-    using Bellelin.TV.Core.TaskBased;
     using Bellelin.TV.DataModel;
-    using Bellelin.TV.DomainModelDefinition.PublishSubscribePattern.ServiceRecordingCancelled;
-    using Bellelin.TV.DomainModelDefinition.PublishSubscribePattern.ServiceRecordingScheduled;
-    using Bellelin.TV.DomainModelDefinition.PublishSubscribePattern.ServiceRecordingStatusChanged;
     using Bellelin.TV.Messages.Model;
-    using Bellelin.TV.ServiceDefinition;
     using System;
     using System.Collections.Generic;
 
