@@ -54,6 +54,11 @@ namespace Bellelin.DeviceManagement
 
         IPhone = 12,
 
-        AppleTV = 13
+        AppleTV = 13,
+
+        /// <summary>
+        /// Not specified (the name the domain model reads).
+        /// </summary>
+        Unknown = Undefined
     }
 }
