@@ -9,7 +9,6 @@ using Bellelin.TV.VODCatalog.API;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {

@@ -1,0 +1,80 @@
+using System;
+using Bellelin.BTA.Model;
+using Bellelin.Core.Conversion;
+using Bellelin.TV.BTAIntegration.Converters;
+using Bellelin.TV.BTAIntegration.Model;
+using Bellelin.TV.DataModel;
+using Xunit;
+using BtaChannelDataModel = Bellelin.TV.BTAIntegration.Model.ChannelDataModel;
+
+namespace Tests
+{
+    /// <summary>
+    /// The BTA integration (095) turns a back-end channel (T_Channel) into the app's channel model
+    /// (095 ChannelConverter, which the channel list result rests on): the client profile decides which
+    /// of the channel's replay flags, replay windows and logos apply, and the configured replay window
+    /// is the fallback when the channel gives no hours for that network.
+    /// </summary>
+    public class BtaIntegrationTests
+    {
+        private static T_Channel Channel() => new T_Channel
+        {
+            ChannelId = 101,
+            ExternalId = "een",
+            ChannelReferenceNumber = "1",
+            DisplayChannelName = "Een",
+            ChannelType = T_ChannelType.DTV,
+            DtvChannelType = DtvChannelType.Football,
+            // Replay on IPTV only, with its own window; no OTT window.
+            IsCUTVEnabled = true,
+            IsOTTCUTVEnabled = false,
+            IPTVCUWindowMaxHours = 72,
+            OTTCUWindowMaxHours = null,
+            IsNPVREnabled = true,
+            IsNPVROTTCopyEnabled = false,
+            AvailableMdps = new T_MDPs { new T_MDP { MDPId = T_MDP.MDPID_OTT } },
+            ChannelLogo = "een-stb.png",
+            OttChannelLogo = "een-ott.png",
+        };
+
+        private static IChannelDataModel Convert(T_Channel channel, ClientProfile profile)
+        {
+            var settings = new BTAConfigurationSettings();
+            settings.TVReplayConfigSettings.TVReplayWindow = TimeSpan.FromHours(36);
+            IConverter<Tuple<T_Channel, BTAConfigurationSettings, ClientProfile>, IChannelDataModel> converter = new ChannelConverter();
+            return converter.Convert(Tuple.Create(channel, settings, profile));
+        }
+
+        [Fact]
+        public void ChannelIsConvertedForTheClientsNetwork()
+        {
+            var iptv = Convert(Channel(), ClientProfile.ManagedNetworkClient);
+            var ott = Convert(Channel(), ClientProfile.InternetClient);
+
+            // The managed-network (IPTV) client gets the channel's IPTV replay flag, window and logo.
+            Assert.True(iptv.IsReplayEnabled);
+            Assert.Equal(TimeSpan.FromHours(72), iptv.ReplayWindow);
+            Assert.True(iptv.IsNPVRPlayoutEnabled);
+            Assert.Equal("een-stb.png", ((BtaChannelDataModel)iptv).LogoImageFileName);
+
+            // The internet (OTT) client gets the OTT ones; without OTT hours the configured window applies.
+            Assert.False(ott.IsReplayEnabled);
+            Assert.Equal(TimeSpan.FromHours(36), ott.ReplayWindow);
+            Assert.False(ott.IsNPVRPlayoutEnabled);
+            Assert.Equal("een-ott.png", ((BtaChannelDataModel)ott).LogoImageFileName);
+
+            // Network-independent fields: OTT broadcast from the MDP list, identity, type and subtype.
+            Assert.True(ott.IsBroadcastEnabled);
+            Assert.Equal("Een", ott.Name);
+            Assert.Equal("een", ott.Id);
+            Assert.Equal(101, ((BtaChannelDataModel)ott).InternalId);
+            Assert.Equal("1", ((BtaChannelDataModel)ott).ReferenceNumber);
+            Assert.Same(ChannelType.DigitalTV, ott.TypeOfChannel);
+            Assert.Same(ChannelSubType.Football, ott.SubTypeOfChannel);
+
+            // No channel, or no configuration, gives no model.
+            IConverter<Tuple<T_Channel, BTAConfigurationSettings, ClientProfile>, IChannelDataModel> converter = new ChannelConverter();
+            Assert.Null(converter.Convert(Tuple.Create<T_Channel, BTAConfigurationSettings, ClientProfile>(Channel(), null, ClientProfile.InternetClient)));
+        }
+    }
+}
