@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 
 using Bellelin.TV.AVR.Facade;
+using ILogService = Bellelin.TV.AVR.Facade.ILogService;
 using Bellelin.TV.AVR.Bridge.TaskBased;
 using Bellelin.TV.AVRIntegration.Providers;
 using Bellelin.Core.Time;

@@ -1,6 +1,9 @@
 using Bellelin.Core.Time;
 using Bellelin.TV.AVR.Bridge.TaskBased;
 using Bellelin.TV.AVR.Facade;
+using Bellelin.Core.HTTP1_1;
+using Bellelin.Core.Conversion;
+using ILogService = Bellelin.TV.AVR.Facade.ILogService;
 using Bellelin.TV.AVR.SDK.Model;
 using Bellelin.TV.AVR.SDK.Services.TaskBased;
 using Bellelin.TV.AVRIntegration.Converters;
@@ -1134,7 +1137,7 @@ namespace Bellelin.TV.AVRIntegration
         {
             return LogMessage<ProgramChangeMessage>(timeStamp, msg =>
             {
-                ConverterFactory.AiringChannelProgramToProgramChangeConverter.Convert(Tuple.Create(msg, airing, program, channel, actionContext));
+                ((IConverter<Tuple<ProgramChangeMessage, Airing, Program, Channel, ActionContext>, ProgramChangeMessage>)ConverterFactory.AiringChannelProgramToProgramChangeConverter).Convert(Tuple.Create(msg, airing, program, channel, actionContext));
             }, cancellationToken);
         }
 
@@ -1181,7 +1184,7 @@ namespace Bellelin.TV.AVRIntegration
         {
             return LogMessage<TimeShiftTVMessage>(timeStamp, msg =>
             {
-                ConverterFactory.AiringChannelProgramToTimeShiftConverter.Convert(Tuple.Create(msg, airing, program, channel, playerControlAction));
+                ((IConverter<Tuple<TimeShiftTVMessage, Airing, Program, Channel, PlayerControlAction>, TimeShiftTVMessage>)ConverterFactory.AiringChannelProgramToTimeShiftConverter).Convert(Tuple.Create(msg, airing, program, channel, playerControlAction));
             }, cancellationToken);
         }
 
@@ -1189,7 +1192,7 @@ namespace Bellelin.TV.AVRIntegration
         {
             return LogMessage<TimeShiftTVMessage>(timeStamp, msg =>
             {
-                ConverterFactory.AiringChannelProgramToTimeShiftConverter.Convert(Tuple.Create(msg, airing, program, channel, timeShiftAction));
+                ((IConverter<Tuple<TimeShiftTVMessage, Airing, Program, Channel, TimeShiftAction>, TimeShiftTVMessage>)ConverterFactory.AiringChannelProgramToTimeShiftConverter).Convert(Tuple.Create(msg, airing, program, channel, timeShiftAction));
             }, cancellationToken);
         }
 
@@ -1221,7 +1224,7 @@ namespace Bellelin.TV.AVRIntegration
         {
             return LogMessage<DTVChannelChangeMessage>(timeStamp, msg =>
             {
-                ConverterFactory.ChannelAiringProgramActionToChannelChangeConverter.Convert(Tuple.Create(msg, channel, airing, program, actionContext));
+                ((IConverter<Tuple<DTVChannelChangeMessage, Channel, Airing, Program, ActionContext>, DTVChannelChangeMessage>)ConverterFactory.ChannelAiringProgramActionToChannelChangeConverter).Convert(Tuple.Create(msg, channel, airing, program, actionContext));
             }, cancellationToken);
         }
 
@@ -1229,7 +1232,7 @@ namespace Bellelin.TV.AVRIntegration
         {
             return LogMessage<DTVChannelChangeMessage>(timeStamp, msg =>
             {
-                ConverterFactory.ChannelAiringProgramActionToChannelChangeConverter.Convert(Tuple.Create(msg, channel, airing, program, startPoint));
+                ((IConverter<Tuple<DTVChannelChangeMessage, Channel, Airing, Program, StartPoint>, DTVChannelChangeMessage>)ConverterFactory.ChannelAiringProgramActionToChannelChangeConverter).Convert(Tuple.Create(msg, channel, airing, program, startPoint));
             }, cancellationToken);
         }
 
@@ -1303,7 +1306,7 @@ namespace Bellelin.TV.AVRIntegration
                 // The message is built now, including its timestamp. It therefore carries the time
                 // playback started, not the later time it is sent.
                 var message = await CreateMessage<DTVChannelChangeMessage>(timeStamp, null).ConfigureAwait(false);
-                ConverterFactory.ChannelAiringProgramActionToChannelChangeConverter.Convert(Tuple.Create(message, channel, airing, program, actionContext));
+                ((IConverter<Tuple<DTVChannelChangeMessage, Channel, Airing, Program, ActionContext>, DTVChannelChangeMessage>)ConverterFactory.ChannelAiringProgramActionToChannelChangeConverter).Convert(Tuple.Create(message, channel, airing, program, actionContext));
 
                 lock (_Lock_ChannelLivePlaying)
                 {

@@ -43,6 +43,7 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// AppleTV type device.
         /// </summary>
-        AppleTV
+        AppleTV,
+        Dongle, IPTV, // named by the AVR context mapper (035)
     }
 }

@@ -38,6 +38,7 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// Apple tvOS.
         /// </summary>
-        tvOS = 6
+        tvOS = 6,
+        Android, IOS, WindowsPhone, // named by the AVR context mapper (035)
     }
 }

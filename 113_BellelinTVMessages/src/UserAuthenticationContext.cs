@@ -20,6 +20,7 @@ namespace Bellelin.TV.Messages
     public enum AuthenticationType
     {
         Authenticated,
-        UnAuthenticated
+        UnAuthenticated,
+        Login = Authenticated, // the AVR Orchestrator's (035) name
     }
 }

@@ -56,7 +56,8 @@ namespace Bellelin.TV.Messages
         /// <summary>
         /// User played a airing from a zapping list (like "History" list) as opposed as zapping
         /// </summary>
-        ZapList
+        ZapList,
+        ProgramAction, Notification, // named by the AVR converters (091)
     }
 
     /// <summary>
@@ -70,5 +71,6 @@ namespace Bellelin.TV.Messages
         Seek,
         Play,
         Resume,
+        StartOver, // named by the AVR Orchestrator (035)
     }
 }

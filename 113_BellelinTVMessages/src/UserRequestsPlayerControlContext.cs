@@ -29,7 +29,8 @@ namespace Bellelin.TV.Messages
         Rewind,
         Stop,
         Next,
-        Previous
+        Previous,
+        Resume, LiveSeek, StartPlay, // named by the AVR Orchestrator (035)
     }
 
     #endregion

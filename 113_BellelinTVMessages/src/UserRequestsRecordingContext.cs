@@ -20,6 +20,7 @@ namespace Bellelin.TV.Messages
     {
         Schedule,
         Unschedule,
-        Delete
+        Delete,
+        Cancel = Unschedule, // the AVR converter's (035) name
     }
 }

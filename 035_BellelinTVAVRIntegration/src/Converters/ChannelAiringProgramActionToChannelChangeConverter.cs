@@ -1,6 +1,5 @@
 using Bellelin.Core.Conversion;
 using Bellelin.TV.AVR.SDK.Model;
-using Bellelin.TV.AVRIntegration.Conversion;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
 using System;

@@ -2,7 +2,6 @@ using System;
 using Selberio.Core;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.AVR.SDK.Model;
-using Bellelin.TV.AVRIntegration.Conversion;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
 

@@ -1,22 +1,21 @@
 using Bellelin.Core.HTTP;
 using Bellelin.Core.HTTP1_1.TaskBased;
 using Bellelin.Core.HTTP1_1;
-using Bellelin.Core.IOC;
 using Bellelin.Core;
 using Bellelin.Core.TimeServices;
 using System;
 using System.Threading.Tasks;
 using System.Threading;
 using Bellelin.TV.AVR.SDK.Services;
-using Bellelin.Core.Utilities;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using TaskBased = Bellelin.Core.HTTP1_1.TaskBased;
 
 namespace Bellelin.TV.AVRIntegration.Http
 {
     [Obsolete("2018/07/18: There is no new other implementation yet, but keep an eye out...")]
-    public class AVRCachingUserAgent : TaskBased.IHttpClient
+    public class AVRCachingUserAgent : TaskBased.IHttpClient, IDecoratorPattern<TaskBased.IHttpClient>
     {
 
         #region Fields

@@ -9,11 +9,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.PublishSubscribePattern;
+using TaskBased = Bellelin.Core.HTTP1_1.TaskBased;
 
 namespace Bellelin.TV.AVRIntegration.Http
 {
     [Obsolete("2018/07/18: There is no new other implementation yet, but keep an eye out...")]
-    public class MessageBusBasedAVRCacheClearingUserAgent : TaskBased.IHttpClient, IReceiver<UserAuthenticationContext>
+    public class MessageBusBasedAVRCacheClearingUserAgent : TaskBased.IHttpClient, IDecoratorPattern<AVRCachingUserAgent>, IReceiver<UserAuthenticationContext>
     {
         #region Fields
 

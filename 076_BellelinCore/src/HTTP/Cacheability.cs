@@ -10,5 +10,6 @@ namespace Bellelin.Core.HTTP
         ForbiddenUnlessExplicitlyAllowed,
         AllowedUnlessExplicitlyForbidden,
         Allowed,
+        Reusable = Allowed, ReusableOnlyForCurrentRequestor = AllowedUnlessExplicitlyForbidden, // names 035's AVRCachingUserAgent uses
     }
 }

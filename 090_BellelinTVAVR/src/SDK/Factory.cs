@@ -9,6 +9,7 @@ using Bellelin.TV.AVR.Bridge.TaskBased;
 using Bellelin.TV.AVR.SDK.Services;
 using Bellelin.TV.AVR.SDK.Services.TaskBased;
 using Bellelin.TV.AVR.SDK.HTTP;
+using Bellelin.TV.AVRIntegration.Http;
 using Bellelin.Core.TimeServices;
 
 using System.Threading.Tasks;

@@ -9,6 +9,8 @@ using Bellelin.TV.AVR.SDK;
 
 namespace Bellelin.TV.AVR.Bridge.TaskBased
 {
+    using Core = Bellelin.Core;
+
     /// <summary>
     /// Decorator that makes the call once and then hands the result to HandleReinvoke, which may
     /// re-authenticate through the authentication manager and call again.

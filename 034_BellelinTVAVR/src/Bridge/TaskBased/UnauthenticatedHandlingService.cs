@@ -8,6 +8,8 @@ using Bellelin.TV.AVR.SDK.Services;
 
 namespace Bellelin.TV.AVR.Bridge.TaskBased
 {
+    using Core = Bellelin.Core;
+
     /// <summary>
     /// Retries a call once after a successful logon, when the reply is a 4xx status with an HTML
     /// body.
