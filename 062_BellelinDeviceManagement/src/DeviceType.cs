@@ -56,6 +56,8 @@ namespace Bellelin.DeviceManagement
         /// </summary>
         StreamingApp,
 
+        Dongle, IPTV, // named by the AVR context mapper (035)
+
         /// <summary>
         /// The names the domain model (channel feature settings) reads for the types above.
         /// </summary>

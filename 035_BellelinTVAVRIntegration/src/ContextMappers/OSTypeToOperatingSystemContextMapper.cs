@@ -27,7 +27,7 @@ namespace Bellelin.TV.AVRIntegration.ContextMappers
                     destination = AVRProviderType.Android;
                     break;
 
-                case OSType.IOS:
+                case OSType.iOS:
                     destination = AVRProviderType.IOS;
                     break;
 
