@@ -23,7 +23,7 @@ namespace Bellelin.TV.SearchIntegration
             IAiringSearchResultItemFactory airingSearchResultItemFactory,
             IVODSearchResultItemFactory vodSearchResultItemFactory,
             IRentService rentService,
-            Core.Providers.TaskBased.IValueProvider<ICustomer> customerProvider
+            Bellelin.Core.Providers.TaskBased.IValueProvider<ICustomer> customerProvider
         ) : base (
             airingService,
             airingSearchResultItemFactory,

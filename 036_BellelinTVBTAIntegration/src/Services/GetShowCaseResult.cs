@@ -36,7 +36,7 @@ namespace Bellelin.TV.BTAIntegration.Services
 
         #region Constructor
 
-        public GetShowCaseResult(Bellelin.BTA.Services.TaskBased.GetShowCaseResult ea, IConverter<BTAResponseGetShowCase, IShowCaseDataModel> btaShowCaseConverter) : base(ea.Response.HttpResponse)
+        public GetShowCaseResult(Bellelin.BTA.Services.GetShowCaseResult ea, IConverter<BTAResponseGetShowCase, IShowCaseDataModel> btaShowCaseConverter) : base(ea.Response.HttpResponse)
         {
             if (ea == null)
             {
@@ -74,7 +74,7 @@ namespace Bellelin.TV.BTAIntegration.Services
 
         #region Methods
 
-        public virtual Error ConvertToError(Bellelin.BTA.Services.TaskBased.GetShowCaseResult ea)
+        public virtual Error ConvertToError(Bellelin.BTA.Services.GetShowCaseResult ea)
         {
             return ConverterFactory.ErrorConverter.Convert(ea.Response.Error);
         }
@@ -83,7 +83,7 @@ namespace Bellelin.TV.BTAIntegration.Services
         ///  Returns the showcase data model
         /// </summary>
         /// <returns>The showcase data model</returns>
-        public virtual IShowCaseDataModel ConvertValidResponse(Bellelin.BTA.Services.TaskBased.GetShowCaseResult ea)
+        public virtual IShowCaseDataModel ConvertValidResponse(Bellelin.BTA.Services.GetShowCaseResult ea)
         {
 
             // The whole backend body goes to the converter, including when BTAResponse is null.

@@ -30,7 +30,7 @@ namespace Bellelin.TV.BTAIntegration.Services
                 case "Store":
                     return Sc_Type.Store;
                 case "TV":
-                    return Sc_Type.TV;
+                    return Sc_Type.Tv;
                 case "Undefined":
                     return Sc_Type.Undefined;
                 default:

@@ -15,5 +15,6 @@ namespace Bellelin.BTA.Model
         outhome,
         CPDDesktopArea,
         CPDMyMediaArea,
+        ExternalTV,
     }
 }

@@ -17,6 +17,7 @@ using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
 using BTAServer = Bellelin.BTA.Model.Server;
 using ServerModel = Bellelin.TV.BTAIntegration.Model.Server;
+using EnumTypes = Bellelin.TV.DataModel.EnumTypes;
 
 namespace Bellelin.TV.BTAIntegration.Services
 {

@@ -1,7 +1,6 @@
 using Bellelin.BTA.Model;
 using Bellelin.BTA.SDK;
 using Bellelin.BTA.Services;
-using Bellelin.Core.DateTime;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.TV.BTAIntegration.Converters;
 using Bellelin.TV.BTAIntegration.Model;

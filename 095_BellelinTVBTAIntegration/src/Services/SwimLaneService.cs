@@ -22,6 +22,8 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using Task = System.Threading.Tasks.Task;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
+using Language = Selberio.Core.Language;
 
 
 namespace Bellelin.TV.BTAIntegration.Services
@@ -92,7 +94,7 @@ namespace Bellelin.TV.BTAIntegration.Services
 
             // Any error or missing body yields an observable that only completes, never one that
             // errors.
-            if (res != null && res.Error == null && res.Response?.BTAResponse != null)
+            if (res != null && res.Response?.Error == null && res.Response?.BTAResponse != null)
             {
                 result = new Subject<GroupedDataModel>(() => ObservableSwimLaneResponseConverter.Convert(res.Response?.BTAResponse).Subscribe(new Observer<GroupedDataModel>(groupedSwimLaneItem =>
                 {

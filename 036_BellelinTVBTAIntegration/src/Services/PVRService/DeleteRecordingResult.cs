@@ -33,7 +33,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         /// <param name="recording">The recording that should be deleted.</param>
         /// <exception cref="System.ArgumentNullException"><paramref name="ea"/> is null.</exception>
         /// <exception cref="System.ArgumentNullException"><paramref name="recording"/> is null.</exception>
-        public DeleteRecordingResult(DeleteRecordingsResult ea, IRecordingDataModel recording) 
+        public DeleteRecordingResult(Bellelin.BTA.Services.DeleteRecordingsResult ea, IRecordingDataModel recording) 
 			: base(new [] { ea.Response.HttpResponse })
 		{
 			// Guards run in argument order, so a null ea is reported before a null recording.
@@ -82,7 +82,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         /// Converts the BTA SDK Error to a model provided by the bta integration layer.
         /// </summary>
         /// <param name="ea">The <see cref="DeleteRecordingsResult"/>.</param>
-        public virtual Error ConvertToError(DeleteRecordingsResult ea)
+        public virtual Error ConvertToError(Bellelin.BTA.Services.DeleteRecordingsResult ea)
         {
             return ConverterFactory.ErrorConverter.Convert(ea.Response.Error);
         }
@@ -93,7 +93,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         /// </summary>
         /// <param name="ea">The <see cref="DeleteRecordingsResult"/>.</param>
         /// <returns>Returns a <see cref="IRecordingDataModel"/>.</returns>
-        public virtual ICollection<IRecordingDataModel> ConvertValidResponse(DeleteRecordingsResult ea)
+        public virtual ICollection<IRecordingDataModel> ConvertValidResponse(Bellelin.BTA.Services.DeleteRecordingsResult ea)
         {
             // The null-conditional passes null to the converter when the payload is absent, so the
             // converter decides what an empty response becomes.

@@ -12,6 +12,11 @@ namespace Bellelin.TV.BTAIntegration.Services.PackageService
     public class SubscriptionPackageConverter : IConverter<Tuple<IContentSubscription, IEnumerable<IPackageItem>>, IPackage> 
     { 
         /// <summary>
+        /// The shared instance; the converter keeps no state.
+        /// </summary>
+        public static readonly SubscriptionPackageConverter Instance = new SubscriptionPackageConverter();
+
+        /// <summary>
         /// A null tuple gives null. The package id comes from the subscription and the items pass
         /// through unchanged.
         /// </summary>

@@ -24,7 +24,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PackageService
          /// The interface Id forwards to the protected virtual property, so an override also
          /// changes what equality compares.
          /// </summary>
-         string Core.Identification.IIdentifiable<string>.Id => Id;
+         string Bellelin.Core.Identification.IIdentifiable<string>.Id => Id;
 
         /// <summary>
         /// Id of this package item
@@ -36,7 +36,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PackageService
         /// </summary>
         /// <param name="other"></param>
         /// <returns></returns>
-        bool IEquatable<IPackageItem>.Equals(IPackageItem other) => ((IEquatable<string>)this).Equals(((Core.Identification.IIdentifiable<string>)(other as Core.Identification.IIdentifiable))?.Id);
+        bool IEquatable<IPackageItem>.Equals(IPackageItem other) => ((IEquatable<string>)this).Equals(((Bellelin.Core.Identification.IIdentifiable<string>)other)?.Id);
 
         /// <summary>
         /// Checks if this package item equals another package item

@@ -11,6 +11,7 @@ using Bellelin.TV.DataModel;
 using Bellelin.TV.BTAIntegration.Model;
 using System;
 using Bellelin.Core.ComponentSelection.TaskBased;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
 namespace Bellelin.TV.BTAIntegration.Services.ShowCaseService
 {
@@ -89,7 +90,7 @@ namespace Bellelin.TV.BTAIntegration.Services.ShowCaseService
         {
             GetShowCaseRequestParameters requestParams = await CreateGetShowCaseRequestParameters(showCaseType).ConfigureAwait(false);
             
-            Bellelin.BTA.Services.TaskBased.GetShowCaseResult btaResult = await BTAShowCaseService.GetShowCase(requestParams)
+            Bellelin.BTA.Services.GetShowCaseResult btaResult = await BTAShowCaseService.GetShowCase(requestParams)
                                                                   .ConfigureAwait(false);
             var result = new GetShowCaseResult(btaResult, ShowCaseConverter);
 

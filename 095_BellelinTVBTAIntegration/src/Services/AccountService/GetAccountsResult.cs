@@ -6,6 +6,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Services.AccountService.Base;
 using System;
+using Account = Bellelin.TV.BTAIntegration.Model.Account;
 
 namespace Bellelin.TV.BTAIntegration.Services.AccountService
 {

@@ -19,6 +19,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.BTAIntegration.Converters;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Model.BEP;
+using Fc_Selection = Bellelin.BTA.Services.Fc_Selection;
 
 namespace Bellelin.TV.BTAIntegration.Services.CatalogService
 {

@@ -9,6 +9,7 @@ using Bellelin.TV.Services;
 using Bellelin.TV.BTAIntegration.Converters;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Services.CatalogService.Base;
+using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
 
 namespace Bellelin.TV.BTAIntegration.Services.CatalogService
 {

@@ -7,6 +7,7 @@ using Bellelin.TV.DataModel;
 using Bellelin.TV.Services.CatalogService.Base;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
 
 namespace Bellelin.TV.BTAIntegration.Services.CatalogService
 {

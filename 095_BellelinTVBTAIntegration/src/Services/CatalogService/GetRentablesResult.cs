@@ -10,6 +10,7 @@ using System.Collections;
 using System.Linq;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
+using HttpResponse = Bellelin.Core.HTTP1_1.HttpResponse;
 
 namespace Bellelin.TV.BTAIntegration.Services.CatalogService
 {

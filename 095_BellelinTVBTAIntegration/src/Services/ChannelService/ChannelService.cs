@@ -15,6 +15,7 @@ namespace Bellelin.TV.BTAIntegration.Services.ChannelService
     using Bellelin.TV.BTAIntegration.Model;
     using Bellelin.TV.BTAIntegration.Services.ConfigurationService;
     using Bellelin.TV.BTAIntegration.Converters;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
     /// <summary>
     /// Each back-end request gets network-specific parameters from the base class before it is

@@ -8,6 +8,7 @@ using Bellelin.TV.BTAIntegration.Converters;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Services;
 using BTAServer = Bellelin.TV.BTAIntegration.Model.Server;
+using Error = Bellelin.TV.DataModel.Error;
 
 namespace Bellelin.TV.BTAIntegration.Services.ConfigurationService
 {

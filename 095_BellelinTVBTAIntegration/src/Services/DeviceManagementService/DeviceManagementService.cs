@@ -26,7 +26,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 {
 	public class DeviceManagementService : BaseBTAServiceForClientProfileNetworkTypeSpecificBasedServices,IDeviceManagementService
 	{
-		public DeviceManagementService(IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>> networkSpecificRequestParameterFactoryComponentSelector, IDeviceRegistrationService deviceRegistrationService, IDrmClientRegistrationService drmClientRegistrationService, IReadOnlyDrmProvider readOnlyDrmProvider, IValueProvider<ISystemInformation> readOnlySystemInformationProvider, IConverter<Tuple<DeviceType,OSType>, DeviceTypeExternalId> deviceTypeAndOSTypeToDeviceTypeExternalIdConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
+		public DeviceManagementService(IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>> networkSpecificRequestParameterFactoryComponentSelector, IDeviceRegistrationService deviceRegistrationService, IDrmClientRegistrationService drmClientRegistrationService, IReadOnlyDrmProvider readOnlyDrmProvider, Bellelin.Core.Providers.TaskBased.IValueProvider<ISystemInformation> readOnlySystemInformationProvider, IConverter<Tuple<DeviceType,OSType>, DeviceTypeExternalId> deviceTypeAndOSTypeToDeviceTypeExternalIdConverter) : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
             DeviceRegistrationService = deviceRegistrationService ?? throw new ArgumentNullException(nameof(deviceRegistrationService));
             DrmClientRegistrationService = drmClientRegistrationService ?? throw new ArgumentNullException(nameof(drmClientRegistrationService));
@@ -53,7 +53,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
             StreamingTypeToClearClientListConverter = clearClientConverter;
             // The synchronized worker is wrapped in a value provider once here, because the
             // synchronizer takes a provider and not a delegate.
-            _HandleDrmRegistrationsProvider = new ValueProvider<IDeviceInfo, Task>(HandleDrmRegistrations_Synchronized);
+            _HandleDrmRegistrationsProvider = new Bellelin.Core.Providers.ValueProvider<IDeviceInfo, Task>(HandleDrmRegistrations_Synchronized);
 
 
 		}
@@ -80,7 +80,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 
 		protected IConverter<Tuple<DeviceType, OSType>, DeviceTypeExternalId> DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter { get; }
 
-		protected IValueProvider<ISystemInformation> ReadOnlySystemInformationProvider { get; }
+		protected Bellelin.Core.Providers.TaskBased.IValueProvider<ISystemInformation> ReadOnlySystemInformationProvider { get; }
 
 
 		protected virtual Task<GetDeviceRegistrationsRequestParameters> CreateGetCurrentStreamingDeviceInfoRequestParameters()
@@ -236,7 +236,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 
 
 
-		private readonly IValueProvider<IDeviceInfo, Task> _HandleDrmRegistrationsProvider;
+		private readonly Bellelin.Core.Providers.IValueProvider<IDeviceInfo, Task> _HandleDrmRegistrationsProvider;
 
 		/// <summary>
 		/// Holds the task for the synchronized operation under its key. Register and update both

@@ -13,10 +13,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using BTA = Bellelin.BTA.Services;
 
 namespace Bellelin.TV.BTAIntegration.Services.PVRService
 {
+    using BTA = Bellelin.BTA.Services;
     /// <summary>
     /// .NET wrappper for PVR BTA operations.
     /// </summary>

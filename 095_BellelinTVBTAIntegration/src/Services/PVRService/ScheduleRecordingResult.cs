@@ -5,6 +5,7 @@ using Bellelin.TV.BTAIntegration.Converters;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Services;
 using Bellelin.TV.Services.PVRService;
+using Error = Bellelin.TV.DataModel.Error;
 
 namespace Bellelin.TV.BTAIntegration.Services.PVRService
 {

@@ -8,6 +8,7 @@ using Bellelin.TV.Services;
 using Bellelin.TV.Services.PVRService;
 using Bellelin.TV.BTAIntegration.Model;
 using RecordingDataModel = Bellelin.TV.BTAIntegration.Model.Recording;
+using Error = Bellelin.TV.DataModel.Error;
 
 namespace Bellelin.TV.BTAIntegration.Services.PVRService
 {
@@ -26,7 +27,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
 
         #region Constructors
 
-        public UnscheduleRecordingResult(DeleteRecordingsResult ea) : base(ea.Response.HttpResponse)
+        public UnscheduleRecordingResult(Bellelin.BTA.Services.DeleteRecordingsResult ea) : base(ea.Response.HttpResponse)
         {
             if (ea == null)
             {
@@ -73,7 +74,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
 
         #region Non-public methods
 
-        public virtual Error ConvertToError(DeleteRecordingsResult ea)
+        public virtual Error ConvertToError(Bellelin.BTA.Services.DeleteRecordingsResult ea)
         {
             return ConverterFactory.ErrorConverter.Convert(ea.Response.Error);
         }
@@ -83,7 +84,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
             return ConverterFactory.ErrorConverter.Convert(ea.Response.Error);
         }
 
-        public virtual IRecordingDataModel ConvertValidResponse(DeleteRecordingsResult ea)
+        public virtual IRecordingDataModel ConvertValidResponse(Bellelin.BTA.Services.DeleteRecordingsResult ea)
         {
             // The delete reply carries a list, but only its first converted recording is kept. An
             // empty list gives a null Recording.

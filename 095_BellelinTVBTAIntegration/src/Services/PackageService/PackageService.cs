@@ -19,6 +19,8 @@ using System.Threading.Tasks;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.FactoryPattern.TaskBased;
+using Fc_Selection = Bellelin.BTA.Services.Fc_Selection;
+using Error = Bellelin.API.Error;
 
 namespace Bellelin.TV.BTAIntegration.Services.PackageService
 {

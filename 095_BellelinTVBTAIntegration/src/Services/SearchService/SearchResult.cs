@@ -5,6 +5,7 @@ using Bellelin.TV.Services;
 using Bellelin.TV.Services.SearchService;
 using System;
 using System.Collections.Generic;
+using DoSearchResult = Bellelin.BTA.Services.DoSearchResult;
 
 namespace Bellelin.TV.BTAIntegration.Services.SearchService
 {
@@ -46,9 +47,9 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
 			return BTAIntegration.Converters.ConverterFactory.ErrorConverter.Convert(btaSearchResult.Response.Error);
 		}
 
-		private IList<IContentItem> ConvertBTASearchResult(BTA.Services.TaskBased.BTAHttpResponseDoSearch btaDoSearchResult)
+		private IList<IContentItem> ConvertBTASearchResult(BTA.Services.BTAHttpResponseDoSearch btaDoSearchResult)
 		{
-			return ((IConverter<BTA.Services.TaskBased.BTAHttpResponseDoSearch, IList<IContentItem>>)BTAIntegration.Converters.ConverterFactory.SearchConverter)?.Convert(btaDoSearchResult);
+			return ((IConverter<BTA.Services.BTAHttpResponseDoSearch, IList<IContentItem>>)BTAIntegration.Converters.ConverterFactory.SearchConverter)?.Convert(btaDoSearchResult);
 		}
 		#endregion
 	}

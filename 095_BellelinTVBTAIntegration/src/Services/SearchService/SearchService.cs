@@ -15,6 +15,9 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ISearchService = Bellelin.TV.Services.SearchService.ISearchService;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
+using DoSearchResult = Bellelin.BTA.Services.DoSearchResult;
+using DoSearchRequestParameters = Bellelin.BTA.Services.DoSearchRequestParameters;
 
 namespace Bellelin.TV.BTAIntegration.Services.SearchService
 {
@@ -32,7 +35,7 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
 								BTA.Bridge.Services.TaskBased.ISearchService btaSearchService,
 								IReadOnlyStreamingResourcePolicyProvider streamingResourcePolicyProvider,
 								IConverter<DataModel.ContentType, BTA.Model.C_ContentType> contentTypeConverter,
-								IConverter<BTA.Services.TaskBased.DoSearchResult, ISearchResult> searchResultConverter,
+								IConverter<BTA.Services.DoSearchResult, ISearchResult> searchResultConverter,
 								ILogService<Exception> exceptionLogService,
 								IValueProvider<ServerType, Server> serverProvider)
 			: base(networkSpecificRequestParameterFactoryComponentSelector)
@@ -52,7 +55,7 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
 
 		protected virtual IConverter<ContentType, C_ContentType> ContentTypeConverter { get; }
 
-		protected virtual IConverter<BTA.Services.TaskBased.DoSearchResult, ISearchResult> SearchResultConverter { get; }
+		protected virtual IConverter<BTA.Services.DoSearchResult, ISearchResult> SearchResultConverter { get; }
 
 		protected virtual IReadOnlyStreamingResourcePolicyProvider StreamingResourcePolicyProvider { get; }
 		
@@ -63,10 +66,10 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
 		/// Builds the backend request from search term, options and paging; the HD flag follows the
 		/// current streaming resource policy.
 		/// </summary>
-		protected virtual async Task<BTA.Services.TaskBased.DoSearchRequestParameters> CreateSearchRequestParameters(string searchTerm, SearchOptions options, uint page, uint pageSize, CancellationToken? token)
+		protected virtual async Task<BTA.Services.DoSearchRequestParameters> CreateSearchRequestParameters(string searchTerm, SearchOptions options, uint page, uint pageSize, CancellationToken? token)
         {
 			StreamingResourcePolicy streamingResourcePolicy = await StreamingResourcePolicyProvider.GetStreamingResourcePolicy(token).ConfigureAwait(false);
-			BTA.Services.TaskBased.DoSearchRequestParameters searchParameters = await CreateNetworkSpecificRequestParameters<DoSearchRequestParameters>(networkSpecificRequestParameters =>
+			BTA.Services.DoSearchRequestParameters searchParameters = await CreateNetworkSpecificRequestParameters<DoSearchRequestParameters>(networkSpecificRequestParameters =>
 			{
 				return new DoSearchRequestParameters(networkSpecificRequestParameters)
 				{
@@ -101,7 +104,7 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
 
 		protected virtual async Task<ISearchResult> Search(string searchItem, SearchOptions options, uint page, uint pageSize, CancellationToken? token)
 		{
-			BTA.Services.TaskBased.DoSearchRequestParameters searchParameters = await CreateSearchRequestParameters(searchItem, options, page, pageSize, token).ConfigureAwait(false);
+			BTA.Services.DoSearchRequestParameters searchParameters = await CreateSearchRequestParameters(searchItem, options, page, pageSize, token).ConfigureAwait(false);
 			DoSearchResult btaSearchResult = await BTASearchService.DoSearch(searchParameters, token).ConfigureAwait(false);
 			ISearchResult searchResult = SearchResultConverter.Convert(btaSearchResult);
 			// Image sources are filled in after conversion, so Results must be non-null here; an

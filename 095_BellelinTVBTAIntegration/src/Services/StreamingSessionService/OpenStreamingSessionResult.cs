@@ -15,6 +15,11 @@ using Bellelin.TV.Services.StreamingSessionService.Base;
 using Bellelin.TV.VODCatalog.API;
 using BaseOpenStreamingSessionResult = Bellelin.TV.Services.StreamingSessionService.Base.OpenStreamingSessionResult;
 using StreamingSession = Bellelin.TV.BTAIntegration.Model.StreamingSession;
+using Error = Bellelin.TV.DataModel.Error;
+using ChannelStreamingSession = Bellelin.TV.BTAIntegration.Model.ChannelStreamingSession;
+using AiringStreamingSession = Bellelin.TV.BTAIntegration.Model.AiringStreamingSession;
+using RecordingStreamingSession = Bellelin.TV.BTAIntegration.Model.RecordingStreamingSession;
+using VODStreamingSession = Bellelin.TV.BTAIntegration.Model.VODStreamingSession;
 
 namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
 {
@@ -332,7 +337,7 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
             {
                 Error = new Error
                 {
-                    Code = ErrorCode.NoResourceFound, Details = "No resource was found that matched any of the provided streaming configurations."
+                    Code = ErrorCode.NoResourceFoundForGivenStreamingConfigurations, Details = "No resource was found that matched any of the provided streaming configurations."
                 };
             }
             return matchingConfigurations;

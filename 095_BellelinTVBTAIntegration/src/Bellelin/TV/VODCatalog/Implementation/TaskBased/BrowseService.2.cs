@@ -13,8 +13,6 @@ using Bellelin.Core.Aspects.Logging;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Diagnostics.Logging;
 using Bellelin.Core.EnvironmentConfiguration;
-using Bellelin.DataModelDefinition;
-using Bellelin.DomainModelDefinition.ExternalId;
 using Bellelin.DomainModelDefinitionProvider;
 using Bellelin.DomainModelDefinitionProvider.ValueSegment;
 using Bellelin.DeviceManagement;

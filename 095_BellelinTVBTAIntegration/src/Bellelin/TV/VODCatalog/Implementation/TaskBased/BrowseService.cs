@@ -16,7 +16,6 @@ using Bellelin.Core.TypeSystem;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.BTAIntegration.Services.ConfigurationService;
-using Bellelin.TV.BTAIntegration.VODCatalog.Services;
 using Bellelin.TV.Media;
 using Bellelin.TV.Media.BEP;
 using Bellelin.TV.Model;
@@ -25,12 +24,12 @@ using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.Services;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TV.VODCatalog.API.TaskBased;
-using API=Bellelin.API;
 using VODCatalogAPI=Bellelin.API.VODCatalog;
 using DeviceManagement=Bellelin.DeviceManagement;
 
 namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 {
+    using API=Bellelin.API;
     public partial class BrowseService
         : BaseBTAServiceForClientProfileNetworkTypeSpecificBasedServices
         , IBrowseService

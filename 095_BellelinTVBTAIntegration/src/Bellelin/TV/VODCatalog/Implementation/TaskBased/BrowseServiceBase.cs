@@ -26,7 +26,6 @@ using Bellelin.API.VODCatalog;
 using Bellelin.TV.Model;
 using System.Threading;
 using Bellelin.TV.BTAIntegration.Services.VODCatalog.TaskBased;
-using Bellelin.BTA.Bridge.Model.TaskBased;
 using Bellelin.TV.BTAIntegration.Helpers.VodCatalog.TaskBased;
 
 namespace Bellelin.TV.VODCatalog.Implementation.TaskBased

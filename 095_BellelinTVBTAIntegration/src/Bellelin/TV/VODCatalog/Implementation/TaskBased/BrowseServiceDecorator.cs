@@ -74,23 +74,23 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
 		/// <inheritdoc />
 		protected override Task<IResult<IEnumerable<IVODVariantGroup>>> GetVODVariantGroupsForCategory(API_ICategory category, IEnumerable<API_ISegment> segments, IVODSortingOption vodSortingOption = null, uint offset = 0u, uint limit = 0u, CancellationToken? cancellationToken = null)
-			=> DecoratedObject.GetVODVariantGroupsForCategory(category, segments, vodSortingOption, offset, limit, cancellationToken);
+			=> ((IVODCatalogBrowseService)DecoratedObject).GetVODVariantGroupsForCategory(category, segments, vodSortingOption, offset, limit, cancellationToken);
 
 		/// <inheritdoc />
 		protected override Task<IResult<IEnumerable<API_IVODVariant>>> GetVODVariants(IEnumerable<IVODVariantId> vodVariantIds, CancellationToken? cancellationToken = null)
-			=> DecoratedObject.GetVODVariants(vodVariantIds, cancellationToken);
+			=> ((IVODCatalogBrowseService)DecoratedObject).GetVODVariants(vodVariantIds, cancellationToken);
 
 		/// <inheritdoc />
 		protected override Task<IResult<IVODVariantGroup>> GetVODVariantGroup(IVODVariantId vodVariantGroupId, CancellationToken? cancellationToken = null)
-			=> DecoratedObject.GetVODVariantGroup(vodVariantGroupId, cancellationToken);
+			=> ((IVODCatalogBrowseService)DecoratedObject).GetVODVariantGroup(vodVariantGroupId, cancellationToken);
 
 		/// <inheritdoc />
 		protected override Task<API_IVODVariant> GetVodVariant(VodIdentifier vodIdentifier, CancellationToken? cancellationToken)
-			=> DecoratedObject.GetVodVariant(vodIdentifier, cancellationToken);
+			=> ((IVODCatalogBrowseService)DecoratedObject).GetVodVariant(vodIdentifier, cancellationToken);
 
 		/// <inheritdoc />
 		protected override Task<IEnumerable<API_IVODVariant>> GetVodVariants(IEnumerable<VodIdentifier> vodIdentifiers, CancellationToken? cancellationToken)
-			=> DecoratedObject.GetVodVariants(vodIdentifiers, cancellationToken);
+			=> ((IVODCatalogBrowseService)DecoratedObject).GetVodVariants(vodIdentifiers, cancellationToken);
 
 		/// <inheritdoc />
 		protected override Task<IResult<IEnumerable<IVODVariantGroup>>> GetGroupedSeriesVodsVariantsFromVod(API_IVODVariant vodVariant, CancellationToken? cancellationToken)
