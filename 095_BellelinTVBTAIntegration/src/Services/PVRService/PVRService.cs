@@ -17,6 +17,7 @@ using System.Threading.Tasks;
 namespace Bellelin.TV.BTAIntegration.Services.PVRService
 {
     using BTA = Bellelin.BTA.Services;
+    using Airing = Bellelin.TV.BTAIntegration.Model.Airing;
     /// <summary>
     /// .NET wrappper for PVR BTA operations.
     /// </summary>
@@ -280,6 +281,16 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
             // it. A lazily evaluated sequence is therefore evaluated twice, and it may yield
             // different items the second time.
             return new DeleteRecordingsResult(deleteRecordingsResult, recordings.ToArray());
+        }
+
+        /// <inheritdoc />
+        [Obsolete("2019-01-10 use DeleteRecordings instead.")]
+        protected override async Task<IDeleteRecordingResult> DeleteRecording(IRecordingDataModel recording, CancellationToken? cancellationToken)
+        {
+            // The single delete is a delete of a one-item list; the result keeps the recording only
+            // when the backend confirms its Id.
+            BTA.DeleteRecordingsResult deleteRecordingsResult = await BTADeleteRecordings(new List<IRecordingDataModel>() { recording }, cancellationToken).ConfigureAwait(false);
+            return new DeleteRecordingResult(deleteRecordingsResult, recording);
         }
 
         /// <summary>

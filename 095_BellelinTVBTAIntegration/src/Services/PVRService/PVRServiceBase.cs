@@ -24,6 +24,13 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
             CancellationToken? cancellationToken) => DeleteRecordings(recordings, cancellationToken);
 
         /// <summary>
+        /// The obsolete single delete that IPVRService still declares; it forwards like the others.
+        /// </summary>
+        [System.Obsolete("2019-01-10 use DeleteRecordings instead.")]
+        Task<IDeleteRecordingResult> IPVRService.DeleteRecording(IRecordingDataModel recording) =>
+            DeleteRecording(recording, CancellationToken.None);
+
+        /// <summary>
         /// Every call below passes CancellationToken.None because the interface gives no way to
         /// cancel these operations.
         /// </summary>
@@ -62,6 +69,10 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         /// overrides must accept null as well as CancellationToken.None.
         /// </summary>
         protected abstract Task<IDeleteRecordingsResult> DeleteRecordings(IEnumerable<IRecordingDataModel> recordings,
+            CancellationToken? cancellationToken);
+
+        [System.Obsolete("2019-01-10 use DeleteRecordings instead.")]
+        protected abstract Task<IDeleteRecordingResult> DeleteRecording(IRecordingDataModel recording,
             CancellationToken? cancellationToken);
 
         protected abstract Task<IGetRecordingQuotaListResult> GetRecordingQuotaList(IUser user,

@@ -49,6 +49,13 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
             return DecoratedObject.DeleteRecordings(recordings, cancellationToken);
         }
 
+        [System.Obsolete("2019-01-10 use DeleteRecordings instead.")]
+        protected override Task<IDeleteRecordingResult> DeleteRecording(IRecordingDataModel recording,
+            CancellationToken? cancellationToken)
+        {
+            return DecoratedObject.DeleteRecording(recording);
+        }
+
         protected override Task<IGetRecordingQuotaListResult> GetRecordingQuotaList(IUser user, 
             CancellationToken? cancellationToken)
         {

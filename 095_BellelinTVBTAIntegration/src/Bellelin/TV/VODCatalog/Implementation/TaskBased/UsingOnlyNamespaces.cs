@@ -1,6 +1,8 @@
-// Namespaces that the BrowseService files name in using lines only (BrowseServiceBase.cs, BrowseService.cs,
-// BrowseService.2.cs) but that no part declares. The files take no type from them, so they are declared here
-// without members; the using lines then name namespaces that exist.
+// Namespaces that the BrowseService files name in using lines only (BrowseServiceBase.cs, and BrowseService.cs and
+// BrowseService.2.cs, which stay out for other gaps) but that no part declares. The files take no type from them, so
+// they are declared here without members; the using lines then name namespaces that exist. (Namespaces whose last
+// part would hide a name other code means, such as Bellelin.BTA.Bridge.Model or Bellelin.DataModelDefinition, are
+// not declared; those using lines were dropped from the files instead.)
 namespace Bellelin.BTA.Constants { }
 namespace Bellelin.TV.BTAIntegration.Constants.VODCatalog { }
 namespace Bellelin.TV.BTAIntegration.Helpers { }
