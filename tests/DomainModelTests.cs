@@ -1,6 +1,10 @@
 using System;
+using Bellelin.Core.Context;
+using Bellelin.Core.DecoratorPattern;
+using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModel.Identifiers;
 using Xunit;
+using DataModel = Bellelin.TV.DataModel;
 
 namespace Tests
 {
@@ -26,6 +30,77 @@ namespace Tests
             Assert.Throws<FormatException>(() => new CDNAiringIdentifier("NL_1_42_20240501203000"));
             Assert.Throws<FormatException>(() => new CDNAiringIdentifier("NL1__20240501203000"));
             Assert.Throws<FormatException>(() => new CDNAiringIdentifier("NL1_42_2024-05-01"));
+        }
+
+        /// <summary>
+        /// A domain recording derives its state from its data model and a time context: a recording
+        /// of 20:00 running 90 minutes ends at 21:30, is recording (started, half done) at 20:45 and
+        /// still available with its days left rounded up. When the data model is replaced by a newer
+        /// one (the recording moved to 21:00), the changed start is raised and the same time
+        /// context now gives a planned recording; a decorator shows the wrapped recording's state.
+        /// </summary>
+        [Fact]
+        public void RecordingStateFollowsTimeContextAndUpdatedDataModel()
+        {
+            var start = new DateTime(2024, 5, 1, 20, 0, 0);
+            var data = new FakeRecordingData { Id = "rec1", Start = start, RuntimeMilliseconds = 90 * 60000L, AvailableUntil = start.AddDays(1.5) };
+            var recording = new Recording(data, new FixedTime(start));
+            IRecording domain = recording;
+
+            Assert.Equal(start.AddMinutes(90), domain.End);
+            Assert.Null(domain.IsRecordingNow);
+
+            ((IContextualizable<DateTime>)recording).Context = start.AddMinutes(45);
+
+            Assert.True(domain.IsRecordingNow);
+            Assert.True(domain.IsRecordingStarted);
+            Assert.False(domain.IsRecordingFinished);
+            Assert.False(domain.IsRecordingPlanned);
+            Assert.Equal(45, domain.NumberOfMinutesPassed);
+            Assert.Equal(50d, domain.PercentageCompleted);
+            Assert.True(domain.IsAvailable);
+            Assert.Equal(2, domain.RemainingDaysAvailable);
+
+            IRecording item = new Bellelin.TV.Application.UseCases.Models.RecordingItem(recording);
+            Assert.Equal("rec1", item.Id);
+            Assert.True(item.IsRecordingNow);
+
+            var moved = new FakeRecordingData { Id = "rec1", Start = start.AddHours(1), RuntimeMilliseconds = 90 * 60000L, AvailableUntil = start.AddDays(1.5) };
+            bool startRaised = false;
+            item.PropertyChanged += (sender, args) => startRaised |= args.PropertyName == "Start";
+            ((IUpdatableDecorator<IRecording>)recording).UpdateDecoratedObject(new Recording(moved, new FixedTime(start)));
+
+            Assert.True(startRaised);
+            Assert.Equal(start.AddHours(1), item.Start);
+            Assert.Equal(start.AddMinutes(150), item.End);
+            Assert.True(item.IsRecordingPlanned);
+            Assert.False(item.IsRecordingNow);
+            Assert.False(item.IsRecordingStarted);
+        }
+
+        private class FixedTime : Bellelin.Core.Time.ITimeService
+        {
+            private readonly DateTime _Now;
+            public FixedTime(DateTime now) { _Now = now; }
+            public DateTime GetCurrentTime() => _Now;
+        }
+
+        private class FakeRecordingData : DataModel.IRecordingDataModel
+        {
+            public string Id { get; set; }
+            public string AiringId { get; set; }
+            public DataModel.IAiringDataModel AiringObject { get; set; }
+            public string UserId { get; set; }
+            public string SeriesId { get; set; }
+            public DateTime Start { get; set; }
+            public long RuntimeMilliseconds { get; set; }
+            public DateTime? AvailableUntil { get; set; }
+            public DateTime End => Start.AddMilliseconds(RuntimeMilliseconds);
+            public TimeSpan? LastViewedPosition { get; set; }
+            public bool? IsPlayable { get; set; }
+            public DataModel.LTCType LTCType { get; set; }
+            public bool HasSystemRecordingEnded(DateTime date) => End < date;
+            public bool Equals(string other) => Id == other;
         }
     }
 }

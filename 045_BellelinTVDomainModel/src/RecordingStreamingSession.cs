@@ -10,10 +10,14 @@ namespace Bellelin.TV.DomainModel
 	{
 		public RecordingStreamingSession(Bellelin.TV.DataModel.IRecordingStreamingSession decoratedObject) : base(decoratedObject)
 		{
+			// Start offset and duration come from the wrapped session and may be set again by the
+			// converter that builds this session (108 StreamingSessionConverter).
+			StartOffset = ContainedObject.StartOffset;
+			Duration = ContainedObject.Duration;
 		}
 
 		public IRecording Recording { get; set; }
-		public System.TimeSpan? StartOffset => ContainedObject.StartOffset;
-		public System.TimeSpan? Duration => ContainedObject.Duration;
+		public System.TimeSpan? StartOffset { get; set; }
+		public System.TimeSpan? Duration { get; set; }
 	}
 }

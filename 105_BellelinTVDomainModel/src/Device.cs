@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 
 using Bellelin.TV.DomainModel.EnumTypes;
-using Bellelin.TV.DataModelDefinition;
-using Bellelin.TV.CDNIntegration;
 
 namespace Bellelin.TV.DomainModel
 {

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading;
 using System.Threading.Tasks;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace Bellelin.TV.DomainModelServices
 {

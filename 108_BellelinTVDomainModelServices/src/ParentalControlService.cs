@@ -8,6 +8,8 @@ using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus;
 using Bellelin.TV.Services.ParentalControlService;
 using System.Threading;
 using Bellelin.TV.VODCatalog.API;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
+using ParentalRating = Bellelin.TV.DomainModel.ParentalRating;
 
 namespace Bellelin.TV.DomainModelServices
 {
@@ -15,7 +17,7 @@ namespace Bellelin.TV.DomainModelServices
   {
     #region Initialization
 
-    public ParentalControlService(IParentalControlService dataParentalControlService, IValueProvider<IParentalControlStatus> parentalControlStatusProvider, IConverter<IGetParentalControlSettingsResult, IDomainModelResult<IParentalControlSettings>> dataParentalControlResultToDomainModelResultConverter, IConverter<IParentalControlSettings, DataModel.IParentalControlSettings> domainToDataModelConverter, IValueProvider<bool> parentalControlV2FeatureStatusProvider)
+    public ParentalControlService(Bellelin.TV.Services.ParentalControlService.IParentalControlService dataParentalControlService, IValueProvider<IParentalControlStatus> parentalControlStatusProvider, IConverter<IGetParentalControlSettingsResult, IDomainModelResult<IParentalControlSettings>> dataParentalControlResultToDomainModelResultConverter, IConverter<IParentalControlSettings, DataModel.IParentalControlSettings> domainToDataModelConverter, IValueProvider<bool> parentalControlV2FeatureStatusProvider)
     {
       this.DataParentalControlService = dataParentalControlService ?? throw new System.ArgumentNullException(nameof(dataParentalControlService));
       this.ParentalControlStatusProvider = parentalControlStatusProvider ?? throw new System.ArgumentNullException(nameof(parentalControlStatusProvider));

@@ -48,7 +48,7 @@ namespace Bellelin.TV.DomainModelServices
                 // One call fetches completed, in-progress and scheduled recordings together,
                 // sorted ascending; the token is not passed on, so this call cannot be cancelled
                 // through it.
-                var recordings = await this.RecordingService.GetUsersRecordings(Service.TVDataModel.Definition.RecordingsFilter.Completed | Service.TVDataModel.Definition.RecordingsFilter.InProgress | Service.TVDataModel.Definition.RecordingsFilter.Scheduled, false, Service.TVDataModel.Definition.SortDirection.Ascending).ConfigureAwait(false);
+                var recordings = await this.RecordingService.GetUsersRecordings(RecordingsFilter.Completed | RecordingsFilter.InProgress | RecordingsFilter.Scheduled, false, SortDirection.Ascending).ConfigureAwait(false);
                 // Programs are matched by Id, not by reference; ToList runs the filter once, so
                 // the result does not re-query the recordings.
                 airings = recordings.Result.Where(x => x.Airing.Program.Id == program.Id).Select(x => x.Airing).ToList();

@@ -9,6 +9,7 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.DomainModelServices
 {
@@ -141,7 +142,7 @@ namespace Bellelin.TV.DomainModelServices
 			try
 			{
 				var getRecordingsTask = _RecordingService.GetUsersRecordings(
-					RecordingsFilter.InProgress | RecordingsFilter.Scheduled | RecordingsFilter.Played);
+					RecordingsFilter.InProgress | RecordingsFilter.Scheduled | RecordingsFilter.Played, false, SortDirection.Ascending);
 
 				return ProcessLoadRecordingsResult(getRecordingsTask);
 			}

@@ -74,7 +74,7 @@ namespace Bellelin.TV.DomainModelServices
             {
                 // Both filter values are requested; the token is not passed to the recording
                 // service.
-                IDomainModelResult<ICollection<IRecording>> result = await _RecordingService.GetUsersRecordings(RecordingsFilter.Both).ConfigureAwait(false);
+                IDomainModelResult<ICollection<IRecording>> result = await _RecordingService.GetUsersRecordings(RecordingsFilter.Both, false, SortDirection.Ascending).ConfigureAwait(false);
 
                 ICollection<IRecording> recordings = result.Result;
 

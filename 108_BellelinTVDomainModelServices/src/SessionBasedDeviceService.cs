@@ -19,6 +19,7 @@ using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModel.EnumTypes;
 using Bellelin.TV.DomainModelServices.TaskBased;
+using Error = Bellelin.BTA.Model.Error;
 
 #endregion
 

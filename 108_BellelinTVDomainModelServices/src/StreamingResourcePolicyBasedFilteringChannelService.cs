@@ -4,7 +4,6 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices.Interventions;
 using System;
 using System.Collections.Generic;
-using System.Collections.Generic.Extensions;
 using Bellelin.TV.Model;
 
 namespace Bellelin.TV.DomainModelServices

@@ -8,9 +8,10 @@ namespace Bellelin.TV.DomainModelServices
 	using Bellelin.Core.TaskBased;
 	using Bellelin.TV.Core.TaskTimeouts;
 	using Bellelin.TV.DomainModel;
-	using Bellelin.TV.DomainModelDefinition;
 	using Bellelin.TV.DomainModelServiceDefinition;
 	using System;
+	using Error = Bellelin.API.Error;
+	using ErrorCode = Bellelin.API.ErrorCode;
 	using System.Collections.Generic;
 	using System.Threading;
 	using System.Threading.Tasks;
@@ -49,7 +50,7 @@ namespace Bellelin.TV.DomainModelServices
 				return await Intervention.PerformOperationWithIntervention<IUser, IDomainModelResult<ICollection<IAccount>>>(
 					user,
 					this.GetAccountsInterventionHandler,
-					( u, token ) => this.DecoratedObject.GetAccounts( u ) ).ConfigureAwait( false );
+					( u, token ) => this.DecoratedObject.GetAccounts( u ), null ).ConfigureAwait( false );
 			}
 			catch ( TaskTimeoutException e ) // Convert timeout exception
 			{

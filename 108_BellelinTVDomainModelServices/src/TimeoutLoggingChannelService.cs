@@ -4,6 +4,8 @@ using Bellelin.Core.TaskBased;
 using Bellelin.TV.Core.TaskTimeouts;
 using Bellelin.TV.DomainModel;
 using System;
+using Error = Bellelin.API.Error;
+using ErrorCode = Bellelin.API.ErrorCode;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;

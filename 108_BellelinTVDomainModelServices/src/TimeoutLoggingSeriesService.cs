@@ -7,6 +7,8 @@ using Bellelin.TV.Core;
 using Bellelin.TV.Core.TaskTimeouts;
 using Bellelin.TV.DomainModel;
 using System;
+using Error = Bellelin.API.Error;
+using ErrorCode = Bellelin.API.ErrorCode;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;

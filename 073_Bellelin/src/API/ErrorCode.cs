@@ -53,7 +53,25 @@ namespace Bellelin.API
         /// <summary>
         /// New codes must take the next unused number, after 23.
         /// </summary>
-        ItemNotAllowedAccordingToStreamingResourcePolicy = 23
+        ItemNotAllowedAccordingToStreamingResourcePolicy = 23,
+
+        /// <summary>
+        /// A service call did not answer within its timeout (the timeout logging domain services
+        /// return it in place of the result).
+        /// </summary>
+        ServiceTimedOut = 24,
+
+        /// <summary>
+        /// The names the timeout logging services use for ServiceTimedOut, and for a technical
+        /// (system) error.
+        /// </summary>
+        ExternalTimeout = ServiceTimedOut,
+        RequestTimeout = ServiceTimedOut,
+        DomainServiceTimeout = ServiceTimedOut,
+        ExecutionTimeOut = ServiceTimedOut,
+        Common_Timeout = ServiceTimedOut,
+        TechnicalError = SystemError,
+        Other = SystemError
 
     }
 }

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModelServices.Implementation.BusinessEntities;
 
 namespace Bellelin.TV.DomainModelServices.Interventions
 {

@@ -38,7 +38,7 @@ namespace Bellelin.TV.Client.Services.SwimLanes.ClientSwimLanes
 		{
             // Asks the service for ungrouped planned recordings only; grouping and ordering happen
             // locally through RecordingUtility.
-            var recordingsResult = await RecordingService.GetUsersRecordings(RecordingsFilter.Planned, isGrouped: false, SortDirection.Descending).ConfigureAwait(continueOnCapturedContext: false);
+            var recordingsResult = await RecordingService.GetUsersRecordings(RecordingsFilter.Planned, groupItems: false, SortDirection.Descending).ConfigureAwait(continueOnCapturedContext: false);
             
             // A failed call and an empty result both yield an empty row, so the profile is never
             // fetched when there is nothing to show.
