@@ -66,7 +66,25 @@ namespace Bellelin.API
         Forbidden = 31,
         StaleData = 32,
         Unauthorized = 33,
-        GeneralError = 34
+        GeneralError = 34,
+
+        /// <summary>
+        /// A service call did not answer within its timeout (the timeout logging domain services
+        /// return it in place of the result).
+        /// </summary>
+        ServiceTimedOut = 35,
+
+        /// <summary>
+        /// The names the timeout logging services use for ServiceTimedOut, and for a technical
+        /// (system) error.
+        /// </summary>
+        ExternalTimeout = ServiceTimedOut,
+        RequestTimeout = ServiceTimedOut,
+        DomainServiceTimeout = ServiceTimedOut,
+        ExecutionTimeOut = ServiceTimedOut,
+        Common_Timeout = ServiceTimedOut,
+        TechnicalError = SystemError,
+        Other = SystemError
 
     }
 }
