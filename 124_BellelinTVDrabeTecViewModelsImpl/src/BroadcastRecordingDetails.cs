@@ -10,6 +10,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
 using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
+using BaseNotifyPropertyChanged = Bellelin.Core.ObserverPattern.BaseNotifyPropertyChanged;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 {

@@ -118,10 +118,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                                              DateTime startDate, DateTime endDate),
                         IDomainModelResult<ICollection<IAiring>>>.PerformOperation(
                     synchronizationContext: _GetAiringsSynchronizationContext,
-                    operationId: "GetAirings_" + conctenatedChannelIds,
-                    valueProvider: _GetAiringsValueProvider,
-                    value: (airingService, domainModelChannels, startDate,
-                            endDate), token: token)
+                    operationIdentifier: "GetAirings_" + conctenatedChannelIds,
+                    operationPerformer: _GetAiringsValueProvider,
+                    arguments: (airingService, domainModelChannels, startDate,
+                            endDate), cancellationToken: token)
                    .ConfigureAwait(false);
 
             ICollection<IAiring> airings = result?.Result;
@@ -174,9 +174,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
             await OperationSynchronizer<ITimeService, DateTime?>.PerformOperation(
                                 synchronizationContext:
                                 _GetCurrentTimeSynchronizationContext,
-                                operationId: nameof(GetCurrentTime),
-                                valueProvider: _GetCurrentTimeValueProvider,
-                                value: timeService, token: token)
+                                operationIdentifier: nameof(GetCurrentTime),
+                                operationPerformer: _GetCurrentTimeValueProvider,
+                                arguments: timeService, cancellationToken: token)
                        .ConfigureAwait(false);
 
         /// <summary>
@@ -217,12 +217,12 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                         IDomainModelResult<IList<IStreamPosition>>>.PerformOperation(
                                     synchronizationContext:
                                     _GetLastViewedPositionsContext,
-                                    operationId:
+                                    operationIdentifier:
                                     nameof(GetLastViewedPositions),
-                                    valueProvider:
+                                    operationPerformer:
                                     _GetLastViewedPositionsValueProvider,
-                                    value: lastViewedPositionProvider,
-                                    token: token).ConfigureAwait(false);
+                                    arguments: lastViewedPositionProvider,
+                                    cancellationToken: token).ConfigureAwait(false);
 
             IList<IStreamPosition> result = streamPositionResult?.Result;
 
@@ -304,13 +304,13 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                             ProgramMetadataVisibility>.PerformOperation(
                                         synchronizationContext:
                                         _GetMetadataVisibilityForProgramSynchronizationContext,
-                                        operationId:
+                                        operationIdentifier:
                                         nameof(GetMetadataVisibilityForProgram) +
                                         "_" + programId,
-                                        valueProvider:
+                                        operationPerformer:
                                         _GetMetadataVisibilityForProgramValueProvider,
-                                        value: (parentalControlService, unwrappedProgram) ,
-                                        token: token)
+                                        arguments: (parentalControlService, unwrappedProgram) ,
+                                        cancellationToken: token)
                                    .ConfigureAwait(false);
 
                 if( result != null )
@@ -426,13 +426,13 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                             VODMetadataVisibility>.PerformOperation(
                                         synchronizationContext:
                                         _GetMetadataVisibilityForVODVariantSynchronizationContext,
-                                        operationId:
+                                        operationIdentifier:
                                         nameof(GetMetadataVisibilityForVODVariant) +
                                         "_" + variantId,
-                                        valueProvider:
+                                        operationPerformer:
                                         _GetMetadataVisibilityForVODVariantValueProvider,
-                                        value: (parentalControlService,
-                                                unwrappedVODVariant), token: token)
+                                        arguments: (parentalControlService,
+                                                unwrappedVODVariant), cancellationToken: token)
                                    .ConfigureAwait(false);
 
                 if( result != null )
@@ -525,12 +525,12 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                         IDomainModelResult<ICollection<IRecording>>>.PerformOperation(
                                     synchronizationContext:
                                     _GetUserRecordingsSynchronizationContext,
-                                    operationId:
+                                    operationIdentifier:
                                     nameof(GetUserRecordings),
-                                    valueProvider:
+                                    operationPerformer:
                                     _GetUserRecordingsValueProvider,
-                                    value: recordingService,
-                                    token: token)
+                                    arguments: recordingService,
+                                    cancellationToken: token)
                                .ConfigureAwait(false);
 
             // All three conditions must hold before the payload is returned. Otherwise an error is
@@ -595,12 +595,12 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                             IDomainModelResult<ICollection<ISeriesDetail>>>.PerformOperation(
                                         synchronizationContext:
                                         _GetSeriesDetailsSynchronizationContext,
-                                        operationId:
+                                        operationIdentifier:
                                         nameof(GetSeriesDetails),
-                                        valueProvider:
+                                        operationPerformer:
                                         _GetSeriesDetailsValueProvider,
-                                        value: seriesDetailService,
-                                        token: token)
+                                        arguments: seriesDetailService,
+                                        cancellationToken: token)
                                    .ConfigureAwait(false);
 
             if( seriesDetailResult != null &&
@@ -658,11 +658,11 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                         IAccount>.PerformOperation(
                                     synchronizationContext:
                                     _GetActiveAccountSynchronizationContext,
-                                    operationId: nameof(GetActiveAccount),
-                                    valueProvider:
+                                    operationIdentifier: nameof(GetActiveAccount),
+                                    operationPerformer:
                                     _GetActiveAccountValueProvider,
-                                    value: readOnlyAccountProvider,
-                                    token: token).ConfigureAwait(false);
+                                    arguments: readOnlyAccountProvider,
+                                    cancellationToken: token).ConfigureAwait(false);
 
             // A null account stops the flow before the subscription service is called, and only
             // the account error is recorded.
@@ -683,11 +683,11 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                             IDomainModelResult<IFeatureSubscription>>.PerformOperation(
                                         synchronizationContext:
                                         _GetFeatureSubscriptionSynchronizationContext,
-                                        operationId: nameof(GetFeatureSubscription),
-                                        valueProvider:
+                                        operationIdentifier: nameof(GetFeatureSubscription),
+                                        operationPerformer:
                                         _GetFeatureSubscriptionValueProvider,
-                                        value: (subscriptionService, account),
-                                        token: token).ConfigureAwait(false);
+                                        arguments: (subscriptionService, account),
+                                        cancellationToken: token).ConfigureAwait(false);
             if( subscriptionResult != null &&
                 subscriptionResult.IsSuccessful &&
                 subscriptionResult.Result != null )

@@ -4,12 +4,13 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core;
-using Bellelin.Core.TaskBased.AsyncToSyncAdapter;
+using static Bellelin.Core.TaskBased.AsyncToSyncAdapter;
 using Bellelin.Core.Threading;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
 using Feature = Bellelin.TV.DrabeTec.ViewModels.API.Feature;
+using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 {

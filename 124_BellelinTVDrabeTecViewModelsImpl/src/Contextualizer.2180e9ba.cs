@@ -6,19 +6,17 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
-using DomainModelDefinition.Service;
 using Bellelin.Core;
 using Bellelin.Core.Threading;
 using Bellelin.Core.TaskBased;
 using Bellelin.TV.Client;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModelDefinition;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD;
-using Recording.Api;
+using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
 
 #endregion
 

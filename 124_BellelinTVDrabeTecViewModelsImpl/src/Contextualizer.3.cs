@@ -8,10 +8,10 @@ using Bellelin.Core.Threading;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.VODPage;
 using DomainModel = Bellelin.TV.DomainModel;
 using VOD = Bellelin.TV.DrabeTec.ViewModels.API.VOD;
 using Bellelin.TV.DrabeTec.ViewModels.API;
+using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Bellelin.Core.TaskBased.AsyncToSyncAdapter;
+using static Bellelin.Core.TaskBased.AsyncToSyncAdapter;
 using System.Threading.Tasks;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DomainModel;

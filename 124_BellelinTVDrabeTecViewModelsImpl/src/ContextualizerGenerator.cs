@@ -1,3 +1,4 @@
+using JetBrains.Annotations;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,11 +6,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Bellelin.Core.Collections;
 using Bellelin.Core.Threading;
-using Bellelin.TV.Client.API.Contextualizer;
-using Bellelin.TV.DomainModel.BEP.TVbox;
-using Bellelin.TV.DrabeTec.ViewModels.API.Contextualizer;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
-using Bellelin.TV.DrabeTec.ViewModels.API.Helpers;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation

@@ -4,56 +4,22 @@ using System;
 
 using System.Collections.Concurrent;
 
-using Bellelin.TV.Metadata.Interface.Service;
 
 using Bellelin.TV.Core;
 
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.Composite;
 using Bellelin.Core.Container;
 using Bellelin.Core.ExceptionHandling;
-using Bellelin.Core.InputValidation;
 using Bellelin.Core.ObserverPattern;
 using Bellelin.Core.Providers;
 using Bellelin.Core.TaskBased;
 using Bellelin.Core.Threading;
-using Bellelin.TV.DomainModel.Devices.Announcement;
-using Bellelin.TV.DomainModel.PageContentStatus;
-using Bellelin.TV.DomainModel.PageInfo;
-using Bellelin.TV.DomainModel.RecordingStatus;
-using Bellelin.TV.DomainModel.Sylatro.CMS;
-using Bellelin.TV.Metadata.Interface;
-using Bellelin.TV.PlayerServiceDefinition;
 using Bellelin.TV.DrabeTec.ViewModels.API;
-using Bellelin.TV.DrabeTec.ViewModels.API.Banner;
-using Bellelin.TV.DrabeTec.ViewModels.API.Channel;
-using Bellelin.TV.DrabeTec.ViewModels.API.EPG;
-using Bellelin.TV.DrabeTec.ViewModels.API.Footer;
-using Bellelin.TV.DrabeTec.ViewModels.API.Menu;
-using Bellelin.TV.DrabeTec.ViewModels.API.PageInfo;
-using Bellelin.TV.DrabeTec.ViewModels.API.User;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Channel;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Channel.EPG;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.EPG;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Footer;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Menu;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Requirements;
-using Bellelin.TV.ResourceManagement;
-using Bellelin.TV.RuntimeSettings;
 using Bellelin.TV.Sylatro;
-using Bellelin.TV.UserProfile.Metadata;
-using Bellelin.TV.UserProfile.Metadata.MyChannels;
-using Bellelin.TV.UserProfile.Metadata.MyChannels.Model;
-using Bellelin.TV.UserProfile.Model.PageInfo;
-using Bellelin.TV.AbstractionLayer;
 using Bellelin.TV.Model;
-using Bellelin.TV.BEPContentManagement.BroadcastBackends;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.BTAIntegration;
 using Bellelin.TV.BEPContentManagement;
-using Bellelin.TV.BEPContentManagement.Broadcast.Service;
-using Bellelin.TV.BusinessLogicAbstractionLayer.Model;
-using Bellelin.TV.DataModelDefinition.BroadcastService.BroadcastStatuses.CurrentBroadcast;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation;
 

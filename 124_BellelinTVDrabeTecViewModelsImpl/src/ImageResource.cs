@@ -11,7 +11,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation;
 /// View-model wrapper around an image source that exposes its size and URL; it reads the source
 /// fresh on each access rather than copying values.
 /// </summary>
-public class ImageResource: BaseNotifyPropertyChanged, IImageResource
+public class ImageResource: BaseNotifyPropertyChanged, IImageResource, IContainer<ImageSource>
 {
 	#region Constructors
 

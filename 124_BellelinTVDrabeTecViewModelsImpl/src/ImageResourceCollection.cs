@@ -2,7 +2,6 @@ using Bellelin.API;
 using Bellelin.Core.Container;
 using Bellelin.Core.Range;
 using Bellelin.Core.ExceptionHandling;
-using Bellelin.Core.InputValidation;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.TaskBased;
 using System;
@@ -20,7 +19,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation;
 /// <summary>
 /// Observable list of wrapped images that can also pick the one best suited to a requested size.
 /// </summary>
-public class ImageResourceCollection: ObservableCollection<ImageResource>, IImageResourceCollection
+public class ImageResourceCollection: ObservableCollection<ImageResource>, IImageResourceCollection, IContainer<ICollection<ImageSource>>
 {
 	#region Protected members
 

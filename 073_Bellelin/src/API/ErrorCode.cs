@@ -53,7 +53,19 @@ namespace Bellelin.API
         /// <summary>
         /// New codes must take the next unused number, after 23.
         /// </summary>
-        ItemNotAllowedAccordingToStreamingResourcePolicy = 23
+        ItemNotAllowedAccordingToStreamingResourcePolicy = 23,
+        NoRecordingId = 24,
+        AlreadyScheduled = 25,
+        PendingSchedule = 26,
+        NotFound = 27,
+        BillingFailure = 28,
+        AlreadyRecorded = 29,
+        AccountSuspended = 30,
+        PinError = 31,
+        ConflictRecording = 32,
+        ExceedStorageMax = 33,
+        ExceedMaxTimeSeries = 34,
+        ExceedMaxEpisodes = 35
 
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 
 namespace Bellelin.Core.ObserverPattern
@@ -108,6 +109,12 @@ namespace Bellelin.Core.ObserverPattern
 
 			return false;
 		}
+
+		/// <summary>
+		/// <see cref="SetValue{T}(ref T, T, string)"/> naming the property by an expression (<c>() =&gt; Value</c>), the form the view models call.
+		/// </summary>
+		protected bool SetValue<T>(ref T currentValue, T newValue, Expression<Func<T>> propertyExpression)
+			=> SetValue(ref currentValue, newValue, ((MemberExpression)propertyExpression.Body).Member.Name);
 	}
 
 	public class ContextualPropertyChangingEventArgs<T> : PropertyChangingEventArgs

@@ -10,7 +10,20 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API.Error
 	{
 		Informative = 0,
 		Retryable = 1,
-		Fatal = 2
+		Fatal = 2,
+		Normal = 3,
+		ExceptionBlocking = 4,
+		None = 5,
+		Exception = 6,
+		ExceptionWarning = 7,
+		Storage = 8,
+		Download = 9,
+		HardError = 10,
+		PopupError = 11,
+		Permanent = 12,
+		Unexpected = 13,
+		NonCritical = 14,
+		FunctionalError = 15
 	}
 
 	public interface IError

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.ObserverPattern;
-using Bellelin.TV.BEPContentManagement.Model.PageDefinition;
+using static Bellelin.TV.BEPContentManagement.Model.PageDefinition;
 using Bellelin.TV.Media;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages;

@@ -12,14 +12,13 @@ using Bellelin.BTA.Model;
 using Bellelin.Core.Container;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;
-using Bellelin.Core.Lifetime;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.TaskBased;
 using Bellelin.Core.Threading;
 using Bellelin.Core.Time;
 using Bellelin.TV.BEPContentManagement;
 using Bellelin.TV.BEPContentManagement.Model;
-using Bellelin.TV.BEPContentManagement.Model.PageDefinition;
+using static Bellelin.TV.BEPContentManagement.Model.PageDefinition;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
@@ -43,6 +42,8 @@ using IChannel = Bellelin.TV.DrabeTec.ViewModels.API.IChannel;
 using Tile = Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages.Tiles.Tile;
 using NamedTileContent = Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages.Tiles.Content.NamedTileContent;
 using Recording = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.Recording;
+using IProgram = Bellelin.TV.DrabeTec.ViewModels.API.IProgram;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 {
@@ -1338,7 +1339,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                     // Each tile gets its own Broadcast instance, even when tiles share an airing.
                     // A tile listed under several airings ends up with the content of the last one
                     // processed.
-                    var tileWithContent = new Broadcast(airing);
+                    var tileWithContent = new AiringToBroadcastAdapter(airing);
 
                     var uniqueTileContent = new TileContent<Broadcast>(tileWithContent);
                     tile.Content = uniqueTileContent;

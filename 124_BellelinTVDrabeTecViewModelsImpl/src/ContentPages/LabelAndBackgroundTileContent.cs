@@ -1,3 +1,4 @@
+using Bellelin.TV.BEPContentManagement.Model;
 using System.Collections.Generic;
 using Bellelin.TV.Media;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages;

@@ -1,3 +1,4 @@
+using Bellelin.TV.BEPContentManagement.Model;
 using System;
 using Bellelin.Core.Container;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages;

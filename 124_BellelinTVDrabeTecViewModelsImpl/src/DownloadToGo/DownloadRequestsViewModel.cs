@@ -27,7 +27,6 @@ using Bellelin.TV.VodService.Api.Capabilities;
 using Bellelin.TV.VodService.Api.Model;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Observer;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.Contract;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.DownloadToGo
 {

@@ -1,7 +1,5 @@
 using Selberio.Core;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.Media.BusinessModel;
-using Bellelin.Media.BusinessModel.Services;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.BEPContentManagement.Model;
 using Bellelin.Core.Conversion;
@@ -10,12 +8,9 @@ using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.TaskBased;
 using Bellelin.TV.Model;
-using Bellelin.TV.DrabeTec.ViewModels.API.Main;
-using Bellelin.TV.BEPContentManagement.Model.Widgets;
 using Bellelin.TV.BEPContentManagement;
-using Bellelin.TV.BEPContentManagement.Model.Widgetcontent;
-using Bellelin.TV.BEPContentManagement.Model.PageDefinition;
-using ModelCategory = Bellelin.TV.Model.Category;
+using static Bellelin.TV.BEPContentManagement.Model.PageDefinition;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
 
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Explore

@@ -22,13 +22,12 @@ using Bellelin.TV.DrabeTec.ViewModels.API.Recordings;
 using Bellelin.TV.DrabeTec.ViewModels.DownloadToGo;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD.ContinueWatching;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD.ContinueWatching.Adapters;
 using Bellelin.Core.OperationSynchronization.TaskBased;
 using Bellelin.TV.Core;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
 using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
 using IDomainRecording = Bellelin.TV.DomainModel.IRecording;
+using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
 {

@@ -3,12 +3,11 @@ using Bellelin.Player.API;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DrabeTec.ViewModels.API;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Common;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Player.PlayerEntityAdapters;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
 using static Bellelin.TV.Core.ConverterExtensionMethods;
+using IChannel = Bellelin.TV.DomainModel.IChannel;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 {

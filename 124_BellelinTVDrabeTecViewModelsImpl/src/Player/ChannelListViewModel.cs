@@ -7,21 +7,15 @@ using System.Threading.Tasks;
 using JetBrains.Annotations;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.Core.Providers;
 using Bellelin.TV.DataModel;
-using Bellelin.TV.Dependencies.JetBrains.Annotations.NETStandard1_0;
-using Bellelin.TV.Diagnostics.Instrumentation;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModel.AccountBasedFallbackLocation;
 using Bellelin.TV.DomainModelServices;
-using Bellelin.TV.DomainModelServices.Adapter;
 using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus;
-using Bellelin.TV.Models.BEP.ReturnObject;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.PlayerFavorites;
 using Bellelin.TV.Services.ChannelService;
+using IAccount = Bellelin.TV.DomainModel.IAccount;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player;
 
@@ -150,7 +144,7 @@ public class ChannelListViewModel : BaseChannelListViewModel, IDisposable
     {
         var domainModelResult =
             await
-                _DomainModelChannelService.GetUserChannels(account, ChannelContextFlag.All, token)
+                _DomainModelChannelService.GetUserChannels(account, ChannelContextFlag.IncludeAll, token)
                     .ConfigureAwait(false);
 
         // The failure is recorded here and null is returned. The caller then adds a second error,

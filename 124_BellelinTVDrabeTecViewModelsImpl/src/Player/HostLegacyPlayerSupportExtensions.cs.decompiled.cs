@@ -13,6 +13,7 @@ using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.TaskBased;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
+using IProgram = Bellelin.TV.DrabeTec.ViewModels.API.IProgram;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player;
 

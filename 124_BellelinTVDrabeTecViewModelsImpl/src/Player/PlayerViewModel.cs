@@ -4,7 +4,6 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 	using System.Threading;
 	using System.Threading.Tasks;
 	using Bellelin.BTA.Model;
-	using Bellelin.BTA.SDK.Core.Attributes;
 	using Bellelin.Core;
 	using Bellelin.Core.Container;
 	using Bellelin.Core.Conversion;
@@ -18,9 +17,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 	using Bellelin.TV.Client;
 	using Bellelin.TV.Core;
 	using Bellelin.TV.DataModel;
-	using Bellelin.TV.DataModelDefinition;
 	using Bellelin.TV.DomainModel;
-	using Bellelin.TV.DomainModelDefinition;
 	using Bellelin.TV.Instrumentation;
 	using Bellelin.TV.Instrumentation.PlayoutMessages;
 	using Bellelin.TV.Instrumentation.Reporting;

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
+using IProgram = Bellelin.TV.DrabeTec.ViewModels.API.IProgram;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 {

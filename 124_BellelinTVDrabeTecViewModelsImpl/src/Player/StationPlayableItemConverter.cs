@@ -4,6 +4,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.Player.API;
+using IChannel = Bellelin.TV.DrabeTec.ViewModels.API.IChannel;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 {

@@ -13,15 +13,11 @@ using Bellelin.Core.Time;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus;
-using Bellelin.TV.DomainModelServices.Recordings;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
-using Bellelin.TV.DomainModel.Subscriptions;
-using Bellelin.TV.DomainModelServices.Packaging;
 using Bellelin.TV.DrabeTec.ViewModels.API.Recordings;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.Adapters;
 using Bellelin.TV.DrabeTec.ViewModels.API.ParentalControl;
-using Bellelin.TV.DomainModel.BusinessParties;
+using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 {

@@ -16,7 +16,6 @@ using Bellelin.TV.Instrumentation.Reporting;
 using Bellelin.TV.Model;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
-using Bellelin.TV.DrabeTec.ViewModels.API.Playback;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
 using System;
 using System.Threading;

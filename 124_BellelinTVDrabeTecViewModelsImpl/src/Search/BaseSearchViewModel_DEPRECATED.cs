@@ -1,4 +1,3 @@
-using Bellelin.Core.Helpers;
 using Bellelin.Core.ObserverPattern;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Search;

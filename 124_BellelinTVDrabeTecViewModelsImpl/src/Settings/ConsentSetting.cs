@@ -85,7 +85,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Settings
         {
             // Type is taken from the contained consent, so a setting built with a null consent
             // sends a consent with a null type.
-            var result = await ConsentManagementService.SetConsent(new Consent { Type = Type, Value = value });
+            var result = await ConsentManagementService.SetConsent(new Bellelin.TV.DomainModel.Consent { Type = Type, Value = value });
             // A null result counts as a failure, like an unsuccessful one.
             if (result?.IsSuccessful == true)
             {

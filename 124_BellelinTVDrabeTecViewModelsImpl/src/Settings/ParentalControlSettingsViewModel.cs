@@ -14,7 +14,7 @@ using System.Threading;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Settings
 {
-    public class ParentalControlSettingsViewModel : BaseNotifyPropertyChanged, IParentalControlSettingsViewModel
+    public class ParentalControlSettingsViewModel : BaseNotifyPropertyChanged, IParentalControlSettingsViewModel, IErrorAware
     {
         /// <summary>
         /// Holds the last settings fetched by RefreshData; stays null until a refresh succeeds, so

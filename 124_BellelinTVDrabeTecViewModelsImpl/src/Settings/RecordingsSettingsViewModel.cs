@@ -14,7 +14,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Settings
     /// <summary>
     /// The implementation of <see cref="IRecordingsSettingsViewModel"/>.
     /// </summary>
-    public class RecordingsSettingsViewModel : BaseNotifyPropertyChanged, IRecordingsSettingsViewModel
+    public class RecordingsSettingsViewModel : BaseNotifyPropertyChanged, IRecordingsSettingsViewModel, IDisposable
     {
         #region Private fields
 

@@ -8,7 +8,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Swimlanes
     /// Wraps a broadcast for a row; the explicit member hands back the same item typed for the
     /// interface.
     /// </summary>
-    internal class BroadcastSwimlaneItem : SwimlaneItem<IBroadcast>, IBroadcastSwimlaneItem
+    internal class BroadcastSwimlaneItem : SwimlaneItem<IBroadcast>, ISwimlaneItem<IBroadcast>
     {
         public BroadcastSwimlaneItem(IBroadcast containedItem) : base(containedItem)
         {

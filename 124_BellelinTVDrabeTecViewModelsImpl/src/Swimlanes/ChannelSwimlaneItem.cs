@@ -8,7 +8,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Swimlanes
     /// Wraps a channel for a row; the explicit member hands back the same item typed for the
     /// interface.
     /// </summary>
-    internal class ChannelSwimlaneItem : SwimlaneItem<IChannel>, IChannelSwimlaneItem
+    internal class ChannelSwimlaneItem : SwimlaneItem<IChannel>, ISwimlaneItem<IChannel>
     {
         public ChannelSwimlaneItem(IChannel containedItem) : base(containedItem)
         {

@@ -56,17 +56,17 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Swimlanes
                 IInternalDisposable opt = null;
                 switch (swimlaneItem)
                 {
-                    case IBroadcastSwimlaneItem broadcastSwimlaneItem:
+                    case ISwimlaneItem<API.IBroadcast> broadcastSwimlaneItem:
                         {
                             opt = broadcastSwimlaneItem.ContainedItem as IInternalDisposable;
                             break;
                         }
-                    case IRecordingSwimlaneItem recordingSwimlaneItem:
+                    case ISwimlaneItem<API.Recordings.IRecording> recordingSwimlaneItem:
                         {
                             opt = recordingSwimlaneItem.ContainedItem as IInternalDisposable;
                             break;
                         }
-                    case IChannelSwimlaneItem channelSwimlaneItem:
+                    case ISwimlaneItem<API.IChannel> channelSwimlaneItem:
                         {
                             opt = channelSwimlaneItem.ContainedItem as IInternalDisposable;
                             break;

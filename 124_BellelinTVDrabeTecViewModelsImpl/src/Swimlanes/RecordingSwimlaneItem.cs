@@ -7,7 +7,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Swimlanes
     /// <summary>
     /// <see cref="IRecordingSwimlaneItem"/>
     /// </summary>
-    internal class RecordingSwimlaneItem : SwimlaneItem<IRecording>, IRecordingSwimlaneItem
+    internal class RecordingSwimlaneItem : SwimlaneItem<IRecording>, ISwimlaneItem<IRecording>
     {
         #region ISwimlaneItem
 

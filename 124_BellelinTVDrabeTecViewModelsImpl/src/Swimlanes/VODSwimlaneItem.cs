@@ -7,7 +7,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Swimlanes
     /// <summary>
     /// <see cref="IVODSwimlaneItem"/>
     /// </summary>
-    internal class VODSwimlaneItem : SwimlaneItem<IVOD>, IVODSwimlaneItem
+    internal class VODSwimlaneItem : SwimlaneItem<IVOD>, ISwimlaneItem<IVOD>
     {
         #region ISwimlaneItem
 

@@ -11,6 +11,7 @@ using TimeSpan = System.TimeSpan;
 using DateTime = System.DateTime;
 using VODMetadataVisibility = Bellelin.TV.DomainModel.VODMetadataVisibility;
 using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
+using IVODVariant = Bellelin.TV.DrabeTec.ViewModels.API.VOD.IVODVariant;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
 {

@@ -87,7 +87,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
 		/// CancellationToken.None.
 		/// </summary>
 		protected virtual Task LoadData(CancellationToken? cancellationToken)
-			=> _GetLoadDataSynchronizationContext.PerformOperation($"LoadData_{Id}", _GetLoadDataValueProvider, cancellationToken);
+			=> OperationSynchronizer.PerformOperation(_GetLoadDataSynchronizationContext, $"LoadData_{Id}", _GetLoadDataValueProvider, cancellationToken);
 
 		private async Task LoadDataSynchronized(CancellationToken? cancellationToken)
 		{

@@ -27,6 +27,7 @@ using Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD.DownloadToGo;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.VodService.Api.Capabilities;
 using Bellelin.TV.VodService.Api.Model;
+using IVOD = Bellelin.TV.DrabeTec.ViewModels.API.VOD.IVOD;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
 
@@ -36,7 +37,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
     /// visibility and resume positions, and, only when built with the download constructor,
     /// requests a download and reacts to its errors and removal.
     /// </summary>
-    public class VODDetailViewModel : BaseNotifyPropertyChanged, IVODDetailViewModel
+    public class VODDetailViewModel : BaseNotifyPropertyChanged, IVODDetailViewModel, IDisposable
     {
         #region -   Constants, enums, records   -
 

@@ -8,5 +8,7 @@ public enum UserType
     None,
     Unknown,
     Regular,
-    Epic
+    Epic,
+    Basic,
+    Nvpr
 }

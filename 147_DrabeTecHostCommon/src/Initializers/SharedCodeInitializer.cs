@@ -61,7 +61,6 @@ using Bellelin.TV.DrabeTec.ViewModels.Implementation.Explore;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Feedback;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.LiveTV;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos;
-using Bellelin.TV.DrabeTec.ViewModels.Implementation.ParentalControl;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Player;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Settings;

@@ -2,12 +2,14 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Player.API;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using ISubscription = Bellelin.Core.PublishSubscribePattern.ISubscription;
 
 namespace DrabeTec.Player
 {
@@ -154,7 +156,7 @@ namespace DrabeTec.Player
                 {
                     // Only Playing needs recovery; any other remembered state leaves the player as
                     // it was and just marks the app active.
-                    case Bellelin.Player.API.MediaState.Playing:
+                    case Bellelin.Player.API.MediaState playing when playing == Bellelin.Player.API.MediaState.Playing:
                         // A streamable item that converts to a channel was stopped on focus loss,
                         // so it has to be loaded again before Play; anything else was only paused
                         // and can resume.
@@ -190,7 +192,7 @@ namespace DrabeTec.Player
 
                 switch (LatestMediaState)
                 {
-                    case Bellelin.Player.API.MediaState.Playing:
+                    case Bellelin.Player.API.MediaState playing when playing == Bellelin.Player.API.MediaState.Playing:
                         // Items that convert to a channel are stopped rather than paused; other
                         // items are paused so they can resume from the same position.
                         if (PlayableItemToChannelConverter.Convert(LatestLoadedItem) != null)

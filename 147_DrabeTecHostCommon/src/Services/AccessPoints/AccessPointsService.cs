@@ -8,14 +8,9 @@ using Bellelin.Core.Identification;
 using Bellelin.API;
 using Bellelin.Core.Extensions;
 using Bellelin.TV.Client.Models;
-using Bellelin.TV.Client.Models.SwimLanes;
 using Bellelin.TV.Client.Services;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Host.Common.Models.SwimLanes;
-using DrabeTec.Host.Common.Services.DataLoading.Interfaces;
-using DrabeTec.Host.Common.Services.Interfaces;
-using DrabeTec.Host.Common.Services.Localization.Interfaces;
-using DrabeTec.Host.Common.Services.Navigation.Interfaces;
 
 namespace DrabeTec.Host.Common.Services.AccessPoints
 {

@@ -100,7 +100,7 @@ namespace DrabeTec.Host.Common.Services.InteractiveEvents
         private async Task<SuccessResponseModel> FetchVelreViaableEvents(CancellationToken? cancellationToken)
         {
             // Only rewindable events are requested, so airings without such events never match.
-            var requestModel = new RequestModel(onlyRewindable: true);
+            var requestModel = new RequestModel(velreViaable: true);
 
             try
             {

@@ -6,6 +6,7 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.VODCatalog.API;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 
 namespace DrabeTec.Host.Common.Services.ParentalControl
 {

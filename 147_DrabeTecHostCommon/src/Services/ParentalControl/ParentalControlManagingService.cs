@@ -8,6 +8,7 @@ using Bellelin.TV.VODCatalog.API;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using ParentalRating = Bellelin.TV.DomainModel.ParentalRating;
 using VODCatalogParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 
 namespace DrabeTec.Host.Common.Services.ParentalControl
 {

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Container;
 using Bellelin.Core.Identification;
-using Bellelin.Player.Common.Player_Objects.ProgressMetadata;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model;
 using Bellelin.TV.Client.Models;
 using Bellelin.TV.Client.Services;
@@ -20,6 +19,7 @@ using DrabeTec.Host.Common.Services.InteractiveEvents;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 using DrabeTec.Host.Common.Services.Swimlanes.Interfaces;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 
 namespace DrabeTec.Host.Common.Services.Swimlanes
 {

@@ -17,6 +17,7 @@ using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using System.Threading;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
+using ISubscription = Bellelin.Core.PublishSubscribePattern.ISubscription;
 
 namespace DrabeTec.Host.Common.Services.Swimlanes
 {

@@ -5,7 +5,6 @@ using Bellelin.Core.Diagnostics;
 using Bellelin.Core.Identification;
 using Bellelin.TV.Client.Models;
 using Bellelin.TV.DomainModel;
-using DrabeTec.Host.Common.Models.CategoryFilters;
 using DrabeTec.Host.Common.Models.SwimLanes;
 using DrabeTec.Host.Common.Services.AccessPoints;
 using DrabeTec.Host.Common.Services.CategoryFilters.Interfaces;

@@ -13,7 +13,6 @@ using Bellelin.TV.VODCatalog.API.TaskBased;
 using DrabeTec.Host.Common.Models.Vod;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
-using DrabeTec.Host.Common.ViewModels.Vod.Interactors;
 
 namespace DrabeTec.Host.Common.ViewModels.Vod
 {

@@ -1,3 +1,4 @@
+using Bellelin.TV.BEPContentManagement.Model;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages.Tiles.Content
