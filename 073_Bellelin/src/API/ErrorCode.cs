@@ -84,7 +84,19 @@ namespace Bellelin.API
         ExecutionTimeOut = ServiceTimedOut,
         Common_Timeout = ServiceTimedOut,
         TechnicalError = SystemError,
-        Other = SystemError
+        Other = SystemError,
+
+        NoRecordingId = 36,
+        AlreadyScheduled = 37,
+        PendingSchedule = 38,
+        BillingFailure = 39,
+        AlreadyRecorded = 40,
+        AccountSuspended = 41,
+        PinError = 42,
+        ConflictRecording = 43,
+        ExceedStorageMax = 44,
+        ExceedMaxTimeSeries = 45,
+        ExceedMaxEpisodes = 46
 
     }
 }
