@@ -6,7 +6,7 @@ namespace Bellelin.TV.Application
     /// Keeps chained registrations, where each type is built with the previous step's result
     /// injected, and hooks into Unity's build pipeline to serve them.
     /// </summary>
-    public abstract class NestedTypesResolver : Microsoft.Practices.ObjectBuilder2.IBuilderStrategy
+    public abstract class NestedTypesResolver : Unity.Strategies.BuilderStrategy
     {
         #region nested dependency registration
 
@@ -110,24 +110,24 @@ namespace Bellelin.TV.Application
 
         #region builder methods
 
-        void Microsoft.Practices.ObjectBuilder2.IBuilderStrategy.PreBuildUp(Microsoft.Practices.ObjectBuilder2.IBuilderContext context)
+        public override void PreBuildUp(ref Unity.Builder.BuilderContext context)
         {
             // Every Unity build calls this; a non-null result sets Existing so Unity skips
             // building the type itself.
-            var resolvedInstance = Resolve(context.OriginalBuildKey.Type);
+            var resolvedInstance = Resolve(context.RegistrationType);
             if (resolvedInstance != null)
                 context.Existing = resolvedInstance;
         }
 
-        void Microsoft.Practices.ObjectBuilder2.IBuilderStrategy.PostBuildUp(Microsoft.Practices.ObjectBuilder2.IBuilderContext context)
+        public override void PostBuildUp(ref Unity.Builder.BuilderContext context)
         {
         }
 
-        void Microsoft.Practices.ObjectBuilder2.IBuilderStrategy.PreTearDown(Microsoft.Practices.ObjectBuilder2.IBuilderContext context)
+        public virtual void PreTearDown(ref Unity.Builder.BuilderContext context)
         {
         }
 
-        void Microsoft.Practices.ObjectBuilder2.IBuilderStrategy.PostTearDown(Microsoft.Practices.ObjectBuilder2.IBuilderContext context)
+        public virtual void PostTearDown(ref Unity.Builder.BuilderContext context)
         {
         }
 

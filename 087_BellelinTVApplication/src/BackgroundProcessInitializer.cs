@@ -3,6 +3,7 @@ using Bellelin.Core.InversionOfControl;
 using System.Collections.Generic;
 using System;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = global::Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.Application
 {

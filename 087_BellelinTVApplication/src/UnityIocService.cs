@@ -1,5 +1,8 @@
-using Microsoft.Practices.ObjectBuilder2;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Extension;
+using Unity.Injection;
+using Unity.Lifetime;
+using Unity.Resolution;
 using Bellelin.Core.InversionOfControl;
 using Bellelin.TV.Application.Services;
 using System;
@@ -7,9 +10,9 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using ArgumentNullException = System.ArgumentNullException;
-using IUnityContainer = Microsoft.Practices.Unity.IUnityContainer;
-using UnityBuildStage = Microsoft.Practices.Unity.ObjectBuilder.UnityBuildStage;
-using UnityContainer = Microsoft.Practices.Unity.UnityContainer;
+using IUnityContainer = Unity.IUnityContainer;
+using UnityBuildStage = Unity.Builder.UnityBuildStage;
+using UnityContainer = Unity.UnityContainer;
 
 namespace Bellelin.TV.Application
 {

@@ -42,6 +42,8 @@ namespace Bellelin.TV.DomainModel
         ActionNotAllowed = 19,
         InvalidPin = 20,
         AccountIsInactive = 21,
-        AccountNotFound = 22
+        AccountNotFound = 22,
+        // The service could not be reached (a network failure on the way to it)
+        ServiceNotAvailable = 23
     }
 }

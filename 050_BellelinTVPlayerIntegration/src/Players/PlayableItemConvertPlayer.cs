@@ -12,7 +12,7 @@ namespace Bellelin.TV.PlayerIntegration.Players
     /// Decorates another player so that every item passes through a converter before the wrapped
     /// player loads it.
     /// </summary>
-    public class PlayableItemConvertPlayer : Player.Player
+    public class PlayableItemConvertPlayer : global::Bellelin.Player.Player
     {
         protected readonly IConverter<IPlayableItem, Task<IPlayableItem>> _Converter;
 

@@ -4,6 +4,8 @@ using System.Net.Http;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.HTTP1_1.Framework.TaskBased;
+using HttpRequestMessage = global::System.Net.Http.HttpRequestMessage;
+using HttpResponseMessage = global::System.Net.Http.HttpResponseMessage;
 
 namespace Bellelin.TV.Application.Application
 {

@@ -9,13 +9,13 @@ namespace Bellelin.TV.Application.Commands
     /// Base for parameterless commands with a result; both interface entry points route through
     /// VerifyAndExecute, so the check always runs before Execute.
     /// </summary>
-    public abstract class BaseCommand<TResult> : ICommand<TResult>
+    public abstract class BaseCommand<TResult> : ICommand<TResult>, global::Bellelin.Core.CommandPattern.IExecutionCapable, global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>
     {
         protected abstract bool CanExecute();
 
         protected abstract Task<TResult> Execute(CancellationToken? token);
 
-        bool Core.CommandPattern.IExecutionCapable.CanExecute()
+        bool global::Bellelin.Core.CommandPattern.IExecutionCapable.CanExecute()
         {
             return CanExecute();
         }
@@ -39,7 +39,7 @@ namespace Bellelin.TV.Application.Commands
             return Execute(cancellationToken);
         }
 
-        bool Core.Commands.ICommandWithResult<Task<TResult>>.CanExecute()
+        bool global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>.CanExecute()
         {
             return CanExecute();
         }
@@ -48,7 +48,7 @@ namespace Bellelin.TV.Application.Commands
         /// This entry point has no token, so it runs with CancellationToken.None and cannot be
         /// cancelled.
         /// </summary>
-        Task<TResult> Core.Commands.ICommandWithResult<Task<TResult>>.Execute()
+        Task<TResult> global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>.Execute()
         {
             return VerifyAndExecute(CancellationToken.None);
         }
@@ -57,13 +57,13 @@ namespace Bellelin.TV.Application.Commands
     /// <summary>
     /// Result-less twin of the class above with the same verify-then-execute rule.
     /// </summary>
-    public abstract class BaseCommand : ICommand
+    public abstract class BaseCommand : ICommand, global::Bellelin.Core.CommandPattern.IExecutionCapable, global::Bellelin.Core.Commands.ICommandWithResult<Task>
     {
         protected abstract bool CanExecute();
 
         protected abstract Task Execute(CancellationToken? token);
 
-        bool Core.CommandPattern.IExecutionCapable.CanExecute()
+        bool global::Bellelin.Core.CommandPattern.IExecutionCapable.CanExecute()
         {
             return CanExecute();
         }
@@ -83,7 +83,7 @@ namespace Bellelin.TV.Application.Commands
             return Execute(cancellationToken);
         }
 
-		bool Core.Commands.ICommandWithResult<Task>.CanExecute()
+		bool global::Bellelin.Core.Commands.ICommandWithResult<Task>.CanExecute()
 		{
 			return CanExecute();
 		}
@@ -91,7 +91,7 @@ namespace Bellelin.TV.Application.Commands
 		/// <summary>
 		/// Runs with CancellationToken.None, so calls through this interface cannot be cancelled.
 		/// </summary>
-		Task Core.Commands.ICommandWithResult<Task>.Execute()
+		Task global::Bellelin.Core.Commands.ICommandWithResult<Task>.Execute()
 		{
 			return VerifyAndExecute(CancellationToken.None);
 		}

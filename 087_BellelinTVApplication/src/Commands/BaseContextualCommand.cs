@@ -9,13 +9,13 @@ namespace Bellelin.TV.Application.Commands
     /// Base for commands taking a context value; every interface entry point checks
     /// CanExecute(context) before Execute.
     /// </summary>
-    public abstract class BaseContextualCommand<TContext, TResult> : IContextualCommand<TContext, TResult>
+    public abstract class BaseContextualCommand<TContext, TResult> : IContextualCommand<TContext, TResult>, global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext>, global::Bellelin.Core.Commands.ICommand<TContext, Task<TResult>>
     {
         protected abstract bool CanExecute(TContext context);
 
         protected abstract Task<TResult> Execute(TContext context, CancellationToken? token);
 
-        bool Core.CommandPattern.IExecutionCapable<TContext>.CanExecute(TContext context)
+        bool global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext>.CanExecute(TContext context)
         {
             return CanExecute(context);
         }
@@ -39,7 +39,7 @@ namespace Bellelin.TV.Application.Commands
             return Execute(context, cancellationToken);
         }
 
-        bool Core.Commands.ICommand<TContext, Task<TResult>>.CanExecute(TContext parameter)
+        bool global::Bellelin.Core.Commands.ICommand<TContext, Task<TResult>>.CanExecute(TContext parameter)
         {
             return CanExecute(parameter);
         }
@@ -47,7 +47,7 @@ namespace Bellelin.TV.Application.Commands
         /// <summary>
         /// Calls through this interface get CancellationToken.None and cannot be cancelled.
         /// </summary>
-        Task<TResult> Core.Commands.ICommand<TContext, Task<TResult>>.Execute(TContext parameter)
+        Task<TResult> global::Bellelin.Core.Commands.ICommand<TContext, Task<TResult>>.Execute(TContext parameter)
         {
             return VerifyAndExecute(parameter, CancellationToken.None);
         }
@@ -57,17 +57,17 @@ namespace Bellelin.TV.Application.Commands
     /// Forwards the check and the work to two separately supplied objects, which may be the same
     /// instance; subclasses override CanExecute or Execute to add behaviour around them.
     /// </summary>
-    public abstract class BaseContextualCommandDecorator<TContext, TResult> : BaseContextualCommand<TContext, TResult>, Core.DecoratorPattern.IDecorator<IContextualCommand<TContext, TResult>>, Core.DecoratorPattern.IDecorator<Core.CommandPattern.IExecutionCapable<TContext>>
+    public abstract class BaseContextualCommandDecorator<TContext, TResult> : BaseContextualCommand<TContext, TResult>, global::Bellelin.Core.DecoratorPattern.IDecorator<IContextualCommand<TContext, TResult>>, global::Bellelin.Core.DecoratorPattern.IDecorator<global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext>>
     {
-        protected virtual Core.CommandPattern.IExecutionCapable<TContext> DecoratedExecutionCapable { get; }
+        protected virtual global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext> DecoratedExecutionCapable { get; }
 
         protected virtual IContextualCommand<TContext, TResult> DecoratedCommand { get; }
 
-        Core.CommandPattern.IExecutionCapable<TContext> Core.DecoratorPattern.IDecorator<Core.CommandPattern.IExecutionCapable<TContext>>.DecoratedObject => DecoratedExecutionCapable;
+        global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext> global::Bellelin.Core.DecoratorPattern.IDecorator<global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext>>.DecoratedObject => DecoratedExecutionCapable;
 
-        IContextualCommand<TContext, TResult> Core.DecoratorPattern.IDecorator<IContextualCommand<TContext, TResult>>.DecoratedObject => DecoratedCommand;
+        IContextualCommand<TContext, TResult> global::Bellelin.Core.DecoratorPattern.IDecorator<IContextualCommand<TContext, TResult>>.DecoratedObject => DecoratedCommand;
 
-        public BaseContextualCommandDecorator(Core.CommandPattern.IExecutionCapable<TContext> decoratedExecutionCapable, IContextualCommand<TContext, TResult> decoratedCommand)
+        public BaseContextualCommandDecorator(global::Bellelin.Core.CommandPattern.IExecutionCapable<TContext> decoratedExecutionCapable, IContextualCommand<TContext, TResult> decoratedCommand)
         {
             DecoratedExecutionCapable = decoratedExecutionCapable ?? throw new ArgumentNullException(nameof(decoratedExecutionCapable));
             DecoratedCommand = decoratedCommand ?? throw new ArgumentNullException(nameof(decoratedCommand));

@@ -1,14 +1,14 @@
 namespace Bellelin.TV.Application.Commands
 {
-    using Core.Commands;
-    using Core.Providers.TaskBased;
-    using Core.Tagging;
+    using global::Bellelin.Core.Commands;
+    using global::Bellelin.Core.Providers.TaskBased;
     using DeviceManagement;
     using System.Threading;
     using System.Threading.Tasks;
-    using TV.Application.UseCases.RetrieveApplicationInformationForUser;
+    using static TV.Application.UseCases.RetrieveApplicationInformationForUser;
     using TV.DomainModel;
     using TV.DomainModelServices;
+    using RetrieveApplicationInformationForUser = global::Bellelin.TV.Application.UseCases.RetrieveApplicationInformationForUser;
 
     /// <summary>
     /// The <see cref="GetApplicationInformationCommand"/>

@@ -4,10 +4,11 @@ using System.Threading.Tasks;
 using Bellelin.Core.Commands;
 using Bellelin.Core.Providers.TaskBased;
 
-using Bellelin.TV.Application.UseCases.GetCurrentDeviceForUser;
+using static Bellelin.TV.Application.UseCases.GetCurrentDeviceForUser;
 using Bellelin.TV.DomainModel;
 
 using Bellelin.TV.DomainModelServices;
+using GetCurrentDeviceForUser = global::Bellelin.TV.Application.UseCases.GetCurrentDeviceForUser;
 
 namespace Bellelin.TV.Application.Commands {
 

@@ -3,10 +3,11 @@ using System.Threading.Tasks;
 
 using Bellelin.Core.Commands;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.Application.UseCases.GetDevicesForUser;
+using static Bellelin.TV.Application.UseCases.GetDevicesForUser;
 using Bellelin.TV.DomainModel;
 
 using Bellelin.TV.DomainModelServices;
+using GetDevicesForUser = global::Bellelin.TV.Application.UseCases.GetDevicesForUser;
 
 namespace Bellelin.TV.Application.Commands {
 

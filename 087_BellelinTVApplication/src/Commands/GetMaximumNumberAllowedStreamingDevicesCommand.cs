@@ -4,10 +4,11 @@ using System.Threading.Tasks;
 using Bellelin.Core.Commands;
 using Bellelin.Core.Providers.TaskBased;
 
-using Bellelin.TV.Application.UseCases.GetMaximumNumberOfAllowedDevicesForUser;
+using static Bellelin.TV.Application.UseCases.GetMaximumNumberOfAllowedDevicesForUser;
 using Bellelin.TV.DomainModel;
 
 using Bellelin.TV.DomainModelServices;
+using GetMaximumNumberOfAllowedDevicesForUser = global::Bellelin.TV.Application.UseCases.GetMaximumNumberOfAllowedDevicesForUser;
 
 namespace Bellelin.TV.Application.Commands {
 

@@ -12,7 +12,7 @@ namespace Bellelin.TV.Application.Commands
     /// assigned.
     /// </summary>
     [Obsolete("2019-10-22 The ICommandWithResult will be removed in favor of the ICommand and IExecutionCapable of the Bellelin.Core.CommandPattern.")]
-    public class GetPrefilledAccountsCommand : ICommandWithResult<GetPrefilledAccountsResponseModel>, ICommand<GetPrefilledAccountsResponseModel>, IExecutionCapable
+    public class GetPrefilledAccountsCommand : ICommandWithResult<GetPrefilledAccountsResponseModel>, global::Bellelin.Core.CommandPattern.ICommand<GetPrefilledAccountsResponseModel>, IExecutionCapable
     {
         /// <summary>
         /// Gets or sets an instance of one of <see cref="ICollection{IAccount}"/>.
@@ -31,7 +31,7 @@ namespace Bellelin.TV.Application.Commands
         /// </summary>
         bool IExecutionCapable.CanExecute() => CanExecute();
 
-        GetPrefilledAccountsResponseModel ICommand<GetPrefilledAccountsResponseModel>.Execute() => Execute();
+        GetPrefilledAccountsResponseModel global::Bellelin.Core.CommandPattern.ICommand<GetPrefilledAccountsResponseModel>.Execute() => Execute();
         bool ICommandWithResult<GetPrefilledAccountsResponseModel>.CanExecute() => CanExecute();
         GetPrefilledAccountsResponseModel ICommandWithResult<GetPrefilledAccountsResponseModel>.Execute() => Execute();
     }

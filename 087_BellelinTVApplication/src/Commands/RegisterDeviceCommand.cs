@@ -2,10 +2,11 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
+using static Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
 using Bellelin.TV.DomainModel;
 
 using Bellelin.TV.DomainModelServices;
+using RegisterCurrentDeviceForUser = global::Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
 
 namespace Bellelin.TV.Application.Commands {
 

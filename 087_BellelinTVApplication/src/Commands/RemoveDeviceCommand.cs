@@ -1,10 +1,11 @@
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.Application.UseCases.RemoveDeviceForUser;
+using static Bellelin.TV.Application.UseCases.RemoveDeviceForUser;
 using Bellelin.TV.DomainModel;
 
 using Bellelin.TV.DomainModelServices;
+using RemoveDeviceForUser = global::Bellelin.TV.Application.UseCases.RemoveDeviceForUser;
 
 namespace Bellelin.TV.Application.Commands {
 

@@ -22,7 +22,7 @@ namespace Bellelin.TV.Application.Commands
         /// Every dependency is required; each null argument throws ArgumentNullException naming
         /// that parameter, so a half-built command never exists.
         /// </summary>
-        public SendAppRatingCommand(IValueProvider<IUser> userProvider, IReadOnlyAccountProvider accountProvider, IValueProvider<ISystemInformation> systemInformationProvider, IAppRatingService appRatingService, IConverter<IAccount, AppRating.IUser> accountToUserConverter, IConverter<OSType, AppRating.IPlatform> osTypeToPlatformConverter, IConverter<ISystemInformation, AppRating.ISystemInformation> systemInformationToSystemInformationConverter, IConverter<ISystemInformation, AppRating.IApp> systemInformationToAppConverter)
+        public SendAppRatingCommand(IValueProvider<IUser> userProvider, IReadOnlyAccountProvider accountProvider, IValueProvider<ISystemInformation> systemInformationProvider, IAppRatingService appRatingService, IConverter<IAccount, global::Bellelin.TV.DomainModel.AppRating.IUser> accountToUserConverter, IConverter<OSType, global::Bellelin.TV.DomainModel.AppRating.IPlatform> osTypeToPlatformConverter, IConverter<ISystemInformation, global::Bellelin.TV.DomainModel.AppRating.ISystemInformation> systemInformationToSystemInformationConverter, IConverter<ISystemInformation, global::Bellelin.TV.DomainModel.AppRating.IApp> systemInformationToAppConverter)
         {
             UserProvider = userProvider ?? throw new ArgumentNullException(nameof(userProvider));
             AccountProvider = accountProvider ?? throw new ArgumentNullException(nameof(accountProvider));
@@ -42,13 +42,13 @@ namespace Bellelin.TV.Application.Commands
 
         protected virtual IAppRatingService AppRatingServce { get; }
 
-        protected virtual IConverter<IAccount, AppRating.IUser> AccountToUserConverter { get; }
+        protected virtual IConverter<IAccount, global::Bellelin.TV.DomainModel.AppRating.IUser> AccountToUserConverter { get; }
 
-        protected virtual IConverter<OSType, AppRating.IPlatform> OSTypeToPlatformConverter { get; }
+        protected virtual IConverter<OSType, global::Bellelin.TV.DomainModel.AppRating.IPlatform> OSTypeToPlatformConverter { get; }
 
-        protected virtual IConverter<ISystemInformation, AppRating.ISystemInformation> SystemInformationToSystemInformationConverter { get; }
+        protected virtual IConverter<ISystemInformation, global::Bellelin.TV.DomainModel.AppRating.ISystemInformation> SystemInformationToSystemInformationConverter { get; }
 
-        protected virtual IConverter<ISystemInformation, AppRating.IApp> SystemInformationToAppConverter { get; }
+        protected virtual IConverter<ISystemInformation, global::Bellelin.TV.DomainModel.AppRating.IApp> SystemInformationToAppConverter { get; }
 
         protected override bool CanExecute(RequestModel parameter)
         {

@@ -1,6 +1,6 @@
 namespace Bellelin.TV.Application.Commands
 {
-	using Core.Commands;
+	using global::Bellelin.Core.Commands;
 	using System;
 	using System.Threading;
 	using System.Threading.Tasks;
@@ -11,25 +11,25 @@ namespace Bellelin.TV.Application.Commands
 	/// available as a <see cref="Core.CommandPattern.TaskBased.ICommand{TResult}"/> object.
 	/// </summary>
 	[Obsolete("2019-10-22 Will be removed without a replacement as the ICommandWithResult is obsolete.")]
-	public class TaskBasedCommandWithResultAdapter<TResult> : Core.Commands.ICommandWithResult<Task<TResult>>,
-	                                                          Core.CommandPattern.TaskBased.ICommand<TResult>,
-	                                                          Core.CommandPattern.IExecutionCapable,
-	                                                          Core.DecoratorPattern.IDecorator<Core.Commands.ICommandWithResult<Task<TResult>>>
+	public class TaskBasedCommandWithResultAdapter<TResult> : global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>,
+	                                                          global::Bellelin.Core.CommandPattern.TaskBased.ICommand<TResult>,
+	                                                          global::Bellelin.Core.CommandPattern.IExecutionCapable,
+	                                                          global::Bellelin.Core.DecoratorPattern.IDecorator<global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>>
 	{
 		/// <summary>
 		/// This wraps an older result-returning command so it can be used where the task-based
 		/// command interface is expected.
 		/// </summary>
-		public TaskBasedCommandWithResultAdapter(Core.Commands.ICommandWithResult<Task<TResult>> decoratedObject)
+		public TaskBasedCommandWithResultAdapter(global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>> decoratedObject)
 		{
 			DecoratedObject = decoratedObject ?? throw new ArgumentNullException(nameof(decoratedObject));
 		}
 
-		protected virtual Core.Commands.ICommandWithResult<Task<TResult>> DecoratedObject { get; }
+		protected virtual global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>> DecoratedObject { get; }
 
-		bool Core.Commands.ICommandWithResult<Task<TResult>>.CanExecute() => CanExecute();
+		bool global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>.CanExecute() => CanExecute();
 
-		bool Core.CommandPattern.IExecutionCapable.CanExecute() => CanExecute();
+		bool global::Bellelin.Core.CommandPattern.IExecutionCapable.CanExecute() => CanExecute();
 
 		/// <summary>
 		/// Both interface CanExecute members route through this one virtual method, so an override
@@ -37,15 +37,15 @@ namespace Bellelin.TV.Application.Commands
 		/// </summary>
 		protected virtual bool CanExecute() => DecoratedObject.CanExecute();
 
-		Core.Commands.ICommandWithResult<Task<TResult>> Core.DecoratorPattern.IDecorator<Core.Commands.ICommandWithResult<Task<TResult>>>.DecoratedObject =>
+		global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>> global::Bellelin.Core.DecoratorPattern.IDecorator<global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>>.DecoratedObject =>
 			DecoratedObject;
 
 		/// <summary>
 		/// The legacy Execute has no token and forwards a null token.
 		/// </summary>
-		Task<TResult> Core.Commands.ICommandWithResult<Task<TResult>>.Execute() => Execute(default(CancellationToken?));
+		Task<TResult> global::Bellelin.Core.Commands.ICommandWithResult<Task<TResult>>.Execute() => Execute(default(CancellationToken?));
 
-		Task<TResult> Core.CommandPattern.TaskBased.ICommand<TResult>.Execute(CancellationToken? token) => Execute(token);
+		Task<TResult> global::Bellelin.Core.CommandPattern.TaskBased.ICommand<TResult>.Execute(CancellationToken? token) => Execute(token);
 
 		/// <summary>
 		/// The token is accepted but never passed on, because the wrapped command's Execute takes

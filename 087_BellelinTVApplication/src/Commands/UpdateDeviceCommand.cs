@@ -2,9 +2,10 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.Application.UseCases.UpdateDeviceForUser;
+using static Bellelin.TV.Application.UseCases.UpdateDeviceForUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
+using UpdateDeviceForUser = global::Bellelin.TV.Application.UseCases.UpdateDeviceForUser;
 
 namespace Bellelin.TV.Application.Commands {
 

@@ -4,6 +4,7 @@ using Bellelin.Core.Identification;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
 using SELTEREL.JSON;
+using Account = global::Bellelin.TV.BTAIntegration.Model.Account;
 
 namespace Bellelin.TV.Application.Converters
 {

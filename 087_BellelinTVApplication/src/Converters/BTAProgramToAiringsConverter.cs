@@ -10,6 +10,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
+using Server = global::Bellelin.TV.BTAIntegration.Model.Server;
 
 namespace Bellelin.TV.Application.Converters
 {

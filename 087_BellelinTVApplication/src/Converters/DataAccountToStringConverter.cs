@@ -2,6 +2,7 @@ using System;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
+using Account = global::Bellelin.TV.DataModel.Account;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -1,5 +1,6 @@
 using Bellelin.Core;
 using System.Collections.Generic;
+using global::Bellelin.Core.Enumeration;
 
 namespace Bellelin.TV.Application.Models
 {

@@ -16,9 +16,9 @@ namespace Bellelin.TV.Application.Providers
     /// Works out the household account identifier by matching the current account against the
     /// accounts returned by user account info.
     /// </summary>
-    internal class BEPAccountIdentifierProvider : TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPAccountIdentifier>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.TV.Model.BEP.BEPAccountIdentifier>>
+    internal class BEPAccountIdentifierProvider : global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPAccountIdentifier>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.TV.Model.BEP.BEPAccountIdentifier>>
     {
-        public BEPAccountIdentifierProvider(TaskBased.IValueProvider<T_AccountInfo> currentAccountProvider, IComponentSelector<IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>> networkTypeSpecificRequestParametersFactoryComponentSelector, IUserInformationManagementService userInformationManagementService)
+        public BEPAccountIdentifierProvider(global::Bellelin.Core.Providers.TaskBased.IValueProvider<T_AccountInfo> currentAccountProvider, IComponentSelector<IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>> networkTypeSpecificRequestParametersFactoryComponentSelector, IUserInformationManagementService userInformationManagementService)
         {
             _CurrentAccountProvider = currentAccountProvider ?? throw new System.ArgumentNullException(nameof(currentAccountProvider));
             _NetworkTypeSpecificRequestParametersFactoryComponentSelector = networkTypeSpecificRequestParametersFactoryComponentSelector ?? throw new System.ArgumentNullException(nameof(networkTypeSpecificRequestParametersFactoryComponentSelector));
@@ -58,7 +58,7 @@ namespace Bellelin.TV.Application.Providers
             return IdentifierFactory.CreateAccountIdentifier(currentAccount, account);
         }
 
-        Task<Bellelin.TV.Model.BEP.BEPAccountIdentifier> TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPAccountIdentifier>.GetValue(System.Nullable<CancellationToken> token)
+        Task<Bellelin.TV.Model.BEP.BEPAccountIdentifier> global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPAccountIdentifier>.GetValue(System.Nullable<CancellationToken> token)
         {
             return GetValue(token);
         }
@@ -70,7 +70,7 @@ namespace Bellelin.TV.Application.Providers
             return GetValue(new System.Threading.CancellationToken());
         }
 
-        private readonly TaskBased.IValueProvider<T_AccountInfo> _CurrentAccountProvider;
+        private readonly global::Bellelin.Core.Providers.TaskBased.IValueProvider<T_AccountInfo> _CurrentAccountProvider;
         private readonly IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>> _NetworkTypeSpecificRequestParametersFactoryComponentSelector;
         private readonly IUserInformationManagementService _UserInformationManagementService;
     }

@@ -12,14 +12,14 @@ namespace Bellelin.TV.Application.Providers
     /// <summary>
     /// Derives the client identifier solely from the registered device record.
     /// </summary>
-    internal class BEPClientIdentifierProvider : TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.TV.Model.BEP.BEPClientIdentifier>>
+    internal class BEPClientIdentifierProvider : global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.TV.Model.BEP.BEPClientIdentifier>>
     {
-        public BEPClientIdentifierProvider(TaskBased.IValueProvider<BTA.Model.T_RegisteredDevice2> registeredDeviceProvider)
+        public BEPClientIdentifierProvider(global::Bellelin.Core.Providers.TaskBased.IValueProvider<BTA.Model.T_RegisteredDevice2> registeredDeviceProvider)
         {
             RegisteredDeviceProvider = registeredDeviceProvider ?? throw new System.ArgumentNullException(nameof(registeredDeviceProvider));
         }
 
-        protected virtual TaskBased.IValueProvider<BTA.Model.T_RegisteredDevice2> RegisteredDeviceProvider
+        protected virtual global::Bellelin.Core.Providers.TaskBased.IValueProvider<BTA.Model.T_RegisteredDevice2> RegisteredDeviceProvider
         {
             get;
         }
@@ -34,7 +34,7 @@ namespace Bellelin.TV.Application.Providers
             return IdentifierFactory.CreateClientIdentifier(registeredDevice);
         }
 
-        System.Threading.Tasks.Task<Bellelin.TV.Model.BEP.BEPClientIdentifier> TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier>.GetValue(System.Nullable<CancellationToken> token)
+        System.Threading.Tasks.Task<Bellelin.TV.Model.BEP.BEPClientIdentifier> global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier>.GetValue(System.Nullable<CancellationToken> token)
         {
             return GetValue(token);
         }

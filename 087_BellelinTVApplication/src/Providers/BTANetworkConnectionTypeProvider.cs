@@ -11,7 +11,7 @@ namespace Bellelin.TV.Application.Providers
     /// Serves the same converted value through two provider interfaces, one without a token and one
     /// with a nullable cancellation token, so either kind of consumer can depend on it.
     /// </summary>
-    public class BTANetworkConnectionTypeProvider : Core.Providers.IValueProvider<Task<NetworkConnectionType>>, IValueProvider<NetworkConnectionType>
+    public class BTANetworkConnectionTypeProvider : global::Bellelin.Core.Providers.IValueProvider<Task<NetworkConnectionType>>, IValueProvider<NetworkConnectionType>
     {
         public BTANetworkConnectionTypeProvider(IValueProvider<Models.NetworkConnectionType> networkConnectionTypeProvider, IConverter<Models.NetworkConnectionType, NetworkConnectionType> networkConnectionTypeConverter)
         {
@@ -43,7 +43,7 @@ namespace Bellelin.TV.Application.Providers
         /// <summary>
         /// The tokenless interface passes null, so this call cannot be cancelled.
         /// </summary>
-        Task<NetworkConnectionType> Core.Providers.IValueProvider<Task<NetworkConnectionType>>.GetValue()
+        Task<NetworkConnectionType> global::Bellelin.Core.Providers.IValueProvider<Task<NetworkConnectionType>>.GetValue()
             => this.GetBTANetworkConnectionType(null);
 
         Task<NetworkConnectionType> IValueProvider<NetworkConnectionType>.GetValue(CancellationToken? token)

@@ -11,7 +11,7 @@ namespace Bellelin.TV.Application.Providers
     /// through the staleness provider whether to reuse the cached task or ask the fresh provider
     /// again.
     /// </summary>
-    public class CachingValueProviderViaDependencyInjection<TValue> : Core.Providers.CachingValueProviderViaDependencyInjection<Task<TValue>>, IValueProvider<TValue>, IDecorator<IValueProvider<TValue>>
+    public class CachingValueProviderViaDependencyInjection<TValue> : global::Bellelin.Core.Providers.CachingValueProviderViaDependencyInjection<Task<TValue>>, IValueProvider<TValue>, IDecorator<IValueProvider<TValue>>
     {
         protected virtual IValueProvider<TValue> DecoratedObject
         {
@@ -22,7 +22,7 @@ namespace Bellelin.TV.Application.Providers
         /// The fresh provider is cast to the core task-based interface for the base class, so it
         /// must implement both interfaces.
         /// </summary>
-        public CachingValueProviderViaDependencyInjection(IValueProvider<TValue> freshValueProvider, Core.Providers.IValueProvider<Task<TValue>, bool> isValueStaleProvider) : base((Core.Providers.IValueProvider<Task<TValue>>)freshValueProvider, isValueStaleProvider)
+        public CachingValueProviderViaDependencyInjection(IValueProvider<TValue> freshValueProvider, global::Bellelin.Core.Providers.IValueProvider<Task<TValue>, bool> isValueStaleProvider) : base((global::Bellelin.Core.Providers.IValueProvider<Task<TValue>>)freshValueProvider, isValueStaleProvider)
         {
             this.DecoratedObject = freshValueProvider ?? throw new ArgumentNullException(nameof(freshValueProvider));
         }

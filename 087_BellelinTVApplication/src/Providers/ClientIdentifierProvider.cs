@@ -11,14 +11,14 @@ namespace Bellelin.TV.Application.Providers
     /// Narrows the BEP client identifier to the general client identifier type; no other source is
     /// consulted.
     /// </summary>
-    internal class ClientIdentifierProvider : TaskBased.IValueProvider<Bellelin.TV.Model.ClientIdentifier>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.TV.Model.ClientIdentifier>>
+    internal class ClientIdentifierProvider : global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.ClientIdentifier>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.TV.Model.ClientIdentifier>>
     {
-        public ClientIdentifierProvider(TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier> bepClientIdentifierProvider)
+        public ClientIdentifierProvider(global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier> bepClientIdentifierProvider)
         {
             BEPClientIdentifierProvider = bepClientIdentifierProvider ?? throw new System.ArgumentNullException(nameof(bepClientIdentifierProvider));
         }
 
-        protected virtual TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier> BEPClientIdentifierProvider
+        protected virtual global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.BEP.BEPClientIdentifier> BEPClientIdentifierProvider
         {
             get;
         }
@@ -33,7 +33,7 @@ namespace Bellelin.TV.Application.Providers
             return bepClientIdentifier;
         }
 
-        System.Threading.Tasks.Task<Bellelin.TV.Model.ClientIdentifier> TaskBased.IValueProvider<Bellelin.TV.Model.ClientIdentifier>.GetValue(System.Nullable<CancellationToken> token)
+        System.Threading.Tasks.Task<Bellelin.TV.Model.ClientIdentifier> global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.Model.ClientIdentifier>.GetValue(System.Nullable<CancellationToken> token)
         {
             return GetValue(token);
         }

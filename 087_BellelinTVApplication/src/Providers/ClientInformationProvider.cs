@@ -83,7 +83,7 @@ namespace Bellelin.TV.Application.Providers
         /// Both interface entry points route to the same protected GetValue, so an override of that
         /// method changes every path.
         /// </summary>
-        Task<ClientInformation> Core.Providers.IValueProvider<Task<ClientInformation>>.GetValue()
+        Task<ClientInformation> global::Bellelin.Core.Providers.IValueProvider<Task<ClientInformation>>.GetValue()
         {
             return GetValue(null);
         }

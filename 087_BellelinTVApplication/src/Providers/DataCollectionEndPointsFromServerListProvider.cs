@@ -15,14 +15,14 @@ namespace Bellelin.TV.Application.Providers
     {
         public DataCollectionEndPointsFromServerListProvider(
             IConfigurationService configurationService,
-            Core.Providers.IValueProvider<DataType, string> dataTypeToStringConverter)
+            global::Bellelin.Core.Providers.IValueProvider<DataType, string> dataTypeToStringConverter)
         {
             ConfigurationService = configurationService ?? throw new ArgumentNullException(nameof(configurationService));
             DataTypeToServerKeyProvider = dataTypeToStringConverter ?? throw new ArgumentNullException(nameof(dataTypeToStringConverter));
         }
 
         protected virtual IConfigurationService ConfigurationService { get; }
-        protected virtual Core.Providers.IValueProvider<DataType, string> DataTypeToServerKeyProvider { get; }
+        protected virtual global::Bellelin.Core.Providers.IValueProvider<DataType, string> DataTypeToServerKeyProvider { get; }
         protected virtual async Task<Uri> GetValue(DataType input, CancellationToken? token)
         {
             // Rejected before any network call, so an unsupported type never triggers a server
@@ -48,7 +48,7 @@ namespace Bellelin.TV.Application.Providers
                 .FirstOrDefault();
         }
 
-        Task<Uri> Core.Providers.IValueProvider<DataType, Task<Uri>>.GetValue(DataType input)
+        Task<Uri> global::Bellelin.Core.Providers.IValueProvider<DataType, Task<Uri>>.GetValue(DataType input)
         {
             return GetValue(input, null);
         }

@@ -28,7 +28,7 @@ namespace Bellelin.TV.Application.Providers
 		public DataTypeAwareSendStatusAwareMessageStorageProvider(
 			DataType dataType,
 			IAsyncFileStorageProvider fileStorageProvider,
-			ISerializer<ISendStatusAwareMessage, IJsonValue> sendStatusAwareMessageSerializer
+			global::Bellelin.Core.Serialization.ISerializer<ISendStatusAwareMessage, IJsonValue> sendStatusAwareMessageSerializer
 		)
 		{
 			DataType = dataType ?? throw new ArgumentNullException($"{nameof(dataType)}");
@@ -46,7 +46,7 @@ namespace Bellelin.TV.Application.Providers
 			get;
 		}
 
-		protected virtual ISerializer<ISendStatusAwareMessage, IJsonValue> SendStatusAwareMessageSerializer
+		protected virtual global::Bellelin.Core.Serialization.ISerializer<ISendStatusAwareMessage, IJsonValue> SendStatusAwareMessageSerializer
 		{
 			get;
 		}

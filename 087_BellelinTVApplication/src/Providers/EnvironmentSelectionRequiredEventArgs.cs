@@ -1,5 +1,5 @@
 using Selberio.Core;
-using Bellelin.TV.Core.Providers;
+using global::Bellelin.Core.Providers;
 
 namespace Bellelin.TV.Application.Providers
 {

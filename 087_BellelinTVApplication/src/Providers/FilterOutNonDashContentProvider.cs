@@ -11,14 +11,14 @@ namespace Bellelin.TV.Application.Providers
     /// Exposes the profile's non-DASH filter flag through both provider interfaces, so callers with
     /// or without a cancellation token share one code path.
     /// </summary>
-    public class FilterOutNonDashContentProvider : TaskBased.IValueProvider<System.Boolean>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<System.Boolean>>
+    public class FilterOutNonDashContentProvider : global::Bellelin.Core.Providers.TaskBased.IValueProvider<System.Boolean>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<System.Boolean>>
     {
-        public FilterOutNonDashContentProvider(TaskBased.IValueProvider<ClientProfile> clientProfileProvider)
+        public FilterOutNonDashContentProvider(global::Bellelin.Core.Providers.TaskBased.IValueProvider<ClientProfile> clientProfileProvider)
         {
             ClientProfileProvider = clientProfileProvider ?? throw new System.ArgumentNullException(nameof(clientProfileProvider));
         }
 
-        protected virtual TaskBased.IValueProvider<ClientProfile> ClientProfileProvider
+        protected virtual global::Bellelin.Core.Providers.TaskBased.IValueProvider<ClientProfile> ClientProfileProvider
         {
             get;
         }
@@ -41,7 +41,7 @@ namespace Bellelin.TV.Application.Providers
             return FilterOutNonDashContent(default(System.Nullable<CancellationToken>));
         }
 
-        Task<System.Boolean> TaskBased.IValueProvider<System.Boolean>.GetValue(System.Nullable<CancellationToken> token)
+        Task<System.Boolean> global::Bellelin.Core.Providers.TaskBased.IValueProvider<System.Boolean>.GetValue(System.Nullable<CancellationToken> token)
         {
             return FilterOutNonDashContent(token);
         }

@@ -13,9 +13,9 @@ namespace Bellelin.TV.Application.Providers
     /// Gathers the values needed to register this client with the login service, fetching boot
     /// settings, software statement and token endpoint auth method together.
     /// </summary>
-    public class IAMInformationProvider : TaskBased.IValueProvider<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation>>
+    public class IAMInformationProvider : global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation>, Bellelin.Core.Providers.IValueProvider<System.Threading.Tasks.Task<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation>>
     {
-        public IAMInformationProvider(IBootConfigurationSettingsService bootService, TaskBased.IValueProvider<System.String> softwareStatementProvider, TaskBased.IValueProvider<System.String> tokenEndPointAuthMethodProvider)
+        public IAMInformationProvider(IBootConfigurationSettingsService bootService, global::Bellelin.Core.Providers.TaskBased.IValueProvider<System.String> softwareStatementProvider, global::Bellelin.Core.Providers.TaskBased.IValueProvider<System.String> tokenEndPointAuthMethodProvider)
         {
             BootService = bootService ?? throw new System.ArgumentNullException(nameof(bootService));
             SoftwareStatementProvider = softwareStatementProvider ?? throw new System.ArgumentNullException(nameof(softwareStatementProvider));
@@ -27,12 +27,12 @@ namespace Bellelin.TV.Application.Providers
             get;
         }
 
-        protected virtual TaskBased.IValueProvider<System.String> SoftwareStatementProvider
+        protected virtual global::Bellelin.Core.Providers.TaskBased.IValueProvider<System.String> SoftwareStatementProvider
         {
             get;
         }
 
-        protected virtual TaskBased.IValueProvider<System.String> TokenEndPointAuthMethodProvider
+        protected virtual global::Bellelin.Core.Providers.TaskBased.IValueProvider<System.String> TokenEndPointAuthMethodProvider
         {
             get;
         }
@@ -42,7 +42,7 @@ namespace Bellelin.TV.Application.Providers
             return GetValue(default(System.Nullable<CancellationToken>));
         }
 
-        Task<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation> TaskBased.IValueProvider<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation>.GetValue(System.Nullable<CancellationToken> token)
+        Task<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation> global::Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.Authorization.IAM.ClientRegistration.IAMInformation>.GetValue(System.Nullable<CancellationToken> token)
         {
             return GetValue(token);
         }

@@ -17,7 +17,7 @@ namespace Bellelin.TV.Application.Services
     /// </summary>
     public class AccountAwareRunnable : IRunnable, IDecorator<IRunnable>, IReceiver<AccountChangedContext>
     {
-        protected virtual ICollection<Core.PublishSubscribePattern.ISubscription> Subscriptions { get; } = new List<Core.PublishSubscribePattern.ISubscription>();
+        protected virtual ICollection<global::Bellelin.Core.PublishSubscribePattern.ISubscription> Subscriptions { get; } = new List<global::Bellelin.Core.PublishSubscribePattern.ISubscription>();
 
         public AccountAwareRunnable(IRunnable runnable, IReadOnlyAccountProvider accountProvider, ISubscriptionManager eventBus)
         {

@@ -9,6 +9,7 @@ using Bellelin.Player;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.ResponseModels;
 using Bellelin.TV.DomainModel;
+using IResult = global::Bellelin.Player.API.IResult;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -20,12 +21,12 @@ namespace Bellelin.TV.Application.UseCases
     {
         private readonly IValueProvider<IUser> _UserProvider;
         private readonly IReadOnlyAccountProvider _AccountProvider;
-        private readonly IConverter<IVOD, IPlayableItem> _VODToPlayableItemConverter;
+        private readonly global::Bellelin.Core.Conversion.IConverter<IVOD, IPlayableItem> _VODToPlayableItemConverter;
 
         public PlayVODsForUser(
             IReadOnlyAccountProvider accountProvider,
             IValueProvider<IUser> userProvider,
-            IConverter<IVOD, IPlayableItem> vodToPlayableItemConverter)
+            global::Bellelin.Core.Conversion.IConverter<IVOD, IPlayableItem> vodToPlayableItemConverter)
         {
             _AccountProvider = accountProvider ?? throw new ArgumentNullException(nameof(accountProvider));
             _UserProvider = userProvider ?? throw new ArgumentNullException(nameof(userProvider));

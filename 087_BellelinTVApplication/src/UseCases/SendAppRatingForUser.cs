@@ -25,20 +25,20 @@ namespace Bellelin.TV.Application.UseCases
         private readonly IReadOnlyAccountProvider _AccountProvider;
         private readonly IValueProvider<ISystemInformation> _SystemInformationProvider;
         private readonly IAppRatingService _AppRatingServce;
-        private readonly IConverter<Bellelin.TV.DomainModel.IAccount, D.IUser> _AccountToUserConverter;
-        private readonly IConverter<OSType, D.IPlatform> _OSTypeToPlatformConverter;
-        private readonly IConverter<ISystemInformation, D.ISystemInformation> _SystemInformationToSystemInformationConverter;
-        private readonly IConverter<ISystemInformation, D.IApp> _SystemInformationToAppConverter;
+        private readonly global::Bellelin.Core.Conversion.IConverter<Bellelin.TV.DomainModel.IAccount, D.IUser> _AccountToUserConverter;
+        private readonly global::Bellelin.Core.Conversion.IConverter<OSType, D.IPlatform> _OSTypeToPlatformConverter;
+        private readonly global::Bellelin.Core.Conversion.IConverter<ISystemInformation, D.ISystemInformation> _SystemInformationToSystemInformationConverter;
+        private readonly global::Bellelin.Core.Conversion.IConverter<ISystemInformation, D.IApp> _SystemInformationToAppConverter;
 
         public SendAppRatingForUser(
             IValueProvider<IUser> userProvider,
             IReadOnlyAccountProvider accountProvider,
             IValueProvider<ISystemInformation> systemInformationProvider,
             IAppRatingService appRatingService,
-            IConverter<Bellelin.TV.DomainModel.IAccount, D.IUser> accountToUserConverter,
-            IConverter<OSType, D.IPlatform> osTypeToPlatformConverter,
-            IConverter<ISystemInformation, D.ISystemInformation> systemInformationToSystemInformationConverter,
-            IConverter<ISystemInformation, D.IApp> systemInformationToAppConverter)
+            global::Bellelin.Core.Conversion.IConverter<Bellelin.TV.DomainModel.IAccount, D.IUser> accountToUserConverter,
+            global::Bellelin.Core.Conversion.IConverter<OSType, D.IPlatform> osTypeToPlatformConverter,
+            global::Bellelin.Core.Conversion.IConverter<ISystemInformation, D.ISystemInformation> systemInformationToSystemInformationConverter,
+            global::Bellelin.Core.Conversion.IConverter<ISystemInformation, D.IApp> systemInformationToAppConverter)
         {
             _UserProvider = userProvider ?? throw new ArgumentNullException(nameof(userProvider));
             _AccountProvider = accountProvider ?? throw new ArgumentNullException(nameof(accountProvider));

@@ -7,7 +7,7 @@ using Bellelin.TV.TVBootIntegration.Model;
 
 namespace Bellelin.TV.Application.Adapters.TaskBased
 {
-    using Core.Providers.TaskBased;
+    using global::Bellelin.Core.Providers.TaskBased;
 
     /// <summary>
     /// Describes the client profile for boot configuration from the current network connection
@@ -44,7 +44,7 @@ namespace Bellelin.TV.Application.Adapters.TaskBased
         /// <summary>
         /// The untokened provider form runs without cancellation.
         /// </summary>
-        Task<ClientProfileInformation> Core.Providers.IValueProvider<Task<ClientProfileInformation>>.GetValue()
+        Task<ClientProfileInformation> global::Bellelin.Core.Providers.IValueProvider<Task<ClientProfileInformation>>.GetValue()
         {
             return GetValue(null);
         }

@@ -1,9 +1,9 @@
 namespace Bellelin.TV.Application.Commands.SwimLane
 {
-    using Core.Tagging;
     using System.Threading;
     using System.Threading.Tasks;
-    using TV.Application.UseCases.GetAccessPoints;
+    using GetAccessPoints = global::Bellelin.TV.Application.UseCases.GetAccessPoints;
+    using static TV.Application.UseCases.GetAccessPoints;
 
     /// <summary>
     /// The <see cref="GetAccessPointsCommand"/>

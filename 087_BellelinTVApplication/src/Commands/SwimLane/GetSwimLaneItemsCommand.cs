@@ -1,8 +1,9 @@
 using System.Threading;
 using System.Threading.Tasks;
-using Bellelin.TV.Application.UseCases.GetSwimLaneItems;
+using static Bellelin.TV.Application.UseCases.GetSwimLaneItems;
 using Bellelin.TV.Client.Models;
 using Bellelin.TV.Client.Services;
+using GetSwimLaneItems = global::Bellelin.TV.Application.UseCases.GetSwimLaneItems;
 
 namespace Bellelin.TV.Application.Commands.SwimLane
 {

@@ -1,7 +1,6 @@
 namespace Bellelin.TV.Application.Commands.UserProfile
 {
-    using Core.Storage.TaskBased;
-    using Core.Tagging;
+    using global::Bellelin.Core.Storage.TaskBased;
     using System;
     using System.Threading;
     using System.Threading.Tasks;
@@ -11,7 +10,7 @@ namespace Bellelin.TV.Application.Commands.UserProfile
     /// No CanExecute override here, so whatever eligibility the base class applies is used for any
     /// profile, including null.
     /// </summary>
-    internal class SelectUserProfileCommand : Core.CommandPattern.TaskBased.BaseContextualCommand<UserProfile>
+    internal class SelectUserProfileCommand : global::Bellelin.Core.CommandPattern.TaskBased.BaseContextualCommand<UserProfile>
     {
         private readonly IValueStorage<UserProfile> _UserProfileStorage;
 

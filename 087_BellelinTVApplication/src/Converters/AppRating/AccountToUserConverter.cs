@@ -3,6 +3,8 @@ using System.Text;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModel.AppRating;
+using IUser = global::Bellelin.TV.DomainModel.AppRating.IUser;
+using User = global::Bellelin.TV.DomainModel.AppRating.User;
 
 namespace Bellelin.TV.Application.Converters.AppRating
 {

@@ -7,6 +7,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Subscription.API;
+using IRental = global::Bellelin.TV.Renting.API.IRental;
 
 namespace Bellelin.TV.Application.Converters.Swimlane
 {

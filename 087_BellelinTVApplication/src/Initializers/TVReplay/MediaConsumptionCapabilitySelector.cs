@@ -5,7 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.BTA.Model;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TVReplay.API.Service;
 using Bellelin.TVReplay.API.Service.TaskBased;
 using Bellelin.TVReplay.API.Service.Models.OpenMediaConsumptionSession;

@@ -89,62 +89,62 @@ namespace Bellelin.TV.Application.Initializers.Tracing
         /// <summary>
         /// The tracing-target related to the native http-client.
         /// </summary>
-        public static readonly TracingTarget NativeHttpClient = new TracingTarget("NativeHttpClient", typeof(Core.HTTP1_1.TaskBased.IHttpClient));
+        public static readonly TracingTarget NativeHttpClient = new TracingTarget("NativeHttpClient", typeof(global::Bellelin.Core.HTTP1_1.TaskBased.IHttpClient));
 
         /// <summary>
         /// The tracing-target related to all the outgoing value providers.
         /// </summary>
-        public static readonly TracingTarget AllOutgoingValueProviders = new TracingTarget("AllOutgoingValueProviders", typeof(Core.Providers.IValueProvider<>));
+        public static readonly TracingTarget AllOutgoingValueProviders = new TracingTarget("AllOutgoingValueProviders", typeof(global::Bellelin.Core.Providers.IValueProvider<>));
 
         /// <summary>
         /// The tracing-target related to all the internal value providers.
         /// </summary>
-        public static readonly TracingTarget AllInternalValueProviders = new TracingTarget("AllInternalValueProviders", typeof(Core.Providers.IValueProvider<>));
+        public static readonly TracingTarget AllInternalValueProviders = new TracingTarget("AllInternalValueProviders", typeof(global::Bellelin.Core.Providers.IValueProvider<>));
 
         /// <summary>
         /// The tracing-target related to ISystemInformation value provider.
         /// </summary>
-        public static readonly TracingTarget SystemInformationValueProvider = new TracingTarget("SystemInformationValueProvider", typeof(Core.Providers.TaskBased.IValueProvider<ISystemInformation>));
+        public static readonly TracingTarget SystemInformationValueProvider = new TracingTarget("SystemInformationValueProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<ISystemInformation>));
 
         /// <summary>
         /// The tracing-target related to MacAddress value provider.
         /// </summary>
-        public static readonly TracingTarget MacAddressValueProvider = new TracingTarget("MacAddressValueProvider", typeof(Core.Providers.TaskBased.IValueProvider<string>));
+        public static readonly TracingTarget MacAddressValueProvider = new TracingTarget("MacAddressValueProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<string>));
 
         /// <summary>
         /// The tracing-target related to SocID value provider.
         /// </summary>
-        public static readonly TracingTarget SocIdValueProvider = new TracingTarget("SocIdValueProvider", typeof(Core.Providers.TaskBased.IValueProvider<string>));
+        public static readonly TracingTarget SocIdValueProvider = new TracingTarget("SocIdValueProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<string>));
 
         /// <summary>
         /// The tracing-target related to IReadOnly geoLocation provider.
         /// </summary>
-        public static readonly TracingTarget ReadOnlyGeoLocationProvider = new TracingTarget("ReadOnlyGeoLocationProvider", typeof(Services.GeoLocationService.IReadOnlyGeoLocationProvider));
+        public static readonly TracingTarget ReadOnlyGeoLocationProvider = new TracingTarget("ReadOnlyGeoLocationProvider", typeof(global::Bellelin.TV.Services.GeoLocationService.IReadOnlyGeoLocationProvider));
 
         /// <summary>
         /// The tracing-target related to segment provider.
         /// </summary>
-        public static readonly TracingTarget SegmentProvider = new TracingTarget("SegmentProvider", typeof(Core.Providers.TaskBased.IValueProvider<IEnumerable<VODCatalog.API.Segment>>));
+        public static readonly TracingTarget SegmentProvider = new TracingTarget("SegmentProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<IEnumerable<VODCatalog.API.Segment>>));
 
         /// <summary>
         /// The tracing-target related to BTA client-type provider.
         /// </summary>
-        public static readonly TracingTarget BTAClientTypeProvider = new TracingTarget("BTAClientTypeProvider", typeof(Core.Providers.TaskBased.IValueProvider<BTA.Model.Fc_ClientType>));
+        public static readonly TracingTarget BTAClientTypeProvider = new TracingTarget("BTAClientTypeProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<BTA.Model.Fc_ClientType>));
 
         /// <summary>
         /// The tracing-target related to STB registration-info provider.
         /// </summary>
-        public static readonly TracingTarget STBRegistrationInfoProvider = new TracingTarget("STBRegistrationInfoProvider", typeof(Core.Providers.TaskBased.ValueProvider<BTA.Model.STBRegistrationInfo>));
+        public static readonly TracingTarget STBRegistrationInfoProvider = new TracingTarget("STBRegistrationInfoProvider", typeof(global::Bellelin.Core.Providers.TaskBased.ValueProvider<BTA.Model.STBRegistrationInfo>));
 
         /// <summary>
         /// The tracing-target related to STB version provider.
         /// </summary>
-        public static readonly TracingTarget STBUIVersionProvider = new TracingTarget("STBUIVersionProvider", typeof(Core.Providers.ValueProvider<string>));
+        public static readonly TracingTarget STBUIVersionProvider = new TracingTarget("STBUIVersionProvider", typeof(global::Bellelin.Core.Providers.ValueProvider<string>));
 
         /// <summary>
         /// The tracing-target related to BTA Uri provider.
         /// </summary>
-        public static readonly TracingTarget BTAUriProvider = new TracingTarget("BTAUriProvider", typeof(Core.Providers.TaskBased.IValueProvider<Uri>));
+        public static readonly TracingTarget BTAUriProvider = new TracingTarget("BTAUriProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<Uri>));
 
         /// <summary>
         /// The tracing-target related to device-information provider.
@@ -154,27 +154,27 @@ namespace Bellelin.TV.Application.Initializers.Tracing
         /// <summary>
         /// The tracing-target related to the BTA network-connection-type provider.
         /// </summary>
-        public static readonly TracingTarget BTANetworkConnectionTypeProvider = new TracingTarget("BTANetworkConnectionTypeProvider", typeof(Core.Providers.TaskBased.IValueProvider<BTA.NetworkConnectionType>));
+        public static readonly TracingTarget BTANetworkConnectionTypeProvider = new TracingTarget("BTANetworkConnectionTypeProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<BTA.NetworkConnectionType>));
 
         /// <summary>
         /// The tracing-target related to the boot-path provider.
         /// </summary>
-        public static readonly TracingTarget BootPathProvider = new TracingTarget("BootPathProvider", typeof(Core.Providers.TaskBased.IValueProvider<string>));
+        public static readonly TracingTarget BootPathProvider = new TracingTarget("BootPathProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<string>));
 
         /// <summary>
         /// The tracing-target related to the boot-urI provider.
         /// </summary>
-        public static readonly TracingTarget BootUriProvider = new TracingTarget("BootUriProvider", typeof(Core.Providers.TaskBased.IValueProvider<Uri>));
+        public static readonly TracingTarget BootUriProvider = new TracingTarget("BootUriProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<Uri>));
 
         /// <summary>
         /// The tracing-target related to the IBootClientProfileInformation provider.
         /// </summary>
-        public static readonly TracingTarget BootClientProfileInformationProvider = new TracingTarget("BootClientProfileInformationProvider", typeof(Core.Providers.TaskBased.IValueProvider<TVBootIntegration.Model.ClientProfileInformation>));
+        public static readonly TracingTarget BootClientProfileInformationProvider = new TracingTarget("BootClientProfileInformationProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<TVBootIntegration.Model.ClientProfileInformation>));
 
         /// <summary>
         /// The tracing-target related to the account-id provider.
         /// </summary>
-        public static readonly TracingTarget AccountIdProvider = new TracingTarget("AccountIdProvider", typeof(Core.Providers.TaskBased.IValueProvider<string>));
+        public static readonly TracingTarget AccountIdProvider = new TracingTarget("AccountIdProvider", typeof(global::Bellelin.Core.Providers.TaskBased.IValueProvider<string>));
 
         /// <summary>
         /// The tracing-target related to the IReadOnly Account provider.

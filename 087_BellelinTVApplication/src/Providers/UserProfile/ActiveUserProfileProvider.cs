@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 using Bellelin.Core.Providers.TaskBased;
 
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.UserProfile.OTT;
 using Bellelin.TV.UserProfile.OTT.AuthenticatedUser.RetrieveProfiles;
 

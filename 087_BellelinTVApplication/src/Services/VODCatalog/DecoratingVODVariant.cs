@@ -8,6 +8,7 @@ using Bellelin.TV.Subscription.API;
 using Bellelin.TV.VODCatalog.API;
 using System;
 using System.Collections.Generic;
+using ParentalRating = global::Bellelin.TV.VODCatalog.API.ParentalRating;
 
 namespace Bellelin.TV.Application.Services.VODCatalog
 {

@@ -15,7 +15,7 @@ namespace Bellelin.TV.Player.Players
     {
         #region Constructors
 
-        public AiringToGoogleCastEmissionConverter(IConverter<IChannel, IGoogleCastMediaAsset> channelToGoogleCastMediaAssetConverter, IConverter<IAiring, GoogleCastProgram> programToGoogleCastMediaAssetConverter)
+        public AiringToGoogleCastEmissionConverter(global::Bellelin.Core.Conversion.IConverter<IChannel, IGoogleCastMediaAsset> channelToGoogleCastMediaAssetConverter, global::Bellelin.Core.Conversion.IConverter<IAiring, GoogleCastProgram> programToGoogleCastMediaAssetConverter)
         {
             ChannelToGoogleCastMediaAssetConverter = channelToGoogleCastMediaAssetConverter ?? throw new ArgumentNullException(nameof(channelToGoogleCastMediaAssetConverter));
             ProgramToGoogleCastMediaAssetConverter = programToGoogleCastMediaAssetConverter ?? throw new ArgumentNullException(nameof(programToGoogleCastMediaAssetConverter));
@@ -25,12 +25,12 @@ namespace Bellelin.TV.Player.Players
 
         #region Properties
 
-        protected virtual IConverter<IChannel, IGoogleCastMediaAsset> ChannelToGoogleCastMediaAssetConverter
+        protected virtual global::Bellelin.Core.Conversion.IConverter<IChannel, IGoogleCastMediaAsset> ChannelToGoogleCastMediaAssetConverter
         {
             get;
         }
 
-        protected virtual IConverter<IAiring, GoogleCastProgram> ProgramToGoogleCastMediaAssetConverter
+        protected virtual global::Bellelin.Core.Conversion.IConverter<IAiring, GoogleCastProgram> ProgramToGoogleCastMediaAssetConverter
         {
             get;
         }

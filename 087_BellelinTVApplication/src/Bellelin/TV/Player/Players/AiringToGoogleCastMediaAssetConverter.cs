@@ -18,7 +18,7 @@ namespace Bellelin.TV.Player.Players
     {
         #region Constructors
 
-        public AiringToGoogleCastMediaAssetConverter(IConverter<IChannel, IGoogleCastMediaAsset> channelToGoogleCastMediaAssetConverter, IConverter<IAiring, GoogleCastProgram> programToGoogleCastMediaAssetConverter)
+        public AiringToGoogleCastMediaAssetConverter(global::Bellelin.Core.Conversion.IConverter<IChannel, IGoogleCastMediaAsset> channelToGoogleCastMediaAssetConverter, global::Bellelin.Core.Conversion.IConverter<IAiring, GoogleCastProgram> programToGoogleCastMediaAssetConverter)
         {
             ChannelToGoogleCastMediaAssetConverter = channelToGoogleCastMediaAssetConverter ?? throw new ArgumentNullException(nameof(channelToGoogleCastMediaAssetConverter));
             ProgramToGoogleCastMediaAssetConverter = programToGoogleCastMediaAssetConverter ?? throw new ArgumentNullException(nameof(programToGoogleCastMediaAssetConverter));
@@ -28,12 +28,12 @@ namespace Bellelin.TV.Player.Players
 
         #region Properties
 
-        protected virtual IConverter<IChannel, IGoogleCastMediaAsset> ChannelToGoogleCastMediaAssetConverter
+        protected virtual global::Bellelin.Core.Conversion.IConverter<IChannel, IGoogleCastMediaAsset> ChannelToGoogleCastMediaAssetConverter
         {
             get;
         }
 
-        protected virtual IConverter<IAiring, GoogleCastProgram> ProgramToGoogleCastMediaAssetConverter
+        protected virtual global::Bellelin.Core.Conversion.IConverter<IAiring, GoogleCastProgram> ProgramToGoogleCastMediaAssetConverter
         {
             get;
         }

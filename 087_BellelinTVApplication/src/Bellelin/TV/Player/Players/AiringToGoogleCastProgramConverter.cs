@@ -14,7 +14,7 @@ namespace Bellelin.TV.Player.Players
     {
         #region Constructors
 
-        public AiringToGoogleCastProgramConverter(IConverter<Int32, GoogleCastRating> parentalRatingToGoogleCastRatingConverter)
+        public AiringToGoogleCastProgramConverter(global::Bellelin.Core.Conversion.IConverter<Int32, GoogleCastRating> parentalRatingToGoogleCastRatingConverter)
         {
             ParentalRatingToGoogleCastRatingConverter = parentalRatingToGoogleCastRatingConverter ?? throw new ArgumentNullException(nameof(parentalRatingToGoogleCastRatingConverter));
         }
@@ -23,7 +23,7 @@ namespace Bellelin.TV.Player.Players
 
         #region Properties
 
-        protected virtual IConverter<Int32, GoogleCastRating> ParentalRatingToGoogleCastRatingConverter
+        protected virtual global::Bellelin.Core.Conversion.IConverter<Int32, GoogleCastRating> ParentalRatingToGoogleCastRatingConverter
         {
             get;
         }
