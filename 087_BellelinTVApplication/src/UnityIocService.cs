@@ -27,7 +27,7 @@ namespace Bellelin.TV.Application
 		/// The Unity container.
 		/// </summary>
 		[DebuggerNonUserCode]
-		protected virtual UnityContainer IocContainer { get; }
+		protected virtual IUnityContainer IocContainer { get; }
 
 		[DebuggerNonUserCode]
 		protected virtual NestedTypesResolver NestedTypesResolver { get; }
@@ -566,7 +566,7 @@ namespace Bellelin.TV.Application
 
 		#region Fields
 
-		protected readonly UnityContainer Parent;
+		protected readonly IUnityContainer Parent;
 
 		#endregion Fields
 
