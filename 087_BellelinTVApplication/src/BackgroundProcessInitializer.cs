@@ -3,7 +3,6 @@ using Bellelin.Core.InversionOfControl;
 using System.Collections.Generic;
 using System;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
-using ISubscriptionManager = global::Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.Application
 {

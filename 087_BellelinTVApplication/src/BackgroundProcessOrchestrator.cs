@@ -3,6 +3,7 @@ using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.Core.Runnable.TaskBased;
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 using Bellelin.TV.Messages;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Bellelin.TV.Messages;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using ISubscriptionManager = global::Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.Application.Services.AppRating
 {

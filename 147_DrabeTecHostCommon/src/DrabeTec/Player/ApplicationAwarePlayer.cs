@@ -2,6 +2,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Player.API;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;

@@ -8,6 +8,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.TV.Client.Models;
 using Bellelin.TV.Client.Services;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 using DrabeTec.Host.Common.Models.SwimLanes;
 using Bellelin.TV.DomainModelServices.TaskBased;
 using DrabeTec.Host.Common.Services.InteractiveEvents;
