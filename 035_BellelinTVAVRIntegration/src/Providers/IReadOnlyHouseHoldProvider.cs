@@ -7,6 +7,6 @@ namespace Bellelin.TV.AVRIntegration.Providers
     /// </summary>
     public interface IReadOnlyHouseHoldProvider
     {
-        Task<int> GetCurrentHouseHoldId();
+        Task<string> GetCurrentHouseHoldId();
     }
 }
