@@ -10,6 +10,8 @@ using Bellelin.TV.Services.LanguageSettingsService;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Error = Bellelin.TV.DataModel.Error;
+using IReadOnlyAccountProvider = Bellelin.TV.BTAIntegration.Model.IReadOnlyAccountProvider;
 
 namespace Bellelin.TV.Client.Services
 {
