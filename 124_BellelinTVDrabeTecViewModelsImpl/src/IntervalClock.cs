@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using Bellelin.Core.Time;
-using Bellelin.Core.TimeServices;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 {

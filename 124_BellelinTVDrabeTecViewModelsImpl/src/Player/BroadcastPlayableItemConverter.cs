@@ -53,19 +53,19 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 
             // All three lookups run and each match replaces the previous result, so an airing
             // match wins over a channel match, which wins over a recording match.
-            IRecording recording = ConvertDecorating<IPlayableItem, IRecording>(source);
+            IRecording recording = Bellelin.TV.Core.ConverterExtensionMethods.ConvertDecorating<IPlayableItem, IRecording>(source);
             if (recording != null)
             {
                 result = new AiringToBroadcastAdapter(recording.Airing, false);
             }
 
-            IChannel channel = ConvertDecorating<IPlayableItem, IChannel>(source);
+            IChannel channel = Bellelin.TV.Core.ConverterExtensionMethods.ConvertDecorating<IPlayableItem, IChannel>(source);
             if (channel != null)
             {
                 result = new AiringToBroadcastAdapter(channel.CurrentAiring, false);
             }
 
-            IAiring airing = ConvertDecorating<IPlayableItem, IAiring>(source);
+            IAiring airing = Bellelin.TV.Core.ConverterExtensionMethods.ConvertDecorating<IPlayableItem, IAiring>(source);
             if (airing != null)
             {
                 result = new AiringToBroadcastAdapter(airing, false);
