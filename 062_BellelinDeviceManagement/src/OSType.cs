@@ -38,6 +38,16 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// Apple tvOS.
         /// </summary>
-        tvOS = 6
+        tvOS = 6,
+
+        /// <summary>
+        /// Google Android, DRM not specified (the application reads the platform this way).
+        /// </summary>
+        Android = 7,
+
+        /// <summary>
+        /// Apple iOS, DRM not specified (the application reads the platform this way).
+        /// </summary>
+        iOS = 8
     }
 }

@@ -5,7 +5,6 @@ using Bellelin.Core.TimeServices.TaskBased;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Bellelin.Core.Threading.TaskBased;
 
 namespace Bellelin.TV.Application.Diagnostics
 {

@@ -1,3 +1,4 @@
+using DeviceRegistrationRequiredEventArgs = global::Bellelin.TV.Services.DeviceRegistrationRequiredEventArgs;
 namespace Bellelin.TV.Application.Providers
 {
     /// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.Threading.Tasks;
 using Bellelin.Core;
 using Bellelin.Player;
-using Bellelin.Sports.Application.Models;
 using Bellelin.TV.Application.ResponseModels;
 using Bellelin.TV.DomainModel;
+using Match = global::Bellelin.Sports.SDK.Model.FootballEPGRetriever.Match;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -28,7 +28,7 @@ namespace Bellelin.TV.Application.UseCases
 
     public class Parameters : IParameters
     {
-      public Player.Player Player { get; set; }
+      public global::Bellelin.Player.Player Player { get; set; }
       public Match Match { get; set; }
     }
   }

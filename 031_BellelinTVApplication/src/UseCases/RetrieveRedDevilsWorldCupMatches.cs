@@ -4,13 +4,13 @@ using System.Threading.Tasks;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.Core.TimeServices.TaskBased;
-using Bellelin.Sports.Application.Models;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.TVBootIntegration.Service;
 using Bellelin.TV.Application.Providers;
 using Bellelin.TV.Application.ResponseModels;
+using Match = global::Bellelin.Sports.SDK.Model.FootballEPGRetriever.Match;
 
 namespace Bellelin.TV.Application.UseCases
 {

@@ -1,11 +1,10 @@
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.Core.Providers.TaskBased.Extensions;
-using Bellelin.Core.Validation.Exceptions;
-using Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
+using static Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using System.Threading;
 using System.Threading.Tasks;
+using RetrieveEPGWindowForUser = global::Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
 
 namespace Bellelin.TV.Application.Commands
 {

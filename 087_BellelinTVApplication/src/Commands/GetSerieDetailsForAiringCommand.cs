@@ -1,6 +1,5 @@
 using Bellelin.Core.Commands;
 using Bellelin.Core.CommandPattern;
-using Bellelin.TV.Application.UseCases.GetSeriesDetail.ForAiring;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 

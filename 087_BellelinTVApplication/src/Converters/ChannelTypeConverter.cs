@@ -7,14 +7,14 @@ namespace Bellelin.TV.Application.Converters
     /// <summary>
     /// Copies id and name between the data and domain channel type models.
     /// </summary>
-    public class ChannelTypeConverter : IConverter<DataModel.IChannelType, DomainModel.IChannelType>, IConverter<DomainModel.IChannelType, DataModel.IChannelType>
+    public class ChannelTypeConverter : IConverter<global::Bellelin.TV.DataModel.IChannelType, DomainModel.IChannelType>, IConverter<DomainModel.IChannelType, global::Bellelin.TV.DataModel.IChannelType>
     {
-        DomainModel.IChannelType IConverter<DataModel.IChannelType, DomainModel.IChannelType>.Convert(DataModel.IChannelType source)
+        DomainModel.IChannelType IConverter<global::Bellelin.TV.DataModel.IChannelType, DomainModel.IChannelType>.Convert(global::Bellelin.TV.DataModel.IChannelType source)
         {
             return Convert(source);
         }
 
-        protected virtual DomainModel.IChannelType Convert(DataModel.IChannelType source)
+        protected virtual DomainModel.IChannelType Convert(global::Bellelin.TV.DataModel.IChannelType source)
         {
             return new DomainModel.ChannelType
             {
@@ -23,12 +23,12 @@ namespace Bellelin.TV.Application.Converters
             };
         }
 
-        DataModel.IChannelType IConverter<DomainModel.IChannelType, DataModel.IChannelType>.Convert(DomainModel.IChannelType source)
+        global::Bellelin.TV.DataModel.IChannelType IConverter<DomainModel.IChannelType, global::Bellelin.TV.DataModel.IChannelType>.Convert(DomainModel.IChannelType source)
         {
             return Convert(source);
         }
 
-        protected virtual DataModel.IChannelType Convert(DomainModel.IChannelType source)
+        protected virtual global::Bellelin.TV.DataModel.IChannelType Convert(DomainModel.IChannelType source)
         {
             // The id goes through the data model constructor while the name is set afterwards.
             return new DataModel.ChannelType(source.Id)

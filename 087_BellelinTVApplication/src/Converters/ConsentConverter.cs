@@ -7,7 +7,7 @@ namespace Bellelin.TV.Application.Converters
     /// <summary>
     /// Maps domain consents and consent types to their data-layer counterparts.
     /// </summary>
-    public class ConsentConverter : IConverter<IConsent, IConsentDataModel>, IConverter<DomainModel.EnumTypes.ConsentType, DataModel.EnumTypes.ConsentType>
+    public class ConsentConverter : IConverter<IConsent, IConsentDataModel>, IConverter<DomainModel.EnumTypes.ConsentType, global::Bellelin.TV.DataModel.EnumTypes.ConsentType>
     {
         IConsentDataModel IConverter<IConsent, IConsentDataModel>.Convert(IConsent source)
         {
@@ -20,12 +20,12 @@ namespace Bellelin.TV.Application.Converters
             return new ConsentDataModel(null) { Type = Convert(source.Type), Value = source.Value };
         }
 
-        DataModel.EnumTypes.ConsentType IConverter<DomainModel.EnumTypes.ConsentType, DataModel.EnumTypes.ConsentType>.Convert(DomainModel.EnumTypes.ConsentType source)
+        global::Bellelin.TV.DataModel.EnumTypes.ConsentType IConverter<DomainModel.EnumTypes.ConsentType, global::Bellelin.TV.DataModel.EnumTypes.ConsentType>.Convert(DomainModel.EnumTypes.ConsentType source)
         {
             return Convert(source);
         }
 
-        protected virtual DataModel.EnumTypes.ConsentType Convert(DomainModel.EnumTypes.ConsentType source)
+        protected virtual global::Bellelin.TV.DataModel.EnumTypes.ConsentType Convert(DomainModel.EnumTypes.ConsentType source)
         {
             // Values are matched by reference, so only the shared instances on ConsentType are
             // recognised.

@@ -5,7 +5,6 @@ using Bellelin.TV.DataModel.EnumTypes;
 using Bellelin.TV.Core;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModel.EnumTypes;
-using Bellelin.TV.Model.BEP.DeviceManagement;
 
 namespace Bellelin.TV.Application.Converters
 {

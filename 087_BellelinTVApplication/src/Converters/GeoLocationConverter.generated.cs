@@ -8,12 +8,12 @@ using Geolocation = Bellelin.BTA.Model.Geolocation;
 namespace Bellelin.TV.Application.Converters
 {
     public partial class GeoLocationConverter
-    : IConverter<DataModel.IGeoCoordinate, Geolocation>
+    : IConverter<global::Bellelin.TV.DataModel.IGeoCoordinate, Geolocation>
     {
         /// <summary>
         /// A null coordinate converts to null rather than throwing.
         /// </summary>
-        Geolocation IConverter<DataModel.IGeoCoordinate, Geolocation>.Convert(DataModel.IGeoCoordinate source)
+        Geolocation IConverter<global::Bellelin.TV.DataModel.IGeoCoordinate, Geolocation>.Convert(global::Bellelin.TV.DataModel.IGeoCoordinate source)
         {
             if(source == null)
             {

@@ -28,7 +28,7 @@ namespace Bellelin.TV.Application.Converters
             return Convert(source);
         }
 
-        protected virtual DataModel.IRank Convert(DomainModel.IRank source)
+        protected virtual global::Bellelin.TV.DataModel.IRank Convert(DomainModel.IRank source)
         {
             return new DataModel.Rank 
             { 

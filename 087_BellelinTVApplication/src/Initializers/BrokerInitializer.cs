@@ -10,7 +10,6 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time;
 using Bellelin.TV.Application.Providers;
 using Bellelin.TV.BrokerCDN.SDK.Http;
-using Bellelin.TV.Core.IoC;
 using Bellelin.TVCDN.Bridge.TaskBased;
 
 namespace Bellelin.TV.Application.Initializers

@@ -1,6 +1,5 @@
 using System;
 using Bellelin.Core.InversionOfControl;
-using Bellelin.TV.Core.IoC;
 using Bellelin.TV.DrabeTec.ConfigurationService.Services.MulticastConfigurationCapability;
 
 namespace Bellelin.TV.Application.Initializers

@@ -4,17 +4,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Bellelin.Core.Extensions;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.Core.Time.TaskBased;
-using Bellelin.Core.Utilities;
 using Bellelin.TV.Application.Providers.AppRating;
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Messages;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using ISystemInformation = Bellelin.DeviceManagement.ISystemInformation;
 
 namespace Bellelin.TV.Application.Services

@@ -4,9 +4,9 @@ using Bellelin.Core.Conversion;
 
 namespace Bellelin.TV.Application.Converters.Instrumentation
 {
-    public class GeoLocationConverter : IConverter<DataModel.IGeoCoordinate, BTA_Model.Geolocation>
+    public class GeoLocationConverter : IConverter<global::Bellelin.TV.DataModel.IGeoCoordinate, BTA_Model.Geolocation>
     {
-        BTA_Model.Geolocation IConverter<DataModel.IGeoCoordinate, BTA_Model.Geolocation>.Convert(DataModel.IGeoCoordinate source)
+        BTA_Model.Geolocation IConverter<global::Bellelin.TV.DataModel.IGeoCoordinate, BTA_Model.Geolocation>.Convert(global::Bellelin.TV.DataModel.IGeoCoordinate source)
         {
             // A missing coordinate yields no geolocation rather than throwing.
             if (source == null)

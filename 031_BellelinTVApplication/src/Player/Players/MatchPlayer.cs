@@ -4,13 +4,13 @@ using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.Core.TimeServices;
 using Bellelin.Player.API;
-using Bellelin.Sports.Application.Models;
 using Bellelin.TV.Messages;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Match = global::Bellelin.Sports.SDK.Model.FootballEPGRetriever.Match;
 
 namespace Bellelin.TV.Application.Player.Players
 {

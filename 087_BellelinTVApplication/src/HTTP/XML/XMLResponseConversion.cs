@@ -4,7 +4,6 @@ using Bellelin.Core.Container;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.Core.HTTP;
-using Bellelin.Core.HTTP.Interception.ResilientUserAgent;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Intervention.FlowContextAware.TaskBased;
 

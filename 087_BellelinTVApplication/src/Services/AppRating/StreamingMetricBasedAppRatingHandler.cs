@@ -4,10 +4,11 @@ using Bellelin.DeviceManagement;
 using Bellelin.TV.Application.Providers.AppRating;
 using Bellelin.TV.Application.Services.RulesTracking;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using ISubscriptionManager = global::Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.Application.Services.AppRating
 {

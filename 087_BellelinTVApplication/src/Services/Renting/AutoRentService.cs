@@ -6,7 +6,6 @@ using Bellelin.TV.Renting.API;
 using Bellelin.TV.Renting.Implementation;
 using BTA;
 using System.Linq;
-using Bellelin.TV.Application.Models.BTA;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -20,6 +19,7 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
 using System.Runtime.CompilerServices;
+using Error = global::Bellelin.BTA.Model.Error;
 
 #endregion
 

@@ -1,4 +1,3 @@
-using Bellelin.Core.Contracts;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.API;
 using Bellelin.API.VODCatalog;
@@ -17,6 +16,7 @@ using System.Collections.Generic;
 using ICategory = Bellelin.TV.VODCatalog.API.ICategory;
 using ISegment = Bellelin.TV.VODCatalog.API.Segment;
 using IVODCatalogBrowseService = Bellelin.API.VODCatalog.IVODCatalogBrowseService;
+using IVODVariant = global::Bellelin.TV.VODCatalog.API.IVODVariant;
 
 namespace Bellelin.TV.Application.Services.VODCatalog
 {
@@ -84,7 +84,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             // become null and are handed on to the factory as "nothing owned".
             if (vodVariantGroupsTask.Result?.Error != null)
             {                
-                return new Result<IEnumerable<IVODVariantGroup>>(vodVariantGroupsTask.Result.Error);
+                return new global::Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVODVariantGroup>>(vodVariantGroupsTask.Result.Error);
             }
             
             // Null when the catalog returned no result object; the enriched sequence below is then
@@ -99,7 +99,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             // credits.
             IEnumerable<IVODVariantGroup> vodVariantGroupsAggregateData = vodVariantGroups?.Select(group => vodDataAggregationFactory.AggregateVODVariantGroupData(group, rentals, null, subscribedPackageIds, cancellationToken)).ToArray();
 
-            return new Result<IEnumerable<IVODVariantGroup>>(vodVariantGroupsAggregateData);
+            return new global::Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVODVariantGroup>>(vodVariantGroupsAggregateData);
         }
 
         protected override async Task<Bellelin.API.IResult<IEnumerable<IVODVariant>>> GetVODVariants(IEnumerable<IVODVariantId> vodVariantIds, CancellationToken? cancellationToken = null)
@@ -121,7 +121,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
                 // Wraps the catalog error in a group-typed result while the method returns
                 // variants; this only compiles if that result type is also assignable to the
                 // declared return type.
-                return new Result<IEnumerable<IVODVariantGroup>>(vodVariantsTask.Result.Error);
+                return new global::Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVODVariantGroup>>(vodVariantsTask.Result.Error);
             }
             IEnumerable<IVODVariant> vodVariants = vodVariantsTask.Result?.Result;            
             IEnumerable<IRental> rentals = rentalsTask.Result?.Result;            
@@ -133,7 +133,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
 
             IEnumerable<IVODVariant> vodVariantAggregateData = vodVariants?.Select(vodVariant => vodDataAggregationFactory.AggregateVODVariantData(vodVariant, rentals, credits, subscribedPackageIds, cancellationToken)).ToArray();
 
-            return new Result<IEnumerable<IVODVariant>>(vodVariantAggregateData);
+            return new global::Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVODVariant>>(vodVariantAggregateData);
         }
 
         protected override async Task<Bellelin.API.IResult<IVODVariantGroup>> GetVODVariantGroup(IVODVariantId vodVariantGroupId, CancellationToken? cancellationToken = null)
@@ -152,14 +152,14 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             await Task.WhenAll(vodVariantGroupTask, rentalsTask, creditsTask, subscribedPackageIdsTask).ConfigureAwait(false);
             if (vodVariantGroupTask.Result?.Error != null)
             {
-                return new Result<IVODVariantGroup>(vodVariantGroupTask.Result.Error);
+                return new global::Bellelin.TV.BTAIntegration.Model.Result<IVODVariantGroup>(vodVariantGroupTask.Result.Error);
             }
             IVODVariantGroup vodVariantGroup = vodVariantGroupTask.Result?.Result;
             // A successful lookup that found no group returns an empty result without calling the
             // factory, which would otherwise receive a null group.
             if (vodVariantGroup == null)
             {
-                return new Result<IVODVariantGroup>(vodVariantGroup);
+                return new global::Bellelin.TV.BTAIntegration.Model.Result<IVODVariantGroup>(vodVariantGroup);
             }
             IEnumerable<IRental> rentals = rentalsTask.Result?.Result;
             IEnumerable<IPackageItemId> subscribedPackageIds = subscribedPackageIdsTask.Result?.Result;
@@ -169,7 +169,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             ICredit[] credits = creditsTask.Result?.Result?.Where(credit => credit is FreeCredit).ToArray();
 
             IVODVariantGroup vodVariantGroupAggregateData = vodDataAggregationFactory.AggregateVODVariantGroupData(vodVariantGroup, rentals, credits, subscribedPackageIds, cancellationToken);
-            return new Result<IVODVariantGroup>(vodVariantGroupAggregateData);
+            return new global::Bellelin.TV.BTAIntegration.Model.Result<IVODVariantGroup>(vodVariantGroupAggregateData);
         }
 
         #endregion

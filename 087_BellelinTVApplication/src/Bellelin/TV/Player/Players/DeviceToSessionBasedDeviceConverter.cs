@@ -7,6 +7,7 @@ using Bellelin.TV.Application.Player;
 using Bellelin.TV.DomainModel;
 
 using System;
+using IDevice = global::Bellelin.TV.DomainModel.IDevice;
 
 namespace Bellelin.TV.Player.Players
 {
