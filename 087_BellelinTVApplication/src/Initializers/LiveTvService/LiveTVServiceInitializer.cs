@@ -422,7 +422,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			// The concrete capability implements the LiveTV.API.Service interface. The bridge
 			// adapts it to the task-based interface that is registered in the container.
-			LiveTV.API.Service.IContentDiscoveryCapability capabilityImpl = new ContentDiscoveryCapability(globalDataService, macAddressProvider);
+			var capabilityImpl = new ContentDiscoveryCapability(globalDataService, macAddressProvider);
 
 			return new ContentDiscoveryCapabilityBridge(capabilityImpl);
 		}
@@ -439,7 +439,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 			// are passed through unchanged.
 			SyncProviders.IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider = iocService.ResolveToInstance<SyncProviders.IValueProvider<Tuple<string, string>>>("AccountIdAndDeviceIdProvider");
 
-			LiveTV.API.Service.IContentDiscoveryCapability capabilityImpl = new ContentDiscoveryCapability(globalDataService, accountIdAndDeviceIdProvider);
+			var capabilityImpl = new ContentDiscoveryCapability(globalDataService, accountIdAndDeviceIdProvider);
 
 			return new ContentDiscoveryCapabilityBridge(capabilityImpl);
 		}
@@ -456,7 +456,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			// Dependency order in this constructor: account info, global data, then the key
 			// provider.
-			LiveTV.API.Service.IEntitlementCapability capabilityImpl = new EntitlementCapability(accountInfoService, globalDataService, macAddressProvider);
+			var capabilityImpl = new EntitlementCapability(accountInfoService, globalDataService, macAddressProvider);
 
 			return new EntitlementCapabilityBridge(capabilityImpl);
 		}
@@ -468,7 +468,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			SyncProviders.IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider = iocService.ResolveToInstance<SyncProviders.IValueProvider<Tuple<string, string>>>("AccountIdAndDeviceIdProvider");
 
-			LiveTV.API.Service.IEntitlementCapability capabilityImpl = new EntitlementCapability(accountInfoService, globalDataService, accountIdAndDeviceIdProvider);
+			var capabilityImpl = new EntitlementCapability(accountInfoService, globalDataService, accountIdAndDeviceIdProvider);
 
 			return new EntitlementCapabilityBridge(capabilityImpl);
 		}
@@ -485,7 +485,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			SyncProviders.IValueProvider<string> macAddressProvider = new AsyncToSyncValueProviderAdapter<string>(iocService.ResolveToInstance<IValueProvider<string>>("MacAddressProvider"), AsyncToSyncAdapter.ScheduleMode.OnADifferentThreadPoolThread); // !! We acquire the TV provider and convert it to sync because the BTA providers must be sync providers
 
-			LiveTV.API.Service.IContentConsumptionCapability capabilityImpl = new ContentConsumptionCapability(accountInfoService, globalDataService, tmInfoService, macAddressProvider);
+			var capabilityImpl = new ContentConsumptionCapability(accountInfoService, globalDataService, tmInfoService, macAddressProvider);
 
 			return new ContentConsumptionCapabilityBridge(capabilityImpl);
 		}
@@ -501,7 +501,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			SyncProviders.IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider = iocService.ResolveToInstance<SyncProviders.IValueProvider<Tuple<string, string>>>("AccountIdAndDeviceIdProvider");
 
-			LiveTV.API.Service.IContentConsumptionCapability capabilityImpl = new ContentConsumptionCapability(accountInfoService, globalDataService, tmInfoService, accountIdAndDeviceIdProvider);
+			var capabilityImpl = new ContentConsumptionCapability(accountInfoService, globalDataService, tmInfoService, accountIdAndDeviceIdProvider);
 
 			return new ContentConsumptionCapabilityBridge(capabilityImpl);
 		}
@@ -516,7 +516,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			SyncProviders.IValueProvider<string> macAddressProvider = new AsyncToSyncValueProviderAdapter<string>(iocService.ResolveToInstance<IValueProvider<string>>("MacAddressProvider"), AsyncToSyncAdapter.ScheduleMode.OnADifferentThreadPoolThread); // !! We acquire the TV provider and convert it to sync because the BTA providers must be sync providers
 
-			LiveTV.API.Service.IDrmConfigurationCapability capabilityImpl = new DrmConfigurationCapability(accountInfoService, tmInfoService, macAddressProvider);
+			var capabilityImpl = new DrmConfigurationCapability(accountInfoService, tmInfoService, macAddressProvider);
 
 			return new DrmConfigurationCapabilityBridge(capabilityImpl);
 		}
@@ -531,7 +531,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService
 
 			SyncProviders.IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider = iocService.ResolveToInstance<SyncProviders.IValueProvider<Tuple<string, string>>>("AccountIdAndDeviceIdProvider");
 
-			LiveTV.API.Service.IDrmConfigurationCapability capabilityImpl = new DrmConfigurationCapability(accountInfoService, tmInfoService, accountIdAndDeviceIdProvider);
+			var capabilityImpl = new DrmConfigurationCapability(accountInfoService, tmInfoService, accountIdAndDeviceIdProvider);
 
 			return new DrmConfigurationCapabilityBridge(capabilityImpl);
 		}
