@@ -14,6 +14,7 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Messages;
 using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using ISystemInformation = Bellelin.DeviceManagement.ISystemInformation;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.Application.Services
 {

@@ -8,7 +8,6 @@ using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using ISubscriptionManager = global::Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.Application.Services.AppRating
 {
