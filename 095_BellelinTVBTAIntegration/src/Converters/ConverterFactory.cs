@@ -160,6 +160,20 @@ namespace Bellelin.TV.BTAIntegration.Converters
             }
         }
 
+        private static readonly object SearchConverterLock = new object();
+
+        private static SearchConverter _SearchConverter;
+
+        public static SearchConverter SearchConverter
+        {
+            get
+            {
+                return Singleton(ref _SearchConverter,
+                                 SearchConverterLock,
+                                 () => new SearchConverter(VODConverter, AiringConverter, ErrorConverter));
+            }
+        }
+
         private static readonly object ParentalRatingConverterLock = new object();
 
         private static ParentalRatingConverter _parentalRatingConverter;

@@ -7,6 +7,8 @@ using Bellelin.TV.Services.SearchService;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BTAHttpResponseDoSearch = Bellelin.BTA.Services.BTAHttpResponseDoSearch;
+using DoSearchResult = Bellelin.BTA.Services.DoSearchResult;
 
 namespace Bellelin.TV.BTAIntegration.Converters
 {
@@ -34,7 +36,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
         /// <summary>
         /// Returns null for a null response and otherwise a new list, which may be empty.
         /// </summary>
-        IList<IContentItem> IConverter<BTAHttpResponseDoSearch, IList<IContentItem>>.Convert(BTA.Services.TaskBased.BTAHttpResponseDoSearch source)
+        IList<IContentItem> IConverter<BTAHttpResponseDoSearch, IList<IContentItem>>.Convert(BTAHttpResponseDoSearch source)
 		{
 			if (source == null)
 			{

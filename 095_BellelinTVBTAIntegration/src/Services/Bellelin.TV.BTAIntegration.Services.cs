@@ -24,11 +24,11 @@ namespace Bellelin.TV.BTAIntegration.Services
                 Subscriptions = ConvertValidResponse(result);
             }
         }
-        protected internal Error ConvertToError(GetAccountInfoResult result) => ErrorConverter.Instance.Convert(result.Response.Error);
+        protected internal Error ConvertToError(GetAccountInfoResult result) => ((IConverter<Bellelin.BTA.Model.Error, Error>)ErrorConverter.Instance).Convert(result.Response.Error);
         /// <summary>
         /// The null-conditional chain hands the converter null when the response or its account
         /// data is absent, so the converter receives that case rather than this method throwing.
         /// </summary>
-        protected internal ICollection<ISubscription> ConvertValidResponse(GetAccountInfoResult result) => SubscriptionsConverter.Instance.Convert(result.Response?.BTAResponse?.AccountInfo);
+        protected internal ICollection<ISubscription> ConvertValidResponse(GetAccountInfoResult result) => ((IConverter<Bellelin.BTA.Model.T_AccountInfo, ICollection<ISubscription>>)SubscriptionsConverter.Instance).Convert(result.Response?.BTAResponse?.AccountInfo);
     }
 }

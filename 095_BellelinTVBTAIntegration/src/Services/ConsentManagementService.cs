@@ -53,7 +53,7 @@ namespace Bellelin.TV.BTAIntegration.Services
 
         public virtual ICollection<IConsentDataModel> ConvertValidResponse(Bellelin.BTA.Services.GetConsentsResult ea)
         {
-          return ConverterFactory.ConsentConverter.Convert(ea.Response.BTAResponse);
+          return ((IConverter<Bellelin.BTA.Model.BTAResponseGetConsents, ICollection<IConsentDataModel>>)ConverterFactory.ConsentConverter).Convert(ea.Response.BTAResponse);
         }
     }
 

@@ -59,7 +59,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         {
             // Unlike the error path, this guards Response with ?., so a missing Response or body
             // reaches the converter as null.
-            return ConverterFactory.RecordingQuotaConverter.Convert(result.Response?.BTAResponse?.RecordingQuotas);
+            return ((IConverter<List<BTAModel.T_RecordingQuota>, List<IRecordingQuotaDataModel>>)ConverterFactory.RecordingQuotaConverter).Convert(result.Response?.BTAResponse?.RecordingQuotas);
         }
     }
 }

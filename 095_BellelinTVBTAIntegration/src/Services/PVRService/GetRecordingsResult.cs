@@ -73,7 +73,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         public virtual ICollection<IRecordingDataModel> ConvertValidResponse(GetRecordingListResult ea)
         {
             // Reads RecordingHistory; a missing BTAResponse passes null to the converter.
-            return ConverterFactory.RecordingsConverter.Convert(ea.Response.BTAResponse?.RecordingHistory);
+            return ((Bellelin.Core.Conversion.IConverter<Bellelin.BTA.Model.T_RecordingHistory, ICollection<IRecordingDataModel>>)ConverterFactory.RecordingsConverter).Convert(ea.Response.BTAResponse?.RecordingHistory);
         }
     }
 }

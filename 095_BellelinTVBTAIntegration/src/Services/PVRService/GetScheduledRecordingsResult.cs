@@ -73,7 +73,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         {
             // Scheduled recordings are read from the same RecordingHistory field as recorded ones.
             // The two results differ only in their interface.
-            return ConverterFactory.RecordingsConverter.Convert(ea.Response.BTAResponse?.RecordingHistory);
+            return ((Bellelin.Core.Conversion.IConverter<Bellelin.BTA.Model.T_RecordingHistory, ICollection<IRecordingDataModel>>)ConverterFactory.RecordingsConverter).Convert(ea.Response.BTAResponse?.RecordingHistory);
         }
     }
 }

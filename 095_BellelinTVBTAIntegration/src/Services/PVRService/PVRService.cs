@@ -233,7 +233,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
                 {
                     if (baseAiring.ScheduleTrailId != null)
                     {
-                        requestParameters.DocumentAddRecording.G_AiredProgram_B.SchTrailId = baseAiring.ScheduleTrailId.Value;
+                        requestParameters.DocumentAddRecording.G_AiredProgram_B.SchTrailId = (long)baseAiring.ScheduleTrailId.Value;
                     }
                 }
 
@@ -489,7 +489,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
                 {
                     if (baseAiring.ScheduleTrailId != null)
                     {
-                        requestParameters.DocumentAddSeriesRecording.G_AiredProgram_B.SchTrailId = baseAiring.ScheduleTrailId.Value;
+                        requestParameters.DocumentAddSeriesRecording.G_AiredProgram_B.SchTrailId = (long)baseAiring.ScheduleTrailId.Value;
                     }
                 }
 

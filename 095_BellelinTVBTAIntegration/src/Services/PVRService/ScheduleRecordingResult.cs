@@ -59,7 +59,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         {
             // BTAResponse can be null, and the null is passed to the converter as it is. The
             // airing argument is accepted but not used in this conversion.
-            return ConverterFactory.RecordingConverter.Convert(ea.Response.BTAResponse?.Recording);
+            return ((Bellelin.Core.Conversion.IConverter<T_RecordingResponse, IRecordingDataModel>)ConverterFactory.RecordingConverter).Convert(ea.Response.BTAResponse?.Recording);
         }
 
         #endregion

@@ -246,7 +246,7 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
                 DateTime expiry = httpAssetUrl.TokenExpiry;
                 // The expiry is stored as a span since 1 January 1970 rather than as a time left
                 // until expiry.
-                long totalMillisecondsExpiry = ExtensionMethods.TotalMillisecondsSince1970Jan1st(expiry);
+                long totalMillisecondsExpiry = Bellelin.BTA.ExtensionMethods.TotalMillisecondsSince1970Jan1st(expiry);
 
                 session.TokenInfo = new TokenInfo()
                 {
