@@ -6,6 +6,7 @@ using Bellelin.Core.Identification;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Extensions;
 using System.Linq;
+using Series = Mobi.Valrora.Bellelin.Pxtvui.Models.Series.Series;
 
 namespace DrabeTec.Droid.Converters
 {

@@ -1,6 +1,7 @@
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Series;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DomainModel;
+using Series = Mobi.Valrora.Bellelin.Pxtvui.Models.Series.Series;
 
 namespace DrabeTec.Droid.Converters
 {
