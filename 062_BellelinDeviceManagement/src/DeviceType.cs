@@ -58,6 +58,8 @@ namespace Bellelin.DeviceManagement
 
         Dongle, IPTV, // named by the AVR context mapper (035)
 
+        SkyworthSTBDevice, SagemOTTDevice, HumaxOTTDevice, // set-top boxes, named by 097's screen type providers
+
         /// <summary>
         /// The names the domain model (channel feature settings) reads for the types above.
         /// </summary>

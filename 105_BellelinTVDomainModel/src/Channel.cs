@@ -359,6 +359,24 @@ namespace Bellelin.TV.DomainModel
             this.IsUserCPDSubscribedChannel = value;
         }
 
+
+        public void SetIsUserCPDReplaySubscribedChannel(bool? value)
+        {
+            this.IsUserCPDReplaySubscribedChannel = value;
+        }
+
+
+        public void SetIsUserCPDReplayPlusSubscribedChannel(bool? value)
+        {
+            this.IsUserCPDReplayPlusSubscribedChannel = value;
+        }
+
+
+        public void SetReplayWindow(TimeSpan value)
+        {
+            this.ReplayWindow = value;
+        }
+
         /// <summary>
         /// Sets the user display number with a value provided via queryable. 
         /// </summary>

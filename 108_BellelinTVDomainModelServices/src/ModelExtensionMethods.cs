@@ -12,6 +12,8 @@ using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TVCDN.SDK.Model;
 using Airing = Bellelin.TV.BTAIntegration.Model.Airing;
+using AiringDataModel = Bellelin.TV.CDNIntegration.Model.AiringDataModel;
+using ChannelDataModel = Bellelin.TV.BTAIntegration.Model.ChannelDataModel;
 
 namespace Bellelin.TV.DomainModelServices
 {
@@ -76,12 +78,12 @@ namespace Bellelin.TV.DomainModelServices
             // IContainer cast is valid; a cast that does not match the mode would throw
             // InvalidCastException.
             Airing.ContainmentMode mode = airing.Containment;
-            if (mode == Airing.ContainmentMode.ProgramSchedule)
+            if (mode == Airing.ContainmentMode.ProgramDetailv2_ScheduleDetailv2)
             {
                 Tuple<ProgramDetailv2, ScheduleDetailv2> airingTuple = ((IContainer<Tuple<ProgramDetailv2, ScheduleDetailv2>>)airing).ContainedItem;
                 return IdentifierFactory.CreateBroadcastIdentifier(airingTuple.Item2, airingTuple.Item1);
             }
-            if (mode == Airing.ContainmentMode.ProgramAiring)
+            if (mode == Airing.ContainmentMode.ProgramDetailv2_Airing)
             {
                 Tuple<ProgramDetailv2, Bellelin.BTA.Model.Airing> airingTuple = ((IContainer<Tuple<ProgramDetailv2, Bellelin.BTA.Model.Airing>>)airing).ContainedItem;
                 return IdentifierFactory.CreateBroadcastIdentifier(airingTuple.Item2, airingTuple.Item1);
@@ -116,11 +118,11 @@ namespace Bellelin.TV.DomainModelServices
         {
             // The containment mode selects the source: BTA channels give their external id and CDN
             // stations give their id.
-            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.Bta)
+            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.BTAChannel)
             {
                 return ((IContainer<T_Channel>)channelIdentifier).ContainedItem.ExternalId;
             }
-            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.Cdn)
+            if (channelIdentifier.Containment == BEPChannelIdentifier.ContainmentMode.CDNStation)
             {
                 return ((IContainer<Station>)channelIdentifier).ContainedItem.Id;
             }

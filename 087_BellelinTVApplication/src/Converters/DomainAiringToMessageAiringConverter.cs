@@ -2,6 +2,7 @@ using System;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using Airing = Bellelin.TV.Messages.Model.Airing;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -4,6 +4,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using Channel = Bellelin.TV.Messages.Model.Channel;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -34,6 +34,14 @@ namespace Bellelin.TV.BTAIntegration.Model
         /// HD, chosen when the device's profile allows HD reception and the device is interested in HD
         /// (ReadOnlyStreamingResourcePolicyProvider.DeterminePolicy).
         /// </summary>
-        AutomaticHD
+        AutomaticHD,
+        /// <summary>
+        /// IPTV: the filtering interventions of 108 leave channel results untouched for it.
+        /// </summary>
+        iptv,
+        /// <summary>
+        /// Limited resources: the filtering interventions of 108 keep only the channels without HD.
+        /// </summary>
+        LimitedResources
     }
 }

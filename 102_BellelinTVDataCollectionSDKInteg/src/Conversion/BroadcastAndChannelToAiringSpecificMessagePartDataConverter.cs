@@ -11,8 +11,9 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TV.Core;
-// 105's Channel is not built yet (it waits for 095/037); its data model is read through the base class that holds it.
+// The channel's data model is read through the base class that holds it.
 using Channel = Bellelin.TV.DomainModel.BaseChannelContainingDataModelChannel;
+using Airing = Bellelin.BTA.Model.Airing;
 
 namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 {

@@ -1,6 +1,6 @@
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.TimeServices;
+using Bellelin.Core.Time;
 using Bellelin.TV.Application;
 using Bellelin.TV.Core;
 using Bellelin.TV.DataModel;
@@ -19,7 +19,7 @@ namespace Bellelin.TV.DomainModel.Converters
         /// <summary>
         /// Constructor checks make every dependency non-null for the converter's whole lifetime.
         /// </summary>
-        private readonly IReadOnlyTimeService<DateTime> _TimeService;
+        private readonly ITimeService _TimeService;
         private readonly IConverter<IProgramDataModel, IProgram> _ProgramToDomainModelConverter;
         private readonly ISettingsProvider _ApplicationSettingsProvider;
 
@@ -27,7 +27,7 @@ namespace Bellelin.TV.DomainModel.Converters
 
 
         public AiringToDomainModelConverter(IConverter<IProgramDataModel, IProgram> programToDomainModelConverter,
-                                            IReadOnlyTimeService<DateTime> timeService,
+                                            ITimeService timeService,
                                             ISettingsProvider applicationSettingsProvider)
         {
             _ProgramToDomainModelConverter = programToDomainModelConverter ?? throw new ArgumentNullException(nameof(programToDomainModelConverter));
@@ -52,7 +52,7 @@ namespace Bellelin.TV.DomainModel.Converters
             {
                 // The commands are passed as they are now, so airings converted before they are
                 // set keep whatever value they had then, possibly null.
-                result = new Airing(source.Item1, source.Item2, _ProgramToDomainModelConverter, GetPreviousAiringCommand, GetNextAiringCommand, _TimeService, _ApplicationSettingsProvider);
+                result = new Airing(source.Item1, source.Item2, _ProgramToDomainModelConverter.Convert(source.Item1?.ProgramObject), GetPreviousAiringCommand, GetNextAiringCommand, _TimeService, _ApplicationSettingsProvider);
             }
 
             return result;

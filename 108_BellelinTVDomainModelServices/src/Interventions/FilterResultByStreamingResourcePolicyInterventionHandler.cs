@@ -77,7 +77,7 @@ namespace Bellelin.TV.DomainModelServices.Interventions
                 // result.
                 return isHDEnabled == false
                     ? unfilteredResultTask.Result
-                    : new DomainModelResult<IChannel>(new API.Error() {Code = API.ErrorCode.ResourceNotAllowedByStreamingResourcePolicy});
+                    : new DomainModelResult<IChannel>(new API.Error() {Code = API.ErrorCode.ItemNotAllowedAccordingToStreamingResourcePolicy});
             }
             return unfilteredResultTask.Result;
         }

@@ -34,6 +34,7 @@ namespace Bellelin.TV.Client.Models
         protected virtual string Id { get; }
         public AccessPointType Type { get; set; }
         public IList<ISwimLane> SwimLanes { get; set; }
+        public IList<string> Genres { get; set; }
 
         async Task<string> IAccessPoint.GetDisplayName()
         {

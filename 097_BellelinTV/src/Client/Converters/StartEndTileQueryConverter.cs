@@ -26,7 +26,7 @@ namespace Bellelin.TV.Client.Converters
                         // Without a CatExtId parameter the category id is null.
                         var value = source.Parameters?.FirstOrDefault(param => param.Name == "CatExtId");
 
-                        return new NavigationSwimLaneItem(NavigationSwimLaneItemNavigationType.VodCategory, value?.Value);
+                        return new NavigationSwimLaneItem(NavigationSwimLaneItemNavigationType.VODCategory, value?.Value);
                     }
 
                 default:
