@@ -12,13 +12,16 @@ using Bellelin.TV.Client.Models;
 using Bellelin.TV.Core;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModel.Airing;
+using static Bellelin.TV.DomainModel.Airing;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Model;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TVReplay.API.InformationModel;
 using Bellelin.TVReplay.API.Service.TaskBased;
 using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
+using IChannel = Bellelin.TV.DomainModel.IChannel;
+using IAccount = Bellelin.TV.DomainModel.IAccount;
+using IFeatureSubscription = Bellelin.TV.DomainModel.IFeatureSubscription;
 
 namespace Bellelin.TV.Client.Converters
 {

@@ -12,6 +12,7 @@ using Bellelin.TV.Core;
 using Bellelin.TV.Core.Collections;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.VODCatalog.API;
+using Language = Selberio.Core.Language;
 
 namespace Bellelin.TV.Client.Services.SwimLanes
 {
