@@ -22,7 +22,7 @@ using Bellelin.TV.Application.Services.Reporting;
 using Bellelin.TV.Application.Services.RulesTracking;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModelServices;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.TVBootIntegration.Service;
 
 namespace Bellelin.TV.Application

@@ -20,7 +20,7 @@ namespace Bellelin.TV.Application
       Subject<TResult> result = null;
       // Subscription happens lazily when the subject is activated, not when CombineLatest is
       // called.
-      result = new Subject<TResult>(onActivated: () =>
+      result = new Subject<TResult>(onAfterSubscribe: () =>
       {
         if (disposable1 == null) 
         {

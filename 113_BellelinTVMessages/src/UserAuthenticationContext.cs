@@ -22,5 +22,7 @@ namespace Bellelin.TV.Messages
         Authenticated,
         UnAuthenticated,
         Login = Authenticated, // the AVR Orchestrator's (035) name
+        LogOn = Authenticated, // 087 EventSendingOAuth2AccessTokenManager's names
+        LogOff = UnAuthenticated,
     }
 }

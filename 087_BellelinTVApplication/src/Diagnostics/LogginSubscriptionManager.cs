@@ -16,7 +16,7 @@ namespace Bellelin.TV.Application.Diagnostics
     /// Decorator that forwards subscribe and unsubscribe calls to the wrapped manager and logs
     /// them.
     /// </summary>
-    public class LogginSubscriptionManager : EventBusLogger, ISubscriptionManager
+    public class LogginSubscriptionManager : EventBusLogger, ISubscriptionManager, Bellelin.Core.DecoratorPattern.IDecorator<ISubscriptionManager>
     {
         #region Constructors
 

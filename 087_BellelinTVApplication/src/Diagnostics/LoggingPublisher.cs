@@ -14,7 +14,7 @@ namespace Bellelin.TV.Application.Diagnostics
     /// <summary>
     /// Decorator that forwards every publish to the wrapped publisher and logs it.
     /// </summary>
-    public class LoggingPublisher : EventBusLogger, IPublisher
+    public class LoggingPublisher : EventBusLogger, IPublisher, Bellelin.Core.DecoratorPattern.IDecorator<IPublisher>
     {
         #region Properties
 

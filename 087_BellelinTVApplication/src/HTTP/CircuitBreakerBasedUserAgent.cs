@@ -33,7 +33,7 @@ namespace Bellelin.TV.Application.HTTP
             // The status is read once per request, so a request already passed through is not
             // cancelled if the circuit trips while it runs.
             return
-                _CircuitBreaker.CurrentCircuitStatus == CircuitStatus.OK
+                _CircuitBreaker.CurrentCircuitStatus == CircuitStatus.Closed
                     ? base.ExecuteRequest(request, cancellationtoken)
                     : _ServiceUnavailableResponseTask;
         }

@@ -1,8 +1,8 @@
 #region Using Directives
 
 using Bellelin.Authorization.IAM;
-using Bellelin.Core.Messages;
-using Bellelin.Core.Naming;
+// using Bellelin.Core.Messages;
+// using Bellelin.Core.Naming;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;

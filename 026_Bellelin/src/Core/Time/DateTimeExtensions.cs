@@ -11,5 +11,15 @@ namespace Bellelin.Core.Time
             // truncates, so 1970-01-01 00:01:30.9 UTC gives 90.
             return (long)TimeZoneInfo.ConvertTime(dateTime, TimeZoneInfo.Utc).Subtract(unixEpoch).TotalSeconds;
         }
+
+        /// <summary>
+        /// The UTC time the given count of seconds after the Unix epoch (called by 087's EventMessage);
+        /// the DateTime it extends is not read.
+        /// </summary>
+        public static DateTime FromUnixTimeSeconds(this DateTime dateTime, long seconds)
+        {
+            DateTime unixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            return unixEpoch.AddSeconds(seconds);
+        }
     }
 }
