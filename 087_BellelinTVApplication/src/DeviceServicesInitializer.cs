@@ -21,10 +21,11 @@ namespace Bellelin.TV.Application
     using System.Collections.Generic;
     using BTA.Bridge.Services;
     using BTA.Services;
-    using TaskBased;
+    // using TaskBased; (names no namespace)
     using DataModel;
     using DomainModelServices.TaskBased;
     using Error = API.Error;
+    using IUser = Bellelin.TV.DomainModel.IUser;
 
     /// <summary>
     /// Registers the device management, domain device, device id and session-based device services
