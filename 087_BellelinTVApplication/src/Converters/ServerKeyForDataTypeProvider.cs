@@ -14,8 +14,8 @@ namespace Bellelin.TV.Application.Converters
         {
             switch(source)
             {
-                case Servicedefinition.DataType.Event: return "event collector";
-                case Servicedefinition.DataType.Metric: return "metric collector";
+                case Servicedefinition.DataType.Events: return "event collector";
+                case Servicedefinition.DataType.Metrics: return "metric collector";
                 // Any other data type throws, so adding a type requires adding its key here.
                 default:
                 throw new NotSupportedException(source.ToString());

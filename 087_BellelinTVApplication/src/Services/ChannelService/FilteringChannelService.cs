@@ -99,7 +99,7 @@ namespace Bellelin.TV.Application.Services.ChannelService
             }
 
             // The rebuilt result carries no HTTP responses; only the filtered channels survive.
-            var result = new GetChannelsResult(Array.Empty<Core.HTTP1_1.HttpResponse>())
+            var result = new GetChannelsResult(Array.Empty<Bellelin.Core.HTTP1_1.HttpResponse>())
             {
                 Channels = filteredChannels
             };
