@@ -43,5 +43,6 @@ namespace Bellelin.TV.Messages
         Scheduled = Added,
         Created = Added,
         Deleted = Removed,
+        Canceled = Removed,
     }
 }

@@ -36,6 +36,8 @@ namespace Bellelin.TV.Messages
         /// one an unscheduled one.
         /// </summary>
         Added = Scheduled,
-        Deleted = Unscheduled
+        Deleted = Unscheduled,
+        Canceled = Unscheduled,
+        New = Scheduled
     }
 }

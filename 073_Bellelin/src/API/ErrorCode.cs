@@ -96,7 +96,8 @@ namespace Bellelin.API
         ConflictRecording = 43,
         ExceedStorageMax = 44,
         ExceedMaxTimeSeries = 45,
-        ExceedMaxEpisodes = 46
+        ExceedMaxEpisodes = 46,
+        UnableToCancelSeries = 47
 
     }
 }

@@ -23,7 +23,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API.Error
 		Permanent = 12,
 		Unexpected = 13,
 		NonCritical = 14,
-		FunctionalError = 15
+		FunctionalError = 15,
+		Critical = 16,
+		Generic = 17
 	}
 
 	public interface IError

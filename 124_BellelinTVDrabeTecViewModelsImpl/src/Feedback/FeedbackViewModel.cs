@@ -1,5 +1,5 @@
 using Bellelin.Core.ObserverPattern;
-using Bellelin.TV.Application.UseCases.SendAppRatingForUser;
+using Bellelin.TV.Application.UseCases;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
@@ -10,6 +10,7 @@ using ModelResponseModel = Bellelin.TV.Application.UseCases.SendAppRatingForUser
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
 using Bellelin.TV.Core;
+using BaseNotifyPropertyChanged = Bellelin.Core.ObserverPattern.BaseNotifyPropertyChanged;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Feedback
 {
@@ -17,7 +18,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Feedback
     /// Sends the user's feedback form and, on failure, records a critical error whose retry action
     /// resubmits the same fields.
     /// </summary>
-    public class FeedbackViewModel : BaseNotifyPropertyChanged, IFeedbackViewModel
+    public class FeedbackViewModel : BaseNotifyPropertyChanged, IFeedbackViewModel, IErrorAware
     {
         protected virtual IContextualCommand<Application.UseCases.SendAppRatingForUser.RequestModel,Application.UseCases.SendAppRatingForUser.ResponseModel> SendAppRatingCommand { get; }
 

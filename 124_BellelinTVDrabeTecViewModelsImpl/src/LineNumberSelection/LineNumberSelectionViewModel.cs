@@ -13,6 +13,7 @@ using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
 using ApiError = Bellelin.API.Error;
 using ILineNumberSelectionViewModel = Bellelin.TV.DrabeTec.ViewModels.API.LineNumberSelection.ILineNumberSelectionViewModel;
 using LineNumber = Bellelin.TV.Application.LineNumber;
+using BaseNotifyPropertyChanged = Bellelin.Core.ObserverPattern.BaseNotifyPropertyChanged;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.LineNumberSelection
 {

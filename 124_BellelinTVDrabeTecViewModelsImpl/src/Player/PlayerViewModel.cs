@@ -26,6 +26,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 	using Bellelin.TV.Player;
 	using Bellelin.TV.DrabeTec.ViewModels.API;
 	using Bellelin.TV.DrabeTec.ViewModels.API.Player;
+	using BaseNotifyPropertyChanged = Bellelin.Core.ObserverPattern.BaseNotifyPropertyChanged;
+	using AiringStreamingSession = Bellelin.TV.DomainModel.AiringStreamingSession;
+	using RecordingStreamingSession = Bellelin.TV.DomainModel.RecordingStreamingSession;
+	using IChannelStreamingSession = Bellelin.TV.DomainModel.IChannelStreamingSession;
 	
 	/// <summary>
 	/// This class is used as view model for the player, providing all properties and commands and acts as the interface
@@ -47,8 +51,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 		private readonly IAppRatingRulesService _AppRatingRulesService;
 		private readonly IReadOnlyAccountProvider _ReadOnlyAccountProvider;
 		private readonly IValueProvider<ISystemInformation> _SystemInformationProvider;
-		private readonly IConverter<ISystemInformation, IDeviceInfo> _DeviceInformationConverter;
-		private readonly IConverter<DomainModel.IStreamingSession, DataModel.IStreamingSession> _StreamingSessionConverter;
+		private readonly global::Bellelin.Core.Conversion.IConverter<ISystemInformation, IDeviceInfo> _DeviceInformationConverter;
+		private readonly global::Bellelin.Core.Conversion.IConverter<DomainModel.IStreamingSession, DataModel.IStreamingSession> _StreamingSessionConverter;
 
 		#endregion
 
@@ -63,8 +67,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 			IAppRatingRulesService appRatingRulesService,
 			IReadOnlyAccountProvider readOnlyAccountProvider,
 			IValueProvider<ISystemInformation> systemInformationProvider,
-			IConverter<ISystemInformation, IDeviceInfo> deviceInformationConverter,
-			IConverter<DomainModel.IStreamingSession, DataModel.IStreamingSession> streamingSessionConverter)
+			global::Bellelin.Core.Conversion.IConverter<ISystemInformation, IDeviceInfo> deviceInformationConverter,
+			global::Bellelin.Core.Conversion.IConverter<DomainModel.IStreamingSession, DataModel.IStreamingSession> streamingSessionConverter)
 		{
 			// The null check runs here once, so the notify methods use the fields without checking
 			// them again.

@@ -9,6 +9,8 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages;
 using System.Threading.Tasks;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace DrabeTec.Host.Common.UseCases
 {

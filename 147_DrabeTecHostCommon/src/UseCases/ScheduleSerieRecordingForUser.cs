@@ -11,6 +11,8 @@ using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
 using System.Threading.Tasks;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace DrabeTec.Host.Common.UseCases
 {

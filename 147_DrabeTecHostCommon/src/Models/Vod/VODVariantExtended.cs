@@ -13,6 +13,9 @@ using Bellelin.TV.VODCatalog.API;
 using Bellelin.TV.Application.Services.VODCatalog;
 using Bellelin.Core.Range;
 using Bellelin.TV.DrabeTec.ViewModels.API;
+using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
+using DRMProfile = Bellelin.TV.VODCatalog.API.DRMProfile;
+using VODVariantRetailState = Bellelin.TV.Application.Services.VODCatalog.VODVariantRetailState;
 
 namespace DrabeTec.Host.Common.Models.Vod
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Bellelin.API;
+using Error = Bellelin.API.Error;
 using Bellelin.API.VODCatalog;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;

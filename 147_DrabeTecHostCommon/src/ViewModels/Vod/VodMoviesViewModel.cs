@@ -1,4 +1,5 @@
 using Bellelin.API;
+using Error = Bellelin.API.Error;
 using Bellelin.API.VODCatalog;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
@@ -154,12 +155,12 @@ public class VodMoviesViewModel : BaseVodViewModel, IVodMoviesViewModel, IBaseVi
     {
         if (!await DisableParentalControl(pin).ConfigureAwait(continueOnCapturedContext: false))
         {
-            ViewInteractor?.OnParentalUnlockCompleted(completed: false);
+            ViewInteractor?.OnParentalUnlockCompleted(wasSuccessful: false);
         }
         else
         {
             ((IVodMoviesViewModel)this).StartLoadMovies(_CurrentCategoryId);
-            ViewInteractor?.OnParentalUnlockCompleted(completed: true);
+            ViewInteractor?.OnParentalUnlockCompleted(wasSuccessful: true);
         }
     }
 
