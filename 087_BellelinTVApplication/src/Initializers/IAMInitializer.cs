@@ -7,14 +7,15 @@ using Bellelin.Authorization.IAM;
 using Bellelin.Core.Diagnostics;
 using Bellelin.Core.HTTP.TaskBased;
 using Bellelin.Core.HTTP1_1.TaskBased;
-using Bellelin.Core.HTTP1_1.TaskBased.Decorators;
+// using Bellelin.Core.HTTP1_1.TaskBased.Decorators; (names no namespace)
 using Bellelin.Core.InversionOfControl;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
 using Bellelin.TV.Application.Managers;
 using Bellelin.TV.AVRIntegration.Providers;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
-using Bellelin.TV.DataModel.Event;
+// using Bellelin.TV.DataModel.Event; (names no namespace)
+using RequestSynchronizingUserAgent = Bellelin.Core.HTTP.TaskBased.RequestSynchronizingUserAgent;
 using Bellelin.TV.IAMIntegration.Application;
 using Bellelin.TV.IAMIntegration.Managers;
 using Bellelin.TV.IAMIntegration.Providers;
