@@ -22,6 +22,8 @@ using Bellelin.TV.Application.Providers.Renting;
 using Bellelin.TV.Application.Providers.VODCatalog;
 using Bellelin.TV.Application.Services.Renting;
 using Bellelin.TV.Application.Services.VODCatalog;
+using Error = Bellelin.BTA.Model.Error;
+using Language = Bellelin.TV.Renting.Implementation.Language;
 
 namespace Bellelin.TV.Application
 {

@@ -16,6 +16,7 @@ using Bellelin.TV.SearchIntegration;
 using Bellelin.TV.VODCatalog.API;
 using BTA = Bellelin.BTA;
 using DM = Bellelin.TV.DomainModel;
+using Language = Bellelin.TV.Search.API.Language;
 
 namespace Bellelin.TV.Application
 {
