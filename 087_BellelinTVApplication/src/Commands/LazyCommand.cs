@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
+using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
 
 namespace Bellelin.TV.Application.Commands
 {

@@ -68,7 +68,7 @@ namespace Bellelin.TV.Application.Commands
             // information, throws ArgumentOutOfRangeException before the request is sent.
             var operatingSystem = systemInformation?.Platform switch
             {
-                OSType.Ios => OperatingSystem.iOS,
+                OSType.iOS => OperatingSystem.iOS,
                 OSType.Android => OperatingSystem.Android,
                 _ => throw new ArgumentOutOfRangeException()
             };

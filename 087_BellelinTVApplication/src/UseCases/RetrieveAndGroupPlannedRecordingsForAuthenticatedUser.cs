@@ -103,11 +103,11 @@ namespace Bellelin.TV.Application.UseCases
                     // A null filterOptions leaves the playable filter unset and the availability
                     // filter at None, so only the cut-off date is applied.
                     var getFiltersResult = RecordingUtility.GetFilters(
-                        filterPlayable: filterOptions?.FilterPlayable,
-                        availabilityFilter: filterOptions?.AvailabilityFilter ?? RecordingAvailabilityFilter.None,
-                        availableAfterScheduledEndFilterDateTime: currentTimeMinusRemainingDaysLastChanceCutOff,
-                        recordingsFilter: RecordingsFilter.None,
-                        playableStartDateTime: null,
+                        keepWatchable: filterOptions?.FilterPlayable,
+                        recordingAvailabilityFilter: filterOptions?.AvailabilityFilter ?? RecordingAvailabilityFilter.None,
+                        minimumLastChanceDate: currentTimeMinusRemainingDaysLastChanceCutOff,
+                        recordingFilter: RecordingsFilter.None,
+                        currentDate: null,
                         recordingType: RecordingType.All
                         );
 

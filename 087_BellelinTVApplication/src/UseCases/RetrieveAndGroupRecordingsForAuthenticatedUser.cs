@@ -103,11 +103,11 @@ namespace Bellelin.TV.Application.UseCases
                     // are compared against the 3rd at 08:00.
                     DateTime currentTimeMinusRemainingDaysLastChanceCutOff = getCurrentTimeTask.Result.AddDays(-remainingDaysLastChanceCutOff);
                     var getFiltersResult = RecordingUtility.GetFilters(
-                        filterPlayable: input?.FilterPlayable,
-                        availabilityFilter: input?.AvailabilityFilter ?? RecordingAvailabilityFilter.None,
-                        availableAfterScheduledEndFilterDateTime: currentTimeMinusRemainingDaysLastChanceCutOff,
-                        recordingsFilter: RecordingsFilter.None,
-                        playableStartDateTime: null,
+                        keepWatchable: input?.FilterPlayable,
+                        recordingAvailabilityFilter: input?.AvailabilityFilter ?? RecordingAvailabilityFilter.None,
+                        minimumLastChanceDate: currentTimeMinusRemainingDaysLastChanceCutOff,
+                        recordingFilter: RecordingsFilter.None,
+                        currentDate: null,
                         recordingType: RecordingType.All
                         );
 

@@ -72,7 +72,7 @@ namespace Bellelin.TV.Application.UseCases
       // The report ends the current session to keep it consistent; the user is not actually logged
       // out.
       AppShutdownOrLoggedOut appShutdownOrLoggedOut = new AppShutdownOrLoggedOut( timestamp: System.DateTime.Now,
-                                                                                  uiInvocationPoint: CCInvocationPoints.NOT_YET_DEFINED,
+                                                                                  uIInvocationPoint: CCInvocationPoints.NOT_YET_DEFINED,
                                                                                   messageTrigger: CCMessageTrigger.AppShutdownOrLoggedOut,
                                                                                   context: await _ClientValueProvider.GetValue( null ).ConfigureAwait( false ) );
       

@@ -76,7 +76,7 @@ namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
         /// PropertyChanged.
         /// </summary>
         Task ILastViewedPositionModel.SetLastViewedPosition(TimeSpan lastViewedPosition) => _LastViewedPositionStorage.SetLastViewedPosition(model: this,
-                                                                                                                                            lastViewedPosition: lastViewedPosition);
+                                                                                                                                            position: lastViewedPosition);
 
         /// <summary>
         /// Asks the provider again on every call instead of using the cached value. Returns null
@@ -84,7 +84,7 @@ namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
         /// </summary>
         async Task<TimeSpan?> ILastViewedPositionModel.GetLastViewedPosition()
         {
-            var result = await _LastViewedPositionProvider.GetLastViewedPosition(model: this).ConfigureAwait(false);
+            var result = await _LastViewedPositionProvider.GetLastViewedPosition(obj: this).ConfigureAwait(false);
 
             return result?.Result?.Position;
         }
@@ -109,7 +109,7 @@ namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
 
         private async Task LoadLastViewedPosition()
         {
-            var result = await _LastViewedPositionProvider.GetLastViewedPosition(model: this).ConfigureAwait(false);
+            var result = await _LastViewedPositionProvider.GetLastViewedPosition(obj: this).ConfigureAwait(false);
 
             var success = result.IsSuccessful;
 
@@ -132,7 +132,7 @@ namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
         /// cached. A cleared position sends null.
         /// </summary>
         private Task PersistLastViewedPosition() => _LastViewedPositionStorage.SetLastViewedPosition(model: this,
-                                                                                                     lastViewedPosition: LastViewedPosition);
+                                                                                                     position: LastViewedPosition);
 
         TimeSpan? ILastViewedPositionModel.LastViewedPosition
         {
