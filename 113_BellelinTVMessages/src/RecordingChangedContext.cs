@@ -43,5 +43,6 @@ namespace Bellelin.TV.Messages
         Scheduled = Added,
         Created = Added,
         Deleted = Removed,
+        Changed = Updated, // the name UnscheduleRecording (087) publishes for a recording kept after unscheduling
     }
 }

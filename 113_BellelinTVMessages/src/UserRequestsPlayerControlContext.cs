@@ -31,6 +31,7 @@ namespace Bellelin.TV.Messages
         Next,
         Previous,
         Resume, LiveSeek, StartPlay, // named by the AVR Orchestrator (035)
+        SeekForward, SeekBackward, // named by the 087 seek commands
     }
 
     #endregion

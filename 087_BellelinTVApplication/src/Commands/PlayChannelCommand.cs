@@ -9,6 +9,7 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
 using IChannel = Bellelin.TV.DomainModel.IChannel;
+using Program = Bellelin.TV.Messages.Model.Program;
 
 namespace Bellelin.TV.Application.Commands
 {

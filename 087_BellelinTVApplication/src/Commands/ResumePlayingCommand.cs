@@ -2,6 +2,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core;
 using Bellelin.Player.API;
+using IResult = Bellelin.Player.API.IResult;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Messages;
 

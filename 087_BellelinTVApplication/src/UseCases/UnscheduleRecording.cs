@@ -16,6 +16,7 @@ using Bellelin.TV.Instrumentation;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Model;
 using Bellelin.DeviceManagement;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.UseCases
 {
