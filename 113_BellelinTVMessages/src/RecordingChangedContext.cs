@@ -44,5 +44,6 @@ namespace Bellelin.TV.Messages
         Created = Added,
         Deleted = Removed,
         Canceled = Removed,
+        Changed = Updated, // the name UnscheduleRecording (087) publishes for a recording kept after unscheduling
     }
 }
