@@ -64,6 +64,14 @@ namespace Bellelin.DeviceManagement
         Unknown = Undefined,
         SmartPhone = Phone,
         TabletPC = Tablet,
-        ChromeCast = GoogleCast
+        ChromeCast = GoogleCast,
+
+        // Names 087's application providers read (BTAClientTypeProvider, ServerProvider,
+        // ConnectMediator, MediaStreamingProfilesProvider, ReadOnlyDrmProvider).
+        Tv,
+        STBCPD,
+        SmartTV = Tv,
+        Box = SetTopBox,
+        STB = SetTopBox
     }
 }

@@ -36,6 +36,15 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// DRM device identifier (without Device Model)
         /// </summary>
+        /// <summary>
+        /// The user-facing name of the device (the data model's SystemInformation carries it; 087's
+        /// DeviceInformationProvider sends it as the device's friendly name).
+        /// </summary>
+        string DeviceName
+        {
+            get;
+        }
+
         string DrmDeviceId
         {
             get;

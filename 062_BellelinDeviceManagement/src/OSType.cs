@@ -59,6 +59,16 @@ namespace Bellelin.DeviceManagement
         /// <summary>
         /// Not specified (the name the domain model reads).
         /// </summary>
-        Unknown = Undefined
+        Unknown = Undefined,
+
+        // Names 087's application providers and converters read (ConnectMediator,
+        // ApplicationConfigurationProvider, OSTypeToPlatformConverter).
+        TizenOS = 14,
+        Tizen = 15,
+        CustomAndroid = 16,
+        IOS = iOS,
+        Ios = iOS,
+        TvOS = tvOS,
+        Tvos = tvOS
     }
 }

@@ -22,5 +22,7 @@ namespace Bellelin.TV.Messages
         Authenticated,
         UnAuthenticated,
         Login = Authenticated, // the AVR Orchestrator's (035) name
+        LoggedOn = Authenticated, // the names 087's EventSendingAuthenticationManager reads
+        LoggedOff = UnAuthenticated,
     }
 }

@@ -96,7 +96,18 @@ namespace Bellelin.API
         ConflictRecording = 43,
         ExceedStorageMax = 44,
         ExceedMaxTimeSeries = 45,
-        ExceedMaxEpisodes = 46
+        ExceedMaxEpisodes = 46,
+        // Codes 087's user-profile error converters and players set.
+        InvalidProfile = 47,
+        UnauthorizedRequest = 48,
+        InvalidAccessToken = 49,
+        InvalidRequest = 50,
+        GenericError = 51,
+        AccessDenied = 52,
+        OperationFailed = 53,
+        UnknownError = 54,
+        ExternalFailure = 55,
+        RatingFilterError = 56
 
     }
 }

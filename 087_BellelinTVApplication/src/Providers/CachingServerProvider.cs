@@ -35,7 +35,7 @@ namespace Bellelin.TV.Application.Providers
 		{
 			// Caches the task itself, so concurrent callers can share one pending retrieval until
 			// the staleness check rejects it.
-			_CachingServerProvider = new CachingValueProviderViaDependencyInjection<Task<IEnumerable<Server>>>(
+			_CachingServerProvider = new CachingValueProviderViaDependencyInjection<IEnumerable<Server>>(
 				//Provider (that will read server list from configuration service)
 				new Bellelin.Core.Providers.TaskBased.ValueProvider<IEnumerable<Server>>(GetAllServers_Fresh), 
 				//The caching provider that checks if this call is stale or not

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Selberio.Core;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.VODCatalog.API;
+using Language = Selberio.Core.Language;
 
 namespace Bellelin.TV.Application.Providers
 {

@@ -103,19 +103,19 @@ namespace Bellelin.TV.Application.Services
 
         protected virtual async Task<ILogOffResult> LogOff(CancellationToken? cancellationToken)
         {
-            int? houseHoldId = null;
+            string houseHoldId = null;
             if (HouseHoldProvider != null)
             {
                 // The household id is read before the decorated LogOff runs. A faulted or canceled
                 // lookup yields 0 rather than throwing.
-                int result = await HouseHoldProvider
+                string result = await HouseHoldProvider
                                              .GetCurrentHouseHoldId()
                                              .ContinueWith(
                                                            taskHouseHold => !(
                                                                             taskHouseHold.IsCanceled ||
                                                                             taskHouseHold.IsFaulted)
                                                                             ? taskHouseHold.Result
-                                                                            : 0
+                                                                            : "0"
                                                           );
                 houseHoldId = result;
             }
@@ -135,7 +135,7 @@ namespace Bellelin.TV.Application.Services
                                          UserAuthenticationContext authenticationContext = new UserAuthenticationContext();
                                          authenticationContext.ChangeType = AuthenticationType.LoggedOff;
                                          // 0 stands in when no HouseHoldProvider is set.
-                                         authenticationContext.OtherProperties.Add(KEY_LOGOFF_PREVIOUSUSERID, houseHoldId ?? 0);
+                                         authenticationContext.OtherProperties.Add(KEY_LOGOFF_PREVIOUSUSERID, houseHoldId ?? "0");
 
                                          EventBusPublisher.Publish(authenticationContext);
                                      }

@@ -54,7 +54,7 @@ namespace Bellelin.TV.Application.Services
             var channels = channelsList as ICollection<IChannel>;
 
             // The selector ignores the original collection and returns the rewritten list.
-            return DomainModelResultFactory.Create(domainModelResult, originalChannels => channels);
+            return DomainModelResultFactory.Create<ICollection<IChannel>, ICollection<IChannel>>(domainModelResult, originalChannels => channels);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Bellelin.TV.Application.Services
                 channel = new BroadcastableChannel(channel);
             }
 
-            return DomainModelResultFactory.Create(domainModelResult, originalChannel => channel);
+            return DomainModelResultFactory.Create<IChannel, IChannel>(domainModelResult, originalChannel => channel);
         }
 
         /// <summary>

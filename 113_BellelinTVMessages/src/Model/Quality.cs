@@ -12,6 +12,7 @@ namespace Bellelin.TV.Messages.Model
         HD,
         Quality4K,
         Quality8K,
+        Unknown = Undefined, // the name 087's quality converters read
     }
 
     #endregion

@@ -19,6 +19,11 @@ namespace Selberio.Core
         Testing,
         Staging,
         Debug,
-        Live
+        Live,
+        // Names 087's application providers read (BootConfigurationUriProvider, SharedSecretProviderBase).
+        UAT2,
+        UAT3,
+        Development = DEV,
+        UserAcceptanceTesting = UAT
     }
 }

@@ -8,6 +8,7 @@ using Bellelin.TV.DataModel;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
 using Airing = Bellelin.TV.BTAIntegration.Model.Airing;
+using AiringDataModel = Bellelin.TV.CDNIntegration.Model.AiringDataModel;
 
 namespace Bellelin.TV.Application.ContextMappers.IdentifierMapping
 {
@@ -35,11 +36,11 @@ namespace Bellelin.TV.Application.ContextMappers.IdentifierMapping
                     // match the mode or it throws InvalidCastException.
                     switch (btaAiring.Containment)
                     {
-                        case Airing.ContainmentMode.ProgramDetailv2WithScheduleDetailv2:
+                        case Airing.ContainmentMode.ProgramDetailv2_ScheduleDetailv2:
                             var pair2 = ((IContainer<Tuple<ProgramDetailv2, ScheduleDetailv2>>)btaAiring).ContainedItem; 
                             target = IdentifierFactory.CreateBroadcastIdentifier(pair2.Item1, pair2.Item2);
                             break;
-                        case Airing.ContainmentMode.ProgramDetailv2WithAiring:
+                        case Airing.ContainmentMode.ProgramDetailv2_Airing:
                             var pair = ((IContainer<Tuple<ProgramDetailv2, Bellelin.BTA.Model.Airing>>)btaAiring).ContainedItem;
                             target = IdentifierFactory.CreateBroadcastIdentifier(pair.Item1, pair.Item2);
                             break;

@@ -17,10 +17,10 @@ namespace Bellelin.TV.Application.ContextMappers.Replay
             switch (source)
             {
                 case NetworkConnectionType.Internet:
-                    target = ApplicationArea.Internet;
+                    target = ApplicationArea.outhome;
                     break;
-                case NetworkConnectionType.LocalNetwork:
-                    target = ApplicationArea.InHome;
+                case NetworkConnectionType.ManagedNetwork:
+                    target = ApplicationArea.inhome;
                     break;
                 default:
                     // Other values go through an overridable hook, which throws by default;

@@ -14,7 +14,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
     /// wrapped movie.
     /// </summary>
     public class RentableVODAndVODVariantSwimLaneItem
-        : ISwimLaneItem, IVOD, IRentItem
+        : ISwimLaneItem, IVOD, IRentItem, IDecorator<IVOD>
     {
         public RentableVODAndVODVariantSwimLaneItem(IVOD mainMovie) : base()
         {

@@ -19,6 +19,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
         , IVOD
         , IRental
         , IDecorator<IRental>
+        , IDecorator<IVOD>
     {
         /// <summary>
         /// Both the movie and its rental are required.

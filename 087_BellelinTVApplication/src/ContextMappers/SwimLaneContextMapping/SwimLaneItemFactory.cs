@@ -201,7 +201,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                 {
                     offers.Add(new Renting.Implementation.Price
                     {
-                        Amount = rentalItem.RentalCost,
+                        Amount = (double)rentalItem.RentalCost,
                         Currency = new Renting.Implementation.Euro(),
                     });
                 }
@@ -217,7 +217,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             // not the catalogue's rental period dates.
             var rentOffer = new Renting.Implementation.RentOffer(new Renting.Implementation.RentItemId(movieDetailLevel100.ExternalId))
             {
-                Availability = new Core.Range.Range<DateTime>(rentedItem.StartTime, rentedItem.ExpireTime),
+                Availability = new Bellelin.Core.Range.Range<DateTime>(rentedItem.StartTime, rentedItem.ExpireTime),
                 Items = default(IEnumerable<Renting.API.IRentItem>),
                 PriceOptions = offers,
                 RentalPeriodDuration = rentalPeriod
@@ -244,7 +244,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             // RentedAt is the rental start, and the availability window runs from start to expiry.
             var rentingTypes = new Renting.Implementation.Rental
             {
-                Availability = new Core.Range.Range<DateTime>(rentedItem.StartTime, rentedItem.ExpireTime),
+                Availability = new Bellelin.Core.Range.Range<DateTime>(rentedItem.StartTime, rentedItem.ExpireTime),
                 RentedAt = rentedItem.StartTime,
                 RentOffer = CreateRentedOffer(rentedItem, movie)
             };
@@ -322,7 +322,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                         // offer's options shows in all of them.
                         rentingTypes.Add(new Renting.Implementation.RentOffer(new Renting.Implementation.RentItemId(movieDetailLevel100.ExternalId))
                         {
-                            Availability = new Core.Range.Range<DateTime>(rentItem.RentalPeriodStartDate, rentItem.RentalPeriodEndDate),
+                            Availability = new Bellelin.Core.Range.Range<DateTime>(rentItem.RentalPeriodStartDate, rentItem.RentalPeriodEndDate),
                             Items = default(IEnumerable<Renting.API.IRentItem>),
                             PriceOptions = priceOptions,
                             RentalPeriodDuration = TimeSpan.FromMinutes(rentItem.RentalPeriodDuration),
@@ -334,7 +334,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                         // duration, so there is one offer per entry in Items.
                         rentingTypes.Add(new Renting.Implementation.RentOffer(new Renting.Implementation.RentItemId(movieDetailLevel100.ExternalId))
                         {
-                            Availability = default(Core.Range.IRange<DateTime>),
+                            Availability = default(Bellelin.Core.Range.IRange<DateTime>),
                             Items = default(IEnumerable<Renting.API.IRentItem>),
                             PriceOptions = priceOptions,
                             RentalPeriodDuration = default(TimeSpan?),
@@ -348,7 +348,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                 // prices or credits always carries at least one offer.
                 rentingTypes.Add(new Renting.Implementation.RentOffer(new Renting.Implementation.RentItemId(movieDetailLevel100.ExternalId))
                 {
-                    Availability = default(Core.Range.IRange<DateTime>),
+                    Availability = default(Bellelin.Core.Range.IRange<DateTime>),
                     Items = default(IEnumerable<Renting.API.IRentItem>),
                     PriceOptions = priceOptions,
                     RentalPeriodDuration = default(TimeSpan?),

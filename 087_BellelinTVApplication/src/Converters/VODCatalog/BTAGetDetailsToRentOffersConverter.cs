@@ -8,6 +8,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Renting.Implementation;
 using Price = Bellelin.BTA.Model.Price;
+using VODVariant = Bellelin.TV.BTAIntegration.Model.VODVariant;
 
 namespace Bellelin.TV.Application.Converters.VODCatalog
 {

@@ -34,7 +34,7 @@ namespace Bellelin.TV.Application.Providers.TaskBased
         /// </summary>
         /// <param name="localProvider">IValueProvider used to get the raw values from local storage</param>
         /// <param name="localStorage">IValueStorage used to store the serialized values in local storage</param>
-        public SerializedDataCollectionMessagesStorageProvider(IValueProvider<string, string> localProvider, IValueStorage<string, string> localStorage)
+        public SerializedDataCollectionMessagesStorageProvider(Bellelin.Core.Providers.IValueProvider<string, string> localProvider, Bellelin.Core.Storage.IValueStorage<string, string> localStorage)
         {
             // Both dependencies are required. A null argument fails here rather than on the first
             // read or write.
@@ -47,12 +47,12 @@ namespace Bellelin.TV.Application.Providers.TaskBased
         /// <para>Note: Storage implementations should also provide values</para>
         /// <para>This design is made to keep the number of writes to local storage to an absolute minimum</para>
         /// </summary>
-        protected IValueProvider<string, string> LocalProvider { get; }
+        protected Bellelin.Core.Providers.IValueProvider<string, string> LocalProvider { get; }
 
         /// <summary>
         /// IValueStorage used to store the raw values in local storage
         /// </summary>
-        protected IValueStorage<string, string> LocalStorage { get; }
+        protected Bellelin.Core.Storage.IValueStorage<string, string> LocalStorage { get; }
 
         /// <summary>
         /// Gets a serialized value from the local storage

@@ -11,7 +11,7 @@ namespace Bellelin.TV.Application.Providers.VODCatalog
   /// Classifies a VOD variant as rental (TVOD), subscription (SVOD) or free (FVOD) for reporting.
   /// Stateless, so one shared Instance is used.
   /// </summary>
-  internal class VODVariantToVodTypeProvider : BaseValueProvider<IVODVariant, VodType>
+  internal class VODVariantToVodTypeProvider : Bellelin.Core.Providers.BaseValueProvider<IVODVariant, VodType>
   {
     public static readonly VODVariantToVodTypeProvider Instance = new VODVariantToVodTypeProvider();
 

@@ -22,6 +22,30 @@ using System.Threading.Tasks;
 			return Task.FromResult<IEnumerable<CrashInfo>>(new List<CrashInfo>());
 		}
 
+		/// <summary>
+		/// Default keeps no launch history, so no launch is known to be the last previous one.
+		/// </summary>
+		protected virtual Task<bool> IsLastPreviousAppLaunch(AppLaunchIdentifier appLaunchId, CancellationToken? token)
+		{
+			return Task.FromResult(false);
+		}
+
+		/// <summary>
+		/// Default records nothing; it hands out a new launch identifier for the app.
+		/// </summary>
+		protected virtual Task<AppLaunchIdentifier> ReportAppLaunched(AppIdentifier appId, CancellationToken? token)
+		{
+			return Task.FromResult(new AppLaunchIdentifier(appId, System.Guid.NewGuid().ToString("N")));
+		}
+
+		/// <summary>
+		/// Default drops the crash: nothing is reported.
+		/// </summary>
+		protected virtual Task ReportCrash(AppLaunchIdentifier appLaunchId, CrashInfo info, CancellationToken? token)
+		{
+			return Task.CompletedTask;
+		}
+
 		#endregion
 
 		#region ICrashReportingService Members

@@ -4,6 +4,7 @@ using Bellelin.TV.Renting.API;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using ImageSource = Bellelin.API.ImageSource;
 
 namespace Bellelin.TV.Application.Services.VODCatalog
 {
@@ -13,6 +14,14 @@ namespace Bellelin.TV.Application.Services.VODCatalog
     /// </summary>
     public class ImageServerAdapter : Server, IImageServer
     {
+        /// <summary>
+        /// Adapts a BTA image server: the adapter serves the same key, type, address and sizes.
+        /// </summary>
+        public ImageServerAdapter(Server server)
+            : base(server.Key, server.Type, server.Uri, server.SupportsImageSizing, server.AllowedSizes)
+        {
+        }
+
         /// <summary>
         /// Build an IImageSource instance based on the image file name to represent a category or a movie poster for instance.
         /// An image source describes various resolution (full HD, HD, SD) and the URL of the image accordingly.

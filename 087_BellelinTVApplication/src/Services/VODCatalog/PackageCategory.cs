@@ -12,5 +12,10 @@ namespace Bellelin.TV.Application.Services.VODCatalog
         public PackageCategory(ICategory category ) : base(category)
         {
         }
+
+        /// <summary>
+        /// Two package items are equal when they carry the same id (as the package service's own items compare).
+        /// </summary>
+        bool System.IEquatable<IPackageItem>.Equals(IPackageItem other) => Equals(((Bellelin.Core.Identification.IIdentifiable<string>)other)?.Id);
     }
 }

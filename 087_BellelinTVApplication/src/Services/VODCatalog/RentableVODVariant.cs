@@ -14,7 +14,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
     /// Wraps a variant with the offers under which it can be rented. RentOffers stays null when
     /// none are given.
     /// </summary>
-    public class RentableVODVariant : DecoratingVODVariant, IRentableItem
+    public class RentableVODVariant : DecoratingVODVariant, IRentableItem, IIdentifiable<String>, IContainer<T_Movie>, IContainer<IEnumerable<Price>>, IEquatable<String>
     {
         public RentableVODVariant(IVODVariant vodVariant, IEnumerable<IRentOffer> rentOffers = null)
             : base(vodVariant)

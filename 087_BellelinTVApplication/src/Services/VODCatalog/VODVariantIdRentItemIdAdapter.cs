@@ -8,7 +8,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
 	/// <summary>
 	/// Represents both an ID for a VOD variant or a ID for an item in the Rent Item list.
 	/// </summary>
-	public class VODVariantIdRentItemIdAdapter : IVODVariantId, IRentItemId
+	public class VODVariantIdRentItemIdAdapter : IVODVariantId, IRentItemId, IEquatable<IVODVariantId>
 	{
 		/// <param name="id">The ID of the variant.</param>
 		public VODVariantIdRentItemIdAdapter(string id) {
