@@ -24,5 +24,7 @@ namespace Bellelin.TV.Messages
         Login = Authenticated, // the AVR Orchestrator's (035) name
         LogOn = Authenticated, // 087 EventSendingOAuth2AccessTokenManager's names
         LogOff = UnAuthenticated,
+        LoggedOn = Authenticated, // the names 087's EventSendingAuthenticationManager reads
+        LoggedOff = UnAuthenticated,
     }
 }

@@ -97,7 +97,18 @@ namespace Bellelin.API
         ExceedStorageMax = 44,
         ExceedMaxTimeSeries = 45,
         ExceedMaxEpisodes = 46,
-        UnableToCancelSeries = 47
+        UnableToCancelSeries = 47,
+        // Codes 087's user-profile error converters and players set.
+        InvalidProfile = 57,
+        UnauthorizedRequest = 57,
+        InvalidAccessToken = 57,
+        InvalidRequest = 57,
+        GenericError = 57,
+        AccessDenied = 57,
+        OperationFailed = 57,
+        UnknownError = 57,
+        ExternalFailure = 57,
+        RatingFilterError = 57
 
     }
 }
