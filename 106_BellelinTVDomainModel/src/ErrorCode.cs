@@ -44,6 +44,20 @@ namespace Bellelin.TV.DomainModel
         AccountIsInactive = 21,
         AccountNotFound = 22,
         // The service could not be reached (a network failure on the way to it)
-        ServiceNotAvailable = 23
+        ServiceNotAvailable = 23,
+
+        /// <summary>
+        /// The names 146 DomainModelErrorMapper reads, for the codes above.
+        /// </summary>
+        LocationViolation = ContentIsNotAllowedAtThisLocation,
+        LocationFraud = GeolocationFraud,
+        LocationMissing = GeolocationLocationMissing,
+        NetworkError = ServiceNotAvailable,
+        SubscriptionRequired = SubscriptionMissing,
+        PermissionDenied = ActionNotAllowed,
+        TooManyRequests = MaximumNumberOfStreamInstancesReached,
+        NotFound = ResourceNotFound,
+        TooRecent = DeviceRegistrationRestrictedDuringGracePeriod,
+        ParentalControlBlocked = ParentalBlock
     }
 }

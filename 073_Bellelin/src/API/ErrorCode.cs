@@ -96,7 +96,21 @@ namespace Bellelin.API
         ConflictRecording = 43,
         ExceedStorageMax = 44,
         ExceedMaxTimeSeries = 45,
-        ExceedMaxEpisodes = 46
+        ExceedMaxEpisodes = 46,
+        ErrorRequestDataInvalid = 47,
+
+        /// <summary>
+        /// The service's error names that 146 ApiErrorMapper reads, for the codes above.
+        /// </summary>
+        ErrorRequestLocationNotAllowed = ContentIsNotAllowedAtThisLocation,
+        ErrorRequestLocationTampered = GeolocationFraud,
+        ErrorRequestLocationRequired = GeolocationLocationMissing,
+        ErrorSubscriptionInsufficient = SubscriptionMissing,
+        ErrorRequestPolicyViolation = ActionNotAllowed,
+        ErrorStreamInstanceTooManyDevices = MaximumNumberOfStreamInstancesReached,
+        ErrorItemNotFound = ResourceNotFound,
+        ErrorDeviceIneligibleForReplaceConnectionLimit = DeviceRegistrationRestrictedDuringGracePeriod,
+        ErrorItemParentalControl = ParentalBlock
 
     }
 }

@@ -10,6 +10,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Utils.Device;
 using Bellelin.Core.Providers;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.DataModel;
+using Version = System.Version;
 
 namespace DrabeTec.Droid.Providers
 {

@@ -1,0 +1,85 @@
+// Stand-in for Android's android.net connectivity API (ConnectivityManager, NetworkRequest, NetworkCapabilities; host):
+// no Java VM runs here, so every call into Java returns its type's default and no network callback is ever raised.
+namespace Android.Net
+{
+	public enum ConnectivityType
+	{
+		Mobile = 0,
+		Wifi = 1,
+		Ethernet = 9,
+	}
+
+	public enum NetCapability
+	{
+		Internet = 12,
+		Validated = 16,
+	}
+
+	public enum TransportType
+	{
+		Cellular = 0,
+		Wifi = 1,
+		Ethernet = 3,
+	}
+
+	public partial class Network : Java.Lang.Object
+	{
+	}
+
+	public partial class NetworkInfo : Java.Lang.Object
+	{
+	}
+
+	public partial class NetworkCapabilities : Java.Lang.Object
+	{
+		public virtual bool HasCapability (NetCapability capability) => false;
+
+		public virtual bool HasTransport (TransportType transportType) => false;
+	}
+
+	public partial class NetworkRequest : Java.Lang.Object
+	{
+		public partial class Builder : Java.Lang.Object
+		{
+			public Builder () { }
+
+			public virtual Builder? AddCapability (NetCapability capability) => null;
+
+			public virtual Builder? AddTransportType (TransportType transportType) => null;
+
+			public virtual NetworkRequest? Build () => null;
+		}
+	}
+
+	public partial class ConnectivityManager
+	{
+		public virtual void RegisterNetworkCallback (NetworkRequest? request, NetworkCallback? networkCallback) { }
+
+		public virtual Network[]? GetAllNetworks () => null;
+
+		public virtual NetworkInfo? GetNetworkInfo (Network? network) => null;
+
+		public virtual NetworkInfo? GetNetworkInfo (ConnectivityType networkType) => null;
+
+		public virtual NetworkCapabilities? GetNetworkCapabilities (Network? network) => null;
+
+		public partial class NetworkCallback : Java.Lang.Object
+		{
+			public NetworkCallback () { }
+
+			public virtual void OnAvailable (Network network) { }
+
+			public virtual void OnLost (Network network) { }
+
+			public virtual void OnCapabilitiesChanged (Network network, NetworkCapabilities networkCapabilities) { }
+		}
+	}
+}
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		public const string ConnectivityService = "connectivity";
+	}
+}

@@ -1,0 +1,185 @@
+// Stand-in for Android's android.os.Build, android.provider.Settings and the display metrics of
+// android.content.res.Resources (host): no Java VM runs here, so every read returns its type's default.
+namespace Android.OS
+{
+	public partial class Build : Java.Lang.Object
+	{
+		public static string? Manufacturer => null;
+		public static string? Model => null;
+	}
+}
+
+namespace Android.Provider
+{
+	public partial class Settings : Java.Lang.Object
+	{
+		public partial class Secure : Java.Lang.Object
+		{
+			public const string AndroidId = "android_id";
+
+			public static string? GetString (Android.Content.ContentResolver? resolver, string? name) => null;
+		}
+	}
+}
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		public virtual Android.Content.Res.Resources? Resources => null;
+	}
+}
+
+namespace Android.Content.Res
+{
+	public partial class Resources
+	{
+		public virtual Android.Util.DisplayMetrics? DisplayMetrics => null;
+	}
+}
+
+namespace Android.Util
+{
+	public enum DisplayMetricsDensity
+	{
+		Default = 160,
+	}
+
+	public partial class DisplayMetrics : Java.Lang.Object
+	{
+		public int HeightPixels { get; set; }
+		public int WidthPixels { get; set; }
+		public DisplayMetricsDensity DensityDpi { get; set; }
+	}
+}
+
+namespace Android.OS
+{
+	public enum BuildVersionCodes
+	{
+		Base = 1,
+		O = 26,
+	}
+
+	public partial class Build
+	{
+		public partial class VERSION : Java.Lang.Object
+		{
+			public static BuildVersionCodes SdkInt => default;
+		}
+	}
+}
+
+namespace Android.App
+{
+	public enum NotificationImportance
+	{
+		Unspecified = -1000,
+		None = 0,
+		Min = 1,
+		Low = 2,
+		Default = 3,
+		High = 4,
+		Max = 5,
+	}
+
+	public sealed partial class NotificationChannel : Java.Lang.Object
+	{
+		public NotificationChannel (string? id, string? name, NotificationImportance importance) { }
+	}
+
+	public partial class NotificationManager : Java.Lang.Object
+	{
+		public virtual void CreateNotificationChannel (NotificationChannel? channel) { }
+	}
+}
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		public const string NotificationService = "notification";
+
+		public virtual Java.Lang.Object? GetSystemService (string? name) => null;
+	}
+}
+
+namespace Android.Telephony
+{
+	public partial class TelephonyManager : Java.Lang.Object
+	{
+		public virtual string? NetworkOperatorName => null;
+		public virtual string? NetworkCountryIso => null;
+	}
+}
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		public const string TelephonyService = "phone";
+	}
+}
+
+namespace Android.OS
+{
+	public partial class Build
+	{
+		public partial class VERSION
+		{
+			public static string? Release => null;
+		}
+	}
+}
+
+namespace Android.Util
+{
+	public partial class DisplayMetrics
+	{
+		public float Density { get; set; }
+	}
+}
+
+namespace Android.Content.PM
+{
+	[System.Flags]
+	public enum PackageInfoFlags
+	{
+		None = 0,
+	}
+
+	public partial class PackageInfo : Java.Lang.Object
+	{
+		public string? VersionName { get; set; }
+	}
+
+	public abstract partial class PackageManager
+	{
+		public virtual PackageInfo? GetPackageInfo (string? packageName, PackageInfoFlags flags) => null;
+	}
+}
+
+namespace Android.Net.Wifi
+{
+	public partial class WifiManager : Java.Lang.Object
+	{
+		public virtual WifiInfo? ConnectionInfo => null;
+	}
+
+	public sealed partial class WifiInfo : Java.Lang.Object
+	{
+		public int IpAddress => 0;
+	}
+}
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		public const string WifiService = "wifi";
+
+		public virtual Android.Content.PM.PackageManager? PackageManager => null;
+
+		public virtual string? PackageName => null;
+	}
+}
