@@ -99,16 +99,31 @@ namespace Bellelin.API
         ExceedMaxEpisodes = 46,
         UnableToCancelSeries = 47,
         // Codes 087's user-profile error converters and players set.
-        InvalidProfile = 57,
-        UnauthorizedRequest = 57,
-        InvalidAccessToken = 57,
-        InvalidRequest = 57,
-        GenericError = 57,
-        AccessDenied = 57,
-        OperationFailed = 57,
-        UnknownError = 57,
-        ExternalFailure = 57,
-        RatingFilterError = 57
+        InvalidProfile = 48,
+        UnauthorizedRequest = 49,
+        InvalidAccessToken = 50,
+        InvalidRequest = 51,
+        GenericError = 52,
+        AccessDenied = 53,
+        OperationFailed = 54,
+        UnknownError = 55,
+        ExternalFailure = 56,
+        RatingFilterError = 57,
+
+        ErrorRequestDataInvalid = 58,
+
+        /// <summary>
+        /// The service's error names that 146 ApiErrorMapper reads, for the codes above.
+        /// </summary>
+        ErrorRequestLocationNotAllowed = ContentIsNotAllowedAtThisLocation,
+        ErrorRequestLocationTampered = GeolocationFraud,
+        ErrorRequestLocationRequired = GeolocationLocationMissing,
+        ErrorSubscriptionInsufficient = SubscriptionMissing,
+        ErrorRequestPolicyViolation = ActionNotAllowed,
+        ErrorStreamInstanceTooManyDevices = MaximumNumberOfStreamInstancesReached,
+        ErrorItemNotFound = ResourceNotFound,
+        ErrorDeviceIneligibleForReplaceConnectionLimit = DeviceRegistrationRestrictedDuringGracePeriod,
+        ErrorItemParentalControl = ParentalBlock
 
     }
 }
