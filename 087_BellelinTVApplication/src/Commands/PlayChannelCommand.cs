@@ -10,6 +10,8 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
 using IChannel = Bellelin.TV.DomainModel.IChannel;
 using Program = Bellelin.TV.Messages.Model.Program;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Airing = Bellelin.TV.Messages.Model.Airing;
 
 namespace Bellelin.TV.Application.Commands
 {
