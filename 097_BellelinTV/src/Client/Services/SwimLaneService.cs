@@ -20,6 +20,8 @@ using Bellelin.Core.Observer;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DomainModelServices;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
+using HubService = Bellelin.TV.BTAIntegration.Services.HubService;
 
 namespace Bellelin.TV.Client.Services
 {
@@ -36,11 +38,11 @@ namespace Bellelin.TV.Client.Services
 		/// <summary>
 		/// This overload supplies the default scheduler-to-swimlane converter.
 		/// </summary>
-		public SwimLaneService(IHubService hubDataService, Bellelin.TV.BTAIntegration.Services.ISwimLaneService swimLaneDataService, IDigitalContentWebService digitalContentWebService, Bellelin.TV.Services.ChannelService.IChannelService dataModelChannelService, Bellelin.TV.DomainModelServices.IChannelService domainModelChannelService, IValueProvider<Bellelin.TV.DomainModel.IUser> userProvider, IReadOnlyAccountProvider readOnlyAccountProvider, IConverter<Tuple<HubData, Language>, IList<IAccessPoint>> accessPointConverter, IConverter<Query, ISwimLaneItem> queryConverter, IValueProvider<IEnumerable<object>, ISwimLaneItem> swimLaneItemsProvider, IValueProvider<ScreenType> screenTypeProvider, IValueProvider<Language> uiLanguageProvider) : this(hubDataService, swimLaneDataService, digitalContentWebService, dataModelChannelService, domainModelChannelService, userProvider, readOnlyAccountProvider, accessPointConverter, queryConverter, swimLaneItemsProvider, screenTypeProvider, uiLanguageProvider, new SchedulerToSwimlaneConverter())
+		public SwimLaneService(IHubService hubDataService, Bellelin.TV.BTAIntegration.Services.ISwimLaneService swimLaneDataService, IDigitalContentWebService digitalContentWebService, Bellelin.TV.Services.ChannelService.IChannelService dataModelChannelService, Bellelin.TV.DomainModelServices.IChannelService domainModelChannelService, IValueProvider<Bellelin.TV.DomainModel.IUser> userProvider, IReadOnlyAccountProvider readOnlyAccountProvider, Bellelin.Core.Conversion.IConverter<Tuple<HubData, Language>, IList<IAccessPoint>> accessPointConverter, Bellelin.Core.Conversion.IConverter<Query, ISwimLaneItem> queryConverter, IValueProvider<IEnumerable<object>, ISwimLaneItem> swimLaneItemsProvider, IValueProvider<ScreenType> screenTypeProvider, IValueProvider<Language> uiLanguageProvider) : this(hubDataService, swimLaneDataService, digitalContentWebService, dataModelChannelService, domainModelChannelService, userProvider, readOnlyAccountProvider, accessPointConverter, queryConverter, swimLaneItemsProvider, screenTypeProvider, uiLanguageProvider, new SchedulerToSwimlaneConverter())
 		{
 		}
 
-		public SwimLaneService(IHubService hubDataService, Bellelin.TV.BTAIntegration.Services.ISwimLaneService swimLaneDataService, IDigitalContentWebService digitalContentWebService, Bellelin.TV.Services.ChannelService.IChannelService dataModelChannelService, Bellelin.TV.DomainModelServices.IChannelService domainModelChannelService, IValueProvider<Bellelin.TV.DomainModel.IUser> userProvider, IReadOnlyAccountProvider readOnlyAccountProvider, IConverter<Tuple<HubData, Language>, IList<IAccessPoint>> accessPointConverter, IConverter<Query, ISwimLaneItem> queryConverter, IValueProvider<IEnumerable<object>, ISwimLaneItem> swimLaneItemsProvider, IValueProvider<ScreenType> screenTypeProvider, IValueProvider<Language> uiLanguageProvider, IConverter<Scheduler, IList<ISwimLaneItem>> contentItemsToSwimLaneItemsConverter)
+		public SwimLaneService(IHubService hubDataService, Bellelin.TV.BTAIntegration.Services.ISwimLaneService swimLaneDataService, IDigitalContentWebService digitalContentWebService, Bellelin.TV.Services.ChannelService.IChannelService dataModelChannelService, Bellelin.TV.DomainModelServices.IChannelService domainModelChannelService, IValueProvider<Bellelin.TV.DomainModel.IUser> userProvider, IReadOnlyAccountProvider readOnlyAccountProvider, Bellelin.Core.Conversion.IConverter<Tuple<HubData, Language>, IList<IAccessPoint>> accessPointConverter, Bellelin.Core.Conversion.IConverter<Query, ISwimLaneItem> queryConverter, IValueProvider<IEnumerable<object>, ISwimLaneItem> swimLaneItemsProvider, IValueProvider<ScreenType> screenTypeProvider, IValueProvider<Language> uiLanguageProvider, Bellelin.Core.Conversion.IConverter<Scheduler, IList<ISwimLaneItem>> contentItemsToSwimLaneItemsConverter)
 		{
 			HubDataService = hubDataService ?? throw new ArgumentNullException("hubDataService");
 			SwimLaneDataService = swimLaneDataService ?? throw new ArgumentNullException("swimLaneDataService");
@@ -71,9 +73,9 @@ namespace Bellelin.TV.Client.Services
 
 		protected IReadOnlyAccountProvider ReadOnlyAccountProvider;
 
-		protected IConverter<Tuple<HubData, Language>, IList<IAccessPoint>> AccessPointConverter { get; }
+		protected Bellelin.Core.Conversion.IConverter<Tuple<HubData, Language>, IList<IAccessPoint>> AccessPointConverter { get; }
 
-		protected IConverter<Query, ISwimLaneItem> QueryConverter { get; }
+		protected Bellelin.Core.Conversion.IConverter<Query, ISwimLaneItem> QueryConverter { get; }
 
 		protected IValueProvider<IEnumerable<object>, ISwimLaneItem> SwimLaneItemProvider { get; }
 
@@ -81,7 +83,7 @@ namespace Bellelin.TV.Client.Services
 
 		protected IValueProvider<Language> UiLanguageProvider { get; }
 
-		protected IConverter<Scheduler, IList<ISwimLaneItem>> SchedulerToSwimlaneItemsConverter { get; }
+		protected Bellelin.Core.Conversion.IConverter<Scheduler, IList<ISwimLaneItem>> SchedulerToSwimlaneItemsConverter { get; }
 
 		protected virtual IObservable<ISwimLaneItem> GetSwimLaneItemsObservable(ISwimLane swimLaneParam, CancellationToken? token)
 		{
