@@ -28,6 +28,12 @@ namespace Bellelin.TV.DomainModelServices
         /// <summary>
         /// All five bits set, 1 + 2 + 4 + 8 + 16 = 31.
         /// </summary>
-        IncludeAll = IncludeCurrentAiring | IncludeDisplayNumbering | IncludeReplayOnTV | IncludeAvailableOnCPD | IncludeReplayOnCPD
+        IncludeAll = IncludeCurrentAiring | IncludeDisplayNumbering | IncludeReplayOnTV | IncludeAvailableOnCPD | IncludeReplayOnCPD,
+
+        /// <summary>
+        /// The short lineup of the Now-on-TV row (097 SwimLaneService): the channels with their
+        /// current airing; display numbers are fetched on their own there.
+        /// </summary>
+        DefaultContextForShortLineup = IncludeCurrentAiring
     }
 }

@@ -70,7 +70,13 @@ namespace Bellelin.TV.DomainModelServices
         Played = Finished,
         Past = Finished,
         ScheduledAndInProgress = Planned | Ongoing,
-        Both = All
+        Both = All,
+
+        // The status names 097's executed-recordings lane asks for (StatusPending | StatusInProgress):
+        // together they make Executed, as the lane's name and 038's older lane (finished
+        // recordings only) have it.
+        StatusPending = Finished,
+        StatusInProgress = Ongoing
     }
 
     public enum SortDirection

@@ -18,6 +18,7 @@ namespace Bellelin.TV.Client.Models
     {
         private readonly IValueProvider<Language> _LanguageProvider;
         private readonly IValueProvider<ServerType, Server> _ServerProvider;
+        private readonly Language _Language;
 
         public AccessPoint(string id,
             IValueProvider<Language> languageProvider,
@@ -26,6 +27,17 @@ namespace Bellelin.TV.Client.Models
             Id = id;
             _LanguageProvider = languageProvider ?? throw new ArgumentNullException(nameof(languageProvider));
             _ServerProvider = serverProvider ?? throw new ArgumentNullException(nameof(serverProvider));
+        }
+
+        /// <summary>
+        /// The later form that 097's AccessPointConverter builds: the viewer's language is given
+        /// as it stands rather than through a provider, and the server provider is kept unchecked.
+        /// </summary>
+        public AccessPoint(string id, Language language, IValueProvider<ServerType, Server> serverProvider)
+        {
+            Id = id;
+            _Language = language;
+            _ServerProvider = serverProvider;
         }
 
         [Obsolete("2018/10/01: Will be implemented when the Language can be observed.")]
@@ -40,7 +52,7 @@ namespace Bellelin.TV.Client.Models
         {
             // Lookup order is the viewer's language, then Dutch, then any stored name. With no
             // names at all the result is an empty string.
-            var language = await _LanguageProvider.GetValue(null).ConfigureAwait(false);
+            var language = _LanguageProvider == null ? _Language : await _LanguageProvider.GetValue(null).ConfigureAwait(false);
 
             if (DisplayNames.TryGetValue(language, out var displayName))
             {
@@ -62,7 +74,7 @@ namespace Bellelin.TV.Client.Models
                 return null;
             }
 
-            var language = await _LanguageProvider.GetValue(null).ConfigureAwait(false);
+            var language = _LanguageProvider == null ? _Language : await _LanguageProvider.GetValue(null).ConfigureAwait(false);
             // Posters hold partial paths that resolve against the default poster server's base
             // Uri. Relative-URI rules apply, so a base without a trailing slash loses its last
             // path segment.

@@ -22,6 +22,8 @@ using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
 using IChannel = Bellelin.TV.DomainModel.IChannel;
 using IAccount = Bellelin.TV.DomainModel.IAccount;
 using IFeatureSubscription = Bellelin.TV.DomainModel.IFeatureSubscription;
+using IVOD = Bellelin.TV.VODCatalog.API.IVOD;
+using IIdentifiable = Bellelin.Core.Identification.IIdentifiable<string>;
 
 namespace Bellelin.TV.Client.Converters
 {
@@ -117,12 +119,12 @@ namespace Bellelin.TV.Client.Converters
 				case RecordingRefDataModel recordingRef:
 					// A recording or channel reference that cannot be resolved yields null instead
 					// of an item, so callers must tolerate null entries.
-					return (await RecordingService.GetRecording(recordingRef?.Id).ConfigureAwait(false)).Result is { } recordingDomainModel
+					return (await RecordingService.GetRecording(((IIdentifiable)recordingRef)?.Id).ConfigureAwait(false)).Result is { } recordingDomainModel
 						? new RecordingSwimLaneItem(recordingDomainModel)
 						: null;
 
 				case ChannelRefDataModel channelRef:
-					return (await ChannelService.GetChannel(channelRef?.Id).ConfigureAwait(false)).Result is { } foundChannel
+					return (await ChannelService.GetChannel(((IIdentifiable)channelRef)?.Id).ConfigureAwait(false)).Result is { } foundChannel
 						? new ChannelSwimLaneItem(foundChannel)
 						: null;
 
@@ -305,10 +307,10 @@ namespace Bellelin.TV.Client.Converters
 
 			var replayExecutionContext = new Bellelin.TVReplay.API.Service.ExecutionContext(
 				clientId: clientId,
-				applicationType: activeClientType,
-				networkType: activeNetworkType,
-				language: null,
-				geographicLocation: null);
+				typeOfServiceConsumer: activeClientType,
+				typeOfNetworkUsed: activeNetworkType,
+				ipAddress: null,
+				geolocation: null);
 
 			var offerTask = ReplayContentDiscoveryCapability.GetBroadcastOffer(replayOfferQuery, replayExecutionContext, cancellationToken);
 			var entitleTask = ReplayEntitlementDiscoveryCapability.GetBroadcastEntitlements(replayEntitleQuery, replayExecutionContext, cancellationToken);

@@ -6,6 +6,10 @@ namespace Bellelin.TV.Client.Models
     public enum AccessPointType
     {
         EntryPoint,
-        PassionPoint
+        PassionPoint,
+
+        // The names 097's AccessPointConverter gives them: a passion point, else a TV entry point.
+        Tv = EntryPoint,
+        Passion = PassionPoint
     }
 }

@@ -1,6 +1,5 @@
 using Selberio.Core;
-using Selberio.Core.DataAccess;
-using Selberio.Core.DataAccess.Storage;
+// using Selberio.Core.DataAccess; using Selberio.Core.DataAccess.Storage;  (no part declares them; nothing here uses them)
 
 using Bellelin.Core.Providers;
 using Bellelin.Core.Storage;

@@ -51,9 +51,9 @@ namespace Bellelin.TV.Client.Services.ImageSourceSelection
             var rankedSizes = RankingService.Rank(
                 new Size<ulong>(width, height),
                 adaptedSourcesList,
-                freestream: false,
-                keepByDefault: true,
-                preferLargerByDefault: true
+                rankAspectRatios: false,
+                rankWidths: true,
+                rankHeights: true
             );
 
             // Keeps the ranked entry closest in the preferred dimension; OrderBy is stable, so
