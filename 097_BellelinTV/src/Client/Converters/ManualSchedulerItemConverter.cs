@@ -4,6 +4,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.TV.Client.FactoryPattern;
 using Bellelin.TV.Client.Models;
 using Bellelin.TV.Sylatro.CMS.SDK.Model;
+using IRestriction = Bellelin.TV.Client.Models.IRestriction;
 
 namespace Bellelin.TV.Client.Converters
 {
@@ -33,7 +34,7 @@ namespace Bellelin.TV.Client.Converters
             // and each article gets its own list. Image, link and card type go through the
             // injected converters, so their handling of null or unknown values decides what
             // reaches the article.
-            return new ExternalContentArticle(id: source.Id, articleType: _CardTypeToDataModelConverter.Convert(source: source.CardType), title: source.Title, description: source.Description, image: _ImageToDataModelConverter.Convert(source: source.Image), link: _LinkToDataModelConverter.Convert(source: source.Link), restrictions: new List<IRestriction>());
+            return new ExternalContentArticle(id: source.Id, cardType: _CardTypeToDataModelConverter.Convert(source: source.CardType), title: source.Title, intro: source.Description, image: _ImageToDataModelConverter.Convert(source: source.Image), contentSource: _LinkToDataModelConverter.Convert(source: source.Link), restrictions: new List<IRestriction>());
         }
 
         #region Private Members

@@ -9,6 +9,9 @@ using SdkModel = Bellelin.TV.Sylatro.CMS.SDK.Model;
 
 namespace Bellelin.TV.Client.Converters
 {
+	// Core.Conversion below means Bellelin.Core.Conversion; inside Bellelin.TV the bare name Core would bind to Bellelin.TV.Core.
+	using Core = global::Bellelin.Core;
+
 	/// <summary>
 	/// Converts a <see cref="SdkModel.NodeDto"/> into one of the following typed <see cref="ClientModels.Article"/> :
 	/// <see cref="NewsArticle"/>

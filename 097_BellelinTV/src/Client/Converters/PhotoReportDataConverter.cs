@@ -7,6 +7,9 @@ using SdkModel = Bellelin.TV.Sylatro.CMS.SDK.Model;
 
 namespace Bellelin.TV.Client.Converters
 {
+	// Core.Conversion below means Bellelin.Core.Conversion; inside Bellelin.TV the bare name Core would bind to Bellelin.TV.Core.
+	using Core = global::Bellelin.Core;
+
 	internal class PhotoReportDataConverter : Core.Conversion.BaseConverter<IEnumerable<SdkModel.MetadataDto>, PhotoReportData>
 	{
 		protected override PhotoReportData Convert(IEnumerable<SdkModel.MetadataDto> source)
