@@ -64,6 +64,21 @@ namespace Bellelin.TV.DataModel
 		JsonParsingError,
 		Authorization,
 		AccountNotActivated,
-		Technical
+		Technical,
+		// Codes 105's Converters/ErrorConverter maps to the domain error codes; added after the codes above.
+		AccessDenied,
+		InvalidCredentials,
+		ObjectNotFound,
+		InstanceAlreadyExists,
+		InternalServerError,
+		ParameterTypeMismatch,
+		ActionNotImplemented,
+		AccountLocked,
+		SerialNumberTooLong,
+		NoDrmProtocolAvailable,
+		AccountLockedPermanent,
+		DeviceNativeSystemNotEncrupted,
+		DeviceNativeSystemNoLicense,
+		IncompatibleVersion
 	}
 }

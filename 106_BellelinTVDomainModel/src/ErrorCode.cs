@@ -58,6 +58,27 @@ namespace Bellelin.TV.DomainModel
         TooManyRequests = MaximumNumberOfStreamInstancesReached,
         NotFound = ResourceNotFound,
         TooRecent = DeviceRegistrationRestrictedDuringGracePeriod,
-        ParentalControlBlocked = ParentalBlock
+        ParentalControlBlocked = ParentalBlock,
+
+        /// <summary>
+        /// The codes 105's Converters/ErrorConverter maps the data model error codes to. The base Code of
+        /// Error holds them as a Bellelin.API.ErrorCode: GeneralError and AccessDenied take the values of
+        /// the API codes of the same names, the others numbers above the API codes.
+        /// </summary>
+        GeneralError = 34,
+        AccessDenied = 53,
+        InvalidCredential = 101,
+        ObjectNotFound = 102,
+        InstanceAlreadyExists = 103,
+        InternalServerError = 104,
+        ParameterMissing = 105,
+        MethodNotImplemented = 106,
+        AccountLocked = 107,
+        SerialNumberTooLong = 108,
+        NoDrmProtocolAvailable = 109,
+        AccountLockedPermanent = 110,
+        DeviceNativeSystemNotEncrupted = 111,
+        DeviceNativeSystemNoLicense = 112,
+        IncompatibleVersion = 113
     }
 }

@@ -5,7 +5,8 @@ namespace Bellelin.TV.DomainModelServices
 	using Bellelin.Core.TaskBased;
 	using Bellelin.TV.Core;
 	using Bellelin.TV.DomainModel;
-	using Bellelin.TV.DomainModelDefinition;
+	// using Bellelin.TV.DomainModelDefinition; (no part declares this namespace and nothing here is taken from it; declaring it
+	// empty would hide the DomainModelDefinition aliases of 105's converters, so the line stays as a comment)
 	using Bellelin.TV.DomainModelServiceDefinition;
 	using Bellelin.TV.DomainModelServices.Converters;
 	using Bellelin.TV.Services;
