@@ -13,11 +13,15 @@ using Bellelin.Core.Validation;
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.Caching;
 using Bellelin.TV.Core.TaskTimeouts;
-using Bellelin.TV.DataModelDefinition.DataContracts;
-using Bellelin.TV.DataModelDefinition.ServiceContracts;
+// The next three using lines name namespaces no part declares, and nothing here is taken from them; declaring them
+// would hide the DataModelDefinition/DomainModelDefinition aliases of 105's converters, so they stay as comments.
+// using Bellelin.TV.DataModelDefinition.DataContracts;
+// using Bellelin.TV.DataModelDefinition.ServiceContracts;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModelDefinition.Wrappers;
+// using Bellelin.TV.DomainModelDefinition.Wrappers;
 using Bellelin.TV.DomainModelServiceDefinition;
+using Error = Bellelin.API.Error;
+using ErrorCode = Bellelin.API.ErrorCode;
 
 namespace Bellelin.TV.DomainModelServices
 {

@@ -83,6 +83,7 @@ namespace Bellelin.API
         DomainServiceTimeout = ServiceTimedOut,
         ExecutionTimeOut = ServiceTimedOut,
         Common_Timeout = ServiceTimedOut,
+        ProviderUnavailable = ServiceTimedOut,
         TechnicalError = SystemError,
         Other = SystemError,
 

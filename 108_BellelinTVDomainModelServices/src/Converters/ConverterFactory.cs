@@ -14,6 +14,9 @@ namespace Bellelin.TV.DomainModelServices.Converters
         private static readonly Lazy<DomainModel.Converters.ErrorConverter> _ErrorConverter = new Lazy<DomainModel.Converters.ErrorConverter>(
             () => new DomainModel.Converters.ErrorConverter());
 
+        private static readonly Lazy<ParentalControlSettingsResultConverter> _ParentalControlConverter = new Lazy<ParentalControlSettingsResultConverter>(
+            () => new ParentalControlSettingsResultConverter(DomainModel.Converters.ConverterFactory.ParentalControlSettingsConverter, ErrorConverter));
+
         private static readonly Lazy<ConsentConverter> _ConsentConverter = new Lazy<ConsentConverter>(
             () => new ConsentConverter());
 
@@ -26,6 +29,12 @@ namespace Bellelin.TV.DomainModelServices.Converters
         /// Converts data model errors and error codes to their domain model counterparts.
         /// </summary>
         public static DomainModel.Converters.ErrorConverter ErrorConverter => _ErrorConverter.Value;
+
+        /// <summary>
+        /// Converts the data parental control settings result (Bellelin.TV.Services.ParentalControlService.IGetParentalControlSettingsResult)
+        /// to a domain result.
+        /// </summary>
+        public static ParentalControlSettingsResultConverter ParentalControlConverter => _ParentalControlConverter.Value;
 
         /// <summary>
         /// Converts consents, consent types and the get/set consent results.
