@@ -102,5 +102,66 @@ namespace Tests
             public bool HasSystemRecordingEnded(DateTime date) => End < date;
             public bool Equals(string other) => Id == other;
         }
+
+        /// <summary>
+        /// The domain account service converts the data accounts result with its default converters: the
+        /// accounts come back as domain accounts, and a data error comes back as a domain error with the
+        /// domain code (InvalidCredentials becomes InvalidCredential; a code without a domain counterpart
+        /// becomes GeneralError, which the base error reads as the API's GeneralError).
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AccountServiceConvertsDataAccountsAndErrorCodes()
+        {
+            var found = new Bellelin.TV.Services.AccountService.Base.GetAccountsResult
+            {
+                Accounts = new System.Collections.Generic.List<DataModel.IAccount> { new FakeDataAccount { Id = "a1", AccountNumber = "123" } }
+            };
+            Bellelin.TV.DomainModelServices.IAccountService service = new Bellelin.TV.DomainModelServices.AccountService(new FakeAccountServiceSelector(found));
+
+            var result = await service.GetAccounts(null);
+
+            Assert.True(result.IsSuccessful);
+            Assert.Equal("123", Assert.Single(result.Result).AccountNumber);
+
+            service = new Bellelin.TV.DomainModelServices.AccountService(new FakeAccountServiceSelector(new FailedAccountsResult(DataModel.ErrorCode.InvalidCredentials)));
+            result = await service.GetAccounts(null);
+
+            Assert.False(result.IsSuccessful);
+            Assert.Equal(ErrorCode.InvalidCredential, result.Error.Code);
+
+            service = new Bellelin.TV.DomainModelServices.AccountService(new FakeAccountServiceSelector(new FailedAccountsResult(DataModel.ErrorCode.GeofencingViolation)));
+            result = await service.GetAccounts(null);
+
+            Assert.Equal(ErrorCode.GeneralError, result.Error.Code);
+            Assert.Equal(Bellelin.API.ErrorCode.GeneralError, ((Bellelin.API.Error)result.Error).Code);
+        }
+
+        private class FakeDataAccount : DataModel.IAccount
+        {
+            public string Id { get; set; }
+            public string AccountNumber { get; set; }
+            public TimeSpan? V7QuiescentRebootRecommendedAfter { get; set; }
+        }
+
+        private class FailedAccountsResult : Bellelin.TV.Services.AccountService.Base.GetAccountsResult
+        {
+            public FailedAccountsResult(DataModel.ErrorCode code) { Error = new DataModel.Error { Code = code }; }
+        }
+
+        private class FakeAccountServiceSelector
+            : Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.TV.Services.AccountService.IAccountService>,
+              Bellelin.TV.Services.AccountService.IAccountService
+        {
+            private readonly Bellelin.TV.Services.AccountService.IGetAccountsResult _Result;
+            public FakeAccountServiceSelector(Bellelin.TV.Services.AccountService.IGetAccountsResult result) { _Result = result; }
+            public System.Threading.Tasks.Task<Bellelin.TV.Services.AccountService.IAccountService> SelectComponent(System.Threading.CancellationToken? cancellationToken = null)
+                => System.Threading.Tasks.Task.FromResult<Bellelin.TV.Services.AccountService.IAccountService>(this);
+            public System.Threading.Tasks.Task<Bellelin.TV.Services.AccountService.IGetAccountsResult> GetAccounts(DataModel.IUser user)
+                => System.Threading.Tasks.Task.FromResult(_Result);
+            public System.Threading.Tasks.Task<Bellelin.TV.Services.AccountService.IGetAccountDetailsResult> GetAccountDetails()
+                => throw new NotSupportedException();
+            public System.Threading.Tasks.Task<bool> IsAccountProvisionedOnBEP(DataModel.IAccount account)
+                => throw new NotSupportedException();
+        }
     }
 }
