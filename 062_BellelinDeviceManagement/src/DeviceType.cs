@@ -74,6 +74,10 @@ namespace Bellelin.DeviceManagement
         STBCPD,
         SmartTV = Tv,
         Box = SetTopBox,
-        STB = SetTopBox
+        STB = SetTopBox,
+        // Names 087 ClientVersionProfile reads (Stb the set-top box; AppleTVMini and Laptop added).
+        Stb = SetTopBox,
+        AppleTVMini = 100,
+        Laptop = 101
     }
 }

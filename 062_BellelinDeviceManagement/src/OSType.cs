@@ -69,6 +69,10 @@ namespace Bellelin.DeviceManagement
         IOS = iOS,
         Ios = iOS,
         TvOS = tvOS,
-        Tvos = tvOS
+        Tvos = tvOS,
+
+        // Names 087 AppRatingInvoker reads (the Safari web player, Android TV).
+        safari = 17,
+        TVAndroid = 18
     }
 }

@@ -7,5 +7,7 @@ namespace Bellelin.BTA
     {
         Internet,
         ManagedNetwork,
+        // No network connection (the device is offline); read by 087 SearchResultReplacer.
+        None,
     }
 }

@@ -45,6 +45,15 @@ namespace Bellelin.TV.DomainModel
         AccountNotFound = 22,
         // The service could not be reached (a network failure on the way to it)
         ServiceNotAvailable = 23,
+        // Player errors (087 DomainModelPlayer, ChannelToReplayAiringPlayer): numbered past the
+        // Bellelin.API.ErrorCode values, as Error.Code is stored as that type.
+        DataNotFound = 100,
+        UnderFeature = 101,
+        NotAllowed = 102,
+        NotSupported = 103,
+        // The Bellelin.API.ErrorCode values of the same names (087 DownloadToGoPlayer, ParentalControlPlayer).
+        ExternalFailure = 56,
+        RatingFilterError = 57,
 
         /// <summary>
         /// The names 146 DomainModelErrorMapper reads, for the codes above.

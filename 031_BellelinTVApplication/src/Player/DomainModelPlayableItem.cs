@@ -12,7 +12,6 @@ namespace Bellelin.TV.Application.Player
     /// unwrap a decorator chain.
     /// </summary>
     public class DomainModelPlayableItem<T> : IDecoratorPattern<T>, IPlayableItem, INotifyPropertyChanged
-        where T : IBaseDomainModel
     {
         protected readonly T DomainModel;
 

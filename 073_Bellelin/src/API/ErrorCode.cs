@@ -123,7 +123,12 @@ namespace Bellelin.API
         ErrorStreamInstanceTooManyDevices = MaximumNumberOfStreamInstancesReached,
         ErrorItemNotFound = ResourceNotFound,
         ErrorDeviceIneligibleForReplaceConnectionLimit = DeviceRegistrationRestrictedDuringGracePeriod,
-        ErrorItemParentalControl = ParentalBlock
+        ErrorItemParentalControl = ParentalBlock,
+
+        /// <summary>
+        /// Renting a VOD variant failed (no rent offer found); read by 087 PlayerStreamingSessionService.
+        /// </summary>
+        GeneralErrorRent = 200
 
     }
 }

@@ -7,6 +7,7 @@ using Bellelin.TV.Core;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.TVBootIntegration.Service;
+using ChannelSubType = Bellelin.TV.DomainModel.ChannelSubType;
 
 namespace Bellelin.TV.Application.Converters
 {

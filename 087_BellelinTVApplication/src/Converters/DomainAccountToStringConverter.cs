@@ -4,6 +4,8 @@ using Bellelin.TV.Core;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using SELTEREL.JSON;
+using Account = Bellelin.TV.DomainModel.Account;
+using IAccount = Bellelin.TV.DataModel.IAccount;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -1,6 +1,7 @@
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using Program = Bellelin.TV.Messages.Model.Program;
 
 namespace Bellelin.TV.Application.Converters
 {

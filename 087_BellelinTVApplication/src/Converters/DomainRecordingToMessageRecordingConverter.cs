@@ -3,6 +3,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.TV.AVRIntegration.Converters;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -4,6 +4,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.TV.AVRIntegration.Converters;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -2,6 +2,13 @@ using System;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using StreamingSession = Bellelin.TV.Messages.Model.StreamingSession;
+using Airing = Bellelin.TV.Messages.Model.Airing;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Recording = Bellelin.TV.Messages.Model.Recording;
+using ChannelStreamingSession = Bellelin.TV.Messages.Model.ChannelStreamingSession;
+using AiringStreamingSession = Bellelin.TV.Messages.Model.AiringStreamingSession;
+using RecordingStreamingSession = Bellelin.TV.Messages.Model.RecordingStreamingSession;
 
 namespace Bellelin.TV.Application.Converters
 {

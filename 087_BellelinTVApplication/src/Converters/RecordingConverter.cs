@@ -6,7 +6,6 @@ using Recording = Bellelin.TV.DomainModel.Recording;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Time;
 using Bellelin.TV.Core;
-using Language = Bellelin.TV.DataModel.Language;
 using LTCType = Bellelin.TV.DataModel.LTCType;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 

@@ -6,7 +6,6 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
 using Bellelin.Core.Time;
-using Language = Bellelin.TV.DataModel.Language;
 using LTCType = Bellelin.TV.DataModel.LTCType;
 
 

@@ -15,6 +15,7 @@ using Bellelin.API.VODCatalog;
 using Bellelin.TV.Renting.Implementation;
 using Bellelin.TV.VODCatalog.API;
 using Price = Bellelin.BTA.Model.Price;
+using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
 
 namespace Bellelin.TV.Application.Factories
 {
@@ -148,7 +149,7 @@ namespace Bellelin.TV.Application.Factories
             // A rented variant without a rental of the group itself still reports Rented as the
             // first state, while the second state keeps Rentable or None from the offers, and the
             // availability is the latest-ending variant range.
-            return new VODVariantGroupRetailAwareAdapter(vodVariantGroup, hasVodVariantMatch ? VODVariantRetailState.Rented : currentState, currentState, rentOffers, availabilityRange: hasVodVariantMatch ? nearestEndsDate : null);
+            return new VODVariantGroupRetailAwareAdapter(vodVariantGroup, hasVodVariantMatch ? VODVariantRetailState.Rented : currentState, currentState, rentOffers, groupRetailAvailability: hasVodVariantMatch ? nearestEndsDate : null);
         }
 
         /// <inheritdoc/>

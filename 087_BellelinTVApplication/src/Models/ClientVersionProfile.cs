@@ -4,17 +4,17 @@ using System.Threading.Tasks;
 using Bellelin.BTA.SDK.HTTP;
 using Bellelin.Core;
 using Bellelin.Core.Collections;
-using Bellelin.Core.Models;
-using Bellelin.Core.Models.Version;
 using Bellelin.Core.OperationSynchronization.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.DeviceManagement;
-using Providers = Bellelin.Core.Providers;
 using DeviceType = Bellelin.BTA.SDK.HTTP.DeviceType;
 using SystemDeviceType = Bellelin.DeviceManagement.DeviceType;
 
 namespace Bellelin.TV.Application.Models
 {
+    // Inside the namespace, so that Providers names Bellelin.Core.Providers rather than Bellelin.TV.Application.Providers.
+    using Providers = Bellelin.Core.Providers;
+
     /// <summary>
     /// Answers five device facts to backend callers, each both with an optional cancellation token
     /// and without one; all of them read the same shared system information.
@@ -55,19 +55,19 @@ namespace Bellelin.TV.Application.Models
                 // NotSupportedException.
                 switch (systemInformation.Platform)
                 {
-                    case OSType.Android:
+                    case global::Bellelin.DeviceManagement.OSType.Android:
                         platformOS = PlatformOS.Android;
                         break;
 
-                    case OSType.iOS:
+                    case global::Bellelin.DeviceManagement.OSType.iOS:
                         platformOS = PlatformOS.iOS;
                         break;
 
-                    case OSType.Windows:
+                    case global::Bellelin.DeviceManagement.OSType.Windows:
                         platformOS = PlatformOS.Windows;
                         break;
 
-                    case OSType.tvOS:
+                    case global::Bellelin.DeviceManagement.OSType.tvOS:
                         platformOS = PlatformOS.tvOS;
                         break;
                 }
@@ -217,8 +217,8 @@ namespace Bellelin.TV.Application.Models
         {
             var operation = ParameterlessOperationSynchronizer<ISystemInformation>.PerformOperation(
                 _GetSystemInfoSynchronizationContext,
-                operationId: $"{systemInformationProvider.GetHashCode()}_GetSystemInfo_Synchronized",
-                operation: systemInformationProvider,
+                operationIdentifier: $"{systemInformationProvider.GetHashCode()}_GetSystemInfo_Synchronized",
+                operationPerformer: systemInformationProvider,
                 cancellationToken: cancellationToken);
             return operation;
         }

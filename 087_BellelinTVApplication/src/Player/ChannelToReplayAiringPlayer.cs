@@ -14,6 +14,7 @@ using System;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using IResult = Bellelin.Player.API.IResult;
 
 
 namespace Bellelin.TV.Application.Player
@@ -46,10 +47,10 @@ namespace Bellelin.TV.Application.Player
 											ISubscriptionService subscriptionService,
 											IReadOnlyAccountProvider accountProvider,
 											IAiringService airingService,
-											IConverter<IAiring, IPlayableItem> airingToPlayableItemConverter,
-											IConverter<IPlayableItem, IAiring> playableItemToAiringConverter,
-											IConverter< IChannel, IPlayableItem > channelToPlayableItemConverter,
-											IConverter< IPlayableItem, IChannel > playableItemToChannelConverter
+											Bellelin.Core.Conversion.IConverter<IAiring, IPlayableItem> airingToPlayableItemConverter,
+											Bellelin.Core.Conversion.IConverter<IPlayableItem, IAiring> playableItemToAiringConverter,
+											Bellelin.Core.Conversion.IConverter< IChannel, IPlayableItem > channelToPlayableItemConverter,
+											Bellelin.Core.Conversion.IConverter< IPlayableItem, IChannel > playableItemToChannelConverter
 										) : base(player)
 		{
 			ReadOnlyTimeService = readOnlyTimeService 
@@ -88,10 +89,10 @@ namespace Bellelin.TV.Application.Player
 
 		#region Protected Properties
 		protected readonly IReadOnlyTimeService<Task<DateTime>> ReadOnlyTimeService;
-		protected readonly IConverter<IAiring, IPlayableItem> AiringToPlayableItemConverter;
-		protected readonly IConverter<IPlayableItem, IAiring> PlayableItemToAiringConverter;
-		protected readonly IConverter< IChannel, IPlayableItem > ChannelToPlayableItemConverter;
-		protected readonly IConverter< IPlayableItem, IChannel > PlayableItemToChannelConverter;
+		protected readonly Bellelin.Core.Conversion.IConverter<IAiring, IPlayableItem> AiringToPlayableItemConverter;
+		protected readonly Bellelin.Core.Conversion.IConverter<IPlayableItem, IAiring> PlayableItemToAiringConverter;
+		protected readonly Bellelin.Core.Conversion.IConverter< IChannel, IPlayableItem > ChannelToPlayableItemConverter;
+		protected readonly Bellelin.Core.Conversion.IConverter< IPlayableItem, IChannel > PlayableItemToChannelConverter;
 		protected readonly ISubscriptionService SubscriptionService;
 		protected readonly IReadOnlyAccountProvider AccountProvider;
 		protected readonly IAiringService AiringService;

@@ -9,6 +9,7 @@ using Bellelin.Core;
 using Bellelin.Core.Observer;
 using Bellelin.Core.TaskBased;
 using Result = Bellelin.Player.Result;
+using IResult = Bellelin.Player.API.IResult;
 
 namespace Bellelin.TV.Application.Player
 {
@@ -53,15 +54,15 @@ namespace Bellelin.TV.Application.Player
         private void SubscribeLoadedItem()
         {
             var loadedItemObserver = new Observer<IPlayableItem>(
-                    whenValueArrivesAction: loadedItem =>
+                    onNext: loadedItem =>
                     {
                         _CurrentLoadedItem = loadedItem;
                     },
-                    whenFinishedAction: () =>
+                    onCompleted: () =>
                     {
                         _LoadedItemDisposable?.Dispose();
                     },
-                    whenErrorAction: exception =>
+                    onError: exception =>
                     {
                     }
                 );
@@ -71,22 +72,22 @@ namespace Bellelin.TV.Application.Player
         private void SubscribeMediaState()
         {
             var mediaStateObserver = new Observer<MediaState>(
-                whenValueArrivesAction: mediaState =>
+                onNext: mediaState =>
                 {
                     // Runs before the state is stored, so the collection handler still sees the
                     // previous state while the head item is removed.
-                    if (mediaState == MediaState.Stopped && !StopCalled)
+                    if (mediaState == global::Bellelin.Player.API.MediaState.Stopped && !StopCalled)
                     {
                         // Not awaited; failures from the advance are not observed here.
                         ContinueWithNextItem();
                     }
                     _CurrentMediaState = mediaState;
                 },
-                whenFinishedAction: () =>
+                onCompleted: () =>
                 {
                     _MediaStateDisposable?.Dispose();
                 },
-                whenErrorAction: exception =>
+                onError: exception =>
                 {
                 }
             );
@@ -140,7 +141,7 @@ namespace Bellelin.TV.Application.Player
                 var previousState = _CurrentMediaState;
                 Load(_PlayList[0], cancellationToken: CancellationToken.None).ContinueWith(t =>
                 {
-                    if (((Task)t).IsSuccessful() && previousState == MediaState.Playing)
+                    if (((Task)t).IsSuccessful() && previousState == global::Bellelin.Player.API.MediaState.Playing)
                     {
                         Play();
                     }
@@ -149,8 +150,8 @@ namespace Bellelin.TV.Application.Player
 
             // An emptied queue stops playback unless Stop itself is clearing the list, which would
             // otherwise recurse.
-            if (_PlayList.Count == 0 && _CurrentMediaState != MediaState.Stopped &&
-                _CurrentMediaState != MediaState.Undefined && !StopCalled)
+            if (_PlayList.Count == 0 && _CurrentMediaState != global::Bellelin.Player.API.MediaState.Stopped &&
+                _CurrentMediaState != global::Bellelin.Player.API.MediaState.Undefined && !StopCalled)
             {
                 Stop();
             }

@@ -7,7 +7,7 @@ using Bellelin.TV.Application.Providers.AppRating;
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Messages;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,15 +1,14 @@
 using Bellelin.Core.Conversion;
 using Bellelin.Core.DecoratorPattern;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.BTAIntegration.Service;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
-using Bellelin.TV.NetworkInformation.Service;
-using Bellelin.TV.StreamMarkerHandlingService.Service;
 using Bellelin.TV.VODCatalog.API;
 using StreamingSession = Bellelin.TV.DomainModel.StreamingSession;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 using System;
 using System.Collections.Generic;
 using System.Threading;

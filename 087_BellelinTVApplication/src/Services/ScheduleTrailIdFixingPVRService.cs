@@ -2,8 +2,6 @@ using System.Linq;
 using Bellelin.TV.Core;
 using Bellelin.TV.Services.PVRService;
 using Bellelin.TV.BTAIntegration.Services.PVRService;
-using Bellelin.Player.Data.TaskBased;
-using Bellelin.Player.Data.Global;
 
 namespace Bellelin.TV.Application.Services
 {
@@ -62,8 +60,8 @@ namespace Bellelin.TV.Application.Services
             TV.Services.AiringService.IGetAiringsResult getAiringsResult = await AiringService.GetAirings(
               new CDNIntegration.Services.GetAiringsRequest(
                 channels: new System.Collections.Generic.List<DataModel.IChannelDataModel>() { channelDataModel },
-                start: airing.Start,
-                end: airing.End
+                from: airing.Start,
+                to: airing.End
               )
             ).ConfigureAwait(continueOnCapturedContext: false);
 

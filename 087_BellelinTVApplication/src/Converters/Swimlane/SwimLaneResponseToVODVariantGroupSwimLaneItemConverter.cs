@@ -7,7 +7,6 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;
 using Bellelin.TV.Application.Factories;
 using Bellelin.TV.BTAIntegration.Model;
-using Bellelin.TV.Performance;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Subscription.API;
 using Bellelin.TV.VODCatalog.API;

@@ -10,6 +10,9 @@ using Bellelin.Core.PublishSubscribePattern;
 using Bellelin.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModelServices;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
+using IPublisher = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IPublisher;
+using ISubscription = Bellelin.Core.PublishSubscribePattern.ISubscription;
 
 namespace Bellelin.TV.Application.Models.Airing
 {

@@ -9,6 +9,8 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages.Model;
 using Bellelin.TV.Application.Models.Airing;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
+using IPublisher = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IPublisher;
 
 namespace Bellelin.TV.Application.Models.Converters
 {

@@ -11,6 +11,8 @@ using Bellelin.TV.Model;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Subscription.API;
 using Bellelin.TV.VODCatalog.API;
+using ImageSource = Bellelin.API.ImageSource;
+using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,7 +24,7 @@ namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
     /// Adds loading, saving and change notification of the last viewed position to a wrapped title.
     /// Every other member reads straight through to the wrapped item.
     /// </summary>
-    public class PersistentLastViewedPositionVODVariant : IVODVariantRetailAwareAdapter, IDecorator<IVODVariantRetailAwareAdapter>
+    public class PersistentLastViewedPositionVODVariant : IBaseDomainModel, IVODVariantRetailAwareAdapter, IDecorator<IVODVariantRetailAwareAdapter>
     {
         private readonly ILastViewedPositionStorage _LastViewedPositionStorage;
         private readonly ILastViewedPositionProvider _LastViewedPositionProvider;

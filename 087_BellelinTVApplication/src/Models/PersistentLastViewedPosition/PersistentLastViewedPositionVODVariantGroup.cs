@@ -19,6 +19,8 @@ using Bellelin.TV.Model;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Subscription.API;
 using Bellelin.TV.VODCatalog.API;
+using ImageSource = Bellelin.API.ImageSource;
+using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
 
 namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
 {

@@ -7,7 +7,7 @@ using Bellelin.TV.DomainModel;
 using System;
 using System.Threading.Tasks;
 using Bellelin.Core.Diagnostics;
-using Bellelin.Core.Reactive;
+using EnumTypes = Bellelin.TV.DomainModel.EnumTypes;
 
 namespace Bellelin.TV.Application.Player.Players
 {
@@ -251,7 +251,7 @@ namespace Bellelin.TV.Application.Player.Players
                 case nameof(IAiring.MinutesProgressed):
                 case nameof(IChannel.CurrentAiring):
                 case nameof(IChannel.IsReplayEnabled):
-                case nameof(IChannel.CanReplay):
+                case nameof(IAiring.CanReplay): // the channel raises it under the same name
                     UpdateMediaData();
                     break;
             }

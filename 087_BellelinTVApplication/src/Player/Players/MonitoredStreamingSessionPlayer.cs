@@ -6,6 +6,7 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using StreamingSession = Bellelin.TV.Messages.Model.StreamingSession;
 using System.Threading.Tasks;
 
 namespace Bellelin.TV.Application.Player.Players

@@ -11,6 +11,8 @@ using VODMetadataVisibility = Bellelin.TV.DomainModel.VODMetadataVisibility;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Application.Player.Models;
 
+using IVOD = Bellelin.TV.DomainModel.IVOD;
+
 namespace Bellelin.TV.Application.Player.Players
 {
     /// <summary>

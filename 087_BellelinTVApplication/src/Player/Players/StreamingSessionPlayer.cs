@@ -10,7 +10,8 @@ using Bellelin.TV.Application.Player.Models;
 using Bellelin.TV.Application.Services.StreamingSession;
 using Bellelin.TV.Core;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModelServices.IPVOD.API;
+using IResult = Bellelin.Player.API.IResult;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 using Bellelin.TV.VODCatalog.API;
 
 namespace Bellelin.TV.Application.Player.Players
@@ -175,7 +176,7 @@ namespace Bellelin.TV.Application.Player.Players
         {
             // Only items wrapped in a session can close one. Items with no session and
             // downloaded-title sessions need no service call.
-            IStreamingSession streamingSession = playableItem.ConvertDecorating<IStreamingSession>();
+            IStreamingSession streamingSession = playableItem.ConvertDecorating<IPlayableItem, IStreamingSession>();
 
             switch (streamingSession)
             {
@@ -192,8 +193,8 @@ namespace Bellelin.TV.Application.Player.Players
         {
             var domainModelResult = default(IDomainModelResult<IStreamingSession>);
 
-            var domainModel = playableItem.ConvertDecorating<IBaseDomainModel>();
-            var vodVariant = playableItem.ConvertDecorating<IVODVariant>();
+            var domainModel = playableItem.ConvertDecorating<IPlayableItem, IBaseDomainModel>();
+            var vodVariant = playableItem.ConvertDecorating<IPlayableItem, IVODVariant>();
 
             // Items that expose neither interface get no session and return the default (null)
             // result.

@@ -8,10 +8,8 @@ namespace Bellelin.TV.Application.Player.Players
     using Bellelin.Core.TimeServices.TaskBased;
     using Bellelin.Player;
     using Bellelin.Player.API;
-    using Bellelin.TV.Application.Extensions.Converter;
     using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
     using Bellelin.TV.DomainModel;
-    using Bellelin.TV.DomainModelDefinition;
     using Bellelin.TV.Messages;
 
     using ModelChannel = Bellelin.TV.DomainModel.Channel;
@@ -32,7 +30,7 @@ namespace Bellelin.TV.Application.Player.Players
         private readonly IConverter<IProgram, Messages.Model.Program> _ProgramToMessageProgramConverter;
 
         private IPlayableItem _CurrentPlayableItem;
-        private MediaState _CurrentMediaState = MediaState.Undefined;
+        private MediaState _CurrentMediaState = global::Bellelin.Player.API.MediaState.Undefined;
 
         private ModelChannel _ChannelToBeListening;
         private IAiring _LastReportedAiring;
@@ -94,7 +92,7 @@ namespace Bellelin.TV.Application.Player.Players
                         }
 
                         // Don't handle if previous media status is undefined and new media status is stopped.
-                        if (oldMediaState == MediaState.Undefined && mediaState == MediaState.Stopped)
+                        if (oldMediaState == global::Bellelin.Player.API.MediaState.Undefined && mediaState == global::Bellelin.Player.API.MediaState.Stopped)
                         {
                             return;
                         }
@@ -109,7 +107,7 @@ namespace Bellelin.TV.Application.Player.Players
                         this.PublishVideoStateChangedMessage(this._CurrentPlayableItem, mediaState);
 
                         // Reset current playable item to null when player has been stopped
-                        if (this._CurrentMediaState == MediaState.Stopped)
+                        if (this._CurrentMediaState == global::Bellelin.Player.API.MediaState.Stopped)
                         {
                             this._CurrentPlayableItem = null;
                         }
@@ -135,7 +133,7 @@ namespace Bellelin.TV.Application.Player.Players
             // value rather than being dropped.
             DateTime currentTime = (await this.TimeService.GetCurrentTime().ConfigureAwait(false)).GetValueOrDefault();
 
-            if (mediaState == MediaState.Playing)
+            if (mediaState == global::Bellelin.Player.API.MediaState.Playing)
             {
                 // A channel listener is attached on Playing and detached on Paused or Stopped, so
                 // programme changes are only reported during active playback.
@@ -143,13 +141,13 @@ namespace Bellelin.TV.Application.Player.Players
 
                 await this._EventBus.Publish(new VideoPlayingContext() { TriggeredAt = currentTime, Uri = uri }).ConfigureAwait(false);
             }
-            else if (mediaState == MediaState.Stopped)
+            else if (mediaState == global::Bellelin.Player.API.MediaState.Stopped)
             {
                 this.UnregisterChannelListener();
 
                 await this._EventBus.Publish(new VideoStoppedContext() { TriggeredAt = currentTime, Uri = uri }).ConfigureAwait(false);
             }
-            else if (mediaState == MediaState.Paused)
+            else if (mediaState == global::Bellelin.Player.API.MediaState.Paused)
             {
                 this.UnregisterChannelListener();
 
@@ -171,7 +169,7 @@ namespace Bellelin.TV.Application.Player.Players
                 // The current airing becomes the baseline, so the programme that is already
                 // showing when playback starts is not reported as a change.
                 this._ChannelToBeListening = channel;
-                this._LastReportedAiring = channel.CurrentAiring;
+                this._LastReportedAiring = ((IChannel)channel).CurrentAiring;
                 channel.PropertyChanged += this.Channel_PropertyChanged;
             }
         }

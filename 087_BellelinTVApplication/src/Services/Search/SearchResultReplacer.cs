@@ -309,7 +309,7 @@ namespace Bellelin.TV.Application.Services.Search
             // aggregation receives no credits.
             vodRelatedData.Credits?.TryGetValue(vodVariantGroup.Id.Id, out creditItem);
             // Verify if you can offload current vod variant
-            vodVariantGroup.MainVODVariant.VerifyAndSetIfVodIsDownloadable(vodRelatedData.SystemInformation, vodRelatedData.GlobalData, _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter);
+            Bellelin.TV.BTAIntegration.VodSemantics.VerifyAndSetIfVodIsDownloadable(vodVariantGroup.MainVODVariant, vodRelatedData.SystemInformation, vodRelatedData.GlobalData, _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter);
 
             // Rentals, credits and package ids may each be null here when their requests returned
             // no result.
@@ -328,7 +328,7 @@ namespace Bellelin.TV.Application.Services.Search
             // Any identifier that is not a BEP client identifier yields a null device id.
             if (clientIdentifier is BEPClientIdentifier bepClientIdentifier)
             {
-                return bepClientIdentifier.ContainedItem.DeviceId;
+                return ((IContainer<T_RegisteredDevice2>)bepClientIdentifier).ContainedItem.DeviceId;
             }
 
             return null;
@@ -339,7 +339,7 @@ namespace Bellelin.TV.Application.Services.Search
             // Any identifier that is not a BEP account identifier yields a null household id.
             if (accountIdentifier is BEPAccountIdentifier bepAccountIdentifier)
             {
-                return bepAccountIdentifier.ContainedItem.Item1.HouseHoldId;
+                return ((IContainer<Tuple<T_AccountInfo, T_UserAccountInfo>>)bepAccountIdentifier).ContainedItem.Item1.HouseHoldId;
             }
 
             return null;

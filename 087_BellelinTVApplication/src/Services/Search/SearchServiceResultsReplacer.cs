@@ -18,6 +18,7 @@ using Bellelin.DeviceManagement;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Model;
 using Bellelin.TV.Application.Factories;
+using ISearchService = Bellelin.TV.Search.API.ISearchService;
 
 #endregion
 

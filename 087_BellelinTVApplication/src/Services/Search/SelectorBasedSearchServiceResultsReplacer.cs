@@ -16,7 +16,6 @@ using Bellelin.BTA;
 using System;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.Model;
-using Models.TVE;
 using Bellelin.BTA.Bridge;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;

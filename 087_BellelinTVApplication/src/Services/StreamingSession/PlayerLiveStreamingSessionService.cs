@@ -2,7 +2,6 @@ using Bellelin.API;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
-using Bellelin.Core.Assertions;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.FactoryPattern.TaskBased;
@@ -18,6 +17,16 @@ using Bellelin.TV.DomainModelServices.TaskBased;
 using Bellelin.TV.Renting.API;
 using System;
 using System.Threading.Tasks;
+using IAccount = Bellelin.TV.DomainModel.IAccount;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using IAiringStreamingSession = Bellelin.TV.DomainModel.IAiringStreamingSession;
+using IChannelStreamingSession = Bellelin.TV.DomainModel.IChannelStreamingSession;
+using IRecordingStreamingSession = Bellelin.TV.DomainModel.IRecordingStreamingSession;
+using IVODStreamingSession = Bellelin.TV.DomainModel.IVODStreamingSession;
+using IVODVariantStreamingSession = Bellelin.TV.DomainModel.IVODVariantStreamingSession;
+using IStreamingSession = Bellelin.TV.DataModel.IStreamingSession;
+using IDevice = Bellelin.Player.API.IDevice;
+using IReadOnlyAccountProvider = Bellelin.TV.BTAIntegration.Model.IReadOnlyAccountProvider;
 
 namespace Bellelin.TV.Application.Services.StreamingSession
 {

@@ -21,6 +21,17 @@ using Bellelin.TV.Application.Services.VODCatalog;
 using Bellelin.TV.BTAIntegration.Services.StreamingSessionService;
 using Bellelin.TV.Renting.Implementation;
 using Bellelin.TV.VODCatalog.API;
+using IAccount = Bellelin.TV.DomainModel.IAccount;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using IAiringStreamingSession = Bellelin.TV.DomainModel.IAiringStreamingSession;
+using IChannelStreamingSession = Bellelin.TV.DomainModel.IChannelStreamingSession;
+using IRecordingStreamingSession = Bellelin.TV.DomainModel.IRecordingStreamingSession;
+using IVODStreamingSession = Bellelin.TV.DomainModel.IVODStreamingSession;
+using IVODVariantStreamingSession = Bellelin.TV.DomainModel.IVODVariantStreamingSession;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
+using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
+using IReadOnlyAccountProvider = Bellelin.TV.BTAIntegration.Model.IReadOnlyAccountProvider;
+using IRental = Bellelin.TV.Renting.API.IRental;
 
 namespace Bellelin.TV.Application.Services.StreamingSession
 {
@@ -572,9 +583,10 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                     // Because of the streamInformationOutput.Result.Response.IsError check above
                     // we know that it is safe to extract this stuff here.
                     return new DomainModelResult<TResult>(streamingSessionConverterFunc(new OpenStreamingSessionResult<TModel>(
-                        model: model,
-                        urlOutput: streamInformationOutput.Result,
-                        globalDataOutput: globalDataOutput.Result,
+                        dataModel: model,
+                        getUrlResult: streamInformationOutput.Result,
+                        getGlobalDataResult: globalDataOutput.Result,
+                        startWatchResult: null,
                         supportedStreamingConfigurations: convertedSupportedStreamingConfigurations).StreamingSession));
                 }
                 else
@@ -582,9 +594,10 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                     // Because of the streamInformationOutput.Result.Response.IsError check above
                     // we know that it is safe to extract this stuff here.
                     return new DomainModelResult<TResult>(streamingSessionConverterFunc(new OpenStreamingSessionResult<TDataModel>(
-                        model: modelToDataConverter.Convert(model),
-                        urlOutput: streamInformationOutput.Result,
-                        globalDataOutput: globalDataOutput.Result,
+                        dataModel: modelToDataConverter.Convert(model),
+                        getUrlResult: streamInformationOutput.Result,
+                        getGlobalDataResult: globalDataOutput.Result,
+                        startWatchResult: null,
                         supportedStreamingConfigurations: convertedSupportedStreamingConfigurations).StreamingSession));
                 }
             }
@@ -607,10 +620,10 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                     // Same shape as the non-CSC branch, with the StartWatch output added so the
                     // session can carry the concurrent-stream data.
                     return new DomainModelResult<TResult>(streamingSessionConverterFunc(new OpenStreamingSessionResult<TModel>(
-                        model: model,
-                        urlOutput: streamInformationOutput.Result,
-                        globalDataOutput: globalDataOutput.Result,
-                        startWatchOutput: startWatchDataOutput,
+                        dataModel: model,
+                        getUrlResult: streamInformationOutput.Result,
+                        getGlobalDataResult: globalDataOutput.Result,
+                        startWatchResult: startWatchDataOutput,
                         supportedStreamingConfigurations: convertedSupportedStreamingConfigurations).StreamingSession));
                 }
                 else
@@ -618,10 +631,10 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                     // The model is converted to its data model here, after GetUrl and StartWatch,
                     // so conversion runs only on the success path.
                     return new DomainModelResult<TResult>(streamingSessionConverterFunc(new OpenStreamingSessionResult<TDataModel>(
-                        model: modelToDataConverter.Convert(model),
-                        urlOutput: streamInformationOutput.Result,
-                        globalDataOutput: globalDataOutput.Result,
-                        startWatchOutput: startWatchDataOutput,
+                        dataModel: modelToDataConverter.Convert(model),
+                        getUrlResult: streamInformationOutput.Result,
+                        getGlobalDataResult: globalDataOutput.Result,
+                        startWatchResult: startWatchDataOutput,
                         supportedStreamingConfigurations: convertedSupportedStreamingConfigurations).StreamingSession));
                 }
             }            
@@ -652,7 +665,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             }
         }
 
-        protected virtual Task<IResult<IEnumerable<IRentOffer>>> GetRentOffersForVODVariant(IVODVariant vodVariant)
+        protected virtual Task<Bellelin.TV.Renting.API.IResult<IEnumerable<IRentOffer>>> GetRentOffersForVODVariant(IVODVariant vodVariant)
         {
             // A null variant or Id gives a RentItemId built from a null id rather than throwing
             // here.
@@ -672,7 +685,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
         /// Used by the subscribed-VOD path: it reuses a current rental when one exists, otherwise
         /// it rents with the given offers, or with fetched offers when those are missing.
         /// </summary>
-        private async Task<IResult<IRental>> RentVodVariant
+        private async Task<Bellelin.TV.Renting.API.IResult<IRental>> RentVodVariant
             (IVODVariant vodVariant, IEnumerable<IRentOffer> rentOffers)
         {
             var rentalFilter = new RentalFilter()
@@ -692,7 +705,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             {
                 // Any match counts as already rented, so the first one is returned as a success
                 // without renting again.
-                return new Result<IRental>(rentals.FirstOrDefault());
+                return new Bellelin.TV.Renting.Implementation.Result<IRental>(rentals.FirstOrDefault());
             }
 
             //   - else if there are no rentals, perform a rental on the VOD using first RentOffer that is retrieved
@@ -706,7 +719,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                 {
                     // getRentOffersResponse.Error is read even when the response itself is null,
                     // which also satisfies the condition above.
-                    return new Result<IRental>(
+                    return new Bellelin.TV.Renting.Implementation.Result<IRental>(
                         new Bellelin.API.Error
                         {
                             Code = Bellelin.API.ErrorCode.GeneralErrorRent,
@@ -730,7 +743,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
         /// Rents the first offer at its cheapest price option. Passing null or an empty sequence
         /// throws ArgumentNullException.
         /// </summary>
-        protected virtual async Task<IResult<IRental>> RentVODWithOffers(IEnumerable<IRentOffer> rentOffers)
+        protected virtual async Task<Bellelin.TV.Renting.API.IResult<IRental>> RentVODWithOffers(IEnumerable<IRentOffer> rentOffers)
         {
             if (rentOffers == null || !rentOffers.Any())
             {
@@ -761,7 +774,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                 }
             }
             // The same first offer whose options were scanned is the one rented.
-            var rentResult = await RentService.Rent(customer:customer, rentOffer: rentOffers.FirstOrDefault(), price: selectedPrice).ConfigureAwait(false);
+            var rentResult = await RentService.Rent(customer:customer, rentOffer: rentOffers.FirstOrDefault(), payment: selectedPrice).ConfigureAwait(false);
 
             // The rent result is returned unchanged, and the caller retries the session only when
             // it is successful.
@@ -869,7 +882,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                 // A VOD uses its own Id directly, and the trailer flag selects the trailer stream.
                 documentGetUrl.UrlMovieItem = new Bellelin.BTA.Model.G_URL_MovieItem()
                 {
-                    ExternalVODId = ((IVOD)(object)model).Id,
+                    ExternalVODId = ((Bellelin.Core.Identification.IIdentifiable<string>)(IVOD)(object)model).Id,
                     IsTrailer = trailer
                 };
             }
@@ -999,7 +1012,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                 // IsTrailer is always false here, even for trailer sessions.
                 documentCscStartWatch.UrlMovieItem = new Bellelin.BTA.Model.G_URL_MovieItem()
                 {
-                    ExternalVODId = ((IVOD)(object)dataModel).Id,
+                    ExternalVODId = ((Bellelin.Core.Identification.IIdentifiable<string>)(IVOD)(object)dataModel).Id,
                     IsTrailer = false
                 };
             }

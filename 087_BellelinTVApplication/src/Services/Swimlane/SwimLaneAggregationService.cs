@@ -24,6 +24,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
+using Language = Selberio.Core.Language;
+using IRental = Bellelin.TV.Renting.API.IRental;
 
 namespace Bellelin.TV.Application.Services.Swimlane
 {
@@ -169,7 +172,7 @@ namespace Bellelin.TV.Application.Services.Swimlane
                             // InvalidCastException and the whole row fails.
                             foreach (var vodVariantGroup in vodVariantGroups)
                             {
-                                ((VODVariantRetailAwareAdapter)vodVariantGroup.MainVODVariant).VODVariant.VerifyAndSetIfVodIsDownloadable(systemInformation, getGlobalDataTask.Result, _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter);
+                                Bellelin.TV.BTAIntegration.VodSemantics.VerifyAndSetIfVodIsDownloadable(((VODVariantRetailAwareAdapter)vodVariantGroup.MainVODVariant).VODVariant, systemInformation, getGlobalDataTask.Result, _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter);
                             }
 
                         }

@@ -10,15 +10,16 @@ using Bellelin.Core.Range;
 using Bellelin.TV.Client.Models;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.Media.BTAIntegration;
 using Bellelin.TV.Model;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Subscription.API;
 using Bellelin.TV.VODCatalog.API;
+using ImageSource = Bellelin.API.ImageSource;
+using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
 
 namespace Bellelin.TV.Application.Services.VODCatalog
 {
-	public interface IVODVariantGroupRetailAwareAdapter : IVODVariantGroup, IVODVariantGroupRetailState
+	public interface IVODVariantGroupRetailAwareAdapter : IVODVariantGroup, IVODVariantGroupRetailState, IVODVariantRetailAwareAdapter, ISwimLaneItem
 	{
 
 	}

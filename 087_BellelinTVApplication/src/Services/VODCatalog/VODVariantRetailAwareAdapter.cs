@@ -14,6 +14,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
     using Bellelin.TV.VODCatalog.API;
     using DRMProfile = Bellelin.TV.VODCatalog.API.DRMProfile;
     using T_Movie = Bellelin.BTA.Model.T_Movie;
+    using ParentalRating = Bellelin.TV.VODCatalog.API.ParentalRating;
 
     /// <summary>
     /// Decorator over an IVODVariant: retail data and the last viewed position live here, while

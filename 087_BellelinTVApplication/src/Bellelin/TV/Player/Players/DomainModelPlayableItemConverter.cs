@@ -10,6 +10,7 @@ using Bellelin.TV.Core;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.VODCatalog.API;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
 
 using System;
 
@@ -20,27 +21,27 @@ namespace Bellelin.TV.Player.Players
     /// persisted last viewed position.
     /// </summary>
     internal class DomainModelPlayableItemConverter :
-            IConverter<IBaseDomainModel, IPlayableItem>,
-            IConverter<IChannel, IPlayableItem>,
-            IConverter<IAiring, IPlayableItem>,
-            IConverter<IRecording, IPlayableItem>,
-            IConverter<IVOD, IPlayableItem>,
-            IConverter<IVODVariant, IPlayableItem>,
-            IConverter<IPlayableItem, IBaseDomainModel>,
-            IConverter<IPlayableItem, IChannel>,
-            IConverter<IPlayableItem, IAiring>,
-            IConverter<IPlayableItem, IRecording>,
-            IConverter<IPlayableItem, IVOD>,
-            IConverter<IPlayableItem, IVODVariant>
+            Bellelin.Core.Conversion.IConverter<IBaseDomainModel, IPlayableItem>,
+            Bellelin.Core.Conversion.IConverter<IChannel, IPlayableItem>,
+            Bellelin.Core.Conversion.IConverter<IAiring, IPlayableItem>,
+            Bellelin.Core.Conversion.IConverter<IRecording, IPlayableItem>,
+            Bellelin.Core.Conversion.IConverter<IVOD, IPlayableItem>,
+            Bellelin.Core.Conversion.IConverter<IVODVariant, IPlayableItem>,
+            Bellelin.Core.Conversion.IConverter<IPlayableItem, IBaseDomainModel>,
+            Bellelin.Core.Conversion.IConverter<IPlayableItem, IChannel>,
+            Bellelin.Core.Conversion.IConverter<IPlayableItem, IAiring>,
+            Bellelin.Core.Conversion.IConverter<IPlayableItem, IRecording>,
+            Bellelin.Core.Conversion.IConverter<IPlayableItem, IVOD>,
+            Bellelin.Core.Conversion.IConverter<IPlayableItem, IVODVariant>
     {
         private readonly Bellelin.TV.DomainModelServices.ILastViewedPositionStorage _LastViewedPositionStorage;
         private readonly Bellelin.TV.DomainModelServices.ILastViewedPositionProvider _LastViewedPositionProvider;
-        private readonly IConverter<IVodPlayableItem, IVODVariant> _VodPlayableItemToVodVariantConverter;
+        private readonly Bellelin.Core.Conversion.IConverter<IVodPlayableItem, IVODVariant> _VodPlayableItemToVodVariantConverter;
 
         public DomainModelPlayableItemConverter(
             DomainModelServices.ILastViewedPositionStorage lastViewedPositionStorage,
             DomainModelServices.ILastViewedPositionProvider lastViewedPositionProvider,
-            IConverter<IVodPlayableItem, IVODVariant> vodPlayableItemToVodVariantConverter)
+            Bellelin.Core.Conversion.IConverter<IVodPlayableItem, IVODVariant> vodPlayableItemToVodVariantConverter)
         {
             _LastViewedPositionStorage = lastViewedPositionStorage ?? throw new ArgumentNullException(nameof(lastViewedPositionStorage));
             _LastViewedPositionProvider = lastViewedPositionProvider ?? throw new ArgumentNullException(nameof(lastViewedPositionProvider));
@@ -55,34 +56,34 @@ namespace Bellelin.TV.Player.Players
         {
             if (source is IChannel channel)
             {
-                return ((IConverter<IChannel, IPlayableItem>)this).Convert(channel);
+                return ((Bellelin.Core.Conversion.IConverter<IChannel, IPlayableItem>)this).Convert(channel);
             }
 
             if (source is IAiring airing)
             {
-                return ((IConverter<IAiring, IPlayableItem>)this).Convert(airing);
+                return ((Bellelin.Core.Conversion.IConverter<IAiring, IPlayableItem>)this).Convert(airing);
             }
 
             if (source is IRecording recording)
             {
-                return ((IConverter<IRecording, IPlayableItem>)this).Convert(recording);
+                return ((Bellelin.Core.Conversion.IConverter<IRecording, IPlayableItem>)this).Convert(recording);
             }
 
             if (source is IVOD vod)
             {
-                return ((IConverter<IVOD, IPlayableItem>)this).Convert(vod);
+                return ((Bellelin.Core.Conversion.IConverter<IVOD, IPlayableItem>)this).Convert(vod);
             }
 
             if (source is IVODVariant vodVariant)
             {
-                return ((IConverter<IVODVariant, IPlayableItem>)this).Convert(vodVariant);
+                return ((Bellelin.Core.Conversion.IConverter<IVODVariant, IPlayableItem>)this).Convert(vodVariant);
             }
 
             // Domain objects of any other type are rejected with their type name.
             throw new NotSupportedException(source.GetType().Name);
         }
 
-        IPlayableItem IConverter<IChannel, IPlayableItem>.Convert(IChannel source)
+        IPlayableItem Bellelin.Core.Conversion.IConverter<IChannel, IPlayableItem>.Convert(IChannel source)
         {
             if (source == null)
             {
@@ -92,7 +93,7 @@ namespace Bellelin.TV.Player.Players
             return new ChannelPlayableItem(source);
         }
 
-        IPlayableItem IConverter<IAiring, IPlayableItem>.Convert(IAiring source)
+        IPlayableItem Bellelin.Core.Conversion.IConverter<IAiring, IPlayableItem>.Convert(IAiring source)
         {
             if (source == null)
             {
@@ -102,7 +103,7 @@ namespace Bellelin.TV.Player.Players
             return new AiringPlayableItem(source);
         }
 
-        IPlayableItem IConverter<IRecording, IPlayableItem>.Convert(IRecording source)
+        IPlayableItem Bellelin.Core.Conversion.IConverter<IRecording, IPlayableItem>.Convert(IRecording source)
         {
             if (source == null)
             {
@@ -112,7 +113,7 @@ namespace Bellelin.TV.Player.Players
             return new RecordingPlayableItem(source);
         }
 
-        IPlayableItem IConverter<IVOD, IPlayableItem>.Convert(IVOD source)
+        IPlayableItem Bellelin.Core.Conversion.IConverter<IVOD, IPlayableItem>.Convert(IVOD source)
         {
             if (source == null)
             {
@@ -122,7 +123,7 @@ namespace Bellelin.TV.Player.Players
             return new VODPlayableItem(source);
         }
 
-        IPlayableItem IConverter<IVODVariant, IPlayableItem>.Convert(IVODVariant source)
+        IPlayableItem Bellelin.Core.Conversion.IConverter<IVODVariant, IPlayableItem>.Convert(IVODVariant source)
         {
             if (source == null)
             {
@@ -221,30 +222,30 @@ namespace Bellelin.TV.Player.Players
                 // playable item converter.
                 if (source is DownloadedVodPlayableItem)
                 {
-                    return (IBaseDomainModel)((IConverter<IPlayableItem, IVODVariant>)this).Convert(source);
+                    return (IBaseDomainModel)((Bellelin.Core.Conversion.IConverter<IPlayableItem, IVODVariant>)this).Convert(source);
                 }
 
                 return source.ConvertDecorating<IPlayableItem, IBaseDomainModel>();
             }
         }
 
-        IChannel IConverter<IPlayableItem, IChannel>.Convert(IPlayableItem source)
+        IChannel Bellelin.Core.Conversion.IConverter<IPlayableItem, IChannel>.Convert(IPlayableItem source)
         {
             // These typed conversions return null when the item resolves to another domain type.
             return Convert(source) as IChannel;
         }
 
-        IAiring IConverter<IPlayableItem, IAiring>.Convert(IPlayableItem source)
+        IAiring Bellelin.Core.Conversion.IConverter<IPlayableItem, IAiring>.Convert(IPlayableItem source)
         {
             return Convert(source) as IAiring;
         }
 
-        IRecording IConverter<IPlayableItem, IRecording>.Convert(IPlayableItem source)
+        IRecording Bellelin.Core.Conversion.IConverter<IPlayableItem, IRecording>.Convert(IPlayableItem source)
         {
             return Convert(source) as IRecording;
         }
 
-        IVOD IConverter<IPlayableItem, IVOD>.Convert(IPlayableItem source)
+        IVOD Bellelin.Core.Conversion.IConverter<IPlayableItem, IVOD>.Convert(IPlayableItem source)
         {
             return Convert(source) as IVOD;
         }
@@ -253,7 +254,7 @@ namespace Bellelin.TV.Player.Players
         /// Only VOD playable items convert here, through the injected converter; every other item
         /// gives null.
         /// </summary>
-        IVODVariant IConverter<IPlayableItem, IVODVariant>.Convert(IPlayableItem source)
+        IVODVariant Bellelin.Core.Conversion.IConverter<IPlayableItem, IVODVariant>.Convert(IPlayableItem source)
         {
             if (source is IVodPlayableItem vodPlayableItem)
             {
