@@ -9,7 +9,6 @@ using Bellelin.TV.Model;
 using Bellelin.API;
 using System.Collections.Generic;
 using System.Linq;
-using static Bellelin.TV.VODCatalog.API.SubscriptionType;
 using System.Collections;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.VODCatalog.API;
