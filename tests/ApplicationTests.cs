@@ -13,6 +13,15 @@ using Xunit;
 #pragma warning disable CS0618, CS0067 // the domain model result and error code types are marked obsolete; the test double raises no events
 using IUser = Bellelin.TV.DomainModel.IUser;
 using UserProvider = Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.DomainModel.IUser>;
+using IPlayer = Bellelin.Player.API.IPlayer;
+using IPlayableItem = Bellelin.Player.API.IPlayableItem;
+using PlayerResult = Bellelin.Player.API.IResult;
+using IPlayerStreamingSessionService = Bellelin.TV.Application.Services.StreamingSession.IPlayerStreamingSessionService;
+using StreamingSessionPlayer = Bellelin.TV.Application.Player.Players.StreamingSessionPlayer;
+using StreamingSessionPlayableItem = Bellelin.TV.Application.Player.StreamingSessionPlayableItem;
+using VODVariantPlayableItem = Bellelin.TV.Application.Player.Models.VODVariantPlayableItem;
+using VODTrailerPlayableItem = Bellelin.TV.Application.Player.Models.VODTrailerPlayableItem;
+using CatalogueVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
 
 namespace Tests
 {
@@ -94,6 +103,67 @@ namespace Tests
             public Task<IDomainModelResult<IDevice>> Register(string name) => throw new NotSupportedException();
             public Task<IDomainModelResult<IDevice>> Update(IDevice device) => throw new NotSupportedException();
             public Task<IDomainModelResult<IDevice>> Unregister(IDevice device) => throw new NotSupportedException();
+        }
+    }
+
+    /// <summary>
+    /// 087 StreamingSessionPlayer: a catalogue variant is played through a streaming session opened
+    /// for it (the inner player is given the session's item, which plays the session's address),
+    /// and a trailer of the variant through a trailer session.
+    /// </summary>
+    public class StreamingSessionPlayerTests
+    {
+        [Fact]
+        public async Task AVariantPlaysThroughItsStreamingSessionAndATrailerThroughATrailerSession()
+        {
+            var url = new Uri("https://cdn.example/vod/1.m3u8");
+            var session = CallProxy.Create<IVODVariantStreamingSession>((m, a) => m.Name == "get_Url" ? url : null);
+            var opened = new List<string>();
+            var sessions = CallProxy.Create<IPlayerStreamingSessionService>((m, a) =>
+            {
+                opened.Add(m.Name);
+                return Task.FromResult<IDomainModelResult<IVODVariantStreamingSession>>(new DomainModelResult<IVODVariantStreamingSession>(session));
+            });
+            var loaded = new List<IPlayableItem>();
+            var inner = CallProxy.Create<IPlayer>((m, a) =>
+            {
+                if (m.Name == "get_LoadedItem") return CallProxy.Create<IObservable<IPlayableItem>>((mm, aa) => null);
+                if (m.Name != "Load") return null;
+                loaded.Add((IPlayableItem)a[0]);
+                return Task.FromResult<PlayerResult>(new Bellelin.Player.Result());
+            });
+            var users = CallProxy.Create<UserProvider>((m, a) => Task.FromResult<IUser>(null));
+            var accounts = CallProxy.Create<IReadOnlyAccountProvider>((m, a) => Task.FromResult<IAccount>(null));
+            var variant = CallProxy.Create<CatalogueVariant>((m, a) => null);
+
+            var player = new StreamingSessionPlayer(inner, sessions, users, accounts);
+            var result = await player.Load(new VODVariantPlayableItem(variant), null);
+
+            Assert.True(result.IsSuccessful);
+            var played = Assert.IsType<StreamingSessionPlayableItem>(Assert.Single(loaded));
+            Assert.Same(session, played.StreamingSession);
+            Assert.Equal(url, played.Url);
+            Assert.Equal(new[] { "OpenStreamingSession" }, opened);
+
+            await player.Load(new VODTrailerPlayableItem(variant), null);
+
+            Assert.Equal(new[] { "OpenStreamingSession", "OpenTrailerStreamingSession" }, opened);
+            Assert.Equal(2, loaded.Count);
+        }
+
+        /// <summary>Answers every call of an interface through one handler.</summary>
+        public class CallProxy : System.Reflection.DispatchProxy
+        {
+            private Func<System.Reflection.MethodInfo, object[], object> _Handler;
+
+            public static T Create<T>(Func<System.Reflection.MethodInfo, object[], object> handler)
+            {
+                var proxy = Create<T, CallProxy>();
+                ((CallProxy)(object)proxy)._Handler = handler;
+                return proxy;
+            }
+
+            protected override object Invoke(System.Reflection.MethodInfo targetMethod, object[] args) => _Handler(targetMethod, args);
         }
     }
 }
