@@ -47,10 +47,10 @@ namespace Bellelin.TV.DomainModel
         ServiceNotAvailable = 23,
         // Player errors (087 DomainModelPlayer, ChannelToReplayAiringPlayer): numbered past the
         // Bellelin.API.ErrorCode values, as Error.Code is stored as that type.
-        DataNotFound = 100,
-        UnderFeature = 101,
-        NotAllowed = 102,
-        NotSupported = 103,
+        DataNotFound = 120,
+        UnderFeature = 121,
+        NotAllowed = 122,
+        NotSupported = 123,
         // The Bellelin.API.ErrorCode values of the same names (087 DownloadToGoPlayer, ParentalControlPlayer).
         ExternalFailure = 56,
         RatingFilterError = 57,
