@@ -58,6 +58,107 @@ namespace Tests
             await Assert.ThrowsAsync<InvalidOperationException>(() => brokenCommand.Execute());
         }
 
+
+        /// <summary>
+        /// Cancelling the series recording behind an airing (087 CancelSeriesForUser): only a
+        /// successful unschedule announces the change (series detail updated, recordings of the
+        /// airing updated); a failed one announces nothing; an airing with no series detail
+        /// unschedules nothing and answers SeriesDetailUpdated.
+        /// </summary>
+        [Fact]
+        public async Task CancellingASeriesAnnouncesTheChangeOnlyWhenTheUnscheduleSucceeded()
+        {
+            var user = new User { Id = "u1", Name = "Viewer" };
+            var airing = Proxy<IAiring>.With("get_Id", "airing-7");
+            var series = Proxy<ISeriesDetail>.With("get_ProgramSeriesId", "series-3");
+            var service = new SeriesService { Found = new DomainModelResult<ISeriesDetail>(series), Unscheduled = new DomainModelResult() };
+            var bus = new Bus();
+            var useCase = new Bellelin.TV.Application.UseCases.CancelSeriesForUser(service, new Users(user), bus, new SeriesToMessage());
+
+            var answer = await useCase.Execute(airing);
+
+            Assert.Same(user, answer.User);
+            Assert.True(answer.Result.IsSuccessful);
+            Assert.Same(series, answer.Result.Result);
+            Assert.Same(series, service.UnscheduledSeries);
+            var seriesNotice = Assert.Single(bus.Sent.OfType<Bellelin.TV.Messages.SeriesDetailChangedContext>());
+            Assert.Equal("series-3", seriesNotice.TargetId);
+            Assert.Equal(Bellelin.TV.Messages.SeriesDetailChangeType.Updated, seriesNotice.ChangeType);
+            var airingNotice = Assert.Single(bus.Sent.OfType<Bellelin.TV.Messages.RecordingsForAiringUpdatedContext>());
+            Assert.Equal("airing-7", airingNotice.AiringId);
+
+            // The service refuses to unschedule: the error comes back and nobody is told of a change.
+            var refused = new SeriesService { Found = new DomainModelResult<ISeriesDetail>(series), Unscheduled = new DomainModelResult(new Error { Code = ErrorCode.ActionNotAllowed }) };
+            var quietBus = new Bus();
+            var refusal = await new Bellelin.TV.Application.UseCases.CancelSeriesForUser(refused, new Users(user), quietBus, new SeriesToMessage()).Execute(airing);
+            Assert.False(refusal.Result.IsSuccessful);
+            Assert.Empty(quietBus.Sent);
+
+            // No series detail behind the airing: nothing is unscheduled.
+            var none = new SeriesService { Found = new DomainModelResult<ISeriesDetail>((ISeriesDetail)null), Unscheduled = new DomainModelResult() };
+            var missing = await new Bellelin.TV.Application.UseCases.CancelSeriesForUser(none, new Users(user), new Bus(), new SeriesToMessage()).Execute(airing);
+            Assert.False(missing.Result.IsSuccessful);
+            Assert.Equal(ErrorCode.SeriesDetailUpdated, missing.Result.Error.Code);
+            Assert.Null(none.UnscheduledSeries);
+        }
+
+        /// <summary>An interface answering one getter with a fixed value and every other member with its default.</summary>
+        public class Proxy<T> : System.Reflection.DispatchProxy
+        {
+            private string _Member;
+            private object _Value;
+            public static T With(string member, object value)
+            {
+                var proxy = Create<T, Proxy<T>>();
+                var self = (Proxy<T>)(object)proxy;
+                self._Member = member;
+                self._Value = value;
+                return proxy;
+            }
+            protected override object Invoke(System.Reflection.MethodInfo targetMethod, object[] args)
+            {
+                if (targetMethod.Name == _Member) return _Value;
+                var type = targetMethod.ReturnType;
+                return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+            }
+        }
+
+        private sealed class SeriesService : ISeriesDetailService
+        {
+            public IDomainModelResult<ISeriesDetail> Found;
+            public IDomainModelResult Unscheduled;
+            public ISeriesDetail UnscheduledSeries;
+            public event EventHandler<Bellelin.TV.DomainModelServiceDefinition.SeriesRecordingChangedEventArgs> SeriesRecordingChanged;
+            public Task<IDomainModelResult<ISeriesDetail>> GetSeriesDetailForAiring(IAiring airing) => Task.FromResult(Found);
+            public Task<IDomainModelResult> UnscheduleSeriesRecording(ISeriesDetail seriesDetail)
+            {
+                UnscheduledSeries = seriesDetail;
+                return Task.FromResult(Unscheduled);
+            }
+            public Task<IDomainModelResult<ICollection<ISeriesDetail>>> GetSeriesDetails() => throw new NotSupportedException();
+            public Task<IDomainModelResult<ISeriesDetail>> GetSeriesDetailForAiring(string airingId) => throw new NotSupportedException();
+            public Task<IDomainModelResult<bool>> IsSeriesRecordingPlannedForAiring(IAiring airing) => throw new NotSupportedException();
+            public Task<IDomainModelResult<bool>> IsSeriesRecordingPlannedForAiring(string airingId) => throw new NotSupportedException();
+            public Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(IAiring airing, uint? episodesToKeep = null) => throw new NotSupportedException();
+            public Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(string airingId, uint? episodesToKeep = null) => throw new NotSupportedException();
+            public Task<IDomainModelResult<ISeriesDetail>> UpdateSeriesRecording(ISeriesDetail seriesDetail) => throw new NotSupportedException();
+        }
+
+        private sealed class Bus : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IPublisher
+        {
+            public readonly List<object> Sent = new List<object>();
+            public Task Publish<TMessage>(TMessage message, CancellationToken? cancellationToken = null) where TMessage : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IEventMessage
+            {
+                Sent.Add(message);
+                return Task.CompletedTask;
+            }
+        }
+
+        private sealed class SeriesToMessage : Bellelin.Core.Conversion.IConverter<ISeriesDetail, Bellelin.TV.Messages.Model.SeriesDetail>
+        {
+            public Bellelin.TV.Messages.Model.SeriesDetail Convert(ISeriesDetail source) => new Bellelin.TV.Messages.Model.SeriesDetail();
+        }
+
         private sealed class User : IUser
         {
             public string Id { get; set; }

@@ -58,6 +58,10 @@ namespace Bellelin.TV.DomainModel
         TooManyRequests = MaximumNumberOfStreamInstancesReached,
         NotFound = ResourceNotFound,
         TooRecent = DeviceRegistrationRestrictedDuringGracePeriod,
-        ParentalControlBlocked = ParentalBlock
+        ParentalControlBlocked = ParentalBlock,
+        // 087's series use cases: no series detail behind the airing (not found), or it changed
+        // meanwhile (the number Bellelin.API.ErrorCode.StaleData has).
+        SeriesDetailNotFound = ResourceNotFound,
+        SeriesDetailUpdated = 32
     }
 }

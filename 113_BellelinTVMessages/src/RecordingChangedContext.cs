@@ -45,5 +45,7 @@ namespace Bellelin.TV.Messages
         Deleted = Removed,
         Canceled = Removed,
         Changed = Updated, // the name UnscheduleRecording (087) publishes for a recording kept after unscheduling
+        RecordingForAiringDeleted = Removed, // 087 DeleteAllRecordingsForUser: the recordings of an airing were deleted
+        RecordingsDeleted = Removed, // 087 DeleteRecordingsForUser: several recordings were deleted
     }
 }

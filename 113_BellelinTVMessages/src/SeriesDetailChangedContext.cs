@@ -38,6 +38,10 @@ namespace Bellelin.TV.Messages
         Added = Scheduled,
         Deleted = Unscheduled,
         Canceled = Unscheduled,
+        // the names 087's series use cases publish
+        ScheduleSeriesRecording = Scheduled,
+        UpdateSeriesRecording = Updated,
+        Cancelled = Unscheduled,
         New = Scheduled
     }
 }

@@ -72,5 +72,6 @@ namespace Bellelin.TV.Messages
         Play,
         Resume,
         StartOver, // named by the AVR Orchestrator (035)
+        Start = FromStart, // play from the start, named by 087 PlayRecordingCommand (resume or start)
     }
 }

@@ -22,5 +22,10 @@ namespace Bellelin.TV.Messages
         Unschedule,
         Delete,
         Cancel = Unschedule, // the AVR converter's (035) name
+        // the names 087's monitored recording commands send
+        Create = Schedule,
+        UnscheduleRecording = Unschedule,
+        Unscheduled = Unschedule,
+        Deleted = Delete,
     }
 }

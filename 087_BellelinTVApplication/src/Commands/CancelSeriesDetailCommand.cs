@@ -2,18 +2,18 @@ using Bellelin.Core.Commands;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.CommandPattern;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.Runtime;
+// using Bellelin.Core.Runtime; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Core.CommandPattern;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
-using Bellelin.TV.DataModelDefinition;
+// using Bellelin.TV.DataModelDefinition; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
-using Bellelin.TV.Instrumentation.Decoration;
-using Bellelin.TV.Instrumentation.Message;
-using Bellelin.TV.Instrumentation.Specialized;
-using Bellelin.TV.Messages.Context;
+// using Bellelin.TV.Instrumentation.Decoration; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Instrumentation.Message; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Instrumentation.Specialized; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Messages.Context; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Messages.Model;
-using Bellelin.TV.ServiceDefinition.MessageHandling.Context;
+// using Bellelin.TV.ServiceDefinition.MessageHandling.Context; // no part declares this namespace; nothing here uses it
 
 using UseCaseCancelSeriesDetail = Bellelin.TV.Application.UseCases.CancelSeriesForUser;
 
@@ -23,6 +23,8 @@ using System.Threading.Tasks;
 #pragma warning disable S1451 // Remove the "using" directive on 'System.Threading.Tasks'.
 // ReSharper disable RedundantUsingDirective
 using System.Threading.Tasks;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 // ReSharper restore RedundantUsingDirective
 #pragma warning restore S1451 // Remove the "using" directive on 'System.Threading.Tasks'.
 

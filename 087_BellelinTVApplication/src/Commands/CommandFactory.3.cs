@@ -11,11 +11,12 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.Converters;
 using Bellelin.TV.Services.AccountService;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.UserProfile.OTT;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Error = Bellelin.TV.DomainModel.Error;
 
 namespace Bellelin.TV.Application.Commands
 {
@@ -64,7 +65,7 @@ namespace Bellelin.TV.Application.Commands
         /// container passed in, not from IocService, so a subclass that registers into another
         /// container gets that container's storage.
         /// </summary>
-        private IContextualCommand<RemoveContinueWatchingCommandOptions, IResult<DomainModel.IStreamPosition>> GetConcreteInstanceOfRegisterRemoveContinueWatchingCommand(IIoCService iocService)
+        private Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<RemoveContinueWatchingCommandOptions, IResult<DomainModel.IStreamPosition>> GetConcreteInstanceOfRegisterRemoveContinueWatchingCommand(IIoCService iocService)
         {
             return new RemoveContinueWatchingCommand(iocService.ResolveToInstance<ILastViewedPositionStorage>());
         }
@@ -139,15 +140,15 @@ namespace Bellelin.TV.Application.Commands
             // Each command is registered twice, once unnamed and once under its name, so it can be
             // resolved either by interface alone or by interface plus name. Each registration
             // passes the factory method, so every resolve builds a new command instance.
-            iocService.Register<ICommand<UseCases.GetMaximumNumberOfAllowedDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<UseCases.GetMaximumNumberOfAllowedDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices);
             iocService.Register<Bellelin.Core.Commands.ICommandWithResult<Task<UseCases.GetMaximumNumberOfAllowedDevicesForUser.ResponseModel>>>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices);
 
             // The named registrations add IExecutionCapable, which the unnamed block leaves out,
             // so the non-generic execution interface can only be resolved together with the
             // command name.
             iocService.Register<IGetMaximumNumberAllowedStreamingDevicesCommand>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices, GetMaximumNumberOfAllowedDevicesForUserCommand);
-            iocService.Register<ICommand<UseCases.GetMaximumNumberOfAllowedDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices, GetMaximumNumberOfAllowedDevicesForUserCommand);
-            iocService.Register<IExecutionCapable>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices, GetMaximumNumberOfAllowedDevicesForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<UseCases.GetMaximumNumberOfAllowedDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices, GetMaximumNumberOfAllowedDevicesForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices, GetMaximumNumberOfAllowedDevicesForUserCommand);
             iocService.Register<Bellelin.Core.Commands.ICommandWithResult<Task<UseCases.GetMaximumNumberOfAllowedDevicesForUser.ResponseModel>>>(GetConcreteInstanceOfGetMaximumNumberAllowedStreamingDevices, GetMaximumNumberOfAllowedDevicesForUserCommand);
         }
 
@@ -168,16 +169,16 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterUpdateDeviceCommand(IIoCService iocService)
         {
             iocService.Register<IUpdateDeviceCommand>(GetConcreteInstanceOfIUpdateDeviceCommand);
-            iocService.Register<IContextualCommand<IDevice, UseCases.UpdateDeviceForUser.ResponseModel>>(GetConcreteInstanceOfIUpdateDeviceCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IDevice, UseCases.UpdateDeviceForUser.ResponseModel>>(GetConcreteInstanceOfIUpdateDeviceCommand);
             // Unnamed IExecutionCapable<IDevice> is registered only for update; the remove command
             // registers that interface under its name alone, so an unnamed resolve of
             // IExecutionCapable<IDevice> reaches the update command.
-            iocService.Register<IExecutionCapable<IDevice>>(GetConcreteInstanceOfIUpdateDeviceCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IDevice>>(GetConcreteInstanceOfIUpdateDeviceCommand);
             iocService.Register<ICommand<IDevice, Task<UseCases.UpdateDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfIUpdateDeviceCommand);
 
             iocService.Register<IUpdateDeviceCommand>(GetConcreteInstanceOfIUpdateDeviceCommand, UpdateDeviceForUserCommand);
-            iocService.Register<IContextualCommand<IDevice, UseCases.UpdateDeviceForUser.ResponseModel>>(GetConcreteInstanceOfIUpdateDeviceCommand, UpdateDeviceForUserCommand);
-            iocService.Register<IExecutionCapable<IDevice>>(GetConcreteInstanceOfIUpdateDeviceCommand, UpdateDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IDevice, UseCases.UpdateDeviceForUser.ResponseModel>>(GetConcreteInstanceOfIUpdateDeviceCommand, UpdateDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IDevice>>(GetConcreteInstanceOfIUpdateDeviceCommand, UpdateDeviceForUserCommand);
             iocService.Register<ICommand<IDevice, Task<UseCases.UpdateDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfIUpdateDeviceCommand, UpdateDeviceForUserCommand);
         }
 
@@ -193,14 +194,14 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterRemoveDeviceCommand(IIoCService iocService)
         {
             iocService.Register<IRemoveDeviceCommand>(GetConcreteInstanceOfRemoveDeviceCommand);
-            iocService.Register<IContextualCommand<IDevice, UseCases.RemoveDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRemoveDeviceCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IDevice, UseCases.RemoveDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRemoveDeviceCommand);
             iocService.Register<ICommand<IDevice, Task<UseCases.RemoveDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfRemoveDeviceCommand);
 
             iocService.Register<IRemoveDeviceCommand>(GetConcreteInstanceOfRemoveDeviceCommand, RemoveDeviceForUserCommand);
-            iocService.Register<IContextualCommand<IDevice, UseCases.RemoveDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRemoveDeviceCommand, RemoveDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IDevice, UseCases.RemoveDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRemoveDeviceCommand, RemoveDeviceForUserCommand);
             // Same interface as the update command's named IExecutionCapable<IDevice>; the
             // distinct name RemoveDeviceForUserCommand keeps the two apart.
-            iocService.Register<IExecutionCapable<IDevice>>(GetConcreteInstanceOfRemoveDeviceCommand, RemoveDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IDevice>>(GetConcreteInstanceOfRemoveDeviceCommand, RemoveDeviceForUserCommand);
             iocService.Register<ICommand<IDevice, Task<UseCases.RemoveDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfRemoveDeviceCommand, RemoveDeviceForUserCommand);
         }
 
@@ -217,12 +218,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterGetDevicesCommand(IIoCService iocService)
         {
             iocService.Register<IGetDevicesCommand>(GetConcreteInstanceOfGetDevicesCommand);
-            iocService.Register<ICommand<UseCases.GetDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetDevicesCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<UseCases.GetDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetDevicesCommand);
             iocService.Register<ICommandWithResult<Task<UseCases.GetDevicesForUser.ResponseModel>>>(GetConcreteInstanceOfGetDevicesCommand);
 
             iocService.Register<IGetDevicesCommand>(GetConcreteInstanceOfGetDevicesCommand, GetDevicesForUserCommand);
-            iocService.Register<ICommand<UseCases.GetDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetDevicesCommand, GetDevicesForUserCommand);
-            iocService.Register<IExecutionCapable>(GetConcreteInstanceOfGetDevicesCommand, GetDevicesForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<UseCases.GetDevicesForUser.ResponseModel>>(GetConcreteInstanceOfGetDevicesCommand, GetDevicesForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable>(GetConcreteInstanceOfGetDevicesCommand, GetDevicesForUserCommand);
             iocService.Register<ICommandWithResult<Task<UseCases.GetDevicesForUser.ResponseModel>>>(GetConcreteInstanceOfGetDevicesCommand, GetDevicesForUserCommand);
         }
 
@@ -238,12 +239,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterGetCurrentDeviceCommands(IIoCService iocService)
         {
             iocService.Register<IGetCurrentDeviceCommand>(GetConcreteInstanceOfGetCurrentDeviceCommand);
-            iocService.Register<ICommand<UseCases.GetCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfGetCurrentDeviceCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<UseCases.GetCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfGetCurrentDeviceCommand);
             iocService.Register<ICommandWithResult<Task<UseCases.GetCurrentDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfGetCurrentDeviceCommand);
 
             iocService.Register<IGetCurrentDeviceCommand>(GetConcreteInstanceOfGetCurrentDeviceCommand, GetCurrentDeviceForUserCommand);
-            iocService.Register<ICommand<UseCases.GetCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfGetCurrentDeviceCommand, GetCurrentDeviceForUserCommand);
-            iocService.Register<IExecutionCapable>(GetConcreteInstanceOfGetCurrentDeviceCommand, GetCurrentDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<UseCases.GetCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfGetCurrentDeviceCommand, GetCurrentDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable>(GetConcreteInstanceOfGetCurrentDeviceCommand, GetCurrentDeviceForUserCommand);
             iocService.Register<ICommandWithResult<Task<UseCases.GetCurrentDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfGetCurrentDeviceCommand, GetCurrentDeviceForUserCommand);
         }
 
@@ -261,14 +262,14 @@ namespace Bellelin.TV.Application.Commands
             iocService.Register<ICommand<string, Task<UseCases.RegisterCurrentDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand);
             // The command takes a string as its context, and the registrations use it for
             // IContextualCommand, ICommand and IExecutionCapable alike.
-            iocService.Register<IContextualCommand<string, UseCases.RegisterCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<string, UseCases.RegisterCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand);
 
             iocService.Register<IRegisterDeviceCommand>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand, RegisterCurrentDeviceForUserCommand);
             iocService.Register<ICommand<string, Task<UseCases.RegisterCurrentDeviceForUser.ResponseModel>>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand, RegisterCurrentDeviceForUserCommand);
-            iocService.Register<IContextualCommand<string, UseCases.RegisterCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand, RegisterCurrentDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<string, UseCases.RegisterCurrentDeviceForUser.ResponseModel>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand, RegisterCurrentDeviceForUserCommand);
             // The unnamed block has no IExecutionCapable<string>, so this interface is reachable
             // only by name.
-            iocService.Register<IExecutionCapable<string>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand, RegisterCurrentDeviceForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<string>>(GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand, RegisterCurrentDeviceForUserCommand);
         }
 
         private RegisterDeviceCommand GetConcreteInstanceOfRegisterCurrentDeviceForUserCommand()
@@ -301,23 +302,23 @@ namespace Bellelin.TV.Application.Commands
             // Only one unnamed registration, with no name-based entry, so this command cannot be
             // resolved by name. Resolution goes through the virtual
             // CreateInstanceOfSelectLineNumberCommand, so a subclass can replace it.
-            iocService.Register<IContextualCommand<Bellelin.TV.Application.LineNumber, Error>>(() => CreateInstanceOfSelectLineNumberCommand(iocService));
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<Bellelin.TV.Application.LineNumber, Error>>(() => CreateInstanceOfSelectLineNumberCommand(iocService));
         }
 
         /// <summary>
         /// Every dependency is resolved when the command is created, so all of them must be
         /// registered by the first resolve, not when registration runs.
         /// </summary>
-        protected virtual IContextualCommand<Bellelin.TV.Application.LineNumber, Error> CreateInstanceOfSelectLineNumberCommand(IIoCService ioCService)
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<Bellelin.TV.Application.LineNumber, Error> CreateInstanceOfSelectLineNumberCommand(IIoCService ioCService)
         {
             // The switch-account command is resolved by the name SwitchAccountForUserCommand, so
             // it has to be registered under that name by RegisterAccountCommands or a subclass.
             var switchAccountForUserCommand = ioCService
-                .ResolveToInstance<IContextualCommand<IAccount, UseCases.SwitchAccountForUser.ResponseModel>>(SwitchAccountForUserCommand);
+                .ResolveToInstance<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAccount, UseCases.SwitchAccountForUser.ResponseModel>>(SwitchAccountForUserCommand);
             var lineNumberStorage = ioCService
                 .ResolveToInstance<IValueStorage<Bellelin.TV.Application.LineNumber>>();
             var accountService = ioCService
-                .ResolveToInstance<IAccountService>();
+                .ResolveToInstance<Bellelin.TV.Services.AccountService.IAccountService>();
             var userProfileService = ioCService
                 .ResolveToInstance<IUserProfileService>();
             var userProfileProvider = ioCService
@@ -355,12 +356,12 @@ namespace Bellelin.TV.Application.Commands
         {
             // The play-channel command is registered without its own interface type; it resolves
             // through the generic options-based interfaces, unnamed or by PlayChannelCommand.
-            iocService.Register<IExecutionCapable<PlayChannelCommandOptions>>(GetConcreteInstanceOfPlayChannelCommand);
-            iocService.Register<IContextualCommand<PlayChannelCommandOptions, Bellelin.Player.API.IResult>>(GetConcreteInstanceOfPlayChannelCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayChannelCommandOptions>>(GetConcreteInstanceOfPlayChannelCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayChannelCommandOptions, Bellelin.Player.API.IResult>>(GetConcreteInstanceOfPlayChannelCommand);
             iocService.Register<ICommand<PlayChannelCommandOptions, Task<Bellelin.Player.API.IResult>>>(GetConcreteInstanceOfPlayChannelCommand);
 
-            iocService.Register<IExecutionCapable<PlayChannelCommandOptions>>(GetConcreteInstanceOfPlayChannelCommand, PlayChannelCommand);
-            iocService.Register<IContextualCommand<PlayChannelCommandOptions, Bellelin.Player.API.IResult>>(GetConcreteInstanceOfPlayChannelCommand, PlayChannelCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayChannelCommandOptions>>(GetConcreteInstanceOfPlayChannelCommand, PlayChannelCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayChannelCommandOptions, Bellelin.Player.API.IResult>>(GetConcreteInstanceOfPlayChannelCommand, PlayChannelCommand);
             iocService.Register<ICommand<PlayChannelCommandOptions, Task<Bellelin.Player.API.IResult>>>(GetConcreteInstanceOfPlayChannelCommand, PlayChannelCommand);
         }
         #endregion

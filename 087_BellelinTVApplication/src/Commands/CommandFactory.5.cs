@@ -7,10 +7,10 @@ namespace Bellelin.TV.Application.Commands
     using Bellelin.Core.Providers.TaskBased;
     using Bellelin.Core.Time.TaskBased;
     using Bellelin.TV.Application.UseCases;
-    using Bellelin.TV.Application.UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser;
-    using Bellelin.TV.Application.UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser;
-    using Bellelin.TV.Application.UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser;
-    using Bellelin.TV.Application.UseCases.RetrieveRecordingForAuthenticatedUser;
+    using static Bellelin.TV.Application.UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser;
+    using static Bellelin.TV.Application.UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser;
+    using static Bellelin.TV.Application.UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser;
+    using static Bellelin.TV.Application.UseCases.RetrieveRecordingForAuthenticatedUser;
     using Bellelin.TV.Commands.Recording;
     using Bellelin.TV.DomainModel;
     using Bellelin.TV.DomainModelServices;
@@ -33,16 +33,16 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<GetRecordingParameters, Task<ResponseModel>>
             iocService.Register<ICommand<GetRecordingParameters, Task<UseCases.RetrieveRecordingForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfGetRecordingCommand);
             // Register for IContextualCommand<GetRecordingParameters, ResponseModel>
-            iocService.Register<IContextualCommand<GetRecordingParameters, UseCases.RetrieveRecordingForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfGetRecordingCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<GetRecordingParameters, UseCases.RetrieveRecordingForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfGetRecordingCommand);
             // Register for IExecutionCapable<GetRecordingParameters>
-            iocService.Register<IExecutionCapable<GetRecordingParameters>>(GetConcreteInstanceOfGetRecordingCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<GetRecordingParameters>>(GetConcreteInstanceOfGetRecordingCommand);
 
             // Register for ICommand<GetRecordingParameters, Task<ResponseModel>>
             iocService.Register<ICommand<GetRecordingParameters, Task<UseCases.RetrieveRecordingForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfGetRecordingCommand, RetrieveRecordingForAuthenticatedUserCommand);
             // Register for IContextualCommand<GetRecordingParameters, ResponseModel>
-            iocService.Register<IContextualCommand<GetRecordingParameters, UseCases.RetrieveRecordingForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfGetRecordingCommand, RetrieveRecordingForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<GetRecordingParameters, UseCases.RetrieveRecordingForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfGetRecordingCommand, RetrieveRecordingForAuthenticatedUserCommand);
             // Register for IExecutionCapable<GetRecordingParameters>
-            iocService.Register<IExecutionCapable<GetRecordingParameters>>(GetConcreteInstanceOfGetRecordingCommand, RetrieveRecordingForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<GetRecordingParameters>>(GetConcreteInstanceOfGetRecordingCommand, RetrieveRecordingForAuthenticatedUserCommand);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<string, Task<ResponseModel>>
             iocService.Register<ICommand<string, Task<UseCases.RetrieveRelatedRecordingsForUser.ResponseModel>>>(GetConcreteInstanceOfGetRelatedRecordingsCommand);
             // Register for IContextualCommand<string, ResponseModel>
-            iocService.Register<IContextualCommand<string, UseCases.RetrieveRelatedRecordingsForUser.ResponseModel>>(GetConcreteInstanceOfGetRelatedRecordingsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<string, UseCases.RetrieveRelatedRecordingsForUser.ResponseModel>>(GetConcreteInstanceOfGetRelatedRecordingsCommand);
 
             // Register for IGetRelatedRecordingsCommand
             iocService.Register<IGetRelatedRecordingsCommand>(GetConcreteInstanceOfGetRelatedRecordingsCommand, CommandFactory.RetrieveRelatedRecordingsForUserCommand);
@@ -85,12 +85,12 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<string, Task<ResponseModel>>
             iocService.Register<ICommand<string, Task<UseCases.RetrieveRelatedRecordingsForUser.ResponseModel>>>(GetConcreteInstanceOfGetRelatedRecordingsCommand, CommandFactory.RetrieveRelatedRecordingsForUserCommand);
             // Register for IContextualCommand<string, ResponseModel>
-            iocService.Register<IContextualCommand<string, UseCases.RetrieveRelatedRecordingsForUser.ResponseModel>>(GetConcreteInstanceOfGetRelatedRecordingsCommand, CommandFactory.RetrieveRelatedRecordingsForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<string, UseCases.RetrieveRelatedRecordingsForUser.ResponseModel>>(GetConcreteInstanceOfGetRelatedRecordingsCommand, CommandFactory.RetrieveRelatedRecordingsForUserCommand);
 
             // Unlike the other interfaces in this method, IExecutionCapable<string> is registered
             // only under the fixed name, so an unnamed resolution of IExecutionCapable<string>
             // does not reach this command.
-            iocService.Register<IExecutionCapable<string>>(GetConcreteInstanceOfGetRelatedRecordingsCommand, RetrieveRelatedRecordingsForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<string>>(GetConcreteInstanceOfGetRelatedRecordingsCommand, RetrieveRelatedRecordingsForUserCommand);
         }
 
         /// <summary>
@@ -127,18 +127,18 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<int, Task<IDomainModelResult<ICollection<IRecording>>>>
             iocService.Register<ICommand<int, Task<IDomainModelResult<ICollection<IRecording>>>>>(GetConcreteInstanceOfGetLatestRecordingsCommand);
             // Register for IContextualCommand<int, IDomainModelResult<ICollection<IRecording>>>
-            iocService.Register<IContextualCommand<int, IDomainModelResult<ICollection<IRecording>>>>(GetConcreteInstanceOfGetLatestRecordingsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<int, IDomainModelResult<ICollection<IRecording>>>>(GetConcreteInstanceOfGetLatestRecordingsCommand);
             // Register for IExecutionCapable<int>
-            iocService.Register<IExecutionCapable<int>>(GetConcreteInstanceOfGetLatestRecordingsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<int>>(GetConcreteInstanceOfGetLatestRecordingsCommand);
 
             // Register for IGetLatestRecordingsCommand
             iocService.Register<IGetLatestRecordingsCommand>(GetConcreteInstanceOfGetLatestRecordingsCommand, CommandFactory.GetLatestRecordingsCommand);
             // Register for ICommand<int, Task<IDomainModelResult<ICollection<IRecording>>>>
             iocService.Register<ICommand<int, Task<IDomainModelResult<ICollection<IRecording>>>>>(GetConcreteInstanceOfGetLatestRecordingsCommand, CommandFactory.GetLatestRecordingsCommand);
             // Register for IContextualCommand<int, IDomainModelResult<ICollection<IRecording>>>
-            iocService.Register<IContextualCommand<int, IDomainModelResult<ICollection<IRecording>>>>(GetConcreteInstanceOfGetLatestRecordingsCommand, CommandFactory.GetLatestRecordingsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<int, IDomainModelResult<ICollection<IRecording>>>>(GetConcreteInstanceOfGetLatestRecordingsCommand, CommandFactory.GetLatestRecordingsCommand);
             // Register for IExecutionCapable<int>
-            iocService.Register<IExecutionCapable<int>>(GetConcreteInstanceOfGetLatestRecordingsCommand, CommandFactory.GetLatestRecordingsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<int>>(GetConcreteInstanceOfGetLatestRecordingsCommand, CommandFactory.GetLatestRecordingsCommand);
         }
 
         /// <summary>
@@ -162,17 +162,17 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<GetRecordingsFilterParameters, Task<ResponseModel>>
             iocService.Register<ICommand<GetRecordingsFilterParameters, Task<UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
             // Register for IContextualCommand<GetRecordingsFilterParameters, ResponseModel>
-            iocService.Register<IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
 
             // Register for IRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand
             iocService.Register<IRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
             // Register for ICommand<GetRecordingsFilterParameters, Task<ResponseModel>>
             iocService.Register<ICommand<GetRecordingsFilterParameters, Task<UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
             // Register for IContextualCommand<GetRecordingsFilterParameters, ResponseModel>
-            iocService.Register<IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupPlannedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
 
             // Register for IExecutionCapable
-            iocService.Register<IExecutionCapable<GetRecordingsFilterParameters>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<GetRecordingsFilterParameters>>(GetConcreteInstanceOfRetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupPlannedRecordingsForAuthenticatedUserCommand);
         }
 
         /// <summary>
@@ -206,16 +206,16 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<InputModel, Task<ResponseModel>>
             iocService.Register<ICommand<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel, Task<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand);
             // Register for IContextualCommand<InputModel, ResponseModel>
-            iocService.Register<IContextualCommand<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel, UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel, UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand);
             // Register for IExecutionCapable<InputModel>
-            iocService.Register<IExecutionCapable<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand);
 
             // Register for ICommand<InputModel, Task<ResponseModel>>
             iocService.Register<ICommand<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel, Task<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupRecordingsForAuthenticatedUserCommand);
             // Register for IContextualCommand<InputModel, ResponseModel>
-            iocService.Register<IContextualCommand<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel, UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel, UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupRecordingsForAuthenticatedUserCommand);
             // Register for IExecutionCapable<InputModel>
-            iocService.Register<IExecutionCapable<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<UseCases.RetrieveAndGroupRecordingsForAuthenticatedUser.InputModel>>(GetConcreteInstanceOfRetrieveAndGroupRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupRecordingsForAuthenticatedUserCommand);
         }
 
         /// <summary>
@@ -249,18 +249,18 @@ namespace Bellelin.TV.Application.Commands
             // Register for ICommand<GetRecordingsFilterParameters, Task<ResponseModel>>
             iocService.Register<ICommand<GetRecordingsFilterParameters, Task<UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
             // Register for IContextualCommand<GetRecordingsFilterParameters, ResponseModel>
-            iocService.Register<IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
             // Register for IExecutionCapable
-            iocService.Register<IExecutionCapable<GetRecordingsFilterParameters>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<GetRecordingsFilterParameters>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
 
             // Register for IRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand
             iocService.Register<IRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
             // Register for ICommand<GetRecordingsFilterParameters, Task<ResponseModel>>
             iocService.Register<ICommand<GetRecordingsFilterParameters, Task<UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser.ResponseModel>>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
             // Register for IContextualCommand<GetRecordingsFilterParameters, ResponseModel>
-            iocService.Register<IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<GetRecordingsFilterParameters, UseCases.RetrieveAndGroupExecutedRecordingsForAuthenticatedUser.ResponseModel>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
             // Register for IExecutionCapable
-            iocService.Register<IExecutionCapable<GetRecordingsFilterParameters>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<GetRecordingsFilterParameters>>(GetConcreteInstanceOfRetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand, CommandFactory.RetrieveAndGroupExecutedRecordingsForAuthenticatedUserCommand);
         }
 
         /// <summary>

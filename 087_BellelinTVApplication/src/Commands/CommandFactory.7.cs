@@ -35,14 +35,14 @@ namespace Bellelin.TV.Application.Commands
             // two separate command instances, not one shared object.
             iocService.Register<IDeleteRecordingsCommand>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand());
             iocService.Register<ICommand<IRecording, Task<DeleteAllRecordingsResponseModel>>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand());
-            iocService.Register<IContextualCommand<IRecording, DeleteAllRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IRecording, DeleteAllRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand());
 
             iocService.Register<IDeleteRecordingsCommand>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand(), DeleteAllRecordingsForUserCommand);
             iocService.Register<ICommand<IRecording, Task<DeleteAllRecordingsResponseModel>>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand(), DeleteAllRecordingsForUserCommand);
-            iocService.Register<IContextualCommand<IRecording, DeleteAllRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand(), DeleteAllRecordingsForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IRecording, DeleteAllRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand(), DeleteAllRecordingsForUserCommand);
             // The unkeyed set has no matching line for this contract, so callers need the key to
             // get it.
-            iocService.Register<IExecutionCapable<IRecording>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand(), DeleteAllRecordingsForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IRecording>>(() => GetConcreteInstanceOfMonitoredDeleteRecordingsCommand(), DeleteAllRecordingsForUserCommand);
         }
 
         /// <summary>
@@ -85,18 +85,18 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.Register<ICommand<IEnumerable<IRecording>, Task<DeleteRecordingsResponseModel>>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand());
 
-            iocService.Register<IContextualCommand<IEnumerable<IRecording>, DeleteRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IEnumerable<IRecording>, DeleteRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand());
 
             // Unlike the other commands, this one also registers IExecutionCapable without a key.
             // That is possible here because no other command in this class uses
             // IEnumerable<IRecording> as its execution contract.
-            iocService.Register<IExecutionCapable<IEnumerable<IRecording>>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IEnumerable<IRecording>>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand());
 
             iocService.Register<ICommand<IEnumerable<IRecording>, Task<DeleteRecordingsResponseModel>>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand(), DeleteRecordingsForUserCommand);
 
-            iocService.Register<IContextualCommand<IEnumerable<IRecording>, DeleteRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand(), DeleteRecordingsForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IEnumerable<IRecording>, DeleteRecordingsResponseModel>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand(), DeleteRecordingsForUserCommand);
 
-            iocService.Register<IExecutionCapable<IEnumerable<IRecording>>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand(), DeleteRecordingsForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IEnumerable<IRecording>>>(() => GetConcreteInstanceOfMonitoredRecordingsCommandDeleteRecordingsCommand(), DeleteRecordingsForUserCommand);
         }
 
         /// <summary>
@@ -133,15 +133,15 @@ namespace Bellelin.TV.Application.Commands
             iocService.Register<IGetRecordingsForAiringCommand>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand());
 
             iocService.Register<ICommand<IAiring, Task<IDomainModelResult<ICollection<IRecording>>>>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand());
-            iocService.Register<IContextualCommand<IAiring, IDomainModelResult<ICollection<IRecording>>>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, IDomainModelResult<ICollection<IRecording>>>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand());
 
             iocService.Register<IGetRecordingsForAiringCommand>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand(), GetRecordingsForAiringCommand);
             iocService.Register<ICommand<IAiring, Task<IDomainModelResult<ICollection<IRecording>>>>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand(), GetRecordingsForAiringCommand);
-            iocService.Register<IContextualCommand<IAiring, IDomainModelResult<ICollection<IRecording>>>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand(), GetRecordingsForAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, IDomainModelResult<ICollection<IRecording>>>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand(), GetRecordingsForAiringCommand);
             // Schedule, series retrieve and series cancel also register
             // IExecutionCapable<IAiring>. Each registers it only under its own key, so the key is
             // the only thing that tells them apart.
-            iocService.Register<IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand(), GetRecordingsForAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfGetRecordingsForAiringCommand(), GetRecordingsForAiringCommand);
         }
 
         private GetRecordingsForAiringCommand GetConcreteInstanceOfGetRecordingsForAiringCommand()
@@ -157,11 +157,11 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterScheduleRecordingForUserCommand(IIoCService iocService)
         {
             iocService.Register<ICommand<IAiring, Task<ScheduleRecordingResponseModel>>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand());
-            iocService.Register<IContextualCommand<IAiring, ScheduleRecordingResponseModel>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, ScheduleRecordingResponseModel>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand());
 
             iocService.Register<ICommand<IAiring, Task<ScheduleRecordingResponseModel>>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand(), ScheduleRecordingForUserCommand);
-            iocService.Register<IContextualCommand<IAiring, ScheduleRecordingResponseModel>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand(), ScheduleRecordingForUserCommand);
-            iocService.Register<IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand(), ScheduleRecordingForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, ScheduleRecordingResponseModel>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand(), ScheduleRecordingForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfMonitoredScheduleRecordingForUserCommand(), ScheduleRecordingForUserCommand);
         }
 
         /// <summary>
@@ -211,14 +211,14 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.Register<IRetrieveSeriesDetailCommand>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser());
             iocService.Register<ICommand<IAiring, Task<RetrieveSeriesDetailResponseModel>>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser());
-            iocService.Register<IContextualCommand<IAiring, RetrieveSeriesDetailResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, RetrieveSeriesDetailResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser());
 
             iocService.Register<IRetrieveSeriesDetailCommand>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser(), RetrieveSeriesDetailForUserCommand);
             iocService.Register<ICommand<IAiring, Task<RetrieveSeriesDetailResponseModel>>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser(), RetrieveSeriesDetailForUserCommand);
-            iocService.Register<IContextualCommand<IAiring, RetrieveSeriesDetailResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser(), RetrieveSeriesDetailForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, RetrieveSeriesDetailResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser(), RetrieveSeriesDetailForUserCommand);
             // Keyed only, because this IExecutionCapable<IAiring> contract is shared with the
             // schedule and cancel commands.
-            iocService.Register<IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser(), RetrieveSeriesDetailForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfCommandForUseCaseRetrieveSeriesDetailForUser(), RetrieveSeriesDetailForUserCommand);
         }
 
         /// <summary>
@@ -243,12 +243,12 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.Register<ICancelSeriesDetailCommand>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser());
             iocService.Register<ICommand<IAiring, Task<CancelSeriesResponseModel>>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser());
-            iocService.Register<IContextualCommand<IAiring, CancelSeriesResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, CancelSeriesResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser());
 
             iocService.Register<ICancelSeriesDetailCommand>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser(), CancelSeriesForUserCommand);
             iocService.Register<ICommand<IAiring, Task<CancelSeriesResponseModel>>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser(), CancelSeriesForUserCommand);
-            iocService.Register<IContextualCommand<IAiring, CancelSeriesResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser(), CancelSeriesForUserCommand);
-            iocService.Register<IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser(), CancelSeriesForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, CancelSeriesResponseModel>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser(), CancelSeriesForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAiring>>(() => GetConcreteInstanceOfCommandForUseCaseCancelSerieForUser(), CancelSeriesForUserCommand);
         }
         #endregion
         #endregion

@@ -1,8 +1,8 @@
 using Bellelin.Core.Conversion;
 using Bellelin.Core.InversionOfControl;
 using Bellelin.TV.DataModel;
-using Bellelin.TV.DataModelDefinition;
-using Bellelin.TV.DataModelDefinition.Extensions;
+// using Bellelin.TV.DataModelDefinition; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DataModelDefinition.Extensions; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages.Model;

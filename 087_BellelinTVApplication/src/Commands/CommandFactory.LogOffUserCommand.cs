@@ -5,32 +5,32 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.InversionOfControl;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
-using Bellelin.TV.Application.Configurations;
+// using Bellelin.TV.Application.Configurations; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Application.Model;
 using Bellelin.TV.Application.Providers.UserProfile;
-using Bellelin.TV.Application.UseCases.Configurations;
-using Bellelin.TV.Application.UseCases.LogOffUser;
-using Bellelin.TV.Connectivity.Australis;
+// using Bellelin.TV.Application.UseCases.Configurations; // no part declares this namespace; nothing here uses it
+using static Bellelin.TV.Application.UseCases.LogOffUser;
+// using Bellelin.TV.Connectivity.Australis; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModel.iQFramework;
-using Bellelin.TV.DomainModelDefinition.BellelinModel;
-using Bellelin.TV.DomainModelDefinition.QPVRModel;
+// using Bellelin.TV.DomainModel.iQFramework; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelDefinition.BellelinModel; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelDefinition.QPVRModel; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.DomainModelServices;
-using Bellelin.TV.DomainModelServices.DevicesManagement;
-using Bellelin.TV.DomainModelServices.IPTVHubSMService;
-using Bellelin.TV.DomainModelServices.PreferredLanguages;
-using Bellelin.TV.DomainModelServices.SmartActivity;
-using Bellelin.TV.ErrorHandling;
+// using Bellelin.TV.DomainModelServices.DevicesManagement; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelServices.IPTVHubSMService; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelServices.PreferredLanguages; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelServices.SmartActivity; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.ErrorHandling; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Instrumentation;
 using Bellelin.TV.Instrumentation.Reporting;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
-using Bellelin.TV.Userprofile;
+// using Bellelin.TV.Userprofile; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.ServiceDefinition;
-using Bellelin.TV.ServiceDefinition.PorxyTvApp;
-using Services = Bellelin.TV.ServiceDefinition.UserProfileManagement;
+// using Bellelin.TV.ServiceDefinition.PorxyTvApp; // no part declares this namespace; nothing here uses it
+// using Services = Bellelin.TV.ServiceDefinition.UserProfileManagement; // no part declares this namespace; nothing here uses it
 
 namespace Bellelin.TV.Application.Commands
 {
@@ -40,11 +40,11 @@ namespace Bellelin.TV.Application.Commands
 		{
 			// All three registrations return the same lazily created instance, so the unnamed,
 			// named and IExecutionCapable lookups share one command.
-			iocService.Register<ICommand<ResponseModel>>(() => _LazyLogoffUserCommand.Value);
+			iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel>>(() => _LazyLogoffUserCommand.Value);
 			// The named registration lets callers pick this command by name among other
 			// ICommand<ResponseModel> registrations.
-			iocService.Register<ICommand<ResponseModel>>(() => _LazyLogoffUserCommand.Value, LogOffUserCommand);
-			iocService.Register<IExecutionCapable>(() => _LazyLogoffUserCommand.Value, LogOffUserCommand);
+			iocService.Register<Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel>>(() => _LazyLogoffUserCommand.Value, LogOffUserCommand);
+			iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable>(() => _LazyLogoffUserCommand.Value, LogOffUserCommand);
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Bellelin.TV.Application.Commands
 		private static LogOffUserCommand GetConcreteInstanceLogOffUserCommand(IIoCService iocService)
 		{
 			var accessTokenManager = iocService.ResolveToInstance<TV.IAMIntegration.Application.OAuth2AccessTokenManager>();
-			var lineNumberStorage = iocService.ResolveToInstance<IValueStorage<LineNumber>>();
+			var lineNumberStorage = iocService.ResolveToInstance<IValueStorage<global::Bellelin.TV.Application.LineNumber>>();
 			var cookieStore = iocService.ResolveToInstance<Bellelin.Core.HTTP1_1.ICookieStore>();
 			var reportingService = iocService.ResolveToInstance<IReportingService>();
 			var clientIdentifierProvider = iocService.ResolveToInstance<IValueProvider<ClientIdentifier>>();

@@ -11,8 +11,8 @@ namespace Bellelin.TV.Application.Commands
     using switchAccount = Bellelin.TV.Application.UseCases.SwitchAccountForUser;
     using TV.Application.Providers;
     using TV.Application.ResponseModels;
-    using TV.Application.UseCases.RetrieveAccounts;
-    using TV.Application.UseCases.SwitchAccountForUser;
+    using static TV.Application.UseCases.RetrieveAccounts;
+    using static TV.Application.UseCases.SwitchAccountForUser;
     using TV.DomainModel;
     using TV.DomainModelServices;
     using TV.DomainModelServices.TaskBased;
@@ -76,7 +76,7 @@ namespace Bellelin.TV.Application.Commands
             iocService.Register<IRetrieveAccountsCommand>(GetConcreteInstanceOfRetrieveAccountsCommand, RetrieveAccountsCommand);
             iocService.Register<ICommandWithResult<System.Threading.Tasks.Task<retrieveAccounts.ResponseModel>>>(GetConcreteInstanceOfRetrieveAccountsCommand, RetrieveAccountsCommand);
             iocService.Register<taskBasedCommands.ICommand<retrieveAccounts.ResponseModel>>(GetConcreteInstanceOfRetrieveAccountsCommand, RetrieveAccountsCommand);
-            iocService.Register<IExecutionCapable>(GetConcreteInstanceOfRetrieveAccountsCommand, RetrieveAccountsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable>(GetConcreteInstanceOfRetrieveAccountsCommand, RetrieveAccountsCommand);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace Bellelin.TV.Application.Commands
 
             iocService.RegisterSingleton<ICommandWithResult<GetPrefilledAccountsResponseModel>>(() => this._GetPrefilledAccountsCommand.Value, GetPrefilledAccountsCommand);
             iocService.RegisterSingleton<patternCommands.ICommand<GetPrefilledAccountsResponseModel>>(() => this._GetPrefilledAccountsCommand.Value, GetPrefilledAccountsCommand);
-            iocService.RegisterSingleton<IExecutionCapable>(() => this._GetPrefilledAccountsCommand.Value, GetPrefilledAccountsCommand);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable>(() => this._GetPrefilledAccountsCommand.Value, GetPrefilledAccountsCommand);
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace Bellelin.TV.Application.Commands
             iocService.Register<IGetAccountsCommand>(GetConcreteInstanceOfGetAccountsCommand, GetAccountsCommand);
             iocService.Register<ICommandWithResult<System.Threading.Tasks.Task<GetAccountsResponseModel>>>(GetConcreteInstanceOfGetAccountsCommand, GetAccountsCommand);
             iocService.Register<taskBasedCommands.ICommand<GetAccountsResponseModel>>(GetConcreteInstanceOfGetAccountsCommand, GetAccountsCommand);
-            iocService.Register<IExecutionCapable>(GetConcreteInstanceOfGetAccountsCommand, GetAccountsCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable>(GetConcreteInstanceOfGetAccountsCommand, GetAccountsCommand);
         }
 
         private GetAccountsCommand GetConcreteInstanceOfGetAccountsCommand()
@@ -147,7 +147,7 @@ namespace Bellelin.TV.Application.Commands
             // This must be resolved by name. The unkeyed IExecutionCapable is not registered here,
             // and the key picks the prefilled command's capability out of the several that share
             // the type.
-            var getPrefilledAccountsExecutionCapability = iocService.ResolveToInstance<IExecutionCapable>(GetPrefilledAccountsCommand);
+            var getPrefilledAccountsExecutionCapability = iocService.ResolveToInstance<Bellelin.Core.CommandPattern.IExecutionCapable>(GetPrefilledAccountsCommand);
 
             return new GetAccountsCommand(prefilledAccountsCommand, retrieveAccountsCommand, getPrefilledAccountsExecutionCapability);
         }
@@ -162,12 +162,12 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.Register<ISwitchAccountForUserCommand>(GetConcreteInstanceOfSwitchAccountForUserCommand);
             iocService.Register<ICommand<IAccount, System.Threading.Tasks.Task<switchAccount.ResponseModel>>>(GetConcreteInstanceOfSwitchAccountForUserCommand);
-            iocService.Register<IContextualCommand<IAccount, switchAccount.ResponseModel>>(GetConcreteInstanceOfSwitchAccountForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAccount, switchAccount.ResponseModel>>(GetConcreteInstanceOfSwitchAccountForUserCommand);
 
             iocService.Register<ISwitchAccountForUserCommand>(GetConcreteInstanceOfSwitchAccountForUserCommand, SwitchAccountForUserCommand);
             iocService.Register<ICommand<IAccount, System.Threading.Tasks.Task<switchAccount.ResponseModel>>>(GetConcreteInstanceOfSwitchAccountForUserCommand, SwitchAccountForUserCommand);
-            iocService.Register<IContextualCommand<IAccount, switchAccount.ResponseModel>>(GetConcreteInstanceOfSwitchAccountForUserCommand, SwitchAccountForUserCommand);
-            iocService.Register<IExecutionCapable<IAccount>>(GetConcreteInstanceOfSwitchAccountForUserCommand, SwitchAccountForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAccount, switchAccount.ResponseModel>>(GetConcreteInstanceOfSwitchAccountForUserCommand, SwitchAccountForUserCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAccount>>(GetConcreteInstanceOfSwitchAccountForUserCommand, SwitchAccountForUserCommand);
         }
 
         /// <summary>
@@ -202,13 +202,13 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.RegisterSingleton<ISelectAccountCommand>(() => this._SelectAccountCommand.Value);
             iocService.RegisterSingleton<ICommand<IAccount, System.Threading.Tasks.Task<SelectAccountResponseModel>>>(() => this._SelectAccountCommand.Value);
-            iocService.RegisterSingleton<IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel>>(() => this._SelectAccountCommand.Value);
-            iocService.RegisterSingleton<IExecutionCapable<SelectAccountInputParameters>>(() => this._SelectAccountCommand.Value);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel>>(() => this._SelectAccountCommand.Value);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable<SelectAccountInputParameters>>(() => this._SelectAccountCommand.Value);
 
             iocService.RegisterSingleton<ISelectAccountCommand>(() => this._SelectAccountCommand.Value, SelectAccountCommand);
             iocService.RegisterSingleton<ICommand<IAccount, System.Threading.Tasks.Task<SelectAccountResponseModel>>>(() => this._SelectAccountCommand.Value, SelectAccountCommand);
-            iocService.RegisterSingleton<IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel>>(() => this._SelectAccountCommand.Value, SelectAccountCommand);
-            iocService.RegisterSingleton<IExecutionCapable<SelectAccountInputParameters>>(() => this._SelectAccountCommand.Value, SelectAccountCommand);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel>>(() => this._SelectAccountCommand.Value, SelectAccountCommand);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable<SelectAccountInputParameters>>(() => this._SelectAccountCommand.Value, SelectAccountCommand);
         }
 
         /// <summary>
@@ -219,11 +219,11 @@ namespace Bellelin.TV.Application.Commands
         private SelectAccountCommand GetConcreteInstanceOfSelectAccountCommand()
         {
             var iocService = this.IocService;
-            var switchAccountCommand = iocService.ResolveToInstance<IContextualCommand<IAccount, switchAccount.ResponseModel>>();
+            var switchAccountCommand = iocService.ResolveToInstance<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAccount, switchAccount.ResponseModel>>();
             // This is resolved by key because IExecutionCapable<IAccount> is only registered under
             // SwitchAccountForUserCommand; an unkeyed resolve of it would not find this
             // registration.
-            var switchAccountExecutionCapability = iocService.ResolveToInstance<IExecutionCapable<IAccount>>(SwitchAccountForUserCommand);
+            var switchAccountExecutionCapability = iocService.ResolveToInstance<Bellelin.Core.CommandPattern.IExecutionCapable<IAccount>>(SwitchAccountForUserCommand);
 
             return new SelectAccountCommand(switchAccountCommand, switchAccountExecutionCapability);
         }
@@ -265,8 +265,8 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.Register<IGetNextAiringCommand>(GetConcreteInstanceOfGetNextAiringCommand, NextAiringCommand);
             iocService.Register<ICommand<IAiring, System.Threading.Tasks.Task<IAiring>>>(GetConcreteInstanceOfGetNextAiringCommand, NextAiringCommand);
-            iocService.Register<IExecutionCapable<IAiring>>(GetConcreteInstanceOfGetNextAiringCommand, NextAiringCommand);
-            iocService.Register<IContextualCommand<IAiring, IAiring>>(GetConcreteInstanceOfGetNextAiringCommand, NextAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAiring>>(GetConcreteInstanceOfGetNextAiringCommand, NextAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, IAiring>>(GetConcreteInstanceOfGetNextAiringCommand, NextAiringCommand);
         }
 
         /// <summary>
@@ -287,21 +287,21 @@ namespace Bellelin.TV.Application.Commands
         /// </summary>
         protected virtual void RegisterGetCurrentAiringCommand(IIoCService iocService)
         {
-            iocService.RegisterSingleton<commandsAiring.IGetCurrentAiringCommand>(() => this._GetCachedCurrentAiringCommand.Value);
+            iocService.RegisterSingleton<IGetCurrentAiringCommand>(() => this._GetCachedCurrentAiringCommand.Value);
             iocService.RegisterSingleton<ICommand<IChannel, System.Threading.Tasks.Task<IAiring>>>(
                 () => this._GetCachedCurrentAiringCommand.Value);
-            iocService.RegisterSingleton<IExecutionCapable<IChannel>>(
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable<IChannel>>(
                 () => this._GetCachedCurrentAiringCommand.Value);
-            iocService.RegisterSingleton<IContextualCommand<IChannel, IAiring>>(
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IChannel, IAiring>>(
                 () => this._GetCachedCurrentAiringCommand.Value);
 
-            iocService.RegisterSingleton<commandsAiring.IGetCurrentAiringCommand>(
+            iocService.RegisterSingleton<IGetCurrentAiringCommand>(
                 () => this._GetCachedCurrentAiringCommand.Value, GetCurrentAiringCommand);
             iocService.RegisterSingleton<ICommand<IChannel, System.Threading.Tasks.Task<IAiring>>>(
                 () => this._GetCachedCurrentAiringCommand.Value, GetCurrentAiringCommand);
-            iocService.RegisterSingleton<IExecutionCapable<IChannel>>(
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable<IChannel>>(
                 () => this._GetCachedCurrentAiringCommand.Value, GetCurrentAiringCommand);
-            iocService.RegisterSingleton<IContextualCommand<IChannel, IAiring>>(
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IChannel, IAiring>>(
                 () => this._GetCachedCurrentAiringCommand.Value, GetCurrentAiringCommand);
         }
 
@@ -325,8 +325,8 @@ namespace Bellelin.TV.Application.Commands
         {
             iocService.Register<IGetPreviousAiringCommand>(GetConcreteInstanceOfGetPreviousAiringCommand, PreviousAiringCommand);
             iocService.Register<ICommand<IAiring, System.Threading.Tasks.Task<IAiring>>>(GetConcreteInstanceOfGetPreviousAiringCommand, PreviousAiringCommand);
-            iocService.Register<IExecutionCapable<IAiring>>(GetConcreteInstanceOfGetPreviousAiringCommand, PreviousAiringCommand);
-            iocService.Register<IContextualCommand<IAiring, IAiring>>(GetConcreteInstanceOfGetPreviousAiringCommand, PreviousAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<IAiring>>(GetConcreteInstanceOfGetPreviousAiringCommand, PreviousAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, IAiring>>(GetConcreteInstanceOfGetPreviousAiringCommand, PreviousAiringCommand);
         }
 
         private GetPreviousAiringCommand GetConcreteInstanceOfGetPreviousAiringCommand()

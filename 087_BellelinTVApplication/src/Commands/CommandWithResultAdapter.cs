@@ -10,7 +10,7 @@ namespace Bellelin.TV.Application.Commands
     /// therefore overrides one method and changes all interface paths at once.
     /// </summary>
     [Obsolete("2019-10-22 Will be removed without a replacement as the ICommandWithResult is obsolete.")]
-    public class CommandWithResultAdapter<TResult> : IDecorator<ICommandWithResult<TResult>>, ICommandWithResult<TResult>
+    public class CommandWithResultAdapter<TResult> : IDecorator<ICommandWithResult<TResult>>, ICommandWithResult<TResult>, Bellelin.Core.CommandPattern.ICommand<TResult>, IExecutionCapable
     {
         #region Constructors
         public CommandWithResultAdapter(ICommandWithResult<TResult> decoratedObject)

@@ -15,6 +15,8 @@ using Bellelin.TV.Instrumentation.Reporting;
 using Bellelin.TV.Messages.Model;
 using Bellelin.TV.Model;
 using ResponseModel = Bellelin.TV.Application.UseCases.DeleteRecordingsForUser.ResponseModel;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.Commands
 {

@@ -17,7 +17,7 @@ using DomainModel = Bellelin.TV.DomainModel;
 
 namespace Bellelin.TV.Application.Commands
 {
-    public class GetAiringsCommand : ICommand<GetAiringsParameters, IObservable<IDomainModelResult<ICollection<IAiring>>>>, IGetAiringsCommand
+    public class GetAiringsCommand : ICommand<GetAiringsParameters, IObservable<IDomainModelResult<ICollection<IAiring>>>>, IGetAiringsCommand, IExecutionCapable<GetAiringsParameters>, IContextualCommand<GetAiringsParameters, IObservable<IDomainModelResult<ICollection<IAiring>>>>, ICommand<GetAiringsParameters, Task<IDomainModelResult<IObservable<ICollection<IAiring>>>>>
     { 
         public GetAiringsCommand(IValueProvider<IUser> userProvider, IAiringService airingService)
         {

@@ -2,10 +2,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using JetBrains.Annotations;
 using Bellelin.Core.Providers.TaskBased;
-using Bellelin.TV.Application.UseCases.RetrieveChannelsForUser;
+using static Bellelin.TV.Application.UseCases.RetrieveChannelsForUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using ResponseModel = Bellelin.TV.Application.UseCases.RetrieveChannelsForUser.ResponseModel;
+using UseCase = Bellelin.TV.Application.UseCases.RetrieveChannelsForUser;
 
 namespace Bellelin.TV.Application.Commands
 {

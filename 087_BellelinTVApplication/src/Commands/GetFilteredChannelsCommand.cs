@@ -167,12 +167,12 @@ namespace Bellelin.TV.Application.Commands
         /// The explicit interface members forward to the protected overrides, so interface callers
         /// get the same null-input check.
         /// </summary>
-        bool Bellelin.Core.Commands.ICommand<Bellelin.TV.Commands.Channel.GetChannelOptions, Task<ICollection<IChannel>>>.CanExecute(Bellelin.TV.Commands.Channel.GetChannelOptions parameter)
+        bool Bellelin.Core.Commands.ICommand<GetChannelOptions, Task<ICollection<IChannel>>>.CanExecute(GetChannelOptions parameter)
         {
             return CanExecute(parameter);
         }
 
-        Task<ICollection<IChannel>> Bellelin.Core.Commands.ICommand<Bellelin.TV.Commands.Channel.GetChannelOptions, Task<ICollection<IChannel>>>.Execute(Bellelin.TV.Commands.Channel.GetChannelOptions parameter)
+        Task<ICollection<IChannel>> Bellelin.Core.Commands.ICommand<GetChannelOptions, Task<ICollection<IChannel>>>.Execute(GetChannelOptions parameter)
         {
             // Calls through the interface carry no caller token, so CancellationToken.None is
             // passed.

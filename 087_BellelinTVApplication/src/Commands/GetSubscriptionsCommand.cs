@@ -1,7 +1,7 @@
 namespace Bellelin.TV.Application.Commands
 {
-	using Core.Providers;
-	using Core.Tagging;
+	using Bellelin.Core.Providers;
+	// using Bellelin.Core.Tagging; // no part declares this namespace; nothing here uses it
 	using System;
 	using System.Collections.Generic;
 	using System.Threading;

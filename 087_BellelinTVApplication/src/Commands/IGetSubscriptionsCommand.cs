@@ -7,7 +7,7 @@ namespace Bellelin.TV.Application.Commands
     using System.Threading.Tasks;
     using TV.DomainModel;
     using TV.DomainModelServices;
-    using ISubscription = global::Bellelin.Core.PublishSubscribePattern.ISubscription;
+    using ISubscription = global::Bellelin.TV.DomainModel.ISubscription;
 
     /// <summary>
     /// What <see cref="GetSubscriptionsCommand"/> offers its callers (they resolve it by this interface).

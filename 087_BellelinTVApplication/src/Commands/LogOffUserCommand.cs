@@ -1,9 +1,9 @@
 namespace Bellelin.TV.Application.Commands
 {
-    using Core.HTTP1_1;
-    using Core.Providers.TaskBased;
-    using Core.Storage.TaskBased;
-    using Core.Tagging;
+    using Bellelin.Core.HTTP1_1;
+    using Bellelin.Core.Providers.TaskBased;
+    using Bellelin.Core.Storage.TaskBased;
+    // using Bellelin.Core.Tagging; // no part declares this namespace; nothing here uses it
     using TV.Instrumentation.Reporting;
     using IAMIntegration.Application;
     using Model;
@@ -11,7 +11,8 @@ namespace Bellelin.TV.Application.Commands
     using System.Threading;
     using System.Threading.Tasks;
     using TV.Application.Providers.UserProfile;
-    using TV.Application.UseCases.LogOffUser;
+    using static TV.Application.UseCases.LogOffUser;
+    using ClientIdentifier = Bellelin.TV.Model.ClientIdentifier;
 
     /// <summary>
     /// The <see cref="LogOffUserCommand"/>
@@ -28,7 +29,7 @@ namespace Bellelin.TV.Application.Commands
         /// storage and cookie store are stored as given.
         /// </summary>
         public LogOffUserCommand(OAuth2AccessTokenManager authenticationManager,
-                                 IValueStorage<LineNumber> currentLineNumberStorage,
+                                 IValueStorage<global::Bellelin.TV.Application.LineNumber> currentLineNumberStorage,
                                  ICookieStore cookieStore,
                                  IReportingService dataCollectionReportingService,
                                  IValueProvider<ClientIdentifier> clientIdentifierProvider,
@@ -44,7 +45,7 @@ namespace Bellelin.TV.Application.Commands
 
         protected OAuth2AccessTokenManager AuthenticationManager { get; }
 
-        protected IValueStorage<LineNumber> CurrentLineNumberStorage { get; }
+        protected IValueStorage<global::Bellelin.TV.Application.LineNumber> CurrentLineNumberStorage { get; }
 
         protected ICookieStore CookieStore { get; }
 
@@ -59,6 +60,6 @@ namespace Bellelin.TV.Application.Commands
         /// <param name="cancellationToken"> the optional cancellation token </param>
         /// <returns> a task which contains the result. </returns>
         protected override Task<ResponseModel> Execute(CancellationToken? cancellationToken) =>
-            new LogOffUser(AuthenticationManager, CurrentLineNumberStorage, CookieStore, _DataCollectionReportingService, _ClientIdentifierProvider, _ClientSessionReset).Execute(cancellationToken);
+            new UseCases.LogOffUser(AuthenticationManager, CurrentLineNumberStorage, CookieStore, _DataCollectionReportingService, _ClientIdentifierProvider, _ClientSessionReset).Execute(cancellationToken);
     }
 }

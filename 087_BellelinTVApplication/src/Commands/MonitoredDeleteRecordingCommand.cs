@@ -20,7 +20,7 @@ namespace Bellelin.TV.Application.Commands
   /// </summary>
   public class MonitoredDeleteRecordingCommand : BaseContextualCommandDecorator<IRecording, ResponseModel>
   {
-    public MonitoredDeleteRecordingCommand(IExecutionCapable<IRecording> decoratedExecutionCapable, IContextualCommand<IRecording, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Messages.Model.Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter) : base(decoratedExecutionCapable, decoratedCommand)
+    public MonitoredDeleteRecordingCommand(Bellelin.Core.CommandPattern.IExecutionCapable<IRecording> decoratedExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IRecording, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Messages.Model.Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter) : base(decoratedExecutionCapable, decoratedCommand)
     {
       EventBus = eventBus ?? throw new System.ArgumentNullException(nameof(eventBus));
       DomainChannelToMessageChannelConverter = domainChannelToMessageChannelConverter ?? throw new System.ArgumentNullException(nameof(domainChannelToMessageChannelConverter));

@@ -10,6 +10,9 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Program = Bellelin.TV.Messages.Model.Program;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.Commands
 {
@@ -20,7 +23,7 @@ namespace Bellelin.TV.Application.Commands
     public class MonitoredDeleteRecordingsCommand<TRequestParameters, TResult> : BaseContextualCommandDecorator<TRequestParameters, TResult>
         where TResult : BaseResponseModel<System.Collections.Generic.IEnumerable<Bellelin.TV.DomainModel.IRecording>>
     {
-        public MonitoredDeleteRecordingsCommand(IExecutionCapable<TRequestParameters> decoratedExecutionCapable, IContextualCommand<TRequestParameters, TResult> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter)
+        public MonitoredDeleteRecordingsCommand(Bellelin.Core.CommandPattern.IExecutionCapable<TRequestParameters> decoratedExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<TRequestParameters, TResult> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter)
             : base(decoratedExecutionCapable, decoratedCommand)
         {
             EventBus = eventBus ?? throw new ArgumentNullException(nameof(eventBus));

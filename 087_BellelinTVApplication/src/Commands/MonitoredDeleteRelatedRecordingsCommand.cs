@@ -6,11 +6,14 @@ using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Commands;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.Application.UseCases.DeleteAllRecordingsForUser;
+using static Bellelin.TV.Application.UseCases.DeleteAllRecordingsForUser;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Program = Bellelin.TV.Messages.Model.Program;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.Commands
 {
@@ -20,7 +23,7 @@ namespace Bellelin.TV.Application.Commands
     /// </summary>
     public class MonitoredDeleteRelatedRecordingsCommand : BaseContextualCommandDecorator<IRecording, ResponseModel>, IDeleteRecordingsCommand, ICommand<IRecording, Task<ResponseModel>>
     {
-        public MonitoredDeleteRelatedRecordingsCommand(IExecutionCapable<IRecording> decoratedExecutionCapable, IContextualCommand<IRecording, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter)
+        public MonitoredDeleteRelatedRecordingsCommand(Bellelin.Core.CommandPattern.IExecutionCapable<IRecording> decoratedExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IRecording, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter)
             : base(decoratedExecutionCapable, decoratedCommand)
         {
             EventBus = eventBus ?? throw new ArgumentNullException(nameof(eventBus));

@@ -4,11 +4,14 @@ using System.Threading.Tasks;
 using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.Application.UseCases.ScheduleRecordingForUser;
+using static Bellelin.TV.Application.UseCases.ScheduleRecordingForUser;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Program = Bellelin.TV.Messages.Model.Program;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.Commands
 {
@@ -17,7 +20,7 @@ namespace Bellelin.TV.Application.Commands
     /// </summary>
     public class MonitoredScheduleRecordingForUserCommand : BaseContextualCommandDecorator<IAiring, ResponseModel>
     {
-        public MonitoredScheduleRecordingForUserCommand(IExecutionCapable<IAiring> decoratedExecutionCapable, IContextualCommand<IAiring, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter)
+        public MonitoredScheduleRecordingForUserCommand(Bellelin.Core.CommandPattern.IExecutionCapable<IAiring> decoratedExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter)
             : base(decoratedExecutionCapable, decoratedCommand)
         {
             EventBus = eventBus ?? throw new ArgumentNullException(nameof(eventBus));

@@ -1,8 +1,8 @@
 using Bellelin.Core.Commands;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.IndicatingPattern;
-using Bellelin.Core.Model;
+// using Bellelin.Core.IndicatingPattern; // no part declares this namespace; nothing here uses it
+// using Bellelin.Core.Model; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Core.CommandPattern;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
@@ -16,6 +16,8 @@ using System.Threading.Tasks;
 #pragma warning disable S1451 // Remove the "using" directive on 'System.Threading.Tasks'.
 // ReSharper disable RedundantUsingDirective
 using System.Threading.Tasks;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 // ReSharper restore RedundantUsingDirective
 #pragma warning restore S1451 // Remove the "using" directive on 'System.Threading.Tasks'.
 

@@ -4,12 +4,15 @@ namespace Bellelin.TV.Application.Commands
     using Bellelin.Core.CommandPattern;
     using Bellelin.Core.CommandPattern.TaskBased;
     using Bellelin.Core.Conversion;
-    using Bellelin.Core.Orchestration;
-    using Bellelin.TV.Application.UseCases.UnscheduleRecording;
+    // using Bellelin.Core.Orchestration; // no part declares this namespace; nothing here uses it
+    using static Bellelin.TV.Application.UseCases.UnscheduleRecording;
     using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
     using Bellelin.TV.DomainModel;
     using Bellelin.TV.Messages;
     using Bellelin.TV.Messages.Model;
+    using Channel = Bellelin.TV.Messages.Model.Channel;
+    using Program = Bellelin.TV.Messages.Model.Program;
+    using Recording = Bellelin.TV.Messages.Model.Recording;
 
     /// <summary>
     /// Decorates an unschedule command so that every completed unschedule is also published on the
@@ -21,7 +24,7 @@ namespace Bellelin.TV.Application.Commands
         /// All four collaborators are required; a null argument throws at construction rather than
         /// failing later while publishing.
         /// </summary>
-        public MonitoredUnscheduleRecordingCommand(IExecutionCapable<IRecording> decoratedExecutionCapable, IContextualCommand<IRecording, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter) : base(decoratedExecutionCapable, decoratedCommand)
+        public MonitoredUnscheduleRecordingCommand(Bellelin.Core.CommandPattern.IExecutionCapable<IRecording> decoratedExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IRecording, ResponseModel> decoratedCommand, IPublisher eventBus, IConverter<IChannel, Channel> domainChannelToMessageChannelConverter, IConverter<IProgram, Program> domainProgramToMessageProgramConverter, IConverter<IRecording, Recording> domainRecordingToMessageRecordingConverter) : base(decoratedExecutionCapable, decoratedCommand)
         {
             EventBus = eventBus ?? throw new ArgumentNullException(nameof(eventBus));
             DomainChannelToMessageChannelConverter = domainChannelToMessageChannelConverter ?? throw new ArgumentNullException(nameof(domainChannelToMessageChannelConverter));

@@ -1,15 +1,18 @@
 namespace Bellelin.TV.Application.Commands
 {
-    using Core.Commands;
-    using Core.Conversion;
-    using Core.Tagging;
+    using Bellelin.Core.Commands;
+    using Bellelin.Core.Conversion;
+    // using Bellelin.Core.Tagging; // no part declares this namespace; nothing here uses it
     using Messages;
     using Messages.Model;
     using System;
     using System.Threading;
     using System.Threading.Tasks;
     using TV.DomainModel;
-    using UseCases.CancelSeriesForUser;
+    using static UseCases.CancelSeriesForUser;
+    using Channel = Bellelin.TV.Messages.Model.Channel;
+    using Program = Bellelin.TV.Messages.Model.Program;
+    using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
     /// <summary>
     /// The <see cref="MonitoredUnscheduleSeriesRecordingForUserCommand"/>
@@ -27,8 +30,8 @@ namespace Bellelin.TV.Application.Commands
         /// instead of later inside the publish step after the cancellation has already gone
         /// through.
         /// </summary>
-        public MonitoredUnscheduleSeriesRecordingForUserCommand(Core.CommandPattern.IExecutionCapable<IAiring> decoratedExecutionCapable,
-                                                                Core.CommandPattern.TaskBased.IContextualCommand<IAiring, ResponseModel> decoratedCommand,
+        public MonitoredUnscheduleSeriesRecordingForUserCommand(Bellelin.Core.CommandPattern.IExecutionCapable<IAiring> decoratedExecutionCapable,
+                                                                Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAiring, ResponseModel> decoratedCommand,
                                                                 TV.Core.PublishSubscribePattern.TaskBased.IPublisher eventBus,
                                                                 IConverter<IChannel, Channel> domainChannelToMessageChannelConverter,
                                                                 IConverter<IProgram, Program> domainProgramToMessageProgramConverter,

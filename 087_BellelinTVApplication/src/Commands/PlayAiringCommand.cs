@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Bellelin._util;
+// using Bellelin._util; // no part declares this namespace; nothing here uses it
 using Bellelin.Core.Conversion;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.Player;
@@ -10,6 +10,8 @@ using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Program = Bellelin.TV.Messages.Model.Program;
 
 namespace Bellelin.TV.Application.Commands
 {

@@ -7,6 +7,9 @@ using Bellelin.TV.Application.Player;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages.Model;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Program = Bellelin.TV.Messages.Model.Program;
+using Recording = Bellelin.TV.Messages.Model.Recording;
 
 namespace Bellelin.TV.Application.Commands
 {

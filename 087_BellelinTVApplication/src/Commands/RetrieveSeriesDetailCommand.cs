@@ -1,11 +1,11 @@
 namespace Bellelin.TV.Application.Commands
 {
-	using Core.Commands;
-	using Core.Providers.TaskBased;
-	using Core.Tagging;
+	using Bellelin.Core.Commands;
+	using Bellelin.Core.Providers.TaskBased;
+	// using Bellelin.Core.Tagging; // no part declares this namespace; nothing here uses it
 	using System.Threading;
 	using System.Threading.Tasks;
-	using TV.Application.UseCases.RetrieveSeriesDetailForUser;
+	using static TV.Application.UseCases.RetrieveSeriesDetailForUser;
 	using TV.DomainModel;
 	using TV.DomainModelServices;
 
@@ -44,7 +44,7 @@ namespace Bellelin.TV.Application.Commands
 		/// <param name="cancellationToken"> the optional cancellation token </param>
 		/// <returns> a task which contains the result. </returns>
 		protected override Task<ResponseModel> Execute(IAiring parameter, CancellationToken? cancellationToken) =>
-			new RetrieveSeriesDetailForUser(SeriesDetailService, UserProvider).Execute(parameter, cancellationToken);
+			new UseCases.RetrieveSeriesDetailForUser(SeriesDetailService, UserProvider).Execute(parameter, cancellationToken);
 	}
 
 }

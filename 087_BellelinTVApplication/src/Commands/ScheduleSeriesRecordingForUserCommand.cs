@@ -1,17 +1,19 @@
 namespace Bellelin.TV.Application.Commands
 {
-    using Core.Commands;
-    using Core.Conversion;
-    using Core.Providers.TaskBased;
-    using Core.Tagging;
+    using Bellelin.Core.Commands;
+    using Bellelin.Core.Conversion;
+    using Bellelin.Core.Providers.TaskBased;
+    // using Bellelin.Core.Tagging; // no part declares this namespace; nothing here uses it
     using Messages;
     using Messages.Model;
     using System;
     using System.Threading;
     using System.Threading.Tasks;
-    using TV.Application.UseCases.ScheduleSeriesRecordingForUser;
+    using static TV.Application.UseCases.ScheduleSeriesRecordingForUser;
     using TV.DomainModel;
     using TV.DomainModelServices;
+    using IUser = Bellelin.TV.DomainModel.IUser;
+    using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
     /// <summary>
     /// The <see cref="ScheduleSeriesRecordingForUserCommand"/>
@@ -51,7 +53,7 @@ namespace Bellelin.TV.Application.Commands
         /// <param name="cancellationToken"> the optional cancellation token </param>
         /// <returns> a task which contains the result. </returns>
         protected override Task<ResponseModel> Execute(InputModel parameter, CancellationToken? cancellationToken) =>
-            new ScheduleSeriesRecordingForUser(SeriesDetailService, UserProvider, EventBus, DomainSeriesDetailToMessageSeriesDetailConverter).Execute(parameter, cancellationToken);
+            new UseCases.ScheduleSeriesRecordingForUser(SeriesDetailService, UserProvider, EventBus, DomainSeriesDetailToMessageSeriesDetailConverter).Execute(parameter, cancellationToken);
 
         /// <summary>
         /// Determines if the command can be executed in the current context

@@ -1,6 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
-using Bellelin.Core.Commands.TaskBased;
+// using Bellelin.Core.Commands.TaskBased; // no part declares this namespace; nothing here uses it
 using Bellelin.Core.Validation;
 
 namespace Bellelin.TV.Application.Commands

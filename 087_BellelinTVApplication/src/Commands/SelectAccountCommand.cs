@@ -6,7 +6,7 @@ using Bellelin.Core.Commands;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.CommandPattern;
 using Bellelin.TV.Application.ResponseModels;
-using Bellelin.TV.Application.UseCases.SwitchAccountForUser;
+using static Bellelin.TV.Application.UseCases.SwitchAccountForUser;
 using Bellelin.TV.DomainModel;
 
 namespace Bellelin.TV.Application.Commands
@@ -17,14 +17,14 @@ namespace Bellelin.TV.Application.Commands
 	/// </summary>
 	public class SelectAccountCommand : BaseContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel>, ISelectAccountCommand
 	{
-		public SelectAccountCommand(IContextualCommand<IAccount, ResponseModel> switchAccountCommand, IExecutionCapable<IAccount> switchAccountExecutionCapable)
+		public SelectAccountCommand(Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAccount, ResponseModel> switchAccountCommand, Bellelin.Core.CommandPattern.IExecutionCapable<IAccount> switchAccountExecutionCapable)
 		{
 			SwitchAccountCommand = switchAccountCommand ?? throw new ArgumentNullException(nameof(switchAccountCommand));
 			SwitchAccountExecutionCapable = switchAccountExecutionCapable ?? throw new ArgumentNullException(nameof(switchAccountExecutionCapable));
 		}
 
-		protected virtual IContextualCommand<IAccount, ResponseModel> SwitchAccountCommand { get; }
-		protected virtual IExecutionCapable<IAccount> SwitchAccountExecutionCapable { get; }
+		protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<IAccount, ResponseModel> SwitchAccountCommand { get; }
+		protected virtual Bellelin.Core.CommandPattern.IExecutionCapable<IAccount> SwitchAccountExecutionCapable { get; }
 
 		/// <summary>
 		/// Eligibility is delegated entirely to the injected execution capability, checked against

@@ -1,16 +1,18 @@
 namespace Bellelin.TV.Application.Commands
 {
-	using Core.Commands;
-	using Core.Conversion;
-	using Core.Providers.TaskBased;
-	using Core.Tagging;
+	using Bellelin.Core.Commands;
+	using Bellelin.Core.Conversion;
+	using Bellelin.Core.Providers.TaskBased;
+	// using Bellelin.Core.Tagging; // no part declares this namespace; nothing here uses it
 	using Messages;
 	using Messages.Model;
 	using System.Threading;
 	using System.Threading.Tasks;
-	using TV.Application.UseCases.UpdateSerieOptionsForUser;
+	using static TV.Application.UseCases.UpdateSerieOptionsForUser;
 	using TV.DomainModel;
 	using TV.DomainModelServices;
+	using IUser = Bellelin.TV.DomainModel.IUser;
+	using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 	/// <summary>
 	/// The <see cref="SeriesDetailUpdateCommand"/>
@@ -56,6 +58,6 @@ namespace Bellelin.TV.Application.Commands
 		/// <param name="cancellationToken"> the optional cancellation token </param>
 		/// <returns> a task which contains the result. </returns>
 		protected override Task<ResponseModel> Execute(ISeriesDetail parameter, CancellationToken? cancellationToken) =>
-			new UpdateSerieOptionsForUser(SeriesDetailService, UserProvider, EventBus, DomainSeriesDetailToMessageSeriesDetailConverter).Execute(parameter, cancellationToken);
+			new UseCases.UpdateSerieOptionsForUser(SeriesDetailService, UserProvider, EventBus, DomainSeriesDetailToMessageSeriesDetailConverter).Execute(parameter, cancellationToken);
 	}
 }

@@ -1,29 +1,29 @@
 using Bellelin.Core.Commands;
 using Bellelin.Core.CommandPattern.TaskBased;
-using Bellelin.Core.Commands.Decoration;
+// using Bellelin.Core.Commands.Decoration; // no part declares this namespace; nothing here uses it
 using Bellelin.Core.CommandPattern;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.Runtime;
-using Bellelin.TV.Instrumentation.Payloads;
-using Bellelin.TV.Commands.Statistics;
-using Bellelin.TV.Core.BTAIntegration;
+// using Bellelin.Core.Runtime; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Instrumentation.Payloads; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Commands.Statistics; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Core.BTAIntegration; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Core.CommandPattern;
-using Bellelin.TV.Core.PublishSubscribePattern.DecoratedPublisher;
+// using Bellelin.TV.Core.PublishSubscribePattern.DecoratedPublisher; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModel.Future;
-using Bellelin.TV.DomainModelDefinition.Exceptions;
+// using Bellelin.TV.DomainModel.Future; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelDefinition.Exceptions; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.DomainModelServices;
-using Bellelin.TV.Instrumentation.Decoration;
-using Bellelin.TV.Instrumentation.Message;
+// using Bellelin.TV.Instrumentation.Decoration; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Instrumentation.Message; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Instrumentation.Reporting;
-using Bellelin.TV.Instrumentation.Specialized;
+// using Bellelin.TV.Instrumentation.Specialized; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Messages;
-using Bellelin.TV.Messages.Context;
+// using Bellelin.TV.Messages.Context; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Messages.Model;
 using Bellelin.TV.Model;
-using Bellelin.TV.ServiceDefinition.MessageHandling.Context;
+// using Bellelin.TV.ServiceDefinition.MessageHandling.Context; // no part declares this namespace; nothing here uses it
 
 using DeviceManagement = Bellelin.DeviceManagement;
 

@@ -10,6 +10,8 @@ using Bellelin.TV.Messages.Model;
 using System;
 using System.Threading.Tasks;
 using System.Threading;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -91,7 +93,7 @@ namespace Bellelin.TV.Application.UseCases
         {
             // A completed task stands in for the publish when there is no detail, so the combined
             // wait still finishes.
-            var publishTask = Task.FromResult<object>(null);
+            Task publishTask = Task.FromResult<object>(null);
             if (seriesDetail != null)
                 publishTask = this._PublishSubscribeBus.Publish(new SeriesDetailChangedContext
                 {

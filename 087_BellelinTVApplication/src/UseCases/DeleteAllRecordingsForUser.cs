@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using IUser = Bellelin.TV.DomainModel.IUser;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -34,9 +35,9 @@ namespace Bellelin.TV.Application.UseCases
         private readonly IReadOnlyAccountProvider _ReadOnlyAccountProvider;
         private readonly IValueProvider<Bellelin.DeviceManagement.ISystemInformation> _SystemInformationProvider;
         private readonly Bellelin.Core.Conversion.IConverter<Bellelin.DeviceManagement.ISystemInformation, IDeviceInfo> _DeviceInformationConverter;
-        private readonly IValueProvider<Model.ClientIdentifier> _ClientIdentifierProvider;
+        private readonly IValueProvider<TV.Model.ClientIdentifier> _ClientIdentifierProvider;
 
-        public DeleteAllRecordingsForUser(IRecordingService recordingService, IValueProvider<IUser> userProvider, IPublisher publishSubscribeBus, Bellelin.Core.Conversion.IConverter<IRecording, Messages.Model.Recording> domainRecordingToRecordingConverter, IReportingService dataCollectionReportingService, IReadOnlyAccountProvider readOnlyAccountProvider, IValueProvider<Bellelin.DeviceManagement.ISystemInformation> systemInformationProvider, Bellelin.Core.Conversion.IConverter<Bellelin.DeviceManagement.ISystemInformation, IDeviceInfo> deviceInformationConverter, IValueProvider<Model.ClientIdentifier> clientIdentifierProvider)
+        public DeleteAllRecordingsForUser(IRecordingService recordingService, IValueProvider<IUser> userProvider, IPublisher publishSubscribeBus, Bellelin.Core.Conversion.IConverter<IRecording, Messages.Model.Recording> domainRecordingToRecordingConverter, IReportingService dataCollectionReportingService, IReadOnlyAccountProvider readOnlyAccountProvider, IValueProvider<Bellelin.DeviceManagement.ISystemInformation> systemInformationProvider, Bellelin.Core.Conversion.IConverter<Bellelin.DeviceManagement.ISystemInformation, IDeviceInfo> deviceInformationConverter, IValueProvider<TV.Model.ClientIdentifier> clientIdentifierProvider)
         {
             _RecordingService = recordingService ?? throw new ArgumentNullException(nameof(recordingService));
             _UserProvider = userProvider ?? throw new ArgumentNullException(nameof(userProvider));

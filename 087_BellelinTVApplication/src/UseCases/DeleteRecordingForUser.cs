@@ -10,7 +10,7 @@ namespace Bellelin.TV.Application.UseCases
   using Bellelin.TV.Core;
   using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
   using Bellelin.TV.DataModel;
-  using Bellelin.TV.Domain.Interactions.Media;
+  // using Bellelin.TV.Domain.Interactions.Media; // no part declares this namespace; nothing here uses it
   using Bellelin.TV.DomainModel;
   using Bellelin.TV.DomainModelServices;
   using Bellelin.TV.Instrumentation.RecordingMessages;
@@ -20,6 +20,8 @@ namespace Bellelin.TV.Application.UseCases
   using Bellelin.TV.Model;
   using UIInvocationPoint = Bellelin.TV.Application.Models.CCInvocationPoints;
   using MessageTrigger = Bellelin.TV.Application.Models.CCMessageTrigger;
+  using IUser = Bellelin.TV.DomainModel.IUser;
+  using Recording = Bellelin.TV.Messages.Model.Recording;
 
   public sealed class DeleteRecordingForUser
   {

@@ -7,7 +7,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.Application.ResponseModels;
-using Bellelin.TV.Application.UseCases.RecordingsUseCases;
+// using Bellelin.TV.Application.UseCases.RecordingsUseCases; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
@@ -19,6 +19,7 @@ using Bellelin.TV.Model;
 using PMessages = Bellelin.TV.Messages.Model;
 using Bellelin.TV.Application.Models;
 using RecordingMessages = Bellelin.TV.Instrumentation.RecordingMessages;
+using IUser = Bellelin.TV.DomainModel.IUser;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -180,13 +181,13 @@ namespace Bellelin.TV.Application.UseCases
             foreach (var recordingToDelete in recordingsToDelete)
                 await _DataCollectionReportingService.Report(
                        new RecordingMessages.RecordingDeletedMessage<IAiring>(
-                           airing: recordingToDelete.Airing,
-                           timeStamp: DateTime.Now,
-                           deviceInfo: deviceInfo,
+                           contentItem: recordingToDelete.Airing,
+                           eventTime: DateTime.Now,
+                           deviceInformation: deviceInfo,
                            account: account,
-                           deviceId: clientId,
-                           invocationPoint: CCInvocationPoints.NOT_YET_DEFINED,
-                           trigger: CCMessageTrigger.RecordingDeleted
+                           clientIdentifier: clientId,
+                           invocationPointInTheUI: CCInvocationPoints.NOT_YET_DEFINED,
+                           messageTrigger: CCMessageTrigger.RecordingDeleted
                        )
                 ).ConfigureAwait(false);
         }
@@ -211,13 +212,13 @@ namespace Bellelin.TV.Application.UseCases
             foreach (var recordingToDelete in recordingsToDelete)
                 await _DataCollectionReportingService.Report(
                        new RecordingMessages.RecordingDeletedFailedMessage<IAiring>(
-                           airing: recordingToDelete.Airing,
-                           timeStamp: DateTime.Now,
-                           deviceInfo: deviceInfo,
+                           contentItem: recordingToDelete.Airing,
+                           eventTime: DateTime.Now,
+                           deviceInformation: deviceInfo,
                            account: account,
-                           deviceId: clientId,
-                           invocationPoint: CCInvocationPoints.NOT_YET_DEFINED,
-                           trigger: CCMessageTrigger.RecordingDeletedFailed
+                           clientIdentifier: clientId,
+                           invocationPointInTheUI: CCInvocationPoints.NOT_YET_DEFINED,
+                           messageTrigger: CCMessageTrigger.RecordingDeletedFailed
                        )
                 ).ConfigureAwait(false);
         }

@@ -108,8 +108,8 @@ namespace Bellelin.TV.Application.UseCases
                     // A successful call with no collection yields a null list rather than an empty
                     // one, still keeping any HTTP responses.
                     result.Result = recordingTask.Result is HttpDomainModelResult<ICollection<IRecording>> ?
-                        new HttpDomainModelResult<IList<IRecordingListItem>>(null, ((HttpDomainModelResult<ICollection<IRecording>>)recordingTask.Result).HttpResponses.ToArray())
-                        : new DomainModelResult<IList<IRecordingListItem>>(null);
+                        new HttpDomainModelResult<IList<IRecordingListItem>>((IList<IRecordingListItem>)null, ((HttpDomainModelResult<ICollection<IRecording>>)recordingTask.Result).HttpResponses.ToArray())
+                        : new DomainModelResult<IList<IRecordingListItem>>((IList<IRecordingListItem>)null);
                 }
             }
             catch (Exception e)

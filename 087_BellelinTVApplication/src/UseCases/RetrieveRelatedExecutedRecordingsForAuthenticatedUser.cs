@@ -91,11 +91,11 @@ namespace Bellelin.TV.Application.UseCases
                 // A null parameters object falls back to the All availability filter, but a null
                 // FilterPlayable is passed on as null.
                 IList<Func<IRecording, bool>> filters = RecordingUtility.GetFilters(
-                   recordingFilter: recordingParameters?.FilterPlayable,
-                   availabilityFilter: recordingParameters?.AvailabilityFilter ?? Client.Utilities.RecordingAvailabilityFilter.All,
-                   startTimeEndUtc: recordingTimeFilter,
+                   recordingParameters?.FilterPlayable,
+                   recordingParameters?.AvailabilityFilter ?? Client.Utilities.RecordingAvailabilityFilter.All,
+                   recordingTimeFilter,
                    Bellelin.TV.DomainModelServices.RecordingsFilter.Executed,
-                   endReferenceDate: nowTime);
+                   nowTime);
 
                 // Filtering runs before sorting so only the kept recordings are sorted, even
                 // though the service was already asked for descending order.

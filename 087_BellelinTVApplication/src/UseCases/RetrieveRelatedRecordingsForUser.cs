@@ -3,8 +3,8 @@ namespace Bellelin.TV.Application.UseCases
     using Client.Utilities;
 
     using Core;
-    using Core.Providers.TaskBased;
-    using Core.Time.TaskBased;
+    using Bellelin.Core.Providers.TaskBased;
+    using Bellelin.Core.Time.TaskBased;
 
     using DomainModel;
     using DomainModelServices;

@@ -20,6 +20,7 @@ using Bellelin.TV.Core;
 using Bellelin.API;
 using Bellelin.DeviceManagement;
 using System;
+using IUser = Bellelin.TV.DomainModel.IUser;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -35,11 +36,11 @@ namespace Bellelin.TV.Application.UseCases
         private readonly IRecordingService _RecordingService;
         private readonly IValueProvider<IUser> _UserProvider;
         private readonly IPublisher _PublishSubscribeBus;
-        private readonly IConverter<IRecording, Messages.Model.Recording> _DomainRecordingToMessageRecordingConverter;
+        private readonly Bellelin.Core.Conversion.IConverter<IRecording, Messages.Model.Recording> _DomainRecordingToMessageRecordingConverter;
         private readonly IReportingService _DataCollectionReportingService;
         private readonly IReadOnlyAccountProvider _ReadOnlyAccountProvider;
         private readonly IValueProvider<ISystemInformation> _SystemInformationProvider;
-        private readonly IConverter<ISystemInformation, IDeviceInfo> _DeviceInformationConverter;
+        private readonly Bellelin.Core.Conversion.IConverter<ISystemInformation, IDeviceInfo> _DeviceInformationConverter;
         private readonly IValueProvider<ClientIdentifier> _ClientIdentifierProvider;
 
         /// <summary>
@@ -71,7 +72,7 @@ namespace Bellelin.TV.Application.UseCases
         /// <param name="systemInformationProvider">The service, which is used to get system information</param>
         /// <param name="deviceInformationConverter">The service, which is used to convert system information to device info</param>
         /// <param name="clientIdentifierProvider">The provider, which is used to get the session identifier</param>
-        public ScheduleRecordingForUser(IRecordingService recordingService, IValueProvider<IUser> userProvider, IPublisher publishSubscribeBus, IConverter<IRecording, Messages.Model.Recording> domainRecordingToMessageRecordingConverter, IReportingService dataCollectionReportingService, IReadOnlyAccountProvider readOnlyAccountProvider, IValueProvider<ISystemInformation> systemInformationProvider, IConverter<ISystemInformation, IDeviceInfo> deviceInformationConverter, IValueProvider<ClientIdentifier> clientIdentifierProvider)
+        public ScheduleRecordingForUser(IRecordingService recordingService, IValueProvider<IUser> userProvider, IPublisher publishSubscribeBus, Bellelin.Core.Conversion.IConverter<IRecording, Messages.Model.Recording> domainRecordingToMessageRecordingConverter, IReportingService dataCollectionReportingService, IReadOnlyAccountProvider readOnlyAccountProvider, IValueProvider<ISystemInformation> systemInformationProvider, Bellelin.Core.Conversion.IConverter<ISystemInformation, IDeviceInfo> deviceInformationConverter, IValueProvider<ClientIdentifier> clientIdentifierProvider)
         {
             // Every dependency is required. A null argument stops construction at once, so later
             // calls never need to check the fields.

@@ -10,6 +10,10 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
+using Error = Bellelin.TV.DomainModel.Error;
+using ErrorCode = Bellelin.TV.DomainModel.ErrorCode;
 
 namespace Bellelin.TV.Application.UseCases
 {
@@ -125,7 +129,7 @@ namespace Bellelin.TV.Application.UseCases
 
         public class InputModel
         {
-            public InputModel(IAiring airing, Nullable<uint> episodesToKeep)
+            public InputModel(IAiring airing, Nullable<uint> episodesToKeep = null)
             {
                 Airing = airing;
                 EpisodesToKeep = episodesToKeep;

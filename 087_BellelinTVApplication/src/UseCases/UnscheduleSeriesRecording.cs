@@ -7,6 +7,7 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace Bellelin.TV.Application.UseCases
 {

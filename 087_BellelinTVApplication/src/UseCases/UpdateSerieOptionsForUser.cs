@@ -10,6 +10,8 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.Messages;
 using Bellelin.TV.Messages.Model;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace Bellelin.TV.Application.UseCases
 {

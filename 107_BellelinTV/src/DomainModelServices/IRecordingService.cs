@@ -70,7 +70,16 @@ namespace Bellelin.TV.DomainModelServices
         Played = Finished,
         Past = Finished,
         ScheduledAndInProgress = Planned | Ongoing,
-        Both = All
+        Both = All,
+        // Names 087 use cases pass: the latest recordings and those already started or recorded (enough to
+        // watch or keep) are the executed ones; AllRecordings is every state.
+        Latest = Executed,
+        ExecutedOrStarted = Executed,
+        HasMinimumCompleteness = Executed,
+        AllRecordings = All,
+        ScheduledPlanned = Planned,
+        // Related recordings by series name on the same channel, in any state (the relation is the service's).
+        BySeriesNameOfSameChannel = All
     }
 
     public enum SortDirection

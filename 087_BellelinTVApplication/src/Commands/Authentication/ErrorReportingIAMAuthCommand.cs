@@ -7,8 +7,8 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Diagnostics;
 using Bellelin.Core.HTTP;
 using Bellelin.TV.Application.DataCollection;
-using Bellelin.TV.Application.Dtos;
-using Bellelin.TV.Application.Performance;
+// using Bellelin.TV.Application.Dtos; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Application.Performance; // no part declares this namespace; nothing here uses it
 using Bellelin.Authorization.IAM.AuthorizationService;
 using Bellelin.TV.DataCollection.API;
 using Bellelin.TV.DataCollection.API.TaskBased;
@@ -28,7 +28,7 @@ namespace Bellelin.TV.Application.Commands.Authentication
             IReportingService reportingService,
             IConverter<OAuth2AuthorizationErrorResponse, ErrorEventMessage> oauth2AuthorizationErrorResponseToErrorEventMessageConverter,
             IConverter<HttpResponseException, ErrorEventMessage> httpResponseExceptionToErrorEventMessageConverter,
-            Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
+            Bellelin.Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
             ILogService<string> logService) :
             base(authorizationService,
                  dasBootService,
@@ -50,7 +50,7 @@ namespace Bellelin.TV.Application.Commands.Authentication
             IConverter<OAuth2AuthorizationErrorResponse, ErrorEventMessage> oauth2AuthorizationErrorResponseToErrorEventMessageConverter,
             IConverter<HttpResponseException, ErrorEventMessage> httpResponseExceptionToErrorEventMessageConverter,
             IConverter<OAuth2AuthorizationErrorResponse, Error> oauth2AuthorizationErrorResponseToErrorConverter,
-            Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
+            Bellelin.Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
             ILogService<string> logService) :
             base(authorizationService,
                  dasBootService,
@@ -96,7 +96,7 @@ namespace Bellelin.TV.Application.Commands.Authentication
         {
             // The constructors reject null, so the null check matters only when a subclass
             // overrides ReportingService.
-            ReportingService?.Report(errorEventMessage);
+            ReportingService?.Report(errorEventMessage, null);
         }
     }
 }

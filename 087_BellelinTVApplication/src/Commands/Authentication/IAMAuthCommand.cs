@@ -10,9 +10,9 @@ using Bellelin.Core.Diagnostics;
 using Bellelin.Core.HTTP;
 using Bellelin.TV.Application.Converters;
 using Bellelin.TV.Application.DataCollection;
-using Bellelin.TV.Application.Dtos;
-using Bellelin.TV.Application.Performance;
-using Bellelin.TV.DomainModelServiceDefinition.Dto;
+// using Bellelin.TV.Application.Dtos; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.Application.Performance; // no part declares this namespace; nothing here uses it
+// using Bellelin.TV.DomainModelServiceDefinition.Dto; // no part declares this namespace; nothing here uses it
 using Bellelin.TV.TVBootIntegration;
 using Bellelin.TV.TVBootIntegration.Service;
 
@@ -29,7 +29,7 @@ namespace Bellelin.TV.Application.Commands.Authentication
             IConverter<OAuth2AuthorizationErrorResponse, ErrorEventMessage> oauth2AuthorizationErrorResponseToErrorEventMessageConverter,
             IConverter<HttpResponseException, ErrorEventMessage> httpResponseExceptionToErrorEventMessageConverter,
             IConverter<OAuth2AuthorizationErrorResponse, Error> oauth2AuthorizationErrorResponseToErrorConverter,
-            Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
+            Bellelin.Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
             ILogService<string> logService)
         {
             AuthorizationService = authorizationService ?? throw new ArgumentNullException(nameof(authorizationService));
@@ -53,7 +53,7 @@ namespace Bellelin.TV.Application.Commands.Authentication
             IBootConfigurationSettingsService dasBootService,
             IConverter<OAuth2AuthorizationErrorResponse, ErrorEventMessage> oauth2AuthorizationErrorResponseToErrorEventMessageConverter,
             IConverter<HttpResponseException, ErrorEventMessage> httpResponseExceptionToErrorEventMessageConverter,
-            Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
+            Bellelin.Core.Providers.IValueProvider<OAuth2AuthorizationResponse> oauth2ResponseProvider,
             ILogService<string> logService) :
             this(authorizationService,
                  dasBootService,
@@ -70,7 +70,7 @@ namespace Bellelin.TV.Application.Commands.Authentication
         protected virtual IConverter<OAuth2AuthorizationErrorResponse, ErrorEventMessage> Oauth2AuthorizationErrorResponseToErrorEventMessageConverter { get; }
         protected IConverter<HttpResponseException, ErrorEventMessage> ResponseExceptionToErrorEventMessageConverter { get; }
         protected virtual IConverter<OAuth2AuthorizationErrorResponse, Error> OAuth2AuthorizationErrorResponseToErrorConverter { get; }
-        protected virtual Core.Providers.IValueProvider<OAuth2AuthorizationResponse> Oauth2ResponseProvider { get; }
+        protected virtual Bellelin.Core.Providers.IValueProvider<OAuth2AuthorizationResponse> Oauth2ResponseProvider { get; }
         protected virtual ILogService<string> LogService { get; }
 
         protected override async Task<Error> Execute(CancellationToken? token)

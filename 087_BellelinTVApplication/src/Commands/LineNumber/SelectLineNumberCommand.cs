@@ -8,22 +8,23 @@ using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
-using Bellelin.TV.Application.UseCases.SwitchAccountForUser;
+using static Bellelin.TV.Application.UseCases.SwitchAccountForUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Services.AccountService;
 using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.UserProfile.OTT;
+using Error = Bellelin.TV.DomainModel.Error;
 
 namespace Bellelin.TV.Application.Commands.LineNumber
 {
     /// <summary>
     /// Stores the chosen line number and switches to the account whose account number matches it.
     /// </summary>
-    internal class SelectLineNumberCommand : BaseContextualCommand<Application.LineNumber, Error>
+    internal class SelectLineNumberCommand : BaseContextualCommand<global::Bellelin.TV.Application.LineNumber, Error>
     {
         #region Private Properties
         private readonly IContextualCommand<IAccount, ResponseModel> _SwitchAccountCommand;
-        private readonly IValueStorage<Application.LineNumber> _LineNumberStorage;
+        private readonly IValueStorage<global::Bellelin.TV.Application.LineNumber> _LineNumberStorage;
         private readonly IAccountService _AccountService;
         private readonly IUserProfileService _UserProfileService;
         private readonly IValueProvider<UserProfileInformationSettings> _UserProfileInformationProvider;
@@ -31,7 +32,7 @@ namespace Bellelin.TV.Application.Commands.LineNumber
         #endregion
 
         public SelectLineNumberCommand(IContextualCommand<IAccount, ResponseModel> switchAccountCommand,
-            IValueStorage<Application.LineNumber> lineNumberStorage,
+            IValueStorage<global::Bellelin.TV.Application.LineNumber> lineNumberStorage,
             IAccountService accountService,
             IUserProfileService userProfileService,
             IValueProvider<UserProfileInformationSettings> userProfileInformationProvider,
@@ -45,9 +46,9 @@ namespace Bellelin.TV.Application.Commands.LineNumber
             _DataToDomainGetAccountsResultConverter = dataToDomainGetAccountsResultConverter ?? throw new ArgumentNullException(nameof(dataToDomainGetAccountsResultConverter));
         }
 
-        protected override bool CanExecute(Application.LineNumber context) => context != null;
+        protected override bool CanExecute(global::Bellelin.TV.Application.LineNumber context) => context != null;
 
-        protected override async Task<Error> Execute(Application.LineNumber context, CancellationToken? token)
+        protected override async Task<Error> Execute(global::Bellelin.TV.Application.LineNumber context, CancellationToken? token)
         {
             // Fetching accounts and storing the line number are started together and awaited as a
             // pair; the stored value is written even when the account lookup or the switch later

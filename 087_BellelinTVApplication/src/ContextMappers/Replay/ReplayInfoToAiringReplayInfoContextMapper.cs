@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.DomainModel.Airing;
+using static Bellelin.TV.DomainModel.Airing;
 using Bellelin.TVReplay.API.InformationModel;
 using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
 

@@ -12,6 +12,8 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
     using Bellelin.TV.Renting.API;
     using Bellelin.TV.Renting.Implementation;
     using Bellelin.TV.VODCatalog.API;
+    using IVOD = Bellelin.TV.VODCatalog.API.IVOD;
+    using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
 
     /// <summary>
     /// SwimLaneItem Context mapper.
@@ -261,7 +263,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
 
             // A rental of the main movie is preferred. Otherwise the first rented variant in list
             // order, main first, is used.
-            IRental rentedItem = variantsArray?.FirstOrDefault(variant => variant.Id == mainMovieId) as IRental;
+            IRental rentedItem = variantsArray?.FirstOrDefault(variant => variant.Id?.Id == mainMovieId) as IRental;
 
             if (rentedItem == null)
             {

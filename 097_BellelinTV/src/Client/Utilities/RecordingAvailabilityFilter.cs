@@ -11,6 +11,9 @@ namespace Bellelin.TV.Client.Utilities
         None = 0,
         LastChance = 1 << 0,
         ShortTerm = 1 << 1,
-        LongTerm = 1 << 2
+        LongTerm = 1 << 2,
+        // No availability restriction: every recording, whatever its conservation (GetFilters adds no filter).
+        All = None,
+        NoFilter = None
     }
 }

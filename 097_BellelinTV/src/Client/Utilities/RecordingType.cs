@@ -12,5 +12,6 @@ namespace Bellelin.TV.Client.Utilities
         Ongoing = 1 << 1,
         Planned = 1 << 2,
         All = Planned | Ongoing | Completed,
+        Locally_and_Cloud_Recording = All, // 087 RetrieveRelatedRecordingsForUser's default: every recording, no type filter
     }
 }
