@@ -24,7 +24,7 @@ namespace Bellelin.TV.Application.Commands
             // program converters.
             var publisher = iocService.ResolveToInstance<Core.PublishSubscribePattern.TaskBased.IPublisher>();
 
-            var convertPlayableItemToChannelConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Player.API.IPlayableItem, DomainModel.IChannel>>();
+            var convertPlayableItemToChannelConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<global::Bellelin.Player.API.IPlayableItem, DomainModel.IChannel>>();
             var convertChannelToMessageChannelConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IChannel, Messages.Model.Channel>>();
             var convertAiringToMessageAiringConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IAiring, Messages.Model.Airing>>();
             var convertProgramToMessageProgramConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IProgram, Messages.Model.Program>>();
@@ -49,14 +49,14 @@ namespace Bellelin.TV.Application.Commands
             // Every registration gets its own factory delegate, so each resolution of any of the
             // three contracts builds a fresh command with freshly resolved dependencies.
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayAiringCommandOptions>>(() => this.GetConcreteInstanceOfPlayAiringCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayAiringCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayAiringCommand());
             // The ICommand registration returns a Task of IResult, so callers of this contract
             // must await the result rather than read it directly.
-            iocService.Register<Bellelin.Core.Commands.ICommand<PlayAiringCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayAiringCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<PlayAiringCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayAiringCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayAiringCommandOptions>>(() => this.GetConcreteInstanceOfPlayAiringCommand(), PlayAiringCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayAiringCommand(), PlayAiringCommand);
-            iocService.Register<Bellelin.Core.Commands.ICommand<PlayAiringCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayAiringCommand(), PlayAiringCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayAiringCommand(), PlayAiringCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<PlayAiringCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayAiringCommand(), PlayAiringCommand);
         }
 
 
@@ -71,7 +71,7 @@ namespace Bellelin.TV.Application.Commands
 
             var publisher = iocService.ResolveToInstance<Core.PublishSubscribePattern.TaskBased.IPublisher>();
 
-            var convertPlayableItemToAiringConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Player.API.IPlayableItem, DomainModel.IAiring>>();
+            var convertPlayableItemToAiringConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<global::Bellelin.Player.API.IPlayableItem, DomainModel.IAiring>>();
             var convertAiringToMessageAiringConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IAiring, Messages.Model.Airing>>();
             var convertChannelToMessageChannelConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IChannel, Messages.Model.Channel>>();
             var convertProgramToMessageProgramConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IProgram, Messages.Model.Program>>();
@@ -98,10 +98,10 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterPlayVODCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODCommandOptions>>(() => this.GetConcreteInstanceOfPlayVODCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODCommandOptions>>(() => this.GetConcreteInstanceOfPlayVODCommand(), PlayVODCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODCommand(), PlayVODCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODCommand(), PlayVODCommand);
         }
 
 
@@ -116,7 +116,7 @@ namespace Bellelin.TV.Application.Commands
 
             // VOD playback depends only on this converter and receives no publisher, so it
             // publishes nothing through the container's publisher.
-            var convertPlayableItemToVODConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Player.API.IPlayableItem, DomainModel.IVOD>>();
+            var convertPlayableItemToVODConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<global::Bellelin.Player.API.IPlayableItem, DomainModel.IVOD>>();
 
             return new PlayVODCommand(
                             convertPlayableItemToVODConverter);
@@ -132,10 +132,10 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterPlayVODVariantCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODVariantCommandOptions>>(() => this.GetConcreteInstanceOfPlayVODVariantCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODVariantCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODVariantCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODVariantCommandOptions>>(() => this.GetConcreteInstanceOfPlayVODVariantCommand(), PlayVODVariantCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODVariantCommand(), PlayVODVariantCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayVODVariantCommand(), PlayVODVariantCommand);
         }
 
 
@@ -151,7 +151,7 @@ namespace Bellelin.TV.Application.Commands
             // The converter targets VODCatalog.API.IVODVariant rather than a DomainModel type, so
             // a registration for that exact converter contract must be present before this command
             // is resolved.
-            var convertPlayableItemToVODVariantConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Player.API.IPlayableItem, VODCatalog.API.IVODVariant>>();
+            var convertPlayableItemToVODVariantConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<global::Bellelin.Player.API.IPlayableItem, VODCatalog.API.IVODVariant>>();
 
             return new PlayVODVariantCommand(
                             convertPlayableItemToVODVariantConverter);
@@ -173,12 +173,12 @@ namespace Bellelin.TV.Application.Commands
             // Unlike the other play commands, trailers are registered as singletons, so any state
             // kept in PlayVODTrailerCommand is shared by every caller that resolves it.
             iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODTrailerCommandOptions>>(initCommand);
-            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODTrailerCommandOptions, Player.API.IResult>>(initCommand);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODTrailerCommandOptions, global::Bellelin.Player.API.IResult>>(initCommand);
 
             // The named trailer registrations use the PlayVODTrailerVariantCommand name, not a
             // trailer-specific one, so a lookup by that name returns this same shared instance.
             iocService.RegisterSingleton<Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODTrailerCommandOptions>>(initCommand, PlayVODTrailerVariantCommand);
-            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODTrailerCommandOptions, Player.API.IResult>>(initCommand, PlayVODTrailerVariantCommand);
+            iocService.RegisterSingleton<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODTrailerCommandOptions, global::Bellelin.Player.API.IResult>>(initCommand, PlayVODTrailerVariantCommand);
         }
         #endregion
 
@@ -190,12 +190,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterStopPlayingCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<StopPlayingCommandOptions>>(() => this.GetConcreteInstanceOfStopPlayingCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfStopPlayingCommand());
-            iocService.Register<Bellelin.Core.Commands.ICommand<StopPlayingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfStopPlayingCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfStopPlayingCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<StopPlayingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfStopPlayingCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<StopPlayingCommandOptions>>(() => this.GetConcreteInstanceOfStopPlayingCommand(), StopPlayingCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfStopPlayingCommand(), StopPlayingCommand);
-            iocService.Register<Bellelin.Core.Commands.ICommand<StopPlayingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfStopPlayingCommand(), StopPlayingCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfStopPlayingCommand(), StopPlayingCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<StopPlayingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfStopPlayingCommand(), StopPlayingCommand);
         }
 
         /// <summary>
@@ -216,12 +216,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterPausePlayingCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PausePlayingCommandOptions>>(() => this.GetConcreteInstanceOfPausePlayingCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPausePlayingCommand());
-            iocService.Register<Bellelin.Core.Commands.ICommand<PausePlayingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfPausePlayingCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPausePlayingCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<PausePlayingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfPausePlayingCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PausePlayingCommandOptions>>(() => this.GetConcreteInstanceOfPausePlayingCommand(), PausePlayingCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPausePlayingCommand(), PausePlayingCommand);
-            iocService.Register<Bellelin.Core.Commands.ICommand<PausePlayingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfPausePlayingCommand(), PausePlayingCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPausePlayingCommand(), PausePlayingCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<PausePlayingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfPausePlayingCommand(), PausePlayingCommand);
         }
 
 
@@ -248,12 +248,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterResumePlayingCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<ResumePlayingCommandOptions>>(() => this.GetConcreteInstanceOfResumePlayingCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfResumePlayingCommand());
-            iocService.Register<Bellelin.Core.Commands.ICommand<ResumePlayingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfResumePlayingCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfResumePlayingCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<ResumePlayingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfResumePlayingCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<ResumePlayingCommandOptions>>(() => this.GetConcreteInstanceOfResumePlayingCommand(), ResumePlayingCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfResumePlayingCommand(), ResumePlayingCommand);
-            iocService.Register<Bellelin.Core.Commands.ICommand<ResumePlayingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfResumePlayingCommand(), ResumePlayingCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfResumePlayingCommand(), ResumePlayingCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<ResumePlayingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfResumePlayingCommand(), ResumePlayingCommand);
         }
 
 
@@ -278,12 +278,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterSeekBackwardPlayingPositionCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<SeekBackwardPlayingPositionCommandOptions>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand());
-            iocService.Register<Bellelin.Core.Commands.ICommand<SeekBackwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<SeekBackwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<SeekBackwardPlayingPositionCommandOptions>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand(), SeekBackwardPlayingPositionCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand(), SeekBackwardPlayingPositionCommand);
-            iocService.Register<Bellelin.Core.Commands.ICommand<SeekBackwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand(), SeekBackwardPlayingPositionCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand(), SeekBackwardPlayingPositionCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<SeekBackwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekBackwardPlayingPositionCommand(), SeekBackwardPlayingPositionCommand);
         }
 
 
@@ -308,12 +308,12 @@ namespace Bellelin.TV.Application.Commands
         protected virtual void RegisterSeekForwardPlayingPositionCommand(IIoCService iocService)
         {
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<SeekForwardPlayingPositionCommandOptions>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand());
-            iocService.Register<Bellelin.Core.Commands.ICommand<SeekForwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<SeekForwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand());
 
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<SeekForwardPlayingPositionCommandOptions>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand(), SeekForwardPlayingPositionCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand(), SeekForwardPlayingPositionCommand);
-            iocService.Register<Bellelin.Core.Commands.ICommand<SeekForwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand(), SeekForwardPlayingPositionCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand(), SeekForwardPlayingPositionCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<SeekForwardPlayingPositionCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfSeekForwardPlayingPositionCommand(), SeekForwardPlayingPositionCommand);
         }
 
 
@@ -370,13 +370,13 @@ namespace Bellelin.TV.Application.Commands
         {
             // Recording playback registers ICommand first, then the other two contracts; each is
             // registered again under the PlayRecordingCommand name.
-            iocService.Register<Bellelin.Core.Commands.ICommand<PlayRecordingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayRecordingCommand());
+            iocService.Register<Bellelin.Core.Commands.ICommand<PlayRecordingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayRecordingCommand());
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayRecordingCommandOptions>>(() => this.GetConcreteInstanceOfPlayRecordingCommand());
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayRecordingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayRecordingCommand());
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayRecordingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayRecordingCommand());
 
-            iocService.Register<Bellelin.Core.Commands.ICommand<PlayRecordingCommandOptions, System.Threading.Tasks.Task<Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayRecordingCommand(), PlayRecordingCommand);
+            iocService.Register<Bellelin.Core.Commands.ICommand<PlayRecordingCommandOptions, System.Threading.Tasks.Task<global::Bellelin.Player.API.IResult>>>(() => this.GetConcreteInstanceOfPlayRecordingCommand(), PlayRecordingCommand);
             iocService.Register<Bellelin.Core.CommandPattern.IExecutionCapable<PlayRecordingCommandOptions>>(() => this.GetConcreteInstanceOfPlayRecordingCommand(), PlayRecordingCommand);
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayRecordingCommandOptions, Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayRecordingCommand(), PlayRecordingCommand);
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayRecordingCommandOptions, global::Bellelin.Player.API.IResult>>(() => this.GetConcreteInstanceOfPlayRecordingCommand(), PlayRecordingCommand);
         }
 
 
@@ -393,7 +393,7 @@ namespace Bellelin.TV.Application.Commands
 
             // The recording converter supplies the domain recording; the channel, recording and
             // program converters then turn it into message models for the publisher.
-            var convertPlayableItemToRecordingConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Player.API.IPlayableItem, DomainModel.IRecording>>();
+            var convertPlayableItemToRecordingConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<global::Bellelin.Player.API.IPlayableItem, DomainModel.IRecording>>();
             var convertChannelToMessageChannelConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IChannel, Messages.Model.Channel>>();
             var convertRecordingToMessageRecordingConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IRecording, Messages.Model.Recording>>();
             var convertProgramToMessageProgramConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<DomainModel.IProgram, Messages.Model.Program>>();
