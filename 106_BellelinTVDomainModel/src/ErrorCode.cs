@@ -88,6 +88,10 @@ namespace Bellelin.TV.DomainModel
         AccountLockedPermanent = 110,
         DeviceNativeSystemNotEncrupted = 111,
         DeviceNativeSystemNoLicense = 112,
-        IncompatibleVersion = 113
+        IncompatibleVersion = 113,
+        // 087's series use cases: no series detail behind the airing (not found), or it changed
+        // meanwhile (the number Bellelin.API.ErrorCode.StaleData has).
+        SeriesDetailNotFound = ResourceNotFound,
+        SeriesDetailUpdated = 32
     }
 }
