@@ -9,8 +9,8 @@ using Bellelin.Core.Threading;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
-using Feature = Bellelin.TV.DrabeTec.ViewModels.API.Feature;
 using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
+using Recording = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.Recording;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 {
@@ -35,6 +35,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
             return null;
         }
 
+#if CONTEXTUALIZER_2_LAST_VIEWED_POSITION // a repeat: Contextualizer.3.cs holds both ApplyLastViewedPositionContext overloads in the form the interfaces fit
         private static async Task ApplyLastViewedPositionContext<T>(T model, Task<IEnumerable<IStreamPosition>> lastViewedPositionsContextTask,
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : ILastViewedPositionContextualizable, ILocalIdentifiable<string>
         {
@@ -53,6 +54,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
             await ApplyResolvableContext(models, lastViewedPositionsContextTask, (model, streamPosition) => model.SetWatchedProgressContext(streamPosition?.LastViewedOffset),
                 (model, streamPosition) => model.Id == streamPosition.ProgramId, errors, disregardToken, cancellationToken).AnyContext();
         }
+#endif
 
         private static async Task ApplyParentalControlContext<T>(T model, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrievalTask,
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : IProgramMetadataVisibilityContextualizable, ILocalIdentifiable<string>
@@ -70,7 +72,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
         {
             // Visibility is always recorded under Feature.ParentalControl, so this pass sets only
             // the parental-control flavour of visibility on each model.
-            await ApplyVisibilityContext(models, parentalControlRetrievalTask, (model, visibility) => model.SetVisibilityContext(visibility, Feature.ParentalControl),
+            await ApplyVisibilityContext(models, parentalControlRetrievalTask, (model, visibility) => model.SetMetadataVisibility(visibility.Value),
                 (model, visibility) => StringComparer.InvariantCultureIgnoreCase.Equals(model.Id, visibility.Key), errors, disregardToken, cancellationToken).AnyContext();
         }
 
@@ -87,72 +89,56 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
         {
             // As with programs, the list form matches each model's Id against the keys
             // case-insensitively and tags the result as parental control.
-            await ApplyVisibilityContext(models, parentalControlRetrievalTask, (model, visibility) => model.SetVisibilityContext(visibility, Feature.ParentalControl),
+            await ApplyVisibilityContext(models, parentalControlRetrievalTask, (model, visibility) => model.SetMetadataVisibility(visibility.Value),
                 (model, visibility) => StringComparer.InvariantCultureIgnoreCase.Equals(model.Id, visibility.Key), errors, disregardToken, cancellationToken).AnyContext();
         }
 
         private static async Task ApplyRecordingContext<T>(T model, Task<IEnumerable<IRecording>> recordingsRetrievalTask, ICollection<IError> errors,
             DisregardToken disregardToken, CancellationToken? cancellationToken) where T : IRecordingContextualizable
         {
-            // A recording matches when it contains the model's Event; the resolvable helper then
-            // assigns a single Recording.
-            await ApplyResolvableContext(model, recordingsRetrievalTask, (recordingContextualizable, recording) => recordingContextualizable.Recording = recording,
-                (recordingContextualizable, recording) => recording.HasEvent(recordingContextualizable.Event), errors, disregardToken, cancellationToken).AnyContext();
+            await model.TryApplyRecordingContextAsync(disregardToken, recordingsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplyRecordingContext<T>(IEnumerable<T> models, Task<IEnumerable<IRecording>> recordingsRetrievalTask, ICollection<IError> errors,
             DisregardToken disregardToken, CancellationToken? cancellationToken) where T : IRecordingContextualizable
         {
-            await ApplyResolvableContext(models, recordingsRetrievalTask, (recordingContextualizable, recording) => recordingContextualizable.Recording = recording,
-                (recordingContextualizable, recording) => recording.HasEvent(recordingContextualizable.Event), errors, disregardToken, cancellationToken).AnyContext();
+            await models.TryApplyRecordingContextAsync(disregardToken, recordingsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplyRecordingsContext<T>(T model, Task<IEnumerable<IRecording>> recordingsRetrievalTask, ICollection<IError> errors,
             DisregardToken disregardToken, CancellationToken? cancellationToken) where T : IRecordingContextualizable
         {
-            // Unlike ApplyRecordingContext, this goes through the multi-context helper with the
-            // same HasEvent predicate and assigns the whole set of matches to Recordings.
-            await ApplyMuliContext(model, recordingsRetrievalTask, (recordingContextualizable, recordings) => recordingContextualizable.Recordings = recordings,
-                (recordingContextualizable, recording) => recording.HasEvent(recordingContextualizable.Event), errors, disregardToken, cancellationToken).AnyContext();
+            await model.TryApplyRecordingsContextAsync(disregardToken, recordingsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplyRecordingsContext<T>(IEnumerable<T> models, Task<IEnumerable<IRecording>> recordingsRetrievalTask, ICollection<IError> errors,
             DisregardToken disregardToken, CancellationToken? cancellationToken) where T : IRecordingContextualizable
         {
-            await ApplyMuliContext(models, recordingsRetrievalTask, (recordingContextualizable, recordings) => recordingContextualizable.Recordings = recordings,
-                (recordingContextualizable, recording) => recording.HasEvent(recordingContextualizable.Event), errors, disregardToken, cancellationToken).AnyContext();
+            await models.TryApplyRecordingsContextAsync(disregardToken, recordingsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplySeriesDetailContext<T>(T model, Task<IEnumerable<ISeriesDetail>> seriesDetailsRetrievalTask,
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : ISeriesDetailContextualizable
         {
-            // Series detail is matched on Event.SeriesId, so a model whose Event is null cannot be
-            // matched.
-            await ApplyResolvableContext(model, seriesDetailsRetrievalTask, (seriesDetailContextualizable, seriesDetail) => seriesDetailContextualizable.SeriesDetail = seriesDetail,
-                (seriesDetailContextualizable, seriesDetail) => seriesDetail.SeriesId == seriesDetailContextualizable.Event.SeriesId, errors, disregardToken, cancellationToken).AnyContext();
+            await model.TryApplySeriesDetailContextAsync(disregardToken, seriesDetailsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplySeriesDetailContext<T>(IEnumerable<T> models, Task<IEnumerable<ISeriesDetail>> seriesDetailsRetrievalTask,
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : ISeriesDetailContextualizable
         {
-            await ApplyResolvableContext(models, seriesDetailsRetrievalTask, (seriesDetailContextualizable, seriesDetail) => seriesDetailContextualizable.SeriesDetail = seriesDetail,
-                (seriesDetailContextualizable, seriesDetail) => seriesDetail.SeriesId == seriesDetailContextualizable.Event.SeriesId, errors, disregardToken, cancellationToken).AnyContext();
+            await models.TryApplySeriesDetailContextAsync(disregardToken, seriesDetailsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplyRecordingSeriesDetailsContext<T>(T model, Task<IEnumerable<ISeriesDetail>> seriesDetailsRetrievalTask,
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : ISeriesDetailContextualizable
         {
-            // Uses the same SeriesId match as ApplySeriesDetailContext but writes to
-            // RecordingSeriesDetail, keeping recording series data apart from SeriesDetail.
-            await ApplyResolvableContext(model, seriesDetailsRetrievalTask, (seriesDetailContextualizable, seriesDetail) => seriesDetailContextualizable.RecordingSeriesDetail = seriesDetail,
-                (seriesDetailContextualizable, seriesDetail) => seriesDetail.SeriesId == seriesDetailContextualizable.Event.SeriesId, errors, disregardToken, cancellationToken).AnyContext();
+            await model.TryApplyRecordingSeriesDetailsContextAsync(disregardToken, seriesDetailsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplyRecordingSeriesDetailsContext<T>(IEnumerable<T> models, Task<IEnumerable<ISeriesDetail>> seriesDetailsRetrievalTask,
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : ISeriesDetailContextualizable
         {
-            await ApplyResolvableContext(models, seriesDetailsRetrievalTask, (seriesDetailContextualizable, seriesDetail) => seriesDetailContextualizable.RecordingSeriesDetail = seriesDetail,
-                (seriesDetailContextualizable, seriesDetail) => seriesDetail.SeriesId == seriesDetailContextualizable.Event.SeriesId, errors, disregardToken, cancellationToken).AnyContext();
+            await models.TryApplyRecordingSeriesDetailsContextAsync(disregardToken, seriesDetailsRetrievalTask, errors).AnyContext();
         }
 
         private static async Task ApplySubscriptionContext<T>(T model, Task<IFeatureSubscription> subscriptionRetrievalTask,

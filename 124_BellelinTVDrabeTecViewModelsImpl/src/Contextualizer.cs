@@ -9,6 +9,7 @@ using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.Model.BEP;
 using Bellelin.Core.Threading;
 using System.Threading;
+using IChannel = Bellelin.TV.DrabeTec.ViewModels.API.IChannel;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 {
@@ -29,8 +30,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrieval
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionRetrieval
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			// The models must be available before any enrichment can be attached. The context
 			// retrievals are already running tasks, so they keep progressing while this await is
@@ -61,8 +62,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrieval
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionRetrieval
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			return Invoke(scheduleMode
 				, () => ContextualizeBroadcasts(models
@@ -87,8 +88,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrieval
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionRetrieval
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			// Awaiting the model first means a faulted or cancelled model retrieval ends the call
 			// before any enrichment starts.
@@ -120,8 +121,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrieval
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionRetrieval
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			return Invoke(scheduleMode
 				, () => ContextualizeBroadcast(model
@@ -245,8 +246,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrievalTask
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionTask
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			// Same ordering as for broadcasts: first the channel list, then the channel
 			// enrichment.
@@ -277,8 +278,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrievalTask
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionTask
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			return Invoke(scheduleMode
 				, () => ContextualizeChannels(models
@@ -305,8 +306,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrievalTask
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionTask
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			var model = await modelRetrievalTask.ConfigureAwait(false);
 			await ContextualizeChannel(model, currentBroadcastContextTask
@@ -334,8 +335,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, Task<IDictionary<string, ProgramMetadataVisibility>> parentalControlRetrievalTask
 			, Task<IEnumerable<IStreamPosition>> lastViewedStreamPositionTask
 			, ICollection<IError> errors
-			, DisregardToken disregardToken
-			, CancellationToken? cancellationToken)
+			, DisregardToken disregardToken = null
+			, CancellationToken? cancellationToken = null)
 		{
 			return Invoke(scheduleMode
 				, () => ContextualizeChannel(model
@@ -447,6 +448,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			else throw new NotSupportedException("scheduleMode '" + scheduleMode.Name + "' is not understood to perform ViewModel contextualization.");
 		}
 
+#if CONTEXTUALIZER_MODEL_APPLY_FORM // a repeat: Contextualizer.3.cs holds these three helpers in the form the contextualizable interfaces fit (SetCurrentBroadcastContext, SetCurrentTimeContext)
 		/// <summary>
 		/// The current broadcasts are retrieved once and the same result is applied to every model.
 		/// Models are processed in enumeration order on the thread that resumes after the await.
@@ -499,6 +501,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 				model.ApplyCurrentTimeContext(currentTimestamp, errors, disregardToken);
 			}
 		}
+#endif
 
 		#endregion Static Helper methods
 	}

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Selberio.Core;
 using SELTEREL.JSON;
-using Microsoft.Practices.Unity;
+using Unity;
 using Bellelin.API;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Time.TaskBased;
@@ -40,6 +40,11 @@ namespace Bellelin.TV.Application.Providers
       /// Written on each save, keyed by account id, but never read in this class.
       /// </summary>
       private readonly ConcurrentDictionary<String, IList<IStreamPosition>> _StreamPositions = new ConcurrentDictionary<String, IList<IStreamPosition>>();
+
+      /// <summary>
+      /// Raised after a position has been saved.
+      /// </summary>
+      public event EventHandler<LastViewedPositionChangedEventArgs> LastViewedPositionChanged;
 
       /// <exception cref="ArgumentNullException"><paramref name="userProvider" /> is <see langword="null" />.</exception>
       /// <exception cref="ArgumentNullException"><paramref name="storageProvider" /> is <see langword="null" />.</exception>
@@ -117,7 +122,7 @@ namespace Bellelin.TV.Application.Providers
       {
          if (String.IsNullOrWhiteSpace(id))
          {
-            return new DomainModelResult<IStreamPosition>(null);
+            return new DomainModelResult<IStreamPosition>((IStreamPosition)null);
          }
 
          var positions = await GetLastViewedPositions(cancellationToken).ConfigureAwait(false);
@@ -149,7 +154,7 @@ namespace Bellelin.TV.Application.Providers
          // whitespace-only ids.
          if (String.IsNullOrEmpty(id))
          {
-            return new DomainModelResult<IStreamPosition>(null);
+            return new DomainModelResult<IStreamPosition>((IStreamPosition)null);
          }
 
          var results = await this.GetLastViewedPositions(null).ConfigureAwait(false);
@@ -180,6 +185,9 @@ namespace Bellelin.TV.Application.Providers
          // days old.
          foundPosition.TimeStamp = await TimeService.GetCurrentTime().ConfigureAwait(false);
          await SaveStreamPositions(positions).ConfigureAwait(false);
+
+         if (position != null)
+            LastViewedPositionChanged?.Invoke(this, new LastViewedPositionChangedEventArgs(streamType, id, position));
 
          return new DomainModelResult<IStreamPosition>(foundPosition);
       }
@@ -296,7 +304,7 @@ namespace Bellelin.TV.Application.Providers
          // the environment. For example, a non-Prod env value "Dev" with account "42" gives
          // "Dev/Users/User_42/StreamPositions.json". A null account id still yields a shared
          // "User_" path.
-         return (env == EnvironmentType.Prod ? String.Empty : $"{env}/") + "Users/User_" + (userId ?? String.Empty) + "/StreamPositions.json";
+         return (env == EnvironmentType.PROD ? String.Empty : $"{env}/") + "Users/User_" + (userId ?? String.Empty) + "/StreamPositions.json";
       }
    }
 }

@@ -32,8 +32,8 @@ namespace Bellelin.TV.Application.Providers
             IStreamingSessionService streamingSessionService, 
             ICSCConfigurationProvider cscConfigurationProvider,
             Selberio.Core.IAsyncFileStorageProvider fileStorageProvider,
-            IConverter<string, List<IStreamingSession>> jsonStringToStreamingSessionListConverter,
-            IConverter<List<IStreamingSession>, string> streamingSessionListToJsonStringConverter
+            Bellelin.Core.Conversion.IConverter<string, List<IStreamingSession>> jsonStringToStreamingSessionListConverter,
+            Bellelin.Core.Conversion.IConverter<List<IStreamingSession>, string> streamingSessionListToJsonStringConverter
             )
         {
             this.StreamingSessionService = streamingSessionService ?? throw new ArgumentNullException(nameof(streamingSessionService));
@@ -64,8 +64,8 @@ namespace Bellelin.TV.Application.Providers
 
         #region IRunnable
         protected virtual Selberio.Core.IAsyncFileStorageProvider FileStorageProvider { get; }
-        protected virtual IConverter<string, List<IStreamingSession>> JsonStringToStreamingSessionListConverter { get; }
-        protected virtual IConverter<List<IStreamingSession>, string> StreamingSessionListToJsonStringConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<string, List<IStreamingSession>> JsonStringToStreamingSessionListConverter { get; }
+        protected virtual Bellelin.Core.Conversion.IConverter<List<IStreamingSession>, string> StreamingSessionListToJsonStringConverter { get; }
         private bool _IsInitialized = false;
         /// <summary>
         /// The stored sessions are read only on the first Start, guarded by a double-checked flag
@@ -127,34 +127,44 @@ namespace Bellelin.TV.Application.Providers
 
         #region IStreamingSessionService
 
-        Task<IDomainModelResult<IChannelStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IChannel channel, CancellationToken? cancellationToken)
+        Task<IDomainModelResult<IChannelStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IChannel channel, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
         {
-            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, channel, cancellationToken));
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, channel, supportedStreamingConfigurations, cancellationToken));
         }
 
-        Task<IDomainModelResult<IAiringStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IAiring airing, CancellationToken? cancellationToken)
+        Task<IDomainModelResult<IAiringStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IAiring airing, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
         {
-            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, airing, cancellationToken));
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, airing, supportedStreamingConfigurations, cancellationToken));
         }
 
-        Task<IDomainModelResult<IAiringStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, string airingId, CancellationToken? cancellationToken)
+        Task<IDomainModelResult<IAiringStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, string airingId, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
         {
-            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, airingId, cancellationToken));
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, airingId, supportedStreamingConfigurations, cancellationToken));
         }
 
-        Task<IDomainModelResult<IRecordingStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IRecording recording, CancellationToken? cancellationToken)
+        Task<IDomainModelResult<IRecordingStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IRecording recording, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
         {
-            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, recording, cancellationToken));
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, recording, supportedStreamingConfigurations, cancellationToken));
         }
 
-        Task<IDomainModelResult<IVODStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IVOD vod, CancellationToken? cancellationToken)
+        Task<IDomainModelResult<IVODStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, IVOD vod, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
         {
-            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, vod, cancellationToken));
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, vod, supportedStreamingConfigurations, cancellationToken));
         }
 
-        Task<IDomainModelResult<IVODStreamingSession>> IStreamingSessionService.OpenStreamingSessionForTrailer(IUser user, IAccount account, IVOD vod, CancellationToken? cancellationToken)
+        Task<IDomainModelResult<IVODStreamingSession>> IStreamingSessionService.OpenStreamingSessionForTrailer(IUser user, IAccount account, IVOD vod, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
         {
-            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSessionForTrailer(user, account, vod, cancellationToken));
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSessionForTrailer(user, account, vod, supportedStreamingConfigurations, cancellationToken));
+        }
+
+        Task<IDomainModelResult<IVODVariantStreamingSession>> IStreamingSessionService.OpenStreamingSession(IUser user, IAccount account, Bellelin.TV.VODCatalog.API.IVODVariant vodVariant, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
+        {
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSession(user, account, vodVariant, supportedStreamingConfigurations, cancellationToken));
+        }
+
+        Task<IDomainModelResult<IVODVariantStreamingSession>> IStreamingSessionService.OpenStreamingSessionForTrailer(IUser user, IAccount account, Bellelin.TV.VODCatalog.API.IVODVariant vodVariant, IReadOnlyList<StreamingConfiguration> supportedStreamingConfigurations, CancellationToken? cancellationToken)
+        {
+            return this.OpenStreamingSessionAndHandleResult(this.StreamingSessionService.OpenStreamingSessionForTrailer(user, account, vodVariant, supportedStreamingConfigurations, cancellationToken));
         }
 
         Task<IDomainModelResult> IStreamingSessionService.CloseStreamingSession(IStreamingSession streamingSession, CancellationToken? cancellationToken)

@@ -60,6 +60,12 @@ namespace Bellelin.TV.DomainModelServices
         Executed = Ongoing | Finished,
         All = Executed | Planned,
 
+        // The names 124's my-videos lists ask for: scheduled recordings are planned ones,
+        // available ones finished, uploading ones still ongoing.
+        ScheduledRecording = Planned,
+        AvailableRecording = Finished,
+        UploadingOrAvailableRecording = Ongoing | Finished,
+
         // The same states under the names other callers use: scheduled/upcoming recordings are
         // planned ones, in progress/live ones ongoing, completed/played/past ones finished.
         Scheduled = Planned,
@@ -76,6 +82,8 @@ namespace Bellelin.TV.DomainModelServices
     public enum SortDirection
     {
         Ascending,
-        Descending
+        Descending,
+        // Leaves the recordings in the order they come (RecordingsHelper.Sort's default case).
+        None
     }
 }

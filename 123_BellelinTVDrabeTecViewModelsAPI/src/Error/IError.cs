@@ -25,7 +25,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API.Error
 		NonCritical = 14,
 		FunctionalError = 15,
 		Critical = 16,
-		Generic = 17
+		Generic = 17,
+		// The kinds 124's detail and EPG view models report.
+		Temporary = 18,
+		SoftTechnical = 19
 	}
 
 	public interface IError

@@ -17,6 +17,7 @@ using Bellelin.TV.DomainModelServiceDefinition;
 using Bellelin.TV.Model;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.TaskBased;
+using IProgram = Bellelin.TV.DrabeTec.ViewModels.API.IProgram;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Detail
 {

@@ -28,6 +28,7 @@ using Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings;
 using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
 using IDomainRecording = Bellelin.TV.DomainModel.IRecording;
 using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
+using Recording = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.Recording;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
 {
@@ -105,18 +106,18 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
             if (ContinueWatchingViewModel != null)
             {
                 ContinueWatchingViewModel.PropertyChanged += ContinueWatchingViewModelOnPropertyChanged;
-                ContinueWatchingViewModel.Errors.CollectionChanged += OnErrorsCollectionChanged;
+                ((INotifyCollectionChanged)ContinueWatchingViewModel.Errors).CollectionChanged += OnErrorsCollectionChanged;
             }
 
             // Both value providers request the user's recordings in descending order and forward
             // the caller's cancellation token.
             _GetAvailableUserRecordingsValueProvider = new ValueProvider<IDomainModelResult<ICollection<IDomainRecording>>>(token =>
-                _RecordingService.GetUsersRecordings(RecordingsFilter.AvailableRecording, true, sortDirection: SortDirection.Descending,
-                    cancellationToken: token));
+                _RecordingService.GetUsersRecordings(RecordingsFilter.AvailableRecording, true, direction: SortDirection.Descending,
+                    token: token));
 
             _GetScheduledUserRecordingsValueProvider = new ValueProvider<IDomainModelResult<ICollection<IDomainRecording>>>(token =>
-                _RecordingService.GetUsersRecordings(RecordingsFilter.ScheduledRecording, true, sortDirection: SortDirection.Descending,
-                    cancellationToken: token));
+                _RecordingService.GetUsersRecordings(RecordingsFilter.ScheduledRecording, true, direction: SortDirection.Descending,
+                    token: token));
 
             _IntervalClock.IntervalElapsed += _IntervalClock_IntervalElapsed;
             _IntervalClock.CurrentTimeChanged += _IntervalClock_CurrentTimeChanged;
@@ -333,7 +334,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
             if (ContinueWatchingViewModel != null)
             {
                 ContinueWatchingViewModel.PropertyChanged -= ContinueWatchingViewModelOnPropertyChanged;
-                ContinueWatchingViewModel.Errors.CollectionChanged -= OnErrorsCollectionChanged;
+                ((INotifyCollectionChanged)ContinueWatchingViewModel.Errors).CollectionChanged -= OnErrorsCollectionChanged;
             }
 
             StopListeningForChangesOnParentalControlStatus();
@@ -388,7 +389,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
             var scheduledRecordingsResult = await ParameterlessOperationSynchronizer<IDomainModelResult<ICollection<IDomainRecording>>>.PerformOperation(
                 _GetScheduledUserRecordingsSynchronizationContext,
                 nameof(DetermineScheduledRecordings),
-                _GetScheduledUserRecordingsValueProvider).ConfigureAwait(false);
+                _GetScheduledUserRecordingsValueProvider, cancellationToken).ConfigureAwait(false);
 
             if (!scheduledRecordingsResult.IsSuccessful)
             {
@@ -421,7 +422,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
             var availableRecordingsResult = await ParameterlessOperationSynchronizer<IDomainModelResult<ICollection<IDomainRecording>>>.PerformOperation(
                 _GetAvailableUserRecordingsSynchronizationContext,
                 nameof(DetermineAvailableRecordings),
-                _GetAvailableUserRecordingsValueProvider).ConfigureAwait(false);
+                _GetAvailableUserRecordingsValueProvider, cancellationToken).ConfigureAwait(false);
 
             if (!availableRecordingsResult.IsSuccessful)
             {
@@ -1046,14 +1047,14 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
 
             if (previousCollection != null)
             {
-                previousCollection.CollectionChanged -= collectionChangedEventHandler;
+                ((INotifyCollectionChanged)previousCollection).CollectionChanged -= collectionChangedEventHandler;
             }
 
             ReadOnlyObservableCollection<T> readonlyErrorCollection;
 
             if (newCollection != null)
             {
-                newCollection.CollectionChanged += collectionChangedEventHandler;
+                ((INotifyCollectionChanged)newCollection).CollectionChanged += collectionChangedEventHandler;
                 collection = new ObservableCollection<T>(newCollection);
                 readonlyErrorCollection = new ReadOnlyObservableCollection<T>(collection);
             }

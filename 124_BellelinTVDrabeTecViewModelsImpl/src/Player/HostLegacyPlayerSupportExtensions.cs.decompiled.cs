@@ -14,6 +14,7 @@ using Bellelin.TV.DomainModelServices.TaskBased;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using IProgram = Bellelin.TV.DrabeTec.ViewModels.API.IProgram;
+using IChannel = Bellelin.TV.DrabeTec.ViewModels.API.IChannel;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player;
 

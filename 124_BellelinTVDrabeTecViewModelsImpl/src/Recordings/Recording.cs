@@ -99,7 +99,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 			set => this.SetValue(ref this._WatchabilityWindow, value, nameof(this.WatchabilityWindow));
 		}
 
-		protected IBroadcast Broadcast
+		protected internal IBroadcast Broadcast
 		{
 			get => this._Broadcast;
 			set => this.SetValue(ref this._Broadcast, value, nameof(this.Broadcast));
@@ -111,7 +111,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 			set => this.SetValue(ref this._Id, value, nameof(this.Id));
 		}
 
-		protected string SeriesId
+		protected internal string SeriesId
 		{
 			get => this._SeriesId;
 			set => this.SetValue(ref this._SeriesId, value, nameof(this.SeriesId));
@@ -147,13 +147,13 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 			set => this.SetValue(ref this._IsWatchableOnSTB, value, nameof(this.IsWatchableOnSTB));
 		}
 
-		protected bool? IsPartOfSeriesOrGrouping
+		protected internal bool? IsPartOfSeriesOrGrouping
 		{
 			get => this._IsPartOfSeriesOrGrouping;
 			set => this.SetValue(ref this._IsPartOfSeriesOrGrouping, value, nameof(this.IsPartOfSeriesOrGrouping));
 		}
 
-		protected ReadOnlyObservableCollection<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording> RecordingsInSeriesOrGrouping
+		protected internal ReadOnlyObservableCollection<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording> RecordingsInSeriesOrGrouping
 		{
 			get => this._RecordingsInSeriesOrGrouping;
 			// The setter swaps the CollectionChanged subscription from the old collection to the

@@ -8,7 +8,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Utility
         /// Swaps in a fresh token source under the lock and tells the previous one to disregard, so
         /// only the newest invocation keeps its results; returns that newest token.
         /// </summary>
-        public static DisregardToken DisregardInvocation(BlockingLockableResource<Container<DisregardTokenSource>> previousInvocationDisregardContext)
+        public static DisregardToken DisregardInvocation(this BlockingLockableResource<Container<DisregardTokenSource>> previousInvocationDisregardContext)
         {
             DisregardToken disregardToken = null;
             previousInvocationDisregardContext.ExecuteLocked(res =>

@@ -19,6 +19,7 @@ using ProfileCompression = Bellelin.TV.VODCatalog.API.DRMProfile;
 using ProfileVCompression = Bellelin.TV.DrabeTec.ViewModels.API.DRMProfile;
 using VideoProfileResolution = Bellelin.TV.VODCatalog.API.VideoResolutionStandard;
 using VideoProfileVResolution = Bellelin.TV.DrabeTec.ViewModels.API.VideoResolution;
+using IDisabilitySupport = Bellelin.TV.DataModel.IDisabilitySupport;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
 {
