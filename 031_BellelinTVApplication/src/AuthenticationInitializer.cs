@@ -250,12 +250,12 @@ namespace Bellelin.TV.Application
 			return default;
 		}
 
-		protected virtual void RegisterSecureProvider(IIocService iocService, string key, IValueProvider<string, string> concreteInstance)
+		protected virtual void RegisterSecureProvider(IIocService iocService, string key, Bellelin.Core.Providers.IValueProvider<string, string> concreteInstance)
 		{
 			iocService.RegisterInstance(concreteInstance, key, true);
 		}
 
-		protected virtual IValueProvider<string, string> CreateSecureProvider()
+		protected virtual Bellelin.Core.Providers.IValueProvider<string, string> CreateSecureProvider()
 		{
 			return default;
 		}
