@@ -69,6 +69,7 @@ namespace Bellelin.DeviceManagement
         IOS = iOS,
         Ios = iOS,
         TvOS = tvOS,
-        Tvos = tvOS
+        Tvos = tvOS,
+        TVOS = tvOS
     }
 }

@@ -116,12 +116,12 @@ namespace Bellelin.TV.Application
 
             protected virtual void RegisterAVRSettingsProvider(IIoCService iocService)
             {
-                iocService.RegisterSingleton<ISettingsProvider>(GetConcreteInstanceOfISettingsProvider);
+                iocService.RegisterSingleton<AVR.SDK.Providers.ISettingsProvider>(GetConcreteInstanceOfISettingsProvider);
                 iocService.RegisterSingleton<IFlushTimeProvider>(GetConcreteInstanceOfIFlushTimeProvider);
                 iocService.RegisterSingleton<IReadOnlyOrchestratorSettingsProvider>(GetConcreteInstanceOfIReadOnlyOrchestratorSettingsProvider);
             }
 
-            protected virtual ISettingsProvider GetConcreteInstanceOfISettingsProvider()
+            protected virtual AVR.SDK.Providers.ISettingsProvider GetConcreteInstanceOfISettingsProvider()
             {
                 // The settings, flush-time, orchestrator-settings and URI interfaces all return
                 // this shared value. Overriding just one of the getters splits them onto different
@@ -309,7 +309,7 @@ namespace Bellelin.TV.Application
 
                 var fileStorageProvider                         = iocService.ResolveToInstance<Selberio.Core.IAsyncFileStorageProvider>();
 
-                var aVRSettingsProvider                         = iocService.ResolveToInstance<ISettingsProvider>();
+                var aVRSettingsProvider                         = iocService.ResolveToInstance<AVR.SDK.Providers.ISettingsProvider>();
 
                 return new QueueLogService(bridgeLogService, fileStorageProvider, aVRSettingsProvider);
             }
@@ -362,7 +362,7 @@ namespace Bellelin.TV.Application
                 // logger.
                 if (null == diagnosticsLoggingService)
                 {
-                    ISubscriptionManager           subscriptionManager                         = iocService.ResolveToInstance<ISubscriptionManager>();
+                    Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager subscriptionManager = iocService.ResolveToInstance<Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager>();
 
                     var logService                                  = iocService.ResolveToInstance<AVR.Facade.ILogService>();
 
@@ -397,7 +397,7 @@ namespace Bellelin.TV.Application
                 }
                 else
                 {
-                    var subscriptionManager                         = iocService.ResolveToInstance<ISubscriptionManager>();
+                    var subscriptionManager                         = iocService.ResolveToInstance<Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager>();
 
                     var logService                                  = iocService.ResolveToInstance<AVR.Facade.ILogService>();
 

@@ -5,8 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Selberio.Core;
 using Bellelin.BTA;
-using Bellelin.BTA.Bridge.Model.Requests.AccountInfo;
-using Bellelin.BTA.Bridge.Model.Responses.AccountInfo;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.BTA.Services;
 using Bellelin.Core.Collections;

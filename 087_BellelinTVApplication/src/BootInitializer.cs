@@ -121,8 +121,8 @@ namespace Bellelin.TV.Application
         private void RegisterDirectoryInfoProviderForBootCaching(IIoCService iocService)
         {
             iocService.RegisterSingleton(
-                typeFactory: this.CreateDirectoryInfoProviderForBootCaching,
-                resolutionKeyName: BootCacheDirectoryInfoProviderKey
+                retrievalDelegate: this.CreateDirectoryInfoProviderForBootCaching,
+                resolutionName: BootCacheDirectoryInfoProviderKey
             );
         }
 
@@ -249,7 +249,7 @@ namespace Bellelin.TV.Application
                 }
 
                 var traceListener = ioc.ResolveToInstance<ITraceListener>();
-                httpClient = new TracingHttpClient(httpClient, getCurrentThreadIdProvider, traceListener, requestNameProvider: null);
+                httpClient = new TracingHttpClient(httpClient, getCurrentThreadIdProvider, traceListener, operationIdProvider: null);
             }
 
             return httpClient;
@@ -362,7 +362,7 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterSingleton(
                 () => this.CreateUriProvider(iocService),
-                resolutionKeyName: IoCKeyNameBootUriProvider);
+                resolutionName: IoCKeyNameBootUriProvider);
         }
 
         private IValueProvider<Uri> CreateUriProvider(IIoCService iocService)
@@ -379,7 +379,7 @@ namespace Bellelin.TV.Application
                 // Unlike the native client tracing path, this resolution is not guarded, so
                 // tracing the URI provider needs the thread id provider registered.
                 var getCurrentThreadIdProvider = iocService.ResolveToInstance<Bellelin.Core.Providers.IValueProvider<Int32>>("IOC_KEYNAME_GetCurrentThreadIdProvider");
-                uriProvider = new Bellelin.Core.Providers.TaskBased.TracingValueProvider<Uri>(uriProvider, getCurrentThreadIdProvider, traceListener, requestNameProvider: null);
+                uriProvider = new Bellelin.Core.Providers.TaskBased.TracingValueProvider<Uri>(uriProvider, getCurrentThreadIdProvider, traceListener, operationIdProvider: null);
             }
 
             return uriProvider;
@@ -470,7 +470,7 @@ namespace Bellelin.TV.Application
                 // Also unguarded: the thread id provider must be registered whenever this tracing
                 // target is on.
                 var getCurrentThreadIdProvider = iocService.ResolveToInstance<Bellelin.Core.Providers.IValueProvider<Int32>>("IOC_KEYNAME_GetCurrentThreadIdProvider");
-                valueProvider = new TracingValueProvider<ClientProfileInformation>(valueProvider, getCurrentThreadIdProvider, traceListener, requestNameProvider: null);
+                valueProvider = new TracingValueProvider<ClientProfileInformation>(valueProvider, getCurrentThreadIdProvider, traceListener, operationIdProvider: null);
             }
 
             return valueProvider;

@@ -18,7 +18,7 @@ using Bellelin.TV.DataCollectionSDKIntegration.Conversion;
 using Bellelin.TV.DataCollectionSDKIntegration;
 using Bellelin.TV.Instrumentation;
 using Bellelin.TV.Instrumentation.Reporting;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.TVBootIntegration.Service;
 using Bellelin.TV.Application.Initializers;
 

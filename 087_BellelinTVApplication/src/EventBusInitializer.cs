@@ -166,6 +166,10 @@ namespace Bellelin.TV.Application
             // IList<IRunnable> must already be registered, or this call throws during Initialize.
             iocService.ResolveToInstance<IList<IRunnable>>().Add(_SubscriptionManager);
 
+            // The parts written against Bellelin.Core's subscription manager (091's Orchestrator)
+            // resolve the same raw manager through that interface.
+            iocService.RegisterInstance<Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager>(_SubscriptionManager);
+
             Bellelin.Core.Diagnostics.TaskBased.ILogService<string>? diagnosticsLoggingService;
 
             try

@@ -25,6 +25,7 @@ using Bellelin.TV.Core;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
+using IDevice = Bellelin.Player.API.IDevice;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.TaskBased;
 using Bellelin.TV.Messages.Model;

@@ -31,7 +31,7 @@ using Bellelin.TV.Client.Services.ImageSourceSelection;
 using Bellelin.Core.Diagnostics;
 using Bellelin.Core.Time;
 using Bellelin.DeviceManagement;
-using Bellelin.TV.DomainModel.Airing;
+using static Bellelin.TV.DomainModel.Airing;
 using Bellelin.TV.DomainModelServices.Performance;
 using Bellelin.TV.Model;
 using Bellelin.TV.Sylatro.CMS.Web.SDK;

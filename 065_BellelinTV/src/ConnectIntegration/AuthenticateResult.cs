@@ -14,7 +14,9 @@ namespace Bellelin.TV.ConnectIntegration
         {
             CredentialsRequired,
             SessionAvailable,
-            Failed
+            Failed,
+            // Name 087's ConnectLogOnOffResultToSessionConverter reads: the result that carries the session.
+            Success = SessionAvailable
         }
 
         public StatusType Status { get; protected internal set; }

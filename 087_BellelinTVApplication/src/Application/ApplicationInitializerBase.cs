@@ -20,7 +20,7 @@ namespace Bellelin.TV.Application.Application
     using Bellelin.Core.InversionOfControl;
     using Bellelin.Core.OperationSynchronization.TaskBased;
     using Bellelin.Core.Providers.TaskBased;
-    using Bellelin.Core.RFCs.RFC7231;
+    using static Bellelin.Core.RFCs.RFC7231;
     using Bellelin.Core.TimeServices;
     using Bellelin.DeviceManagement;
     using Bellelin.TV.Application.Commands;

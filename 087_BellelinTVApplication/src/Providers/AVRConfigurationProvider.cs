@@ -15,7 +15,7 @@ namespace Bellelin.TV.Application.Providers
     /// come from one downloaded file; parameterless interface members pass a null token, so those
     /// reads cannot be cancelled by the caller.
     /// </summary>
-    public class AVRConfigurationProvider : BaseBootProvider, IUriProvider, IValueProvider<Uri>, Bellelin.Core.Providers.IValueProvider<Task<Uri>>, ISettingsProvider, Bellelin.TV.AVR.Providers.IFlushTimeProvider, IReadOnlyOrchestratorSettingsProvider
+    public class AVRConfigurationProvider : BaseBootProvider, IUriProvider, IValueProvider<Uri>, Bellelin.Core.Providers.IValueProvider<Task<Uri>>, Bellelin.TV.AVR.SDK.Providers.ISettingsProvider, Bellelin.TV.AVR.Providers.IFlushTimeProvider, IReadOnlyOrchestratorSettingsProvider
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="AVRConfigurationProvider"/> class.
@@ -86,8 +86,8 @@ namespace Bellelin.TV.Application.Providers
             };
         }
 
-        Task<TimeSpan> ISettingsProvider.GetFlushBufferTimeSpan() => GetFlushBufferTimeSpan(null);
-        Task<uint> ISettingsProvider.GetFlushBufferSize() => GetFlushBufferSize(null);
+        Task<TimeSpan> Bellelin.TV.AVR.SDK.Providers.ISettingsProvider.GetFlushBufferTimeSpan() => GetFlushBufferTimeSpan(null);
+        Task<uint> Bellelin.TV.AVR.SDK.Providers.ISettingsProvider.GetFlushBufferSize() => GetFlushBufferSize(null);
         Task<OrchestratorSettings> IReadOnlyOrchestratorSettingsProvider.GetSettings() => GetOrchestratorSettings(null);
         /// <summary>
         /// The flush time for IFlushTimeProvider is the same value as the settings flush time span,

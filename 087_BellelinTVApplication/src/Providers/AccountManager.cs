@@ -3,7 +3,6 @@ using Bellelin.Core.Extensions;
 using Bellelin.Core.OperationSynchronization.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Instrumentation.AppLifecycleMessages;
-using Bellelin.Instrumentation.AppNavigationMessages;
 using Bellelin.TV.Application.Models;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
@@ -101,7 +100,7 @@ namespace Bellelin.TV.Application.Providers
 
         private async Task<IAccount> DetermineActiveAccount(CancellationToken? cancellationToken)
         {
-            var accountsResult = await _AccountService.GetAccounts().ConfigureAwait(false);
+            var accountsResult = await _AccountService.GetAccounts(null).ConfigureAwait(false);
             // Any failed or empty result yields null, which GetActiveAccount turns into an
             // exception.
             if (accountsResult.IsSuccessful && accountsResult.Result?.Count > 0) // Only one account is supported

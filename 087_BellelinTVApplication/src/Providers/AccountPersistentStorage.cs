@@ -9,8 +9,6 @@ using Bellelin.Core.Providers;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage;
 
-using Bellelin.TV.Application.Providers.Accounts.Extensions;
-
 using Bellelin.TV.DataModel;
 
 using IAccount = Bellelin.TV.DomainModel.IAccount;
@@ -30,7 +28,7 @@ namespace Bellelin.TV.Application.Providers
 		/// <param name="stringToAccountConverter">A converter from <see cref="string"/> to <see cref="IAccount"/><para>Required</para></param>
 		/// <exception cref="ArgumentNullException"><paramref name="settingsProvider"/>, <paramref name="settingsStorage"/>,
 		/// <paramref name="environmentTypeProvider"/>, <paramref name="accountToStringConverter"/> or <paramref name="stringToAccountConverter"/> is null</exception>
-		public AccountPersistentStorage(IValueProvider<string, string> settingsProvider, IValueStorage<string, string> settingsStorage,
+		public AccountPersistentStorage(Bellelin.Core.Providers.IValueProvider<string, string> settingsProvider, IValueStorage<string, string> settingsStorage,
 			global::Bellelin.Core.Providers.TaskBased.IValueProvider<EnvironmentType> environmentTypeProvider,
 			IConverter<IAccount, string> accountToStringConverter, IConverter<string, IAccount> stringToAccountConverter)
 		{
@@ -59,7 +57,7 @@ namespace Bellelin.TV.Application.Providers
 		#region Instance properties
 		#region SettingsProvider
 		/// <summary>[Protected] Gets the provider that provides the key/value entries</summary>
-		protected IValueProvider<string, string> SettingsProvider { get; }
+		protected Bellelin.Core.Providers.IValueProvider<string, string> SettingsProvider { get; }
 		#endregion
 
 		#region SettingsStorage

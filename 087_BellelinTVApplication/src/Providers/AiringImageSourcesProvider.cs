@@ -6,7 +6,6 @@ using Bellelin.API;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
-using ILogger = Bellelin.Core.ILogger;
 
 namespace Bellelin.TV.Application.Providers
 {

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 
-using IGetBootConfigurationSettingsResult = Bellelin.TV.TVBootIntegration.Service.IGetConfigurationSettingsResult;
 
 namespace Bellelin.TV.Application.Providers
 {

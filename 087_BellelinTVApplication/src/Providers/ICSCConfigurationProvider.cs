@@ -1,7 +1,7 @@
 namespace Bellelin.TV.Application.Providers
 {
     using System.Threading.Tasks;
-    using TvConfig = TV.DrabeTec.ConfigurationService.Client.Model;
+    using TvConfig = Bellelin.TV.Application.Providers;
 
     /// <summary>
     /// Supplies the concurrent streaming configuration settings.

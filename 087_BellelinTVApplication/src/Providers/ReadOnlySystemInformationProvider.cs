@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.DataModel;
+using Version = System.Version;
 
 namespace Bellelin.TV.Application.Providers
 {

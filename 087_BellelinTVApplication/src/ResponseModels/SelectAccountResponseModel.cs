@@ -1,4 +1,4 @@
-using Bellelin.TV.Application.UseCases.SwitchAccountForUser;
+using static Bellelin.TV.Application.UseCases.SwitchAccountForUser;
 using Bellelin.TV.DomainModel;
 
 namespace Bellelin.TV.Application.ResponseModels

@@ -24,6 +24,8 @@ namespace Selberio.Core
         UAT2,
         UAT3,
         Development = DEV,
-        UserAcceptanceTesting = UAT
+        UserAcceptanceTesting = UAT,
+        // Name 087's AccountPersistentStorage compares with.
+        Prod = PROD
     }
 }

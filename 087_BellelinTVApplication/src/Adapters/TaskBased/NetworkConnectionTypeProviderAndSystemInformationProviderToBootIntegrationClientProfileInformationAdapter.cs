@@ -6,6 +6,7 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.DeviceManagement;
 using Bellelin.TV.Application.Models;
 using Bellelin.TV.TVBootIntegration.Model;
+using OSType = Bellelin.DeviceManagement.OSType;
 
 namespace Bellelin.TV.Application.Adapters.TaskBased
 {

@@ -13,10 +13,10 @@ namespace Bellelin.TV.Application.Providers.LineNumbers
 /// <summary>
 /// <c>LineNumberPersistentStorageProvider</c> caches the last used line number.
 /// </summary>
-	public class LineNumberPersistentStorageProvider : BaseValueStorage<LineNumber>, Bellelin.Core.Providers.TaskBased.IValueProvider<LineNumber>, Bellelin.Core.Providers.IValueProvider<Task<LineNumber>>
+	public class LineNumberPersistentStorageProvider : Bellelin.Core.Storage.TaskBased.BaseValueStorage<LineNumber>, Bellelin.Core.Providers.TaskBased.IValueProvider<LineNumber>, Bellelin.Core.Providers.IValueProvider<Task<LineNumber>>
 	{
-		private readonly IValueProvider<string, string> _SettingsProvider;
-		private readonly IValueStorage<string, string> _SettingsStorage;
+		private readonly Bellelin.Core.Providers.IValueProvider<string, string> _SettingsProvider;
+		private readonly Bellelin.Core.Storage.IValueStorage<string, string> _SettingsStorage;
 		private readonly Bellelin.Core.Providers.TaskBased.IValueProvider<EnvironmentType> _EnvironmentTypeProvider;
 		private readonly IBidirectionalConverter<LineNumber, string> _LineNumberToStringBidirectionalConverter;
 
@@ -25,7 +25,7 @@ namespace Bellelin.TV.Application.Providers.LineNumbers
 		/// <summary>
 		/// Initializes a new instance of <c>LineNumberPersistentStorageProvider</c>.
 		/// </summary>
-		public LineNumberPersistentStorageProvider(IValueProvider<string, string> settingsProvider, IValueStorage<string, string> settingsStorage, Bellelin.Core.Providers.TaskBased.IValueProvider<EnvironmentType> environmentTypeProvider, IBidirectionalConverter<LineNumber, string> lineNumberToStringBidirectionalConverter)
+		public LineNumberPersistentStorageProvider(Bellelin.Core.Providers.IValueProvider<string, string> settingsProvider, Bellelin.Core.Storage.IValueStorage<string, string> settingsStorage, Bellelin.Core.Providers.TaskBased.IValueProvider<EnvironmentType> environmentTypeProvider, IBidirectionalConverter<LineNumber, string> lineNumberToStringBidirectionalConverter)
 		{
 			// All four collaborators are required; every read and write uses each of them.
 			if (settingsProvider == null)

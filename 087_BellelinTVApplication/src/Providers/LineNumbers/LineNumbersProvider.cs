@@ -1,10 +1,10 @@
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.DataModel;
-using Bellelin.TV.Enum;
+using NetworkConnectionType = Bellelin.BTA.NetworkConnectionType;
 using Bellelin.TV.Model;
 using Bellelin.TV.Services.AccountService;
-using Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
+using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.UserProfile.OTT;
 using Bellelin.TV.UserProfile.OTT.AuthenticatedUser.RetrieveProfiles;
 using System;

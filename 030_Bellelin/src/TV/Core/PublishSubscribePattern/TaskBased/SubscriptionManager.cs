@@ -13,8 +13,29 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
     /// Maps each subscription to its message type and receiver; the default ConcurrentDictionary
     /// allows subscribing while another thread enumerates receivers.
     /// </summary>
-    public class SubscriptionManager : ISubscriptionManager, Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager
+    public class SubscriptionManager : ISubscriptionManager, Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager, Bellelin.Core.Runnable.TaskBased.IRunnable
     {
+        /// <summary>
+        /// Set by Stop, cleared by Start: while stopped the manager hands out no receivers, so
+        /// published messages reach nobody; subscriptions are kept and delivery resumes on Start.
+        /// A new manager is running.
+        /// </summary>
+        private volatile bool _IsStopped;
+
+        public virtual bool IsRunning => !_IsStopped;
+
+        Task Bellelin.Core.Runnable.TaskBased.IRunnable.Start(CancellationToken? cancellationToken)
+        {
+            _IsStopped = false;
+            return Task.CompletedTask;
+        }
+
+        Task Bellelin.Core.Runnable.TaskBased.IRunnable.Stop(CancellationToken? cancellationToken)
+        {
+            _IsStopped = true;
+            return Task.CompletedTask;
+        }
+
         /// <summary>
         /// The message filters of the subscriptions made with one; a subscription without an entry
         /// gets every message of its type.
@@ -107,7 +128,7 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
             // Matching uses exact Type equality, so a receiver for object does not get string
             // messages.
             return _ActionDictionary
-                        .Where(tuple => tuple.Value.Item1 == typeof(TMessage))
+                        .Where(tuple => !_IsStopped && tuple.Value.Item1 == typeof(TMessage))
                         .Select(tuple => tuple.Value.Item2 as IReceiver<TMessage>);
         }
 
@@ -118,7 +139,7 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
         public virtual IEnumerable<IReceiver<TMessage>> GetReceivers<TMessage>(TMessage message)
         {
             return _ActionDictionary
-                        .Where(tuple => tuple.Value.Item1 == typeof(TMessage))
+                        .Where(tuple => !_IsStopped && tuple.Value.Item1 == typeof(TMessage))
                         .Where(tuple => !_MessageFilters.TryGetValue(tuple.Key, out var canHandleMessage) || canHandleMessage(message))
                         .Select(tuple => tuple.Value.Item2 as IReceiver<TMessage>);
         }
