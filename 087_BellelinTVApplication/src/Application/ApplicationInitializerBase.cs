@@ -61,6 +61,7 @@ namespace Bellelin.TV.Application.Application
     using TaskBased = Bellelin.Core.Diagnostics.TaskBased;
     using Language = Bellelin.TV.VODCatalog.API.Language;
     using ClientProfile = Bellelin.TV.Application.Models.ClientProfile;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
     public abstract partial class ApplicationInitializerBase
     {

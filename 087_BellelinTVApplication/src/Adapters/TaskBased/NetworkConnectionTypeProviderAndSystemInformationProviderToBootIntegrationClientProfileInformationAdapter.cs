@@ -7,6 +7,7 @@ using Bellelin.DeviceManagement;
 using Bellelin.TV.Application.Models;
 using Bellelin.TV.TVBootIntegration.Model;
 using OSType = Bellelin.DeviceManagement.OSType;
+using ClientType = Bellelin.TV.TVBootIntegration.Model.ClientType;
 
 namespace Bellelin.TV.Application.Adapters.TaskBased
 {
