@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.InversionOfControl;
-using Bellelin.Core.Providers;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Storage.TaskBased;
 using Bellelin.TV.Application.Converters;
@@ -24,7 +23,7 @@ using Bellelin.TV.Application.Initializers;
 
 namespace Bellelin.TV.Application
 {
-    using HttpClient = DataCollection.HttpClient;
+    using HttpClient = global::Bellelin.TV.DataCollection.HttpClient;
     using BootDataCollectionSettings = TVBootIntegration.Model.BootConfigurationSettings.DataCollectionSettings;
     using SELTEREL.JSON;
     using TVBootIntegration;
@@ -89,8 +88,8 @@ namespace Bellelin.TV.Application
             IocService.RegisterSingleton(CreateSystemInformationConverter);
         }
 
-        protected abstract IValueProvider<MessageTrigger, DataCollection.Action> CreateMessageTriggerToActionConverter();
-        protected abstract IValueProvider<UIInvocationPoint, DataCollection.InvocationPoint> CreateUIInvocationPointToInvocationPointConverter();
+        protected abstract global::Bellelin.Core.Providers.IValueProvider<MessageTrigger, global::Bellelin.TV.DataCollection.Action> CreateMessageTriggerToActionConverter();
+        protected abstract global::Bellelin.Core.Providers.IValueProvider<UIInvocationPoint, global::Bellelin.TV.DataCollection.InvocationPoint> CreateUIInvocationPointToInvocationPointConverter();
 
         protected virtual IConverter<DeviceManagement.ISystemInformation, IDeviceInfo> CreateSystemInformationConverter()
         {
@@ -121,22 +120,22 @@ namespace Bellelin.TV.Application
         protected virtual Instrumentation.Reporting.IReportingService CreateDataCollectionIntegrationService()
         {
             var iocService = IocService;
-            var reportingService = iocService.ResolveToInstance<DataCollection.Services.IReportingService>();
+            var reportingService = iocService.ResolveToInstance<global::Bellelin.TV.DataCollection.Services.IReportingService>();
             var getMyIpAddressService = iocService.ResolveToInstance<IGetMyIpAddressService>();
             var macAddressValueProvider = iocService.ResolveToInstance<IValueProvider<string>>("MacAddressProvider");
             var systemInformationProvider = iocService.ResolveToInstance<IValueProvider<DeviceManagement.ISystemInformation>>();
-            var time = iocService.ResolveToInstance<Core.Time.TaskBased.ITimeService>();
-            var invocationPointConverter = iocService.ResolveToInstance<IValueProvider<UIInvocationPoint, DataCollection.InvocationPoint>>();
-            var actionConverter = iocService.ResolveToInstance<IValueProvider<MessageTrigger, DataCollection.Action>>();
+            var time = iocService.ResolveToInstance<global::Bellelin.Core.Time.TaskBased.ITimeService>();
+            var invocationPointConverter = iocService.ResolveToInstance<global::Bellelin.Core.Providers.IValueProvider<UIInvocationPoint, global::Bellelin.TV.DataCollection.InvocationPoint>>();
+            var actionConverter = iocService.ResolveToInstance<global::Bellelin.Core.Providers.IValueProvider<MessageTrigger, global::Bellelin.TV.DataCollection.Action>>();
             // This converter comes from a shared instance, not from the container, so overriding
             // container registrations does not replace it.
-            var vodTypeConverter = VODVariantToVodTypeProvider.Instance;
+            var vodTypeConverter = Providers.VODCatalog.VODVariantToVodTypeProvider.Instance;
             var oAuth2ClientSource = iocService.ResolveToInstance<IValueProvider<Authorization.IAM.OAuth2Client>>();
             var accountInfoSource = iocService.ResolveToInstance<IValueProvider<BTA.Model.T_AccountInfo>>();
-            var logger = iocService.ResolveToInstance<Core.Diagnostics.ILogService<Exception>>();
+            var logger = iocService.ResolveToInstance<global::Bellelin.Core.Diagnostics.ILogService<Exception>>();
             
             var reportingIntegrationService =
-                new DataCollectionReportingService(
+                new global::Bellelin.TV.DataCollectionSDKIntegration.DataCollectionReportingService(
                     reportingService, 
                     getMyIpAddressService, 
                     macAddressValueProvider, 
@@ -212,9 +211,9 @@ namespace Bellelin.TV.Application
             return Factory.CreateHttpClient(actualHttpClient, tokenProvider, explicitProvider);
         }
 
-        private Core.HTTP1_1.TaskBased.IHttpClient CreateNativeHttpClient()
+        private global::Bellelin.Core.HTTP1_1.TaskBased.IHttpClient CreateNativeHttpClient()
         {
-            return IocService.ResolveToInstance<Core.HTTP1_1.TaskBased.IHttpClient>();
+            return IocService.ResolveToInstance<global::Bellelin.Core.HTTP1_1.TaskBased.IHttpClient>();
         }
 
         /// <summary>
@@ -234,8 +233,8 @@ namespace Bellelin.TV.Application
         private SerializedDataCollectionMessagesStorageProvider CreateSerializedDataCollectionMessagesStorageProvider()
         {
             var iocService = IocService;
-            var stringToJsonValueProvider = iocService.ResolveToInstance<IValueProvider<string, string>>();
-            var storageProvider = iocService.ResolveToInstance<Core.Storage.IValueStorage<string, string>>();
+            var stringToJsonValueProvider = iocService.ResolveToInstance<global::Bellelin.Core.Providers.IValueProvider<string, string>>();
+            var storageProvider = iocService.ResolveToInstance<global::Bellelin.Core.Storage.IValueStorage<string, string>>();
 
             return new SerializedDataCollectionMessagesStorageProvider(stringToJsonValueProvider, storageProvider);
         }
@@ -261,8 +260,8 @@ namespace Bellelin.TV.Application
         private EventCounterValueStorageProviderBase GetConcreteInstanceOfEventCounterValueStorageProvider()
         {
             var iocService = IocService;
-            var stringToJsonValueProvider = iocService.ResolveToInstance<IValueProvider<string, string>>();
-            var storageProvider = iocService.ResolveToInstance<Core.Storage.IValueStorage<string, string>>();
+            var stringToJsonValueProvider = iocService.ResolveToInstance<global::Bellelin.Core.Providers.IValueProvider<string, string>>();
+            var storageProvider = iocService.ResolveToInstance<global::Bellelin.Core.Storage.IValueStorage<string, string>>();
 
             return new EventCounterValueStorageProvider(stringToJsonValueProvider, storageProvider);
         }
@@ -270,8 +269,8 @@ namespace Bellelin.TV.Application
         private MetricCounterValueStorageProviderBase GetConcreteInstanceOfMetricCounterValueStorageProvider()
         {
             var iocService = IocService;
-            var stringToJsonValueProvider = iocService.ResolveToInstance<IValueProvider<string, string>>();
-            var storageProvider = iocService.ResolveToInstance<Core.Storage.IValueStorage<string, string>>();
+            var stringToJsonValueProvider = iocService.ResolveToInstance<global::Bellelin.Core.Providers.IValueProvider<string, string>>();
+            var storageProvider = iocService.ResolveToInstance<global::Bellelin.Core.Storage.IValueStorage<string, string>>();
 
             return new MetricCounterValueStorageProvider(stringToJsonValueProvider, storageProvider);
         }
@@ -280,14 +279,14 @@ namespace Bellelin.TV.Application
         /// CancellationToken.None means this singleton's work is never cancelled through the token
         /// passed here.
         /// </summary>
-        private DataCollection.Services.IReportingService GetConcreteInstanceOfDataCollectionReportingService()
+        private global::Bellelin.TV.DataCollection.Services.IReportingService GetConcreteInstanceOfDataCollectionReportingService()
         {
             var iocService = IocService;
             return Factory.CreateDataCollectionReportingService(
                 iocService.ResolveToInstance<HttpClient>(), 
                 iocService.ResolveToInstance<IValueProvider<IJsonValue>>(),
                 iocService.ResolveToInstance<IValueStorage<IJsonValue>>(),
-                iocService.ResolveToInstance<Core.Time.ITimeService>(),
+                iocService.ResolveToInstance<global::Bellelin.Core.Time.ITimeService>(),
                 iocService.ResolveToInstance<IValueProvider<DataCollectionConfigurationSettings>>(),
                 iocService.ResolveToInstance<EventCounterValueStorageProviderBase>(),
                 iocService.ResolveToInstance<MetricCounterValueStorageProviderBase>(),
