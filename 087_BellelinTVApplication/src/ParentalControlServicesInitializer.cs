@@ -15,6 +15,7 @@ using Bellelin.TV.TVBootIntegration.Service;
 using Bellelin.Core.FactoryPattern.TaskBased;
 using Bellelin.Core.ComponentSelection.TaskBased;
 using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus;
+using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus.GracePeriod;
 using Bellelin.Core.InversionOfControl;
 using Bellelin.TV.DomainModelServices.Converters;
 

@@ -8,6 +8,7 @@ using Bellelin.TV.Application.Converters;
 using Bellelin.TV.Application.Converters.Search;
 using Bellelin.TV.Application.Factories;
 using Bellelin.TV.Application.Providers.Search;
+using Bellelin.TV.Application.Services.Search;
 using Bellelin.TV.Search.API;
 using Bellelin.TV.Search.Implementation;
 using Bellelin.TV.Search.Implementation.BEP;

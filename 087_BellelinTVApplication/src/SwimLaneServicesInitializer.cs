@@ -25,8 +25,10 @@ using Bellelin.TV.Client.Services.SwimLanes;
 using Bellelin.TV.Client.Services.SwimLanes.ClientSwimLanes;
 
 using Bellelin.TV.DataModel;
+using Bellelin.TV.DataModelDefinition;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.TaskBased;
+using Bellelin.TV.DomainModelDefinition;
 using Bellelin.TV.TVBootIntegration.Service;
 using Bellelin.TV.TVBootIntegration.Model;
 using Bellelin.TV.VODCatalog.API;

@@ -5,6 +5,7 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Validation;
 using Bellelin.TV.Application.Initializers.Tracing;
 using Bellelin.TV.Application.Capabilities.UserProfile;
+using Bellelin.TV.Application.Exceptions;
 using Bellelin.TV.Application.Models;
 using Bellelin.TV.Application.Providers;
 using Bellelin.TV.Application.Providers.UserProfile;
