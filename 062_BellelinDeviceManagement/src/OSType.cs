@@ -73,6 +73,7 @@ namespace Bellelin.DeviceManagement
 
         // Names 087 AppRatingInvoker reads (the Safari web player, Android TV).
         safari = 17,
-        TVAndroid = 18
+        TVAndroid = 18,
+        TVOS = tvOS
     }
 }

@@ -20,7 +20,7 @@ namespace Bellelin.TV.Application.Application
     using Bellelin.Core.InversionOfControl;
     using Bellelin.Core.OperationSynchronization.TaskBased;
     using Bellelin.Core.Providers.TaskBased;
-    using Bellelin.Core.RFCs.RFC7231;
+    using static Bellelin.Core.RFCs.RFC7231;
     using Bellelin.Core.TimeServices;
     using Bellelin.DeviceManagement;
     using Bellelin.TV.Application.Commands;
@@ -61,6 +61,7 @@ namespace Bellelin.TV.Application.Application
     using TaskBased = Bellelin.Core.Diagnostics.TaskBased;
     using Language = Bellelin.TV.VODCatalog.API.Language;
     using ClientProfile = Bellelin.TV.Application.Models.ClientProfile;
+    using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
     public abstract partial class ApplicationInitializerBase
     {

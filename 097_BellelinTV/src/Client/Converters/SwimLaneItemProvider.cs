@@ -24,6 +24,7 @@ using IAccount = Bellelin.TV.DomainModel.IAccount;
 using IFeatureSubscription = Bellelin.TV.DomainModel.IFeatureSubscription;
 using IVOD = Bellelin.TV.VODCatalog.API.IVOD;
 using IIdentifiable = Bellelin.Core.Identification.IIdentifiable<string>;
+using ClientType = Bellelin.TVReplay.API.InformationModel.ClientType;
 
 namespace Bellelin.TV.Client.Converters
 {
