@@ -47,7 +47,7 @@ namespace DrabeTec.Droid.Converters
                 Title = source.Title,
                 PhotoUrl = source.ImageUrl?.AbsoluteUri,
                 EpisodeTitle = source.EpisodeTitle,
-                EpisodeNumber = source.EpisodeNumber ?? -1,
+                EpisodeNumber = (int?)source.EpisodeNumber ?? -1,
                 SeasonNumber = source.SeasonNumber ?? -1,
                 Synopsis = source.Synopsis,
                 CategoryLabel = source.CategoryLabel,

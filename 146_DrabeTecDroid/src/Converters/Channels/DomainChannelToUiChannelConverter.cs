@@ -6,6 +6,7 @@ using System;
 
 using DomainChannel = Bellelin.TV.DomainModel.IChannel;
 using UiChannel = DrabeTec.Droid.Models.Extended.ExtendedChannel;
+using Airing = Mobi.Valrora.Bellelin.Pxtvui.Models.Airing.Airing;
 
 namespace DrabeTec.Droid.Converters.Channels;
 

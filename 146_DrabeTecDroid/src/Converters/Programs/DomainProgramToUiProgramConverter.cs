@@ -17,7 +17,7 @@ namespace DrabeTec.Droid.Converters.Programs
     /// Maps a domain program to its display model, using remote config to gate the accessibility
     /// flags.
     /// </summary>
-    public class DomainProgramToUiProgramConverter: BaseConverter<IProgram, ExtendedProgram>
+    public class DomainProgramToUiProgramConverter: BaseConverter<IProgram, ExtendedProgram>, IDomainProgramToUiProgramConverter
     {
         protected override ExtendedProgram Convert(IProgram source)
         {

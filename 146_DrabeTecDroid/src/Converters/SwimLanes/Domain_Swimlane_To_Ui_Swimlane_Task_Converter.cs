@@ -5,11 +5,9 @@ using Mobi.Valrora.Bellelin.Pxtvui.Models.Program;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;
 using Bellelin.TV.Client.Models;
-using Bellelin.TV.DrabeTec.Common.Utils;
 using DrabeTec.Droid.Models.SwimLanes;
 using DrabeTec.Host.Common.Extensions;
 using DrabeTec.Host.Common.Models.SwimLanes;
-using DrabeTec.Host.Extensions;
 
 namespace DrabeTec.Droid.Converters.SwimLanes
 {
@@ -52,7 +50,7 @@ namespace DrabeTec.Droid.Converters.SwimLanes
                 return new BannerSwimLaneViewModel(
                     source.Id,
                     source,
-                    displayName);
+                    displayName, null);
             }
 
             return new SwimlaneViewModel(

@@ -21,7 +21,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Cast
 	/// </summary>
 	public class CastPlayerViewModel<TUIPlayer> :
 		BasePlayerViewModel<ICastPlayerViewInteractor, TUIPlayer, ICastPlayerService<TUIPlayer>, ICastPlayerServiceEventListener>,
-		ICastPlayerViewModel<TUIPlayer>
+		ICastPlayerViewModel<TUIPlayer>, ICastPlayerServiceEventListener
 	{
 		private readonly IConverter<IPlayableItem, IBaseDomainModel> _PlayableItemToDomainModelConverter;
 

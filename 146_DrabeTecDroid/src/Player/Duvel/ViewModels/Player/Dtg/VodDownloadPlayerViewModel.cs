@@ -1,13 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using DrabeTec.Droid.Player.Duvel.Models.ParentalControl;
-using DrabeTec.Droid.Player.Duvel.ViewModels.Player.ParentalControl;
 using Bellelin.Core.Serialization;
 using Bellelin.Player.API;
-using Bellelin.Player.API.AvailableData;
-using Bellelin.Player.API.Events.EventArguments;
-using Bellelin.Player.API.Metadata;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
@@ -16,7 +11,6 @@ using Bellelin.TV.DrabeTec.ViewModels.VOD;
 using DrabeTec.Droid.Enums;
 using DrabeTec.Droid.Player.Duvel.Enums;
 using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
-using DrabeTec.Droid.Player.Duvel.Models;
 using DrabeTec.Droid.Player.Duvel.ViewModels.Player.Base;
 using DrabeTec.Droid.Services.Cast;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
@@ -32,7 +26,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Dtg
 	/// Offline player for a downloaded VOD: it works without internet, follows the detail view
 	/// models through PropertyChanged, and can remove the download.
 	/// </summary>
-	public sealed class VodDownloadPlayerViewModel<TUIPlayer> : BasePlayerViewModel<IDownloadPlayerViewInteractor, TUIPlayer, IDownloadPlayerService<TUIPlayer>, IDownloadPlayerServiceEventListener>, IDownloadPlayerViewModel<TUIPlayer>
+	public sealed class VodDownloadPlayerViewModel<TUIPlayer> : BasePlayerViewModel<IDownloadPlayerViewInteractor, TUIPlayer, IDownloadPlayerService<TUIPlayer>, IDownloadPlayerServiceEventListener>, IDownloadPlayerViewModel<TUIPlayer>, IDownloadPlayerServiceEventListener
 	{
 		private string _CurrentContentId;
 		private IVODVariant _CurrentContent;
