@@ -17,8 +17,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel
 		public virtual bool HdAvailable { get; set; }
 		public virtual bool Radio { get; set; }
 		public virtual bool ReplayAvailable { get; set; }
-		// An Airing (bound in 068, outside the stand-ins); kept as the Java object it is.
-		public virtual Java.Lang.Object? CurrentAiring { get; set; }
 	}
 }
 
