@@ -176,3 +176,28 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent.Tiles
 		public virtual bool HasSupportForVisuallyImpaired { get; set; }
 	}
 }
+
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Digitalcontent
+{
+	public partial class NodeItem
+	{
+		public NodeItem (string? id, string? imageUrl, string? title, string? description, string? cardTypeLabel, Java.Util.Calendar? date, string? url)
+		{
+			Id = id;
+			ImageUrl = imageUrl;
+			Title = title;
+			Description = description;
+			CardTypeLabel = cardTypeLabel;
+			Date = date;
+			Url = url;
+		}
+
+		public virtual string? Id { get; set; }
+		public virtual string? ImageUrl { get; set; }
+		public virtual string? Title { get; set; }
+		public virtual string? Description { get; set; }
+		public virtual string? CardTypeLabel { get; set; }
+		public virtual Java.Util.Calendar? Date { get; set; }
+		public virtual string? Url { get; set; }
+	}
+}

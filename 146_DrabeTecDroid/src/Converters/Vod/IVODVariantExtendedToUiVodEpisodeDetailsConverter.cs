@@ -3,13 +3,14 @@ using Firebase.RemoteConfig;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Vod;
 using DrabeTec.Host.Common.Models.Vod;
-using DrabeTec.ViewModels.API.Vod;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Application.Services.VODCatalog;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.VODCatalog.API;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
+using VODVariantRetailState = Bellelin.TV.Application.Services.VODCatalog.VODVariantRetailState;
+using DRMProfile = Bellelin.TV.VODCatalog.API.DRMProfile;
 
 namespace DrabeTec.Droid.Converters.Vod
 {
