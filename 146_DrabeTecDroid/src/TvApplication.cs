@@ -2,8 +2,6 @@ using Android.Content;
 using Android.Content.PM;
 using Selberio.Core;
 using Mobi.Valrora.Bellelin.Pxtvui;
-using Mobi.Valrora.Bellelin.Pxtvui.UI.TermsAndCondition.ViewModel.TermsAndConditions;
-using Mobi.Valrora.Bellelin.Pxtvui.Utils.Localization;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences;
 using DrabeTec.Droid.Initializers;
 using DrabeTec.Droid.Services.AppRating;

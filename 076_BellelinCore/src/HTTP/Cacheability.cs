@@ -11,5 +11,6 @@ namespace Bellelin.Core.HTTP
         AllowedUnlessExplicitlyForbidden,
         Allowed,
         Reusable = Allowed, ReusableOnlyForCurrentRequestor = AllowedUnlessExplicitlyForbidden, // names 035's AVRCachingUserAgent uses
+        NotCacheable = Forbidden, // name 146's AndroidOkHttpClient uses
     }
 }
