@@ -59,6 +59,7 @@ namespace Android.OS
 	{
 		Base = 1,
 		O = 26,
+		R = 30,
 	}
 
 	public partial class Build

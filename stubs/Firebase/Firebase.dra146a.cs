@@ -1,4 +1,4 @@
-// Stand-in for the Firebase core, Analytics and Performance SDKs (Xamarin.Firebase.Common, .Analytics, .Perf
+// Stand-in for the Firebase core, Analytics, Performance and Crashlytics SDKs (Xamarin.Firebase.Common, .Analytics, .Perf, .Crashlytics
 // bindings; host) as the DrabeTec application class and its initializers call them: nothing is initialized,
 // logged or sent here.
 namespace Firebase
@@ -26,5 +26,29 @@ namespace Firebase.Perf
 	public partial class FirebasePerformance
 	{
 		public virtual bool PerformanceCollectionEnabled { get; set; }
+	}
+}
+
+namespace Firebase.Crashlytics
+{
+	public partial class FirebaseCrashlytics : Java.Lang.Object
+	{
+		public static FirebaseCrashlytics Instance { get; } = new FirebaseCrashlytics ();
+
+		public virtual void Log (string message) { }
+
+		public virtual void RecordException (Java.Lang.Throwable throwable) { }
+
+		public virtual void SetCustomKeys (CustomKeysAndValues keysAndValues) { }
+	}
+
+	public partial class CustomKeysAndValues : Java.Lang.Object
+	{
+		public partial class Builder : Java.Lang.Object
+		{
+			public virtual Builder PutString (string key, string value) => this;
+
+			public virtual CustomKeysAndValues Build () => new CustomKeysAndValues ();
+		}
 	}
 }

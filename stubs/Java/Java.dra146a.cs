@@ -1,4 +1,4 @@
-// Stand-in for java.io.File and java.util.concurrent.TimeUnit members (host) that the app's HTTP client and
+// Stand-in for java.io.File, java.util.concurrent.TimeUnit, java.util.Date and java.util.Calendar members (host) that the app's HTTP client, date extensions and
 // storage code call, and Context.getCacheDir: no file system is touched here.
 namespace Java.IO
 {
@@ -22,5 +22,31 @@ namespace Android.Content
 	public abstract partial class Context
 	{
 		public virtual Java.IO.File? CacheDir => null;
+	}
+}
+
+namespace Java.Util
+{
+	public partial class Date
+	{
+		public Date (long date) { }
+	}
+
+	public abstract partial class Calendar
+	{
+		public virtual int Get (CalendarField field) => default;
+
+		public virtual Date? Time { get => null; set { } }
+	}
+
+	public enum CalendarField
+	{
+		Year = 1,
+		Month = 2,
+		DayOfMonth = 5,
+		HourOfDay = 11,
+		Minute = 12,
+		Second = 13,
+		Millisecond = 14,
 	}
 }

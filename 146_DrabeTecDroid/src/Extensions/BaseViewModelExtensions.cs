@@ -4,7 +4,6 @@ namespace DrabeTec.Droid.Extensions
     using Bellelin.TV.Model;
 
     using DrabeTec.Droid.Services.Navigation;
-    using DrabeTec.Droid.UI.Screens.Main;
     using DrabeTec.Droid.ViewModels;
 
     /// <summary>

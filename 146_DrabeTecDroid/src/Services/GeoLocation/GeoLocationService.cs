@@ -56,7 +56,7 @@ namespace DrabeTec.Droid.Services.GeoLocation
             {
                 // Without coordinates the user is pointed to the location settings and the caller
                 // gets null.
-                LocationUtils.Instance.CheckLocationSettings(_Context);
+                LocationUtils.CheckLocationSettings(_Context);
                 return null;
             }
 
@@ -160,7 +160,7 @@ namespace DrabeTec.Droid.Services.GeoLocation
     {
         public bool HasLocationPermission(Context context)
         {
-            return PermissionUtils.Instance.HasLocationPermission(context);
+            return PermissionUtils.HasLocationPermission(context);
         }
 
         public Task<PermissionRequestAnswerType> RequestLocationPermission()
@@ -170,7 +170,7 @@ namespace DrabeTec.Droid.Services.GeoLocation
             if (Microsoft.Maui.ApplicationModel.Platform.CurrentActivity is Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Viewmodel.BaseViewModelActivity baseViewModelActivity)
             {
                 var tcs = new TaskCompletionSource<PermissionRequestAnswerType>();
-                PermissionUtils.Instance.RequestLocationPermission(baseViewModelActivity, new PermissionResponseCallback(tcs));
+                PermissionUtils.RequestLocationPermission(baseViewModelActivity, new PermissionResponseCallback(tcs));
                 return tcs.Task;
             }
 
