@@ -1,4 +1,4 @@
-// Stand-in for java.io.File, java.util.concurrent.TimeUnit, java.util.Date and java.util.Calendar members (host) that the app's HTTP client, date extensions and
+// Stand-in for java.io.File, java.util.concurrent.TimeUnit, java.util.Date and java.util.Calendar members (host) that the app's HTTP client, date extensions, view models and
 // storage code call, and Context.getCacheDir: no file system is touched here.
 namespace Java.IO
 {
@@ -48,5 +48,15 @@ namespace Java.Util
 		Minute = 12,
 		Second = 13,
 		Millisecond = 14,
+	}
+}
+
+namespace Java.Util
+{
+	public partial class ArrayList : Java.Lang.Object
+	{
+		public ArrayList () { }
+
+		public ArrayList (System.Collections.ICollection c) { }
 	}
 }

@@ -5,7 +5,6 @@ using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Parentalcontrol;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Parentalcontrol.Help;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.Application.Navigation;
 using Bellelin.TV.DomainModelServices;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Services.Navigation;

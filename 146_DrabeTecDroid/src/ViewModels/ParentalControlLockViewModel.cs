@@ -32,7 +32,7 @@ namespace DrabeTec.Droid.ViewModels
             return _enterPinSuccess;
         }
 
-        public override void SubmitPin(string pin)
+        protected override void SubmitPin(string pin)
         {
             // Fire-and-forget: the result arrives through the posted events, and an exception from
             // the settings call is not observed here.

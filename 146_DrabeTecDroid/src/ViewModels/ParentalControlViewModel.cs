@@ -5,12 +5,11 @@ using Java.Lang;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Parentalcontrol;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.Application.Navigation;
-using Bellelin.TV.ApplicationInternal.Navigation;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Services.Navigation;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
+using ParentalRating = Bellelin.TV.DomainModel.ParentalRating;
 
 namespace DrabeTec.Droid.ViewModels
 {
