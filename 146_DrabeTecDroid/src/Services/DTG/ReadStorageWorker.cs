@@ -30,7 +30,7 @@ namespace DrabeTec.Droid.Services.DTG
             var jsonStreamArray = streamInfos.Select(item => gson.ToJson(item)).ToArray();
 
             // WorkManager Data has a size limit, so a very long list of streams can exceed it.
-            return Result.InvokeSuccess(new Data.Builder().PutStringArray(KEY_JSONARRAY_STREAMINFOS, jsonStreamArray).Build());
+            return Result.InvokeSuccess(new AndroidX.Work.Data.Builder().PutStringArray(KEY_JSONARRAY_STREAMINFOS, jsonStreamArray).Build());
         }
     }
 }
