@@ -10,7 +10,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Airing
 	/// exists in the native library and this type only binds to it.
 	/// </summary>
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/models/airing/EpgAiring", DoNotGenerateAcw=true)]
-	public class EpgAiring : global::Mobi.Valrora.Bellelin.Pxtvui.Models.Airing.BaseAiring {
+	public partial class EpgAiring : global::Mobi.Valrora.Bellelin.Pxtvui.Models.Airing.BaseAiring {
 		/// <summary>
 		/// Caches the JNI class and the method and constructor IDs for this Java type, keyed by the
 		/// signature strings used below. Each one is looked up once and then reused.
