@@ -24,7 +24,7 @@ namespace Bellelin.TV.DomainModelServices
         #region constructor
 
         public LiveStreamingSessionService(
-            IStreamingSessionService streamingSessionService,
+            global::Bellelin.TV.Services.StreamingSessionService.IStreamingSessionService streamingSessionService,
             IAiringService airingService,
             IValueProvider<string, Uri> liveStreamingUrlProvider,
             IConverter<DataModel.IStreamingSession, DomainModel.IStreamingSession> dataToDomainStreamingSessionConverter,
