@@ -5,7 +5,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Bellelin.Core;
 using Bellelin.TV.Application.Commands;
-using Bellelin.TV.Application.UseCases.SendAppRatingForUser;
+using static Bellelin.TV.Application.UseCases.SendAppRatingForUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModel.AppRating;
 using DrabeTec.Droid.Extensions;

@@ -9,13 +9,14 @@ using Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences;
 using Bellelin.Core;
 using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
-using Bellelin.TV.Application.UseCases.LogOffUser;
+using static Bellelin.TV.Application.UseCases.LogOffUser;
 using Bellelin.TV.NetworkInformation;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Services.Navigation;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 using System;
 using System.Threading.Tasks;
+using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
 
 namespace DrabeTec.Droid.ViewModels
 {
@@ -32,11 +33,11 @@ namespace DrabeTec.Droid.ViewModels
 
         private readonly IUINavigationService _NavigationService;
         private readonly IExceptionReportingService _ExceptionReportingService;
-        private readonly ICommand<ResponseModel> _LogOffUserCommand;
+        private readonly Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel> _LogOffUserCommand;
         private readonly INetworkInformationReadOnlyProvider _NetworkInformationReadOnlyProvider;
 
         public LineNumberMigrationViewModelImpl(IUINavigationService navigationService,
-            ICommand<ResponseModel> logOffUserCommand,
+            Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel> logOffUserCommand,
             IExceptionReportingService exceptionReportingService,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider)
         {

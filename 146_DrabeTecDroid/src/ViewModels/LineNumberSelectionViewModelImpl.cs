@@ -9,7 +9,7 @@ using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Application;
-using Bellelin.TV.Application.UseCases.LogOffUser;
+using static Bellelin.TV.Application.UseCases.LogOffUser;
 using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.API.LineNumberSelection;
@@ -27,6 +27,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
+using ErrorType = Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType;
+using IExceptionReportingService = DrabeTec.Droid.Services.Reporting.IExceptionReportingService;
 
 namespace DrabeTec.Droid.ViewModels
 {
@@ -48,7 +51,7 @@ namespace DrabeTec.Droid.ViewModels
         private readonly IConverter<LineNumber, UiLineNumber> _LineNumberConverter;
         private readonly IExceptionReportingService _ExceptionReportingService;
         private readonly IUINavigationService _NavigationService;
-        private readonly ICommand<ResponseModel> _LogOffUserCommand;
+        private readonly Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel> _LogOffUserCommand;
 
         /// <summary>
         /// Kept in step with the shared view model's LineNumbers through collection-change events;
@@ -68,7 +71,7 @@ namespace DrabeTec.Droid.ViewModels
         public LineNumberSelectionViewModelImpl(IUINavigationService navigationService,
             IConverter<LineNumber, UiLineNumber> lineNumberConverter,
             IExceptionReportingService exceptionReportingService,
-            ICommand<ResponseModel> logOffUserCommand,
+            Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel> logOffUserCommand,
             ILineNumberSelectionViewModel viewModel,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider)
         {

@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Bellelin.Core;
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
+using static Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Mappers;
 using DrabeTec.Droid.Providers;

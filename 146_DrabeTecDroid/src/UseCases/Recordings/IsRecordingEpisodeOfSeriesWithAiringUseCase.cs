@@ -1,5 +1,5 @@
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.RetrieveSeriesDetailForUser;
+using static Bellelin.TV.Application.UseCases.RetrieveSeriesDetailForUser;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Models.Exceptions;
 using System;

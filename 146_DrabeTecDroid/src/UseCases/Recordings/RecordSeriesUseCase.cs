@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.ScheduleSeriesRecordingForUser;
+using static Bellelin.TV.Application.UseCases.ScheduleSeriesRecordingForUser;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Models.Exceptions;
 

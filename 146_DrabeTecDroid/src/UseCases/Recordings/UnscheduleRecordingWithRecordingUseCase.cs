@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.UnscheduleRecording;
+using static Bellelin.TV.Application.UseCases.UnscheduleRecording;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Models.Exceptions;
 

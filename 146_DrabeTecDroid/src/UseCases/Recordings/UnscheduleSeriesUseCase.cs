@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.CancelSeriesForUser;
+using static Bellelin.TV.Application.UseCases.CancelSeriesForUser;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Models.Exceptions;
 
