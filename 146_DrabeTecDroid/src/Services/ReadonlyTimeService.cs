@@ -21,7 +21,8 @@ namespace DrabeTec.Droid.Services
         protected virtual void Init()
         {
             var ntpClient = new NtpClient("pool.ntp.org");
-            _RetrieveNtpTimeTask = ntpClient.RequestTimeAsync();
+            // Yort.Ntp answers a RequestTimeResult; the service keeps only its NtpTime.
+            _RetrieveNtpTimeTask = ntpClient.RequestTimeAsync().ContinueWith(t => t.Result.NtpTime, TaskScheduler.Default);
 
             _Stopwatch = new Stopwatch();
             _Stopwatch.Start();
