@@ -257,7 +257,7 @@ namespace Bellelin.TV.Application
             var segmentsProvider = iocService.ResolveToInstance<IValueProvider<IEnumerable<Segment>>>();
             var languageConverter = iocService.ResolveToInstance<Core.Conversion.IConverter<Segment, Language>>();
 
-            return new Application.Providers.Subscription.LanguagesProvider(segmentsProvider, languageConverter);
+            return new global::Bellelin.TV.Application.Providers.Subscription.LanguagesProvider(segmentsProvider, languageConverter);
         }
 
         /// <summary>

@@ -164,11 +164,11 @@ namespace Bellelin.TV.Application
             // value providers resolved here.
             var swimLanesProvider = ioc.ResolveToInstance<global::Bellelin.Core.Providers.IValueProvider<IEnumerable<ClientSwimLane>>>();
             var languageProvider = ioc.ResolveToInstance<IValueProvider<Language>>();
-            ISwimLaneService swimLaneService = new SwimLaneService(
+            ISwimLaneService swimLaneService = new Bellelin.TV.Client.Services.SwimLaneService(
                 ioc.ResolveToInstance<IHubService>(),
                 ioc.ResolveToInstance<IBTASwimLaneService>(),
                 ioc.ResolveToInstance<IDigitalContentWebService>(),
-                ioc.ResolveToInstance<Services.ChannelService.IChannelService>(),
+                ioc.ResolveToInstance<global::Bellelin.TV.Services.ChannelService.IChannelService>(),
                 ioc.ResolveToInstance<DomainModelServices.IChannelService>(),
                 ioc.ResolveToInstance<IValueProvider<DomainModel.IUser>>(),
                 ioc.ResolveToInstance<DomainModel.IReadOnlyAccountProvider>(),

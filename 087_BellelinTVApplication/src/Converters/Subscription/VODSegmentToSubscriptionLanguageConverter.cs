@@ -2,7 +2,7 @@ using System;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Subscription.API.Model;
 using Bellelin.TV.VODCatalog.API;
-using Language = global::Bellelin.TV.VODCatalog.API.Language;
+using Language = global::Bellelin.TV.Subscription.API.Model.Language;
 
 namespace Bellelin.TV.Application.Converters.Subscription
 {
