@@ -37,6 +37,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using IChannelStreamingSession = Bellelin.TV.DomainModel.IChannelStreamingSession;
+using IAiringStreamingSession = Bellelin.TV.DomainModel.IAiringStreamingSession;
+using IRecordingStreamingSession = Bellelin.TV.DomainModel.IRecordingStreamingSession;
+using IVODStreamingSession = Bellelin.TV.DomainModel.IVODStreamingSession;
+using IVODVariantStreamingSession = Bellelin.TV.DomainModel.IVODVariantStreamingSession;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Airing = Bellelin.TV.Messages.Model.Airing;
+using Program = Bellelin.TV.Messages.Model.Program;
+using StreamingSession = Bellelin.TV.Messages.Model.StreamingSession;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using IReadOnlyTimeService = Bellelin.Core.TimeServices.TaskBased.IReadOnlyTimeService;
 
 namespace Bellelin.TV.Application
 {
