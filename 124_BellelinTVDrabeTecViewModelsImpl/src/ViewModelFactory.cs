@@ -52,12 +52,12 @@ public static class ViewModelFactory
 	/// </summary>
 	public static IDownloadRequestsViewModel CreateDownloadRequestsViewModel(
 	IParentalControlService parentalControlService,
-	IValueProvider<Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus.IParentalControlStatus> parentalControlStatusProvider,
+	Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus.IParentalControlStatus> parentalControlStatusProvider,
 	ILastViewedPositionProvider lastViewedPositionProvider,
 	ILastViewedPositionStorage lastViewedPositionStorage,
 	IVodDownloadRequestManagement vodDownloadRequestManagement,
-	IValueProvider<AccountIdentifier> accountIdentifierProvider,
-	IValueProvider<ClientIdentifier> clientIdentifierProvider,
+	Bellelin.Core.Providers.TaskBased.IValueProvider<AccountIdentifier> accountIdentifierProvider,
+	Bellelin.Core.Providers.TaskBased.IValueProvider<ClientIdentifier> clientIdentifierProvider,
 	IVODCatalogBrowseService catalogBrowseService,
 	IMediaConsumption mediaConsumptionCapability)
 	{
@@ -80,9 +80,9 @@ public static class ViewModelFactory
 	/// through the given command, which reports failure as an error.
 	/// </summary>
 	public static ILineNumberSelectionViewModel CreateLineNumberSelectionViewModel(
-	IValueProvider<GetLineNumbersResponse> lineNumbersProvider,
-	IValueProvider<LineNumber> activeLineNumberProvider,
-	IContextualCommand<LineNumber, Bellelin.API.Error> selectLineNumberCommand)
+	Bellelin.Core.Providers.TaskBased.IValueProvider<GetLineNumbersResponse> lineNumbersProvider,
+	Bellelin.Core.Providers.TaskBased.IValueProvider<LineNumber> activeLineNumberProvider,
+	Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<LineNumber, Bellelin.API.Error> selectLineNumberCommand)
 	{
 		// The three arguments are passed straight through; this method adds no defaults and no
 		// validation.
@@ -100,9 +100,9 @@ public static class ViewModelFactory
 	IParentalControlService parentalControlService,
 	IVodDownloadRequestManagement vodDownloadRequestManagement,
 	IDownloadManagement downloadManagement,
-	IValueProvider<AccountIdentifier> accountIdentifierProvider,
-	IValueProvider<ClientIdentifier> clientIdentifierProvider,
-	IContextualCommand<PlayVODVariantCommandOptions, Bellelin.Player.API.IResult> playVodVariantCommand,
+	Bellelin.Core.Providers.TaskBased.IValueProvider<AccountIdentifier> accountIdentifierProvider,
+	Bellelin.Core.Providers.TaskBased.IValueProvider<ClientIdentifier> clientIdentifierProvider,
+	Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, Bellelin.Player.API.IResult> playVodVariantCommand,
 	IMediaConsumption mediaConsumptionCapability,
 	IntervalClock intervalClock)
 	{

@@ -28,7 +28,16 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API.Error
 		Generic = 17,
 		// The kinds 124's detail and EPG view models report.
 		Temporary = 18,
-		SoftTechnical = 19
+		SoftTechnical = 19,
+		// The kinds 124's account selection and recordings commands report.
+		Message = 20,
+		Technical = 21,
+		ConnectionRelated = 22,
+		DevFixable = 23,
+		System = 24,
+		Programming = 25,
+		User = 26,
+		Warning = 27
 	}
 
 	public interface IError

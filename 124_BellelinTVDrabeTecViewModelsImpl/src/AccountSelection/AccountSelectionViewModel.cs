@@ -37,12 +37,12 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.AccountSelection
         /// <summary>
         /// Get accounts command
         /// </summary>
-        protected virtual ICommand<GetAccountsResponseModel> GetAccountsCommand { get; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.ICommand<GetAccountsResponseModel> GetAccountsCommand { get; }
 
         /// <summary>
         /// Select account command
         /// </summary>
-        protected virtual IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel> SelectAccountCommand { get; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel> SelectAccountCommand { get; }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="AccountSelectionViewModel"/> class.
@@ -54,8 +54,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.AccountSelection
         /// Select account command
         /// </param>
         public AccountSelectionViewModel(
-            ICommand<GetAccountsResponseModel> getAccountsCommand,
-            IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel> selectAccountCommand)
+            Bellelin.Core.CommandPattern.TaskBased.ICommand<GetAccountsResponseModel> getAccountsCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SelectAccountInputParameters, SelectAccountResponseModel> selectAccountCommand)
         {
             GetAccountsCommand = getAccountsCommand ?? throw new ArgumentNullException(nameof(getAccountsCommand));
             SelectAccountCommand = selectAccountCommand ?? throw new ArgumentNullException(nameof(selectAccountCommand));
@@ -81,7 +81,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.AccountSelection
 
                 // Each failed attempt, including one started from this retry action, adds a
                 // further error, so repeated failures add up in Errors.
-                Errors.Add(new Error.Error("could_not_get_accounts", ErrorType.Message, action: OnGetAccountsErrorCustomActionCallback));
+                Errors.Add(new Error.Error("could_not_get_accounts", ErrorType.Message, retryAction: OnGetAccountsErrorCustomActionCallback));
             }
         }
 
@@ -96,7 +96,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.AccountSelection
 
             // A command that does not implement IExecutionCapable is never run, and the method
             // returns false.
-            if (SelectAccountCommand is IExecutionCapable<SelectAccountInputParameters> executionCapable && executionCapable.CanExecute(parameters))
+            if (SelectAccountCommand is Bellelin.Core.CommandPattern.IExecutionCapable<SelectAccountInputParameters> executionCapable && executionCapable.CanExecute(parameters))
             {
                 SelectAccountResponseModel responseModel = await SelectAccountCommand.Execute(parameters).ConfigureAwait(false);
 

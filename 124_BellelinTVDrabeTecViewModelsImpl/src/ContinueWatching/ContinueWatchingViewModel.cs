@@ -29,7 +29,7 @@ using Bellelin.TV.VODCatalog.API;
 using Bellelin.Core.Providers;
 using Bellelin.TV.Application.Services.VODCatalog;
 using Bellelin.TV.UserProfile;
-using Bellelin.TV.Search.API.Models;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
 using Bellelin.TV.Application.Services;
 using Error = Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using IBroadcast = Bellelin.TV.DrabeTec.ViewModels.API.IBroadcast;
@@ -52,11 +52,11 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
 
         private IParentalControlStatus? _ParentalControlStatus;
 
-        private readonly IValueProvider<IEnumerable<IContinueWatchable>> _GetContinueWatchingItemsValueProvider;
+        private readonly Bellelin.Core.Providers.TaskBased.IValueProvider<IEnumerable<IContinueWatchable>> _GetContinueWatchingItemsValueProvider;
 
         private readonly IRecordingService _RecordingService;
         private readonly IParentalControlService _ParentalControlService;
-        private readonly IValueProvider<IParentalControlStatus> _ParentalControlStatusProvider;
+        private readonly Bellelin.Core.Providers.TaskBased.IValueProvider<IParentalControlStatus> _ParentalControlStatusProvider;
         private readonly ISeriesDetailService _SeriesDetailService;
         private readonly ILastViewedPositionProvider _LastViewedPositionProvider;
         private readonly IBootConfigurationSettingsService _BootConfigurationSettingsService;
@@ -66,8 +66,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
         private readonly IReadOnlyAccountProvider _ReadonlyAccountProvider;
         private readonly ISubscriptionService _SubscriptionService;
         private readonly IntervalClock _IntervalClock;
-        private readonly IValueProvider<AccountIdentifier> _AccountIdentifierProvider;
-        private readonly IValueProvider<ClientIdentifier> _ClientIdentifierProvider;
+        private readonly Bellelin.Core.Providers.TaskBased.IValueProvider<AccountIdentifier> _AccountIdentifierProvider;
+        private readonly Bellelin.Core.Providers.TaskBased.IValueProvider<ClientIdentifier> _ClientIdentifierProvider;
 
         /// <summary>
         /// Synchronization context making sure only one GetContinueWatchingItems operation is executed at the same time
@@ -81,7 +81,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
         private readonly List<IAiring> _CwAiringCache = new List<IAiring>();
 
         protected readonly ObservableCollection<IContinueWatchable> MutableContinueWatchingItems = new ObservableCollection<IContinueWatchable>();
-        protected readonly ObservableCollection<Error.IError> MutableErrors = new ObservableCollection<Error.IError>();
+        protected readonly ObservableCollection<API.Error.IError> MutableErrors = new ObservableCollection<API.Error.IError>();
         #endregion
 
         #region Properties
@@ -102,7 +102,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
         public ContinueWatchingViewModel(IRecordingService recordingService,
             IParentalControlService parentalControlService,
             ISeriesDetailService seriesDetailService,
-            IValueProvider<IParentalControlStatus> parentalControlStatusProvider,
+            Bellelin.Core.Providers.TaskBased.IValueProvider<IParentalControlStatus> parentalControlStatusProvider,
             ILastViewedPositionProvider lastViewedPositionProvider,
             IBootConfigurationSettingsService bootConfigurationSettingsService,
             IAiringService airingService,
@@ -111,8 +111,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
             IReadOnlyAccountProvider readonlyAccountProvider,
             ISubscriptionService subscriptionService,
             IntervalClock intervalClock,
-            IValueProvider<AccountIdentifier> accountIdentifierProvider,
-            IValueProvider<ClientIdentifier> clientIdentifierProvider)
+            Bellelin.Core.Providers.TaskBased.IValueProvider<AccountIdentifier> accountIdentifierProvider,
+            Bellelin.Core.Providers.TaskBased.IValueProvider<ClientIdentifier> clientIdentifierProvider)
         {
             _RecordingService = recordingService ?? throw new ArgumentNullException(nameof(recordingService));
             _ParentalControlService = parentalControlService ?? throw new ArgumentNullException(nameof(parentalControlService));

@@ -5,7 +5,7 @@ using Bellelin.Core.Extensions;
 using Bellelin.Core.OperationSynchronization.TaskBased;
 using Bellelin.Core.Providers;
 using Bellelin.TV.Application.ResponseModels;
-using Bellelin.TV.Application.UseCases.LogOffUser;
+using ResponseModel = Bellelin.TV.Application.UseCases.LogOffUser.ResponseModel;
 
 using System;
 using System.Collections.ObjectModel;
@@ -95,7 +95,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Settings
         {
             // Calls are keyed by the method name, so overlapping refreshes share one entry in the
             // dictionary instead of each starting its own load.
-            return _RefreshDataSynchronizationContext.PerformOperation(
+            return OperationSynchronizer.PerformOperation(_RefreshDataSynchronizationContext,
                 nameof(RefreshData), _RefreshDataValueProvider, cancellationToken);
         }
 

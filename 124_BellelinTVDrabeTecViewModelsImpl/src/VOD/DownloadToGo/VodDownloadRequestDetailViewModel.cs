@@ -40,7 +40,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD.DownloadToGo
     /// Represents a single singular view model.
     /// Holds all info required for the Vod download request detail view
     /// </summary>
-    internal class VodDownloadRequestDetailViewModel : BaseNotifyPropertyChanged, Bellelin.TV.DrabeTec.ViewModels.VOD.IVodDownloadRequestDetailViewModel
+    internal class VodDownloadRequestDetailViewModel : BaseNotifyPropertyChanged, Bellelin.TV.DrabeTec.ViewModels.VOD.IVodDownloadRequestDetailViewModel, IDisposable
     {
 
         #region Constants
@@ -358,7 +358,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD.DownloadToGo
 
                 var request = new VodDownloadRequest(vodDownloadRequest, domainModelVodVariantToVoDVariantAdapter);
 
-                var voDVariant = request.VodVariant;
+                var voDVariant = ((IVodDownloadRequest)request).VodVariant;
 
                 // These three start without being awaited. Age-rating visibility, watch progress
                 // and expiry are filled in on the wrapper after the call returns, possibly after
@@ -731,7 +731,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD.DownloadToGo
 
             // The play command gets the final say, using the same options that StartPlay would
             // pass.
-            return _PlayVodVariantCommand.CanExecute(commandOptions);
+            return _PlayVodVariantCommand is Bellelin.Core.CommandPattern.IExecutionCapable<PlayVODVariantCommandOptions> executionCapable && executionCapable.CanExecute(commandOptions);
         }
         #endregion
 
