@@ -13,6 +13,7 @@ using Bellelin.TV.Model;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Error;
+using Bellelin.TV.Core;
 using System;
 using System.Linq;
 using System.Threading;
