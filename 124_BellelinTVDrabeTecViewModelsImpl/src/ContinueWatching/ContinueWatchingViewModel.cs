@@ -38,6 +38,8 @@ using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
 using IVOD = Bellelin.TV.DrabeTec.ViewModels.API.VOD.IVOD;
 using IVODVariant = Bellelin.TV.DrabeTec.ViewModels.API.VOD.IVODVariant;
 using ParentalRating = Bellelin.TV.DomainModel.ParentalRating;
+using Recording = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.Recording;
+using VODVariantRetailState = Bellelin.TV.Application.Services.VODCatalog.VODVariantRetailState;
 
 namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
 {
@@ -130,9 +132,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
             _ClientIdentifierProvider = clientIdentifierProvider ?? throw new ArgumentNullException(nameof(clientIdentifierProvider));
 
             ContinueWatchingItems = new ReadOnlyObservableCollection<IContinueWatchable>(MutableContinueWatchingItems);
-            Errors = new ReadOnlyObservableCollection<Error.IError>(MutableErrors);
+            Errors = new ReadOnlyObservableCollection<API.Error.IError>(MutableErrors);
             // The provider wraps the fetch so the synchronizer can share a single running request.
-            _GetContinueWatchingItemsValueProvider = new ValueProvider<IEnumerable<IContinueWatchable>?>(_ => GetContinueWatchingItems());
+            _GetContinueWatchingItemsValueProvider = new Bellelin.Core.Providers.TaskBased.ValueProvider<IEnumerable<IContinueWatchable>?>(_ => GetContinueWatchingItems());
         }
 
         #endregion
@@ -280,7 +282,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
         {
             base.OnAppResumed();
 
-            var currentTime = _IntervalClock.GetCurrentTime();
+            var currentTime = ((Bellelin.Core.Time.ITimeService)_IntervalClock).GetCurrentTime();
             CurrentTime = currentTime;
         }
 
@@ -434,7 +436,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
         private void RecordingChanged(object? sender, RecordingChangedEventArgs e)
         {
             var id = e.Recording.Airing.Id;
-            var time = _IntervalClock.GetCurrentTime();
+            var time = ((Bellelin.Core.Time.ITimeService)_IntervalClock).GetCurrentTime();
 
             // Only broadcasts whose id equals the changed recording's airing id are updated. Their
             // time context is reset afterwards so that state derived from time reflects the
@@ -456,7 +458,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
             // whose program has no series id.
             var seriesId = e.SeriesDetail?.ProgramSeriesId;
 
-            var time = _IntervalClock.GetCurrentTime();
+            var time = ((Bellelin.Core.Time.ITimeService)_IntervalClock).GetCurrentTime();
 
             var broadcasts = ContinueWatchingItems?.Where(item =>
             {
@@ -574,7 +576,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
                                 // CanReplay is exactly true. A null CanReplay counts as false.
                                 if(airing.Program.ParentalRating != ParentalRating.Rated18 && airing.CanReplay == true)
                                 {
-                                    continueWatchableItem = new AiringToBroadcastAdapter(airing, isContinueWatching: false);
+                                    continueWatchableItem = new AiringToBroadcastAdapter(airing);
                                 }
                             }
                         }
@@ -671,7 +673,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
                     return;
                 }
 
-                Broadcast broadcast2 = new Bellelin.TV.DrabeTec.ViewModels.Implementation.AiringToBroadcastAdapter(airing, isContinueWatching: false);
+                Broadcast broadcast2 = new Bellelin.TV.DrabeTec.ViewModels.Implementation.AiringToBroadcastAdapter(airing);
                 MutableContinueWatchingItems.Add(broadcast2);
 
                 // A newly added broadcast is contextualized on its own with freshly fetched
@@ -682,7 +684,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
                 var subscriptionContextTask = ContextRetriever.FetchSubscriptionContext(_ReadonlyAccountProvider, _SubscriptionService, MutableErrors, cancellationToken);
                 var timeContextTask = ContextRetriever.FetchTimeContext(_IntervalClock, cancellationToken);
                 var lastViewedPositionTask = ContextRetriever.FetchLastViewedPositionContext(_LastViewedPositionProvider, MutableErrors, cancellationToken);
-                var parentalControlContexts = ContextRetriever.FetchParentalControlContexts(_ParentalControlService, new List<IProgram> { broadcast2.Program! }, MutableErrors, CancellationToken.None);
+                var parentalControlContexts = ContextRetriever.FetchParentalControlContexts(_ParentalControlService, new List<IProgram> { ((IBroadcast)broadcast2).Program! }, MutableErrors, CancellationToken.None);
                 Contextualizer.ContextualizeBroadcast(broadcast2, AsyncToSyncAdapter.ScheduleMode.OnCallingThread, timeContextTask, subscriptionContextTask, recordingsContextTask, seriesDetailContextTask, parentalControlContexts, lastViewedPositionTask, MutableErrors, DisregardToken.None, CancellationToken.None);
             }
         }
