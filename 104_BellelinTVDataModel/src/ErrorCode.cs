@@ -79,6 +79,9 @@ namespace Bellelin.TV.DataModel
 		AccountLockedPermanent,
 		DeviceNativeSystemNotEncrupted,
 		DeviceNativeSystemNoLicense,
-		IncompatibleVersion
+		IncompatibleVersion,
+		// Codes 087's VODStreamingSessionService (rental checks before a VOD stream) returns; added after the codes above.
+		PlaybackDataNotFound,
+		GenericProcessFailure
 	}
 }

@@ -15,6 +15,9 @@ using Bellelin.TV.Renting.Implementation;
 using Bellelin.TV.Services.StreamingSessionService;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TV.VODCatalog.API.TaskBased;
+using IVOD = Bellelin.TV.VODCatalog.API.IVOD;
+using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
+using IRental = Bellelin.TV.Renting.API.IRental;
 
 namespace Bellelin.TV.Application.Services.StreamingSession
 {
@@ -341,6 +344,13 @@ namespace Bellelin.TV.Application.Services.StreamingSession
         {
             return DecoratedObject.OpenStreamingSessionForTrailer(account, user, vodVariant, supportedStreamingConfigurations);
         }
+
+        // The older open forms (without streaming configurations): forwarded as the later ones are; the VOD one goes through the rental flow.
+        Task<IOpenStreamingSessionResult> IStreamingSessionService.OpenStreamingSession(IAccount account, IUser user, IChannelDataModel channel) => DecoratedObject.OpenStreamingSession(account, user, channel);
+        Task<IOpenStreamingSessionResult> IStreamingSessionService.OpenStreamingSession(IAccount account, IUser user, IAiringDataModel airing) => DecoratedObject.OpenStreamingSession(account, user, airing);
+        Task<IOpenStreamingSessionResult> IStreamingSessionService.OpenStreamingSession(IAccount account, IUser user, IRecordingDataModel recording) => DecoratedObject.OpenStreamingSession(account, user, recording);
+        Task<IOpenStreamingSessionResult> IStreamingSessionService.OpenStreamingSession(IAccount account, IUser user, IVODDataModel vod) => OpenStreamingSession(account, user, vod, null);
+        Task<IOpenStreamingSessionResult> IStreamingSessionService.OpenStreamingSessionForTrailer(IAccount account, IUser user, IVODDataModel vod) => DecoratedObject.OpenStreamingSessionForTrailer(account, user, vod);
 
         IStreamingSessionService IDecorator<IStreamingSessionService>.DecoratedObject => DecoratedObject;
 
