@@ -92,6 +92,10 @@ namespace Bellelin.TV.DomainModel
         // 087's series use cases: no series detail behind the airing (not found), or it changed
         // meanwhile (the number Bellelin.API.ErrorCode.StaleData has).
         SeriesDetailNotFound = ResourceNotFound,
-        SeriesDetailUpdated = 32
+        SeriesDetailUpdated = 32,
+        // 146 DeviceRegistrationService: the device name is taken by another user, or the user
+        // has reached the device limit.
+        UserNotOwnerOfDevice = DuplicateDeviceName,
+        DeviceLimitExceeded = MaximumNumberOfDevicesReached
     }
 }

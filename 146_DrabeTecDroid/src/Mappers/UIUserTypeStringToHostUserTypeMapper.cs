@@ -11,8 +11,8 @@ namespace DrabeTec.Droid.Mappers
         {
             return userType switch
             {
-                UserType.Regular => DrabeTec.Host.Common.Enums.UserType.Regular,
-                UserType.Epic => DrabeTec.Host.Common.Enums.UserType.Epic,
+                _ when UserType.Regular.Equals(userType) => DrabeTec.Host.Common.Enums.UserType.Regular,
+                _ when UserType.Epic.Equals(userType) => DrabeTec.Host.Common.Enums.UserType.Epic,
                 _ => DrabeTec.Host.Common.Enums.UserType.Guest,
             };
         }

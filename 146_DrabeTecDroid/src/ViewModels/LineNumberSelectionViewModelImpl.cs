@@ -322,7 +322,7 @@ namespace DrabeTec.Droid.ViewModels
             _ActiveLineNumber.PostValue(_LineNumberConverter.Convert(_CCViewModel.LineNumber));
             PreferencesHelper.ResetAccountAndSubscriptionInfo(Application.Context);
             // Assumes a line is now selected; a null LineNumber throws here.
-            _NewEncryptedLineNumber.PostValue(_CCViewModel.LineNumber.Value.FormatAndEncryptLineNumber());
+            _NewEncryptedLineNumber.PostValue(DrabeTec.Host.Common.Utils.LineNumberUtils.FormatAndEncryptLineNumber(_CCViewModel.LineNumber.Value));
         }
 
         private void NetworkInformationReadOnlyProvider_NetworkInformationChanged(object sender, NetworkInformationChangedEventArgs networkInformationChangedEventArgs)

@@ -8,6 +8,8 @@ namespace DrabeTec.Host.Common.Enums
         UI,
         Host,
         CC,
-        CommonHost
+        CommonHost,
+        Internal,
+        App
     }
 }

@@ -10,5 +10,6 @@ public enum UserType
     Regular,
     Epic,
     Basic,
-    Nvpr
+    Nvpr,
+    Guest
 }
