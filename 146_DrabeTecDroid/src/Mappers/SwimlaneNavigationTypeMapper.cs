@@ -11,7 +11,7 @@ namespace DrabeTec.Droid.Mappers
             // Unknown.
             return navigationType switch
             {
-                NavigationSwimLaneItemNavigationType.VodCategory => NavigationType.Vodcategory,
+                NavigationSwimLaneItemNavigationType.VODCategory => NavigationType.Vodcategory,
                 _ => NavigationType.Unknown,
             };
         }
