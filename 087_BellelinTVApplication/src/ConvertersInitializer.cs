@@ -43,8 +43,8 @@ using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.Converters;
 using Bellelin.TV.DomainModelServices.TaskBased;
 using Bellelin.TV.Messages.Model;
-using Bellelin.TV.Model.BEP.Behaviors;
-using Bellelin.TV.Model.BEP.Entities;
+// using Bellelin.TV.Model.BEP.Behaviors; (names no namespace)
+// using Bellelin.TV.Model.BEP.Entities; (names no namespace)
 using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.Player.Players;
 using Bellelin.TV.Renting.Implementation;
@@ -57,12 +57,12 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Account = Bellelin.TV.DomainModel.Account;
 using Airing = Bellelin.TV.Messages.Model.Airing;
-using ContentItem = Bellelin.TV.DataModel.ContentItem;
+using ContentItem = Bellelin.TV.DataModel.IContentItem;
 using DeviceType = Bellelin.DeviceManagement.DeviceType;
 using DrmProtocol = Bellelin.Player.API.Player.DrmProtocol;
 using Error = Bellelin.TV.DataModel.Error;
 using IChannel = Bellelin.TV.DomainModel.IChannel;
-using IMediaStreamService = Bellelin.TV.Model.BEP.MediaStreaming.IMediaStreamService;
+// using IMediaStreamService = Bellelin.TV.Model.BEP.MediaStreaming.IMediaStreamService; (names no namespace; unused)
 using IPlayableItem = Bellelin.Player.API.IPlayableItem;
 using ISubscription = Bellelin.TV.DataModel.ISubscription;
 using ISystemInformation = Bellelin.DeviceManagement.ISystemInformation;
@@ -76,9 +76,38 @@ using SearchLanguage = Bellelin.TV.Search.API.Language;
 using Segment = Bellelin.TV.VODCatalog.API.Segment;
 using StreamingConfiguration = Bellelin.Player.API.Player.StreamingConfiguration;
 using StreamingProtocol = Bellelin.Player.API.Player.StreamingProtocol;
+using IVOD = Bellelin.TV.DomainModel.IVOD;
+using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
+using ChannelConverter = Bellelin.TV.Application.Converters.ChannelConverter;
+using ChannelTypeConverter = Bellelin.TV.Application.Converters.ChannelTypeConverter;
+using ConsentConverter = Bellelin.TV.Application.Converters.ConsentConverter;
+using DeviceConverter = Bellelin.TV.Application.Converters.DeviceConverter;
+using RecordingConverter = Bellelin.TV.Application.Converters.RecordingConverter;
+using VODConverter = Bellelin.TV.Application.Converters.VODConverter;
+using ParentalRatingConverter = Bellelin.TV.DomainModel.Converters.ParentalRatingConverter;
+using ProgramConverter = Bellelin.TV.DomainModel.Converters.ProgramConverter;
+using SubscriptionConverter = Bellelin.TV.DomainModel.Converters.SubscriptionConverter;
+using StreamingSessionConverter = Bellelin.TV.DomainModelServices.Converters.StreamingSessionConverter;
+using BannerConverter = Bellelin.TV.Application.Converters.BannerConverter;
+using ErrorConverter = Bellelin.TV.DomainModel.Converters.ErrorConverter;
+using AccountConverter = Bellelin.TV.DomainModel.Converters.AccountConverter;
+using ChannelSubTypeConverter = Bellelin.TV.DomainModel.Converters.ChannelSubTypeConverter;
+using ContentTypeConverter = Bellelin.TV.DomainModelServices.Converters.ContentTypeConverter;
+using ConverterFactory = Bellelin.TV.BTAIntegration.Converters.ConverterFactory;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
+using ClientProfile = Bellelin.TV.BTAIntegration.Model.ClientProfile;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
+using NetworkLocation = Bellelin.BTA.Model.NetworkLocation;
+using Channel = Bellelin.TV.Messages.Model.Channel;
+using Program = Bellelin.TV.Messages.Model.Program;
+using Recording = Bellelin.TV.Messages.Model.Recording;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
+using StreamingSession = Bellelin.TV.Messages.Model.StreamingSession;
 
 namespace Bellelin.TV.Application
 {
+    using Bellelin.Core.Conversion; // IConverter: the Conversion one, not the obsolete Bellelin.Core one
+
     ///<summary>
     /// Initializes all generic converters between different layers.
     ///</summary>
@@ -354,7 +383,7 @@ namespace Bellelin.TV.Application
             // The swim lane converter is registered later in RegisterDomainDataConverters. It is
             // resolved only when the access point converter is first requested.
             var converter = ioc.ResolveToInstance<IConverter<Tuple<SwimLaneData, AccessPointData, Language>, ISwimLane>>();
-            var valueProvider = ioc.ResolveToInstance<IValueProvider<ServerType, Server>>();
+            var valueProvider = ioc.ResolveToInstance<Bellelin.Core.Providers.TaskBased.IValueProvider<ServerType, Server>>();
             return new AccessPointConverter(converter, valueProvider);
         }
 
@@ -771,7 +800,7 @@ namespace Bellelin.TV.Application
 
         private IConverter<IAiring, IAiringDataModel> GetAiringToDataModelConverterInstance()
         {
-            return new AiringToDataModelConverter();
+            return new AiringToDataModelConverter(IocService.ResolveToInstance<IConverter<IProgram, IProgramDataModel>>());
         }
 
         protected virtual void RegisterDataToDomainAiringConverter(IIoCService iocService)
@@ -859,8 +888,8 @@ namespace Bellelin.TV.Application
         /// </summary>
         protected virtual void RegisterNetworkLocationConverters(IIoCService iocService)
         {
-            iocService.RegisterSingleton<IConverter<DomainModel.NetworkLocation, NetworkLocation>>(GetNetworkLocationConverter);
-            iocService.RegisterSingleton<IConverter<DomainModel.NetworkConnection, NetworkConnection>>(GetNetworkConnectionConverter);
+            iocService.RegisterSingleton<IConverter<NetworkInformation.NetworkInformation, NetworkLocation>>(GetNetworkLocationConverter);
+            iocService.RegisterSingleton<IConverter<NetworkInformation.NetworkInformation, NetworkConnection>>(GetNetworkConnectionConverter);
         }
 
         private NetworkLocationConverter GetNetworkLocationConverter()
@@ -1066,7 +1095,7 @@ namespace Bellelin.TV.Application
             // now, as must ITimeService, the server provider and the ClientProfile provider.
             // Moving this call above RegisterBTAMediaAssetsListToHasTrailerConverter makes this
             // resolve fail.
-            ConverterFactory.Initialize(iocService.ResolveToInstance<ITimeService>(), iocService.ResolveToInstance<IValueProvider<ServerType, Server>>(), iocService.ResolveToInstance<IConverter<T_TOP_MediaAssetsList,bool>>(), iocService.ResolveToInstance<Bellelin.Core.Providers.TaskBased.IValueProvider<ClientProfile>>());
+            ConverterFactory.Initialize(iocService.ResolveToInstance<ITimeService>(), iocService.ResolveToInstance<Bellelin.Core.Providers.TaskBased.IValueProvider<ServerType, Server>>(), iocService.ResolveToInstance<IConverter<T_TOP_MediaAssetsList,bool>>(), iocService.ResolveToInstance<Bellelin.Core.Providers.TaskBased.IValueProvider<ClientProfile>>());
             // Also eager, and it resolves the same media-assets converter, so it has the same
             // ordering rule as the call above.
             BTAModelvsComponentModelConverter.Initialize(iocService.ResolveToInstance<IConverter<T_TOP_MediaAssetsList,bool>>());
@@ -1821,7 +1850,7 @@ namespace Bellelin.TV.Application
 			// RegisterDataBTAConverters, which runs before search registration.
 			var airingDataModelConverter = ioc.ResolveToInstance<IConverter<T_Program, IEnumerable<IAiringDataModel>>>();
 			var airingConverter = ioc.ResolveToInstance<IConverter<Tuple<IAiringDataModel, IChannel>, IAiring>>();
-			var locationProvider = ioc.ResolveToInstance<IValueProvider<ServerType, Server>>();
+			var locationProvider = ioc.ResolveToInstance<Bellelin.Core.Providers.TaskBased.IValueProvider<ServerType, Server>>();
 			var channelService = ioc.ResolveToInstance<IChannelService>();
 			return new BTAProgramToAiringsConverter(airingDataModelConverter, airingConverter, locationProvider, channelService);
         }

@@ -2,7 +2,7 @@ using System;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
-using Account = global::Bellelin.TV.DataModel.Account;
+using Account = global::Bellelin.TV.BTAIntegration.Model.Account;
 
 namespace Bellelin.TV.Application.Converters
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading;
 using Bellelin.API.VODCatalog;
 using Bellelin.Core.DecoratorPattern;
-using Bellelin.Core.Helper;
+// using Bellelin.Core.Helper; (names no namespace)
 using Bellelin.TV.Application.Models.PersistentLastViewedPosition;
 using Bellelin.TV.Application.Services.VODCatalog;
 using Bellelin.TV.DomainModelServices;
@@ -50,12 +50,12 @@ namespace Bellelin.TV.Application.Factories
             return new PersistentLastViewedPositionVODVariantGroup(DecoratedObject.AggregateVODVariantGroupData(vodVariantGroup, rentals, credits, subscribedPackageIds, cancellationToken) as IVODVariantGroupRetailAwareAdapter,
                 _LastViewedPositionStorage,
                 _LastViewedPositionProvider,
-                isNPVREnabled: true);
+                fetchLastViewPosition: true);
         }
 
         /// <summary>
         /// The same as the group case: a variant that is not an IVODVariantRetailAwareAdapter
-        /// reaches the wrapper as null, and isNPVREnabled is always true here.
+        /// reaches the wrapper as null, and fetchLastViewPosition is always true here.
         /// </summary>
         public IVODVariant AggregateVODVariantData(IVODVariant vodVariant,
             IEnumerable<IRental> rentals,
@@ -66,7 +66,7 @@ namespace Bellelin.TV.Application.Factories
             return new PersistentLastViewedPositionVODVariant(DecoratedObject.AggregateVODVariantData(vodVariant, rentals, credits, subscribedPackageIds, cancellationToken) as IVODVariantRetailAwareAdapter,
                _LastViewedPositionStorage,
                _LastViewedPositionProvider,
-               isNPVREnabled: true);
+               fetchLastViewPosition: true);
         }
     }
 }

@@ -11,6 +11,7 @@ using Bellelin.TV.DomainModel.Converters;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.Converters;
 using Bellelin.TV.Messages.Model;
+using SeriesDetail = Bellelin.TV.Messages.Model.SeriesDetail;
 
 namespace DrabeTec.Droid.Initializers
 {

@@ -7,7 +7,7 @@ using Bellelin.TV.Application.Player;
 using Bellelin.TV.DomainModel;
 
 using System;
-using IDevice = global::Bellelin.TV.DomainModel.IDevice;
+using IDevice = global::Bellelin.Player.API.IDevice;
 
 namespace Bellelin.TV.Player.Players
 {
