@@ -24,6 +24,7 @@ using Bellelin.TV.Application.Services.Renting;
 using Bellelin.TV.Application.Services.VODCatalog;
 using Error = Bellelin.BTA.Model.Error;
 using Language = Bellelin.TV.Renting.Implementation.Language;
+using LanguagesProvider = Bellelin.TV.Application.Providers.Renting.LanguagesProvider;
 
 namespace Bellelin.TV.Application
 {

@@ -17,6 +17,9 @@ using Bellelin.TV.VODCatalog.API;
 using BTA = Bellelin.BTA;
 using DM = Bellelin.TV.DomainModel;
 using Language = Bellelin.TV.Search.API.Language;
+using ChannelSearchService = Bellelin.TV.Search.Implementation.BEP.ChannelSearchService;
+using MovieSearchResultToSearchResultItemConverter = Bellelin.TV.Application.Converters.Search.MovieSearchResultToSearchResultItemConverter;
+using SelectorBasedSearchServiceResultsReplacer = Bellelin.TV.Application.Services.Search.SelectorBasedSearchServiceResultsReplacer;
 
 namespace Bellelin.TV.Application
 {

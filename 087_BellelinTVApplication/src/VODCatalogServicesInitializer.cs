@@ -114,7 +114,7 @@ namespace Bellelin.TV.Application
 
             // The movie converter is wrapped twice. The innermost converter produces the IVOD, and
             // each outer converter adds further behaviour on top of its result.
-            Bellelin.Core.Conversion.IConverter<Bellelin.BTA.Model.T_Movie, Bellelin.TV.VODCatalog.API.IVOD> BTAMovieToVODAndRentableConverter =
+            Bellelin.Core.Conversion.IConverter<Tuple<Bellelin.BTA.Model.T_Movie, IEnumerable<Bellelin.BTA.Model.T_Movie>>, Bellelin.TV.VODCatalog.API.IVOD> BTAMovieToVODAndRentableConverter =
                 new Bellelin.TV.Application.Converters.VODCatalog.BTAMovieToVODAndRentableConverter(
                     new Bellelin.TV.Application.Converters.VODCatalog.BTAMovieToVODAndVODVariantConverter(
                         new Bellelin.TV.BTAIntegration.Converters.T_MovieToVODCatalogIVODConverter(
@@ -305,8 +305,8 @@ namespace Bellelin.TV.Application
 
             // These two handlers are tagged with the IVODCatalogBrowseService type, so their
             // metrics are grouped under that service rather than IBrowseService.
-            iocService.RegisterSingleton<Bellelin.Core.Intervention.FlowContextAware.TaskBased.IInterventionHandler<Tuple<Bellelin.TV.VODCatalog.API.ICategory, IEnumerable<Bellelin.TV.VODCatalog.API.Segment>, Bellelin.API.VODCatalog.IVODSortingOption, uint, uint>, Bellelin.API.IResult<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>>>(() => new Bellelin.TV.DomainModelServices.Performance.PerfMonInterventionHandler<Tuple<Bellelin.TV.VODCatalog.API.ICategory, IEnumerable<Bellelin.TV.VODCatalog.API.Segment>, Bellelin.API.VODCatalog.IVODSortingOption, uint, uint>, Bellelin.API.IResult<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>>(vodBrowseServiceType, nameof(Bellelin.TV.VODCatalog.API.TaskBased.IBrowseService.GetVODVariantGroupsForCategory), lazyPerformanceMetric.Value));
-            iocService.RegisterSingleton<Bellelin.Core.Intervention.FlowContextAware.TaskBased.IInterventionHandler<IEnumerable<Bellelin.API.VODCatalog.IVODVariantId>, Bellelin.API.IResult<IEnumerable<Bellelin.TV.VODCatalog.API.IVODVariant>>>>(() => new Bellelin.TV.DomainModelServices.Performance.PerfMonInterventionHandler<IEnumerable<Bellelin.API.VODCatalog.IVODVariantId>, Bellelin.API.IResult<IEnumerable<Bellelin.TV.VODCatalog.API.IVODVariant>>>(vodBrowseServiceType, nameof(Bellelin.TV.VODCatalog.API.TaskBased.IBrowseService.GetVODVariants), lazyPerformanceMetric.Value));
+            iocService.RegisterSingleton<Bellelin.Core.Intervention.FlowContextAware.TaskBased.IInterventionHandler<Tuple<Bellelin.TV.VODCatalog.API.ICategory, IEnumerable<Bellelin.TV.VODCatalog.API.Segment>, Bellelin.API.VODCatalog.IVODSortingOption, uint, uint>, Bellelin.API.IResult<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>>>(() => new Bellelin.TV.DomainModelServices.Performance.PerfMonInterventionHandler<Tuple<Bellelin.TV.VODCatalog.API.ICategory, IEnumerable<Bellelin.TV.VODCatalog.API.Segment>, Bellelin.API.VODCatalog.IVODSortingOption, uint, uint>, Bellelin.API.IResult<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>>(vodBrowseServiceType, nameof(Bellelin.API.VODCatalog.IVODCatalogBrowseService.GetVODVariantGroupsForCategory), lazyPerformanceMetric.Value));
+            iocService.RegisterSingleton<Bellelin.Core.Intervention.FlowContextAware.TaskBased.IInterventionHandler<IEnumerable<Bellelin.API.VODCatalog.IVODVariantId>, Bellelin.API.IResult<IEnumerable<Bellelin.TV.VODCatalog.API.IVODVariant>>>>(() => new Bellelin.TV.DomainModelServices.Performance.PerfMonInterventionHandler<IEnumerable<Bellelin.API.VODCatalog.IVODVariantId>, Bellelin.API.IResult<IEnumerable<Bellelin.TV.VODCatalog.API.IVODVariant>>>(vodBrowseServiceType, nameof(Bellelin.API.VODCatalog.IVODCatalogBrowseService.GetVODVariants), lazyPerformanceMetric.Value));
         }
 
         /// <summary>

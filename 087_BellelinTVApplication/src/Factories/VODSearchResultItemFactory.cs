@@ -3,12 +3,10 @@
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Application.Models.Search;
 using Bellelin.TV.Application.Services.VODCatalog;
-using Bellelin.TV.BTAIntegration.VODCatalog;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Search.API;
 using Bellelin.TV.SearchIntegration;
 using Bellelin.TV.VODCatalog.API;
-using Bellelin.TV.VODCatalog.Model.BTA;
 using System;
 using System.Collections.Generic;
 using System.Linq;

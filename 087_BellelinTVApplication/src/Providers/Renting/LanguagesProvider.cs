@@ -5,7 +5,7 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Renting.Implementation;
 using Bellelin.TV.VODCatalog.API;
-using Language = global::Bellelin.TV.VODCatalog.API.Language;
+using Language = global::Bellelin.TV.Renting.Implementation.Language;
 
 namespace Bellelin.TV.Application.Providers.Renting
 {

@@ -1,7 +1,7 @@
 using Bellelin.API;
 using Bellelin.TV.Renting.API;
 using System;
-using ImageSource = global::Bellelin.TV.Renting.API.ImageSource;
+using ImageSource = global::Bellelin.API.ImageSource;
 
 namespace Bellelin.TV.Application.Services.VODCatalog
 {

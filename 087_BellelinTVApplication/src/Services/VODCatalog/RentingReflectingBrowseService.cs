@@ -6,8 +6,6 @@ using System.Threading.Tasks;
 using Bellelin.TV.VODCatalog.Implementation.TaskBased;
 using Bellelin.TV.VODCatalog.API.TaskBased;
 using Bellelin.TV.VODCatalog.API;
-using Bellelin.Core.Logging.Implementation;
-using Bellelin.TV.VODCatalog.API.Context;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Renting.API;
@@ -18,20 +16,14 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.API.VODCatalog;
 using Bellelin.Core.Range;
 using Bellelin.Core.Identification;
-using IMovie = Bellelin.TV.VODCatalog.API.IMovie;
-using IRentableMovie = Bellelin.TV.Application.Services.VODCatalog.Renting.IRentableMovie;
 using IRentableItem = Bellelin.TV.Application.Services.VODCatalog.Renting.IRentableItem;
 using IVOD = Bellelin.TV.VODCatalog.API.IVOD;
 using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
-using Bellelin.TV.BTAIntegration.Model.Common;
-using Bellelin.TV.VODCatalog.API.Errors;
-using Bellelin.TV.Renting.Implementation.Errors;
-using RentingError = Bellelin.TV.VODCatalog.API.Errors.RentingError;
-using IRentableTVShow = Bellelin.TV.Application.Services.VODCatalog.Renting.IRentableTVShow;
 using Price = Bellelin.BTA.Model.Price;
 using T_Movie = Bellelin.BTA.Model.T_Movie;
 using T_RentalItem = Bellelin.BTA.Model.T_RentalItem;
 using T_PriceDeterminationResult = Bellelin.BTA.Model.T_PriceDeterminationResult;
+using VODVariant = Bellelin.TV.BTAIntegration.Model.VODVariant;
 
 namespace Bellelin.TV.Application.Services.VODCatalog
 {
@@ -58,7 +50,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
         protected virtual ICreditService CreditService { get; }
         protected virtual IValueProvider<ICustomer> CustomerProvider { get; }
 
-        protected virtual async Task<IResult<IVOD>> GetVODAndReflectRents(Task<IResult<IVOD>> getVODTask, CancellationToken? cancellationToken)
+        protected virtual async Task<Bellelin.API.IResult<IVOD>> GetVODAndReflectRents(Task<Bellelin.API.IResult<IVOD>> getVODTask, CancellationToken? cancellationToken)
         {
             var vodResult = await getVODTask.ConfigureAwait(false);
 
@@ -75,7 +67,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             var rentalsTask = RentingService.GetRentals(customer, new RentalFilter(), cancellationToken);
 
             // Get credits on selected movie.
-            var rentItemIds = new[] { new RentItemId((vodResult.Result.Variants.First() as VODVariant)?.Id?.Id), };
+            var rentItemIds = new[] { new RentItemId(((vodResult.Result.Variants.First() as VODVariant) as IVODVariant)?.Id?.Id), };
             var creditsTask = CreditService.GetCredits(customer, rentItemIds, cancellationToken);
 
             // Rentals and credits are fetched concurrently; both tasks must finish before mapping,
@@ -101,7 +93,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
 
             // The wrapped result is rebuilt as successful; any information on the original result
             // other than the title is not carried over.
-            return new Result<IVOD>(vod);
+            return new Bellelin.TV.BTAIntegration.Model.Result<IVOD>(vod);
         }
 
         protected virtual IEnumerable<IRental> FilterRentalsOnAvailability(IEnumerable<IRental> rentals)
@@ -147,7 +139,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
                           .ToList();
         }
 
-        protected virtual async Task<IResult<IEnumerable<IVOD>>> GetVODsAndReflectRents(Task<IResult<IEnumerable<IVOD>>> getVODSTask, ICategory category, CancellationToken? cancellationToken)
+        protected virtual async Task<Bellelin.API.IResult<IEnumerable<IVOD>>> GetVODsAndReflectRents(Task<Bellelin.API.IResult<IEnumerable<IVOD>>> getVODSTask, ICategory category, CancellationToken? cancellationToken)
         {
             var vodsResult = await getVODSTask.ConfigureAwait(false);
 
@@ -178,7 +170,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             var vods = vodsResult.Result.Select(vod => MapRentalsOnVOD(vod, rentals, creditsResult))
                                         .ToList();
 
-            return new Result<IEnumerable<IVOD>>(vods);
+            return new Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>(vods);
         }
         
         /// <summary>
@@ -372,12 +364,12 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             return rentOffers;
         }
 
-        protected override Task<IResult<IVOD>> GetVOD(IVODId vodId, CancellationToken? cancellationToken)
+        protected override Task<Bellelin.API.IResult<IVOD>> GetVOD(IVODId vodId, CancellationToken? cancellationToken)
         {
             return GetVODAndReflectRents(base.GetVOD(vodId, cancellationToken), cancellationToken);
         }
 
-        protected override Task<IResult<IEnumerable<IVOD>>> GetVODs
+        protected override Task<Bellelin.API.IResult<IEnumerable<IVOD>>> GetVODs
         (
             ICategory category, 
             IEnumerable<Segment> segments, 
