@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public partial class Activity : Android.Content.Context
+	public partial class Activity : Android.Content.ContextWrapper
 	{
 	}
 

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public partial class Activity : Android.Content.Context
+	public partial class Activity : Android.Content.ContextWrapper
 	{
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

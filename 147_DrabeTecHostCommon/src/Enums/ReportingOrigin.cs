@@ -10,6 +10,7 @@ namespace DrabeTec.Host.Common.Enums
         CC,
         CommonHost,
         Internal,
-        App
+        App,
+        NavigationService
     }
 }

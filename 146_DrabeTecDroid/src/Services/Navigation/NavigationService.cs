@@ -43,8 +43,10 @@ using Bellelin.TV.VODCatalog.API.TaskBased;
 using DrabeTec.Droid.Mappers;
 using DrabeTec.Host.Common.Enums;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
-using DrabeTec.Host.Common.Services.Tracking.Interfaces;
 using Application = Android.App.Application;
+using Error = Bellelin.API.Error;
+using Uri = Android.Net.Uri;
+using Task = System.Threading.Tasks.Task;
 
 namespace DrabeTec.Droid.Services.Navigation
 {

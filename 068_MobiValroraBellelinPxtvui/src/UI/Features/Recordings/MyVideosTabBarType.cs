@@ -35,6 +35,9 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings
         [Register("CONTINUE_WATCHING")]
         public static global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.MyVideosTabBarType ContinueWatching => global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.MyVideosTabBarType>(_members.StaticFields.GetObjectValue("CONTINUE_WATCHING.Lmobi/valrora/bellelin/pxtvui/ui/features/recordings/MyVideosTabBarType;").Handle, JniHandleOwnership.TransferLocalRef);
 
+        [Register("DOWNLOADS")]
+        public static global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.MyVideosTabBarType Downloads => global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Recordings.MyVideosTabBarType>(_members.StaticFields.GetObjectValue("DOWNLOADS.Lmobi/valrora/bellelin/pxtvui/ui/features/recordings/MyVideosTabBarType;").Handle, JniHandleOwnership.TransferLocalRef);
+
         internal MyVideosTabBarType(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public unsafe int TitleId

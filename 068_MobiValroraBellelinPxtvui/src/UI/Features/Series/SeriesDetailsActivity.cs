@@ -259,6 +259,31 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series
 				}
 			}
 
+			[global::Android.Runtime.Register ("withRecordingId", "(Ljava/lang/String;)Lmobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsActivity$IntentBuilder;", "")]
+			public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.SeriesDetailsActivity.IntentBuilder WithRecordingId (string id)
+			{
+				IntPtr native_id = JNIEnv.NewString (id);
+				const string __id = "withRecordingId.(Ljava/lang/String;)Lmobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsActivity$IntentBuilder;";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_id);
+					JniObjectReference __result = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+					return global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.SeriesDetailsActivity.IntentBuilder> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_id);
+				}
+			}
+
+			[global::Android.Runtime.Register ("withGoToPlannedRecordings", "(Z)Lmobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsActivity$IntentBuilder;", "")]
+			public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.SeriesDetailsActivity.IntentBuilder WithGoToPlannedRecordings (bool goToPlannedRecordings)
+			{
+				const string __id = "withGoToPlannedRecordings.(Z)Lmobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsActivity$IntentBuilder;";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (goToPlannedRecordings);
+				JniObjectReference __result = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.SeriesDetailsActivity.IntentBuilder> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+
 			[global::Android.Runtime.Register ("withRecordingSeriesId", "(Ljava/lang/String;)Lmobi/valrora/bellelin/pxtvui/ui/features/series/SeriesDetailsActivity$IntentBuilder;", "")]
 			public unsafe global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Series.SeriesDetailsActivity.IntentBuilder WithRecordingSeriesId (string id)
 			{
