@@ -135,7 +135,7 @@ namespace Bellelin.TV.Application
 			// so the key picks which calls are merged. The key is the first account's Id, so an
 			// empty non-null sequence makes First throw; a null sequence uses the empty-string
 			// key.
-			var synchronizingCmd = new SynchronizingContextualCommand<IEnumerable<IAccount>, IAccount>(this._AccountSelectionHandler_SynchronizationContext, invokeCmd, new Bellelin.Core.Providers.ValueProvider<IEnumerable<IAccount>, string>(acc => acc == null ? string.Empty : acc.First().Id));
+			IContextualCommand<IEnumerable<IAccount>, IAccount> synchronizingCmd = new SynchronizingContextualCommand<IEnumerable<IAccount>, IAccount>(this._AccountSelectionHandler_SynchronizationContext, invokeCmd, new Bellelin.Core.Providers.ValueProvider<IEnumerable<IAccount>, string>(acc => acc == null ? string.Empty : acc.First().Id));
 			// Wraps the synchronizing command in a plain delegate command, so the registered
 			// instance is a DelegateOrientedContextualCommand.
 			return new DelegateOrientedContextualCommand<IEnumerable<IAccount>, IAccount>((accounts, cToken) => synchronizingCmd.Execute(accounts, cToken));
@@ -264,14 +264,15 @@ namespace Bellelin.TV.Application
 
 		private NetworkConnectionTypeBasedComponentSelector<BellelinTVDataAccountService.IAccountService> CreateNetworkConnectionTypeComponentSelector(IIoCService ioc)
 		{
-			// Only Offline and Managed connection types have an entry; what happens with other
-			// types depends on the selector.
+			// Only Internet (the service built with the offline parameters factory, which 031's
+			// offline factory selector keys on Internet) and ManagedNetwork have an entry; what
+			// happens with other types depends on the selector.
 			var networkAccountServiceInstanceDictionary = new Dictionary<NetworkConnectionType, Func<CancellationToken?, Task<BellelinTVDataAccountService.IAccountService>>>
 			{
-				[NetworkConnectionType.Offline] = token => Task.FromResult(ioc.ResolveToInstance<BellelinTVDataAccountService.IAccountService>()),
-				[NetworkConnectionType.Managed] = token =>
+				[NetworkConnectionType.Internet] = token => Task.FromResult(ioc.ResolveToInstance<BellelinTVDataAccountService.IAccountService>()),
+				[NetworkConnectionType.ManagedNetwork] = token =>
 				{
-					// Each time Managed is selected, a new ManagedNetworkAccountService is built.
+					// Each time ManagedNetwork is selected, a new ManagedNetworkAccountService is built.
 					try
 					{
 						var netSpecificParametersFactory = ioc.ResolveToInstance<IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>>>();

@@ -198,7 +198,7 @@ namespace Bellelin.TV.Application
             // The handler keeps a delegate to HandleAppRatingRequest on this Application instance,
             // so the Application must be resolvable whenever the handler singleton is first built.
             var application = iocService
-                .ResolveToInstance<Application.Application.Application>();
+                .ResolveToInstance<TV.Application.Application.Application>();
             var timeService = iocService
                 .ResolveToInstance<ITimeService>();
             var systemInformationProvider = iocService

@@ -45,6 +45,8 @@ namespace Bellelin.TV.DomainModel
         AccountNotFound = 22,
         // The service could not be reached (a network failure on the way to it)
         ServiceNotAvailable = 23,
+        // The name 087 Application.StartUI gives it (a WebException while starting up).
+        ServiceConnectionError = ServiceNotAvailable,
         // Player errors (087 DomainModelPlayer, ChannelToReplayAiringPlayer): numbered past the
         // Bellelin.API.ErrorCode values, as Error.Code is stored as that type.
         DataNotFound = 120,

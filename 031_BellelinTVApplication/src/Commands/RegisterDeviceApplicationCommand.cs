@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using Bellelin.API;
 using Bellelin.Core;
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
+using static Bellelin.TV.Application.UseCases.RegisterCurrentDeviceForUser;
 using Bellelin.TV.Application.Application;
 
 

@@ -163,7 +163,7 @@ namespace Bellelin.TV.Application.Application
 
                     // Bypasses the cache so profile changes made while the app was in the
                     // background are picked up.
-                    await userProfileService.RetrieveProfilesForAuthenticatedUserIgnoringCache(new Bellelin.TV.UserProfile.OTT.AuthenticatedUser.RetrieveProfiles.Request(environment: null, trademark: null, lighthouseSignalType: null, lighthouseSignal: null), CancellationToken.None).ConfigureAwait(false);
+                    await userProfileService.RetrieveProfilesForAuthenticatedUserIgnoringCache(new Bellelin.TV.UserProfile.OTT.AuthenticatedUser.RetrieveProfiles.Request(environment: null, trademark: null, signalType: null, signal: null), CancellationToken.None).ConfigureAwait(false);
                     await userProfileProvider.GetValue().ConfigureAwait(false);
                     userProfileProvider = null;
                 }

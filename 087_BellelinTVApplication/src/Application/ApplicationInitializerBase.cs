@@ -368,7 +368,7 @@ namespace Bellelin.TV.Application.Application
         {
             // Adapts the asynchronous provider registered under the same key. The asynchronous one
             // must be registered first, as it is in RegisterAccountIdAndDeviceIdProvider.
-            return new AsyncToSyncValueProviderAdapter<Tuple<string, string>>(iocService.ResolveToInstance<IValueProvider<Tuple<string, string>>>(AccountIdAndDeviceIdProviderKey));
+            return new AsyncToSyncValueProviderAdapter<Tuple<string, string>>(iocService.ResolveToInstance<IValueProvider<Tuple<string, string>>>(AccountIdAndDeviceIdProviderKey), Core.TaskBased.AsyncToSyncAdapter.ScheduleMode.OnADifferentThreadPoolThread);
         }
 
         protected virtual void InjectCommands()
@@ -376,11 +376,11 @@ namespace Bellelin.TV.Application.Application
             var iocService = IocService;
 
             var airingConverter = iocService.ResolveToInstance<IConverter<Tuple<IAiringDataModel, DomainModel.IChannel>, DomainModel.IAiring>>();
-            DomainModelServices.Converters.AiringToDomainModelConverter underlyingConverter;
+            DomainModel.Converters.AiringToDomainModelConverter underlyingConverter;
             // Walks down the decorator chain until the concrete AiringToDomainModelConverter is
             // reached. It stops when a link is neither that type nor an IDecorator, so a chain
             // without it leaves underlyingConverter null and no commands are injected.
-            while ((underlyingConverter = airingConverter as DomainModelServices.Converters.AiringToDomainModelConverter) == null
+            while ((underlyingConverter = airingConverter as DomainModel.Converters.AiringToDomainModelConverter) == null
                 && airingConverter is IDecorator<IConverter<Tuple<IAiringDataModel, DomainModel.IChannel>, DomainModel.IAiring>> airingDecorator)
             {
                 airingConverter = airingDecorator.DecoratedObject;
@@ -504,6 +504,12 @@ namespace Bellelin.TV.Application.Application
             iocService.RegisterSingleton(GetConcreteInstanceOfImageTransferService);
             iocService.RegisterSingleton(GetConcreteInstanceOfTransferIdentifierSerializer);
         }
+
+        protected abstract Core.BLOBTransfer.ITransferService<Bellelin.TV.Media.MediaResource, Bellelin.TV.Media.MediaResource> GetConcreteInstanceOfMediaTransferService();
+
+        protected abstract Core.BLOBTransfer.ITransferService<Bellelin.TV.Media.ImageResource, Bellelin.TV.Media.ImageResource> GetConcreteInstanceOfImageTransferService();
+
+        protected abstract Core.Serialization.ISerializer<Core.BLOBTransfer.TransferIdentifier, string> GetConcreteInstanceOfTransferIdentifierSerializer();
 
         protected virtual void RegisterCommands()
         {
@@ -1382,7 +1388,7 @@ namespace Bellelin.TV.Application.Application
             var timeService = iocService.ResolveToInstance<Core.Time.TaskBased.ITimeService>();
             var environmentTypeProvider = iocService.ResolveToInstance<IValueProvider<EnvironmentType>>();
             var accountProvider = iocService.ResolveToInstance<DomainModel.IReadOnlyAccountProvider>();
-            return new LastViewedPositionFileStorageProvider(userProvider, fileStorageProvider, timeService, environmentTypeProvider, accountProvider);
+            return new LastViewedPositionFileStorageProvider(userProvider, fileStorageProvider, timeService, environmentTypeProvider, new AccountIdProvider(accountProvider));
         }
 
         protected virtual void RegisterCookieStore(IIoCService iocService)
@@ -1647,7 +1653,7 @@ namespace Bellelin.TV.Application.Application
             var userProfileSettingProvider = iocService.ResolveToInstance<IValueProvider<TVBootIntegration.Model.BootConfigurationSettings.UserProfileInformationSettings>>();
             var userProfileToLineNumberConverter = iocService.ResolveToInstance<IConverter<Bellelin.TV.UserProfile.OTT.UserProfile, LineNumber>>();
             var accountToLineNumberConverter = iocService.ResolveToInstance<IConverter<Tuple<DataModel.IAccount, bool>, LineNumber>>();
-            var networkConnectionTypeProvider = iocService.ResolveToInstance<IValueProvider<NetworkConnectionType>>();
+            var networkConnectionTypeProvider = iocService.ResolveToInstance<IValueProvider<Bellelin.BTA.NetworkConnectionType>>();
 
             return new LineNumbersProvider(accountService, userProfileService, userProfileSettingProvider, userProfileToLineNumberConverter, accountToLineNumberConverter, networkConnectionTypeProvider);
         }
@@ -1735,7 +1741,7 @@ namespace Bellelin.TV.Application.Application
             // the cached value, so a later call tries again.
             Core.Providers.IValueProvider<Task<DeviceManagement.ISystemInformation>> foreverCachingSystemInformationProvider = new Core.TaskBased.StatusBasedTaskCache<DeviceManagement.ISystemInformation>
             (
-                cachingValueProvider: valueProvider, cacheSuccessfullyEvaluatedValues: true
+                freshTaskProvider: valueProvider, reuseIfRanToCompletion: true
             );
 
             return new ValueProvider<DeviceManagement.ISystemInformation>

@@ -15,7 +15,10 @@ namespace Bellelin.TV.Application.Services.Reporting
         /// </summary>
         Task<AppLaunchIdentifier> ReportAppLaunched(AppIdentifier appId, CancellationToken? token);
 
-        Task<IEnumerable<CrashInfo>> GetAppCrashes(AppIdentifier appId, CancellationToken? token);
+        /// <summary>
+        /// Without an app identifier (as the app rating rules ask) the crashes of this app are meant.
+        /// </summary>
+        Task<IEnumerable<CrashInfo>> GetAppCrashes(AppIdentifier appId = null, CancellationToken? token = null);
 
         Task ReportCrash(AppLaunchIdentifier appLaunchId, CrashInfo info, CancellationToken? token);
 
