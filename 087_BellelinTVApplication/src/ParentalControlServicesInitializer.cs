@@ -242,8 +242,9 @@ namespace Bellelin.TV.Application
             var parentalControlV2FeatureStatusProvider = iocService.ResolveToInstance<IValueProvider<bool>>(PARENTAL_CONTROL_V2_FEATURE_STATUS_KEY);
 
             // The data-layer service is registered under IParentalControlService, and the domain
-            // service resolves that type from the container.
-            return new BTAIServices.ParentalControlService(resolvedSerializers, resolvedAccountInformationDataAccess, resolvedDataToBTAConverter, parentalControlV2FeatureStatusProvider);
+            // service resolves that type from the container. The built data service (036) takes no
+            // V2 feature status; the V2 rules are applied by the domain service, which reads it.
+            return new BTAIServices.ParentalControlService(resolvedSerializers, resolvedAccountInformationDataAccess, resolvedDataToBTAConverter);
         }
     }
 }

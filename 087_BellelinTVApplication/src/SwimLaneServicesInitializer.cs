@@ -25,23 +25,29 @@ using Bellelin.TV.Client.Services.SwimLanes;
 using Bellelin.TV.Client.Services.SwimLanes.ClientSwimLanes;
 
 using Bellelin.TV.DataModel;
-using Bellelin.TV.DataModelDefinition;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.TaskBased;
-using Bellelin.TV.DomainModelDefinition;
 using Bellelin.TV.TVBootIntegration.Service;
 using Bellelin.TV.TVBootIntegration.Model;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TV.Renting.API;
 using Bellelin.TV.Renting.Implementation;
 using Bellelin.TV.Subscription.API;
-using Bellelin.Core;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
 using Bellelin.API.VODCatalog;
 using Selberio.Core;
 using System.Collections.Generic;
 using Bellelin.BTA.Bridge.Services.TaskBased;
+using AccessPointConverter = Bellelin.TV.BTAIntegration.Converters.SwimLanes.AccessPointConverter;
+using ContinueWatchingClientSwimLane = Bellelin.TV.Application.Services.Swimlane.ContinueWatchingClientSwimLane;
+using IRecordingService = Bellelin.TV.DomainModelServices.IRecordingService;
+using IRental = Bellelin.TV.Renting.API.IRental;
+using IVOD = Bellelin.TV.VODCatalog.API.IVOD;
+using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
+using Language = Selberio.Core.Language;
+using Price = Bellelin.BTA.Model.Price;
+using Server = Bellelin.TV.BTAIntegration.Model.Server;
 
 
 namespace Bellelin.TV.Application
