@@ -5,7 +5,6 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Validation;
 using Bellelin.TV.Application.Initializers.Tracing;
 using Bellelin.TV.Application.Capabilities.UserProfile;
-using Bellelin.TV.Application.Exceptions;
 using Bellelin.TV.Application.Models;
 using Bellelin.TV.Application.Providers;
 using Bellelin.TV.Application.Providers.UserProfile;
@@ -25,6 +24,7 @@ using System.IO;
 using Selberio.Core;
 using Bellelin.TV.UserProfile.Implementation.OTT;
 using Bellelin.TV.UserProfile.Implementation.OTT.Factory;
+using UserAgentFactory = Bellelin.TV.UserProfile.Implementation.Http.Factory.UserAgentFactory;
 
 
 namespace Bellelin.TV.Application.Initializers

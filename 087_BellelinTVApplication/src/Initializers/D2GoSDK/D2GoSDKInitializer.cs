@@ -12,6 +12,7 @@ using Bellelin.TV.Services.GeoLocationService;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using UserAgentFactory = Bellelin.TV.DownloadToGo.SDK.Implementation.Factory.UserAgentFactory;
 
 namespace Bellelin.TV.Application.Initializers.D2GoSDK
 {
