@@ -74,6 +74,9 @@ namespace Bellelin.DeviceManagement
         // Names 087 AppRatingInvoker reads (the Safari web player, Android TV).
         safari = 17,
         TVAndroid = 18,
-        TVOS = tvOS
+        TVOS = tvOS,
+        // The names 095's BTA StreamingSessionService gives the desktop platforms when it picks the accepted media profile.
+        Makos = Mac,
+        Pc = Windows
     }
 }

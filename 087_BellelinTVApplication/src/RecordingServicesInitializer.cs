@@ -19,6 +19,8 @@ using Bellelin.TV.Services.PVRService;
 using Bellelin.TV.Core.Diagnostics.TaskBased;
 using Bellelin.TV.Core.PublishSubscribePattern.TaskBased;
 using Series = Bellelin.TV.DomainModelServices.Series;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
 
 namespace Bellelin.TV.Application
 {

@@ -9,7 +9,7 @@ using ILiveStreamingSessionService = Bellelin.TV.DomainModelServices.IStreamingS
 using IIoCResolutionNotRegisteredException = Bellelin.Core.InversionOfControl.ResolutionNotRegisteredException;
 using BridgeStreamingSessionService = Bellelin.TV.BTAIntegration.Services.StreamingSessionService.StreamingSessionService;
 using Selberio.Core;
-using Bellelin.Core;
+// using Bellelin.Core; (its IConverter, IComponentSelector and IUriProvider made those names ambiguous; the Conversion, ComponentSelection.TaskBased and Providers.TaskBased ones are meant)
 using Bellelin.Core.Storage;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.FactoryPattern.TaskBased;
@@ -302,9 +302,9 @@ namespace Bellelin.TV.Application
             IValueProvider<ISystemInformation> deviceInformationProvider = iocService.ResolveToInstance<IValueProvider<ISystemInformation>>();
             IMediaConsumptionCapability mediaConsumptionCapability = iocService.ResolveToInstance<IMediaConsumptionCapability>();
 
-            IConverter<IAiringDataModel, Model.BroadcastIdentifier> broadCastIdentifierConverter = iocService.ResolveToInstance<IConverter<IAiringDataModel, Model.BroadcastIdentifier>>();
-            IConverter<IAccount, Model.AccountIdentifier> accountIdentifierConverter = iocService.ResolveToInstance<IConverter<IAccount, Model.AccountIdentifier>>();
-            IConverter<ISystemInformation, Model.ClientIdentifier> clientIdentifierConverter = iocService.ResolveToInstance<IConverter<ISystemInformation, Model.ClientIdentifier>>();
+            IConverter<IAiringDataModel, TV.Model.BroadcastIdentifier> broadCastIdentifierConverter = iocService.ResolveToInstance<IConverter<IAiringDataModel, TV.Model.BroadcastIdentifier>>();
+            IConverter<IAccount, TV.Model.AccountIdentifier> accountIdentifierConverter = iocService.ResolveToInstance<IConverter<IAccount, TV.Model.AccountIdentifier>>();
+            IConverter<ISystemInformation, TV.Model.ClientIdentifier> clientIdentifierConverter = iocService.ResolveToInstance<IConverter<ISystemInformation, TV.Model.ClientIdentifier>>();
             ITimeService timeService = iocService.ResolveToInstance<ITimeService>();
 
             IValueProvider<IConsumptionContext> consumptionContextProvider = iocService.ResolveToInstance<IValueProvider<IConsumptionContext>>();
@@ -347,9 +347,9 @@ namespace Bellelin.TV.Application
             IValueProvider<ISystemInformation> deviceInformationProvider = iocService.ResolveToInstance<IValueProvider<ISystemInformation>>();
             IMediaConsumptionCapability mediaConsumptionCapability = iocService.ResolveToInstance<IMediaConsumptionCapability>();
 
-            IConverter<IAiringDataModel, Model.BroadcastIdentifier> broadCastIdentifierConverter = iocService.ResolveToInstance<IConverter<IAiringDataModel, Model.BroadcastIdentifier>>();
-            IConverter<IAccount, Model.AccountIdentifier> accountIdentifierConverter = iocService.ResolveToInstance<IConverter<IAccount, Model.AccountIdentifier>>();
-            IConverter<ISystemInformation, Model.ClientIdentifier> clientIdentifierConverter = iocService.ResolveToInstance<IConverter<ISystemInformation, Model.ClientIdentifier>>();
+            IConverter<IAiringDataModel, TV.Model.BroadcastIdentifier> broadCastIdentifierConverter = iocService.ResolveToInstance<IConverter<IAiringDataModel, TV.Model.BroadcastIdentifier>>();
+            IConverter<IAccount, TV.Model.AccountIdentifier> accountIdentifierConverter = iocService.ResolveToInstance<IConverter<IAccount, TV.Model.AccountIdentifier>>();
+            IConverter<ISystemInformation, TV.Model.ClientIdentifier> clientIdentifierConverter = iocService.ResolveToInstance<IConverter<ISystemInformation, TV.Model.ClientIdentifier>>();
             ITimeService timeService = iocService.ResolveToInstance<ITimeService>();
 
             IValueProvider<IConsumptionContext> consumptionContextProvider = iocService.ResolveToInstance<IValueProvider<IConsumptionContext>>();

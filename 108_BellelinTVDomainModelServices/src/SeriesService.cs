@@ -37,7 +37,7 @@ namespace Bellelin.TV.DomainModelServices
 
         public async Task<IDomainModelResult<ISeries>> GetSeries(IProgram program, CancellationToken? token = null)
         {
-            Series series = new Series(program);
+            DomainModel.Series series = new DomainModel.Series(program);
 
             Season season = new Season(program);
 

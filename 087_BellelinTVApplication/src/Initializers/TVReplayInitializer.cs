@@ -29,6 +29,8 @@ using Bellelin.TVCDN.Bridge.TaskBased;
 using Bellelin.TVReplay.API.InformationModel;
 using Bellelin.TVReplay.API.Service.TaskBased;
 using Bellelin.TVReplay.Implementation.TaskBased;
+using ClientType = Bellelin.DeviceManagement.ClientType;
+using UserAgentFactory = Bellelin.TV.Replay.SDK.Implementation.Http.UserAgentFactory;
 
 
 namespace Bellelin.TV.Application.Initializers
@@ -364,12 +366,12 @@ namespace Bellelin.TV.Application.Initializers
                 // matching variant here.
                 return new MediaConsumptionCapabilitySelector(new Dictionary<MediaConsumptionCapabilitySelector.SelectorParameters, Func<IMediaConsumptionCapability>>
                 {
-                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.Cpd, true, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForCPDUseMicroServiceUseBTAEntitlementKey); } },
-                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.Stb, true, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForSTBUseMicroServiceUseBTAEntitlementKey); } },
-                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.Cpd, true, false), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForCPDUseMicroServiceKey); } },
-                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.Stb, true, false), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForSTBUseMicroServiceKey); }},
-                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.Cpd, false, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForCPDUseBTAEntitlementKey); } },
-                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.Stb, false, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForSTBUseBTAEntitlementKey); } }
+                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.CPD, true, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForCPDUseMicroServiceUseBTAEntitlementKey); } },
+                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.STB, true, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForSTBUseMicroServiceUseBTAEntitlementKey); } },
+                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.CPD, true, false), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForCPDUseMicroServiceKey); } },
+                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.STB, true, false), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForSTBUseMicroServiceKey); }},
+                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.CPD, false, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForCPDUseBTAEntitlementKey); } },
+                    { new MediaConsumptionCapabilitySelector.SelectorParameters(ApplicationArea.STB, false, true), () => { return iocService.ResolveToInstance<IMediaConsumptionCapability>(MediaConsumptionCapabilityForSTBUseBTAEntitlementKey); } }
                 }, iocService.ResolveToInstance<IValueProvider<ApplicationArea>>(), iocService.ResolveToInstance<IValueProvider<BootConfigurationSettings.ReplayInformationSettings>>());
             });
 
@@ -458,8 +460,8 @@ namespace Bellelin.TV.Application.Initializers
                 // RegisterNetworkConnectionTypeToApplicationAreaMapper.
                 return new ContentDiscoveryCapabilitySelector(new ApplicationAreaDrivenComponentSelector<IContentDiscoveryCapability>(new Dictionary<ApplicationArea, Func<IContentDiscoveryCapability>>
                 {
-                        { ApplicationArea.Cpd, () => { return iocService.ResolveToInstance<IContentDiscoveryCapability>(ContentDiscoveryCapabilityForCPDKey); } },
-                        { ApplicationArea.Stb, () => { return iocService.ResolveToInstance<IContentDiscoveryCapability>(ContentDiscoveryCapabilityForSTBKey); } }
+                        { ApplicationArea.CPD, () => { return iocService.ResolveToInstance<IContentDiscoveryCapability>(ContentDiscoveryCapabilityForCPDKey); } },
+                        { ApplicationArea.STB, () => { return iocService.ResolveToInstance<IContentDiscoveryCapability>(ContentDiscoveryCapabilityForSTBKey); } }
                 }), iocService.ResolveToInstance<IValueProvider<ApplicationArea>>());
             });
 
@@ -556,8 +558,8 @@ namespace Bellelin.TV.Application.Initializers
             {
                 return new EntitlementDiscoveryCapabilitySelector(new ApplicationAreaDrivenComponentSelector<IEntitlementDiscoveryCapability>(new Dictionary<ApplicationArea, Func<IEntitlementDiscoveryCapability>>
                 {
-                        { ApplicationArea.Cpd, () => { return iocService.ResolveToInstance<IEntitlementDiscoveryCapability>(EntitlementDiscoveryCapabilityForCPDKey); } },
-                        { ApplicationArea.Stb, () => { return iocService.ResolveToInstance<IEntitlementDiscoveryCapability>(EntitlementDiscoveryCapabilityForSTBKey); } }
+                        { ApplicationArea.CPD, () => { return iocService.ResolveToInstance<IEntitlementDiscoveryCapability>(EntitlementDiscoveryCapabilityForCPDKey); } },
+                        { ApplicationArea.STB, () => { return iocService.ResolveToInstance<IEntitlementDiscoveryCapability>(EntitlementDiscoveryCapabilityForSTBKey); } }
                 }), iocService.ResolveToInstance<IValueProvider<ApplicationArea>>());
             });
 

@@ -3,7 +3,6 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.HTTP1_1;
 using Bellelin.Core.Time;
 using Bellelin.TV.Application;
-using Bellelin.TV.Application.Settings;
 using Bellelin.TV.Core;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
@@ -14,6 +13,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using IFeatureSubscription = Bellelin.TV.DomainModel.IFeatureSubscription;
 
 namespace Bellelin.TV.DomainModelServices.Series
 {
@@ -77,8 +77,8 @@ namespace Bellelin.TV.DomainModelServices.Series
 
         protected override async Task<IDomainModelResult<ICollection<ISeriesDetail>>> GetSeriesDetails()
         {
-            var serviceResultTask = _RecordingService.GetSeriesRecordings(isTSAIdOnly: true);
-            var recordingsTask = _DomainRecordingService.GetUsersRecordings();
+            var serviceResultTask = _RecordingService.GetSeriesRecordings(null, true);
+            var recordingsTask = _DomainRecordingService.GetUsersRecordings(RecordingsFilter.All, false, SortDirection.None);
             // Started before the await so the account and subscription lookups overlap with the
             // two recording requests.
             var featureSubscriptionTask = GetFeatureSubscription();
@@ -138,7 +138,7 @@ namespace Bellelin.TV.DomainModelServices.Series
             // A missing airing, program or series id is a successful result with a null value, not
             // an error.
             if (string.IsNullOrEmpty(airing?.Program?.SeriesId))
-                return new DomainModelResult<ISeriesDetail>(null);
+                return new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
 
             var seriesDetails = await GetSeriesDetails().ConfigureAwait(false);
 
@@ -160,12 +160,12 @@ namespace Bellelin.TV.DomainModelServices.Series
         protected override async Task<IDomainModelResult<ISeriesDetail>> GetSeriesDetailForAiring(string airingId)
         {
             if (string.IsNullOrEmpty(airingId))
-                return new DomainModelResult<ISeriesDetail>(null);
+                return new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
 
             var airingResult = await _AiringService.GetAiring(airingId).ConfigureAwait(false);
             return airingResult.Result != null
                     ? GetSeriesDetailForAiring(airingResult.Result).Result
-                    : new DomainModelResult<ISeriesDetail>(null);
+                    : new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
         }
 
         protected override async Task<IDomainModelResult<bool>> IsSeriesRecordingPlannedForAiring(IAiring airing)
@@ -205,13 +205,13 @@ namespace Bellelin.TV.DomainModelServices.Series
         protected override async Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(string airingId, uint? episodesToKeep = null)
         {
             if (string.IsNullOrEmpty(airingId))
-                return new DomainModelResult<ISeriesDetail>(null);
+                return new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
 
             var airing = await _AiringService.GetAiring(airingId).ConfigureAwait(false);
 
             return airing.Result != null
                     ? ScheduleSeriesRecording(airing.Result, episodesToKeep).Result
-                    : new DomainModelResult<ISeriesDetail>(null);
+                    : new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
         }
 
         protected override async Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(IAiring airing, uint? episodesToKeep)
@@ -291,7 +291,7 @@ namespace Bellelin.TV.DomainModelServices.Series
             {
                 // The flag is set before the context, and it is set even when the airing takes no
                 // time context.
-                airingTmp.IsScheduledForSeriesRecording = isScheduledForSeriesRecording;
+                ((IAiring)airingTmp).IsScheduledForSeriesRecording = isScheduledForSeriesRecording;
                 if (airingTmp is IContextualizable<DateTime> airingWithContext)
                 {
                     airingWithContext.Context = contextTime;

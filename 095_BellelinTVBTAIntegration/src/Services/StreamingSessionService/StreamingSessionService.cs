@@ -9,7 +9,7 @@ using Bellelin.TV.BTAIntegration.Model;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.EPGCDN.SDK;
 using Bellelin.TV.Model.BEP;
-using Bellelin.TV.Services.NetworkInformationService;
+// using Bellelin.TV.Services.NetworkInformationService; (no part declares it; nothing here uses it)
 using Bellelin.TVReplay.API.InformationModel;
 using Bellelin.TVReplay.API.Service.Models;
 using Bellelin.TVReplay.API.Service.Models.OpenMediaConsumptionSession;
@@ -25,7 +25,7 @@ using InformationModel = Bellelin.TV.DataModel;
 using TVModel = Bellelin.TV.Model;
 using ReplayServices = Bellelin.TVReplay.API.Service;
 using InformationModelReplay = Bellelin.TVReplay.API.InformationModel;
-using static Bellelin.TV.BTAIntegration.Capabilities.Replay.ReplayStreamingRules;
+// using static Bellelin.TV.BTAIntegration.Capabilities.Replay.ReplayStreamingRules; (no part declares it; nothing here uses it)
 using Bellelin.BTA.Bridge.TaskBased;
 using Bellelin.BTA.Bridge.Services.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
@@ -33,8 +33,8 @@ using Bellelin.DeviceManagement;
 using Bellelin.Core.Conversion;
 using Bellelin.TVReplay.API.Service.TaskBased;
 using Bellelin.Core.Time.TaskBased;
-using Bellelin.TVReplay.API.Infrastructure;
-using Bellelin.TVReplay.Implementation.ErrorFactory;
+// using Bellelin.TVReplay.API.Infrastructure; (no part declares it; nothing here uses it)
+// using Bellelin.TVReplay.Implementation.ErrorFactory; (no part declares it; nothing here uses it)
 using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
 
 namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
@@ -169,8 +169,9 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
         protected virtual OpenReplayStreamingSessionResult CreateReplayStreamingSessionResult(InformationModel.IAiringDataModel airing, IMediaConsumptionSession session, DateTime now)
         {
             var streamingConfiguration = StreamingConfigurationToReplayStreamingConfigurationConverter.Convert(session.StreamingResource.StreamingConfiguration);
-            var streamingSession = new InformationModel.AiringStreamingSession(session.Id.Value, session.IsCscSession)
+            var streamingSession = new InformationModel.AiringStreamingSession(session.Id.Value)
             {
+                IsCscSession = session.IsCscSession,
                 Airing = airing,
                 Url = session.StreamingResource.StreamUrl,
                 MaySkipAds = session.Entitlements?.IsEntitledToFastForward == true,
@@ -491,6 +492,13 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
         {
             return CreateOpenStreamingSessionFor(vodVariant, account, user, supportedStreamingConfigurations, trailer: true);
         }
+
+        // The older open forms (without streaming configurations): forwarded to the later ones with no supported configurations.
+        Task<TVServices.IOpenStreamingSessionResult> TVServices.IStreamingSessionService.OpenStreamingSession(InformationModel.IAccount account, InformationModel.IUser user, InformationModel.IChannelDataModel channel) => CreateOpenStreamingSessionFor(channel, account, user, Array.Empty<InformationModel.StreamingConfiguration>());
+        Task<TVServices.IOpenStreamingSessionResult> TVServices.IStreamingSessionService.OpenStreamingSession(InformationModel.IAccount account, InformationModel.IUser user, InformationModel.IAiringDataModel airing) => OpenStreamingSessionForReplay(airing, account, user, Array.Empty<InformationModel.StreamingConfiguration>());
+        Task<TVServices.IOpenStreamingSessionResult> TVServices.IStreamingSessionService.OpenStreamingSession(InformationModel.IAccount account, InformationModel.IUser user, InformationModel.IRecordingDataModel recording) => CreateOpenStreamingSessionFor(recording, account, user, Array.Empty<InformationModel.StreamingConfiguration>());
+        Task<TVServices.IOpenStreamingSessionResult> TVServices.IStreamingSessionService.OpenStreamingSession(InformationModel.IAccount account, InformationModel.IUser user, InformationModel.IVODDataModel vod) => CreateOpenStreamingSessionFor(vod, account, user, Array.Empty<InformationModel.StreamingConfiguration>());
+        Task<TVServices.IOpenStreamingSessionResult> TVServices.IStreamingSessionService.OpenStreamingSessionForTrailer(InformationModel.IAccount account, InformationModel.IUser user, InformationModel.IVODDataModel vod) => CreateOpenStreamingSessionFor(vod, account, user, Array.Empty<InformationModel.StreamingConfiguration>(), trailer: true);
 
         #endregion
 
