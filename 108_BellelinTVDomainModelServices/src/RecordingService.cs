@@ -109,7 +109,7 @@ namespace Bellelin.TV.DomainModelServices
                 {
                     if (original == null) { return null; }
 
-                    return original.Where(rec => recording.BelongsToSameGroup(rec)).ToArray();
+                    return original.Where(rec => rec.BelongsToSameGroup(recording)).ToArray();
                 });
         }
 
