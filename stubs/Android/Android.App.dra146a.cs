@@ -1,6 +1,7 @@
 // Stand-in for the parts of Android's android.app API (host) that the DrabeTec application class and its
 // screens use: the [Application] manifest attribute, Application.onCreate, the activity lifecycle callbacks
-// and Context.getApplicationContext. No Java VM runs here: nothing calls the registered callbacks.
+// and Context.getApplicationContext. No Java VM runs here: the registered callbacks are kept for the launcher
+// (stubs/Launcher), which calls them as it moves the activities.
 using System;
 
 namespace Android.App
@@ -14,9 +15,22 @@ namespace Android.App
 	{
 		public virtual void OnCreate () { }
 
-		public virtual void RegisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks? callback) { }
+		readonly System.Collections.Generic.List<IActivityLifecycleCallbacks> activityLifecycleCallbacks = new System.Collections.Generic.List<IActivityLifecycleCallbacks> ();
 
-		public virtual void UnregisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks? callback) { }
+		/// <summary>The callbacks registered, which the launcher (stubs/Launcher) calls as it moves the activities.</summary>
+		public System.Collections.Generic.IReadOnlyList<IActivityLifecycleCallbacks> ActivityLifecycleCallbacks => activityLifecycleCallbacks;
+
+		public virtual void RegisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks? callback)
+		{
+			if (callback != null)
+				activityLifecycleCallbacks.Add (callback);
+		}
+
+		public virtual void UnregisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks? callback)
+		{
+			if (callback != null)
+				activityLifecycleCallbacks.Remove (callback);
+		}
 
 		public partial interface IActivityLifecycleCallbacks
 		{

@@ -588,7 +588,19 @@ namespace Java.Lang
 		public string? SimpleName => null;
 		public string? CanonicalName => null;
 
-		public static Java.Lang.Class? FromType (Type type) => null;
+		// The app keys its view model factories by Class.FromType, and the launcher (stubs/Launcher) asks for a view
+		// model the same way: one Class per type, which keeps the type it stands for.
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, Class> classes = new System.Collections.Concurrent.ConcurrentDictionary<Type, Class> ();
+
+		Class (Type type) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			ManagedType = type;
+		}
+
+		/// <summary>The managed type this class stands for (null for a class no type asked for).</summary>
+		public Type? ManagedType { get; }
+
+		public static Java.Lang.Class? FromType (Type type) => classes.GetOrAdd (type, t => new Class (t));
 		public static Java.Lang.Class? ForName (string? className) => null;
 		public bool IsInstance (Java.Lang.Object? @object) => false;
 		public bool IsAssignableFrom (Java.Lang.Class? cls) => false;
