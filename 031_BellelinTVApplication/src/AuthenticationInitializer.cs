@@ -30,6 +30,9 @@ namespace Bellelin.TV.Application
 	using Bellelin.TV.ConnectIntegration.TaskBased;
 	using System;
 	using System.Threading.Tasks;
+	using IPublisher = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IPublisher;
+	using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
+	using IUriProvider = Bellelin.Core.IUriProvider;
 
 	public abstract class AuthenticationInitializer
 	{
@@ -179,8 +182,8 @@ namespace Bellelin.TV.Application
 
 		protected virtual void RegisterAuthenticateParametersFactory(IIocService iocService, string key, params Type[] concreteType)
 		{
-			// allowMultiple lets several parameter factory types be registered under one key.
-			iocService.RegisterType(typeof(IAuthenticateParametersFactory), key: key, allowMultiple: true, concreteType: concreteType);
+			// The params types let several parameter factory types be registered under one key.
+			iocService.RegisterType(typeof(IAuthenticateParametersFactory), key: key, throwOnError: true, types: concreteType);
 		}
 
 		protected virtual Type[] GetConcreteTypesOfIAuthenticateParametersFactory()
@@ -190,13 +193,14 @@ namespace Bellelin.TV.Application
 
 		protected virtual void RegisterAuthenticationStateStorageAndProvider(IIocService iocService)
 		{
-			var environmentTypeProvider = iocService.Resolve<IValueProvider<EnvironmentType>>();
+			var environmentTypeProvider = iocService.Resolve<Bellelin.Core.Providers.TaskBased.IValueProvider<EnvironmentType>>();
 			var preSecureStorageSettingsStorageProv = iocService.Resolve<ISettingsStorageProvider<string, string>>();
             var securesettingsStorageProvider = CreateSecureSettingsStorageProvider();
+			var secureSettingsAdapter = new SettingsStorageProviderToValueStorageAndProviderAdapter<string, string>(securesettingsStorageProvider);
 			// Reads still reach the pre-secure settings storage, so state saved before secure
 			// storage existed can be carried into the secure persistence.
 			var concreteInstance = new MigratingConnectAuthenticationStatePersistence(
-				new ConnectAuthenticationStatePersistence(environmentTypeProvider, securesettingsStorageProvider),
+				new ConnectAuthenticationStatePersistence(environmentTypeProvider, secureSettingsAdapter, secureSettingsAdapter),
 				preSecureStorageSettingsStorageProv
 			);
 
@@ -295,7 +299,7 @@ namespace Bellelin.TV.Application
 			IHttpClient userAgent = this.CreateNativeHttpClient();
 			ILogService<TaskTimeoutException> logService = this.IocService.Resolve<ILogService<TaskTimeoutException>>();
 			// The timeout provider must be registered under this exact key before this runs.
-			IValueProvider<TimeSpan> httpLongConnectionTimeoutProvider = this.IocService.Resolve<IValueProvider<TimeSpan>>("TIMEOUT_TIME_HTTP_PROVIDER");
+			Bellelin.Core.Providers.TaskBased.IValueProvider<TimeSpan> httpLongConnectionTimeoutProvider = this.IocService.Resolve<Bellelin.Core.Providers.TaskBased.IValueProvider<TimeSpan>>("TIMEOUT_TIME_HTTP_PROVIDER");
 
 			userAgent = userAgent.WrapTimeoutHttpClient(httpLongConnectionTimeoutProvider, logService);
 			userAgent = this.CreateConnectHttpClient(userAgent);
@@ -321,7 +325,7 @@ namespace Bellelin.TV.Application
 
 		protected virtual IHttpClient CreateRedirectingUserAgent(IHttpClient userAgent)
 		{
-			return new HTTPRedirectingUserAgent(userAgent);
+			return new RedirectingUserAgent(userAgent);
 		}
 
 		protected virtual void RegisterConnectMediator(IIocService iocService)
@@ -348,9 +352,7 @@ namespace Bellelin.TV.Application
 
 		protected virtual void RegisterUriProvider(IIocService iocService, string key, params Type[] concreteTypes)
 		{
-			// With useStandardIfAlreadyRegistered set, an IUriProvider registered earlier under
-			// this key is kept.
-			iocService.RegisterSingletonType(typeof(IUriProvider), key: key, useStandardIfAlreadyRegistered: true, concreteTypes: concreteTypes);
+			iocService.RegisterSingletonType(typeof(IUriProvider), key: key, throwOnError: true, types: concreteTypes);
 		}
 
 		protected virtual Type[] GetConcreteTypesOfIUriProvider()

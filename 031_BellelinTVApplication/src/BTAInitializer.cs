@@ -31,6 +31,8 @@ namespace Bellelin.TV.Application
     using Bellelin.TV.BTAIntegration.Model;
     using Bellelin.TV.BTAIntegration.Providers;
     using Bellelin.TV.DomainModel;
+    using Error = Bellelin.BTA.Bridge.Error;
+    using STBRegistrationInfo = Bellelin.BTA.Bridge.Commands.STBRegistration.STBRegistrationInfo;
 
     /// <summary>
     /// The BTA initializer.

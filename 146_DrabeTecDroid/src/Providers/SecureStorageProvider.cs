@@ -1,15 +1,11 @@
 using System;
 using Android.App;
-using Android.Security.Keystore;
-using Android.Security;
 using Java.Security;
 using Android.Content;
 
 namespace DrabeTec.Droid.Providers
 {
     using Android.Runtime;
-    using Javax.Crypto;
-    using Javax.Crypto.Spec;
     using Bellelin.Core.Providers;
     using Bellelin.Core.Storage;
     using Xamarin.Essentials;
