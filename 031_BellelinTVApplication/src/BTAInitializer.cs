@@ -31,7 +31,11 @@ namespace Bellelin.TV.Application
     using Bellelin.TV.BTAIntegration.Model;
     using Bellelin.TV.BTAIntegration.Providers;
     using Bellelin.TV.DomainModel;
-    using Error = Bellelin.BTA.Bridge.Error;
+    using Bellelin.TV.Application.Initializers.Tracing;
+    using Error = Bellelin.BTA.Model.Error;
+    using IIoCService = Bellelin.Core.InversionOfControl.IIoCService;
+    using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
+    using NetworkInformationManager = Bellelin.TV.BTAIntegration.NetworkInformationManager;
     using STBRegistrationInfo = Bellelin.BTA.Bridge.Commands.STBRegistration.STBRegistrationInfo;
 
     /// <summary>
@@ -110,12 +114,22 @@ namespace Bellelin.TV.Application
         /// Initializes a new instance of <see cref="BTAInitializer"/> type.
         /// </summary>
         /// <param name="iocService">The ioc service</param>
-        public BTAInitializer(IIocService iocService)
+        /// <param name="tracingTargets">The tracing targets.</param>
+        public BTAInitializer(IIoCService iocService, IReadOnlyList<TracingTarget> tracingTargets = null)
         {
             // Every factory and lazy callback in this class resolves through this container, so a
             // null container is rejected here rather than on the first deferred resolution.
-            this.IocService = iocService ?? throw new ArgumentNullException(nameof(iocService));
+            // The registrations below use the container's IIocService form, which the
+            // application's container implements beside IIoCService.
+            this.IocService = (iocService ?? throw new ArgumentNullException(nameof(iocService))) as IIocService
+                ?? throw new ArgumentException("The container must implement " + nameof(IIocService) + ".", nameof(iocService));
+            this.TracingTargets = tracingTargets;
         }
+
+        /// <summary>
+        /// Gets the tracing targets.
+        /// </summary>
+        protected IReadOnlyList<TracingTarget> TracingTargets { get; }
 
         /// <summary>
         /// Gets the inversion of control service.
@@ -362,7 +376,7 @@ namespace Bellelin.TV.Application
                     // blocking the calling thread until the id is available.
                     // GetAwaiter().GetResult() rethrows the original exception instead of wrapping
                     // it in an AggregateException.
-                    Bellelin.Core.Providers.IValueProvider<string> accountIdProvider = new Bellelin.Core.Providers.ValueProvider<string>(() => accountIdTaskProvider.GetValue().GetAwaiter().GetResult());
+                    Bellelin.Core.Providers.IValueProvider<string> accountIdProvider = new Bellelin.Core.Providers.ValueProvider<string>(() => accountIdTaskProvider.GetValue(null).GetAwaiter().GetResult());
 
                     // Resolves the writable side of the shared stale flag registered in
                     // RegisterDrmCacheInvalidationProvider.
@@ -889,10 +903,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IAccountInfoService>
             (
-                this.CreateService<AccountInfoService, IAccountInfoService>
+                this.CreateService<IAccountInfoService>
                 (
-                    AccountInfoServiceFactory.CreateService,
-                    AccountInfoServiceFactory.CreateInterveningAccountService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => AccountInfoServiceFactory.CreateService(httpClient, uriProvider, isAdultContentFilteredOutProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -907,10 +920,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IUserInformationManagementService>
             (
-                this.CreateService<UserInformationManagementService, IUserInformationManagementService>
+                this.CreateService<IUserInformationManagementService>
                 (
-                    UserInformationManagementServiceFactory.CreateService,
-                    UserInformationManagementServiceFactory.CreateInterveningUserInformationManagementService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => UserInformationManagementServiceFactory.CreateService(httpClient, uriProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -925,10 +937,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IDrmClientRegistrationService>
             (
-                this.CreateService<DrmClientRegistrationService, IDrmClientRegistrationService>
+                this.CreateService<IDrmClientRegistrationService>
                 (
-                    DrmClientregistrationServiceFactory.CreateService,
-                    DrmClientregistrationServiceFactory.CreateInterveningDrmClientregistrationService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => DrmClientregistrationServiceFactory.CreateService(httpClient, uriProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -946,7 +957,7 @@ namespace Bellelin.TV.Application
             // that provider, even though CreateService resolves it.
             iocService.RegisterInstance<IDeviceRegistrationService>
             (
-                this.CreateService<DeviceRegistrationService, IDeviceRegistrationService>(DeviceRegistrationServiceFactory.CreateService, (baseService, drmClientUpdateTaskProvider, stbRegistrationCommand, authCommand, geoLocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => DeviceRegistrationServiceFactory.CreateInterveningDeviceRegistrationService(baseService, null, stbRegistrationCommand, authCommand, geoLocationProvider, updateDeviceCommand, registerCurrentDeviceCommand)),
+                this.CreateService<IDeviceRegistrationService>((httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => DeviceRegistrationServiceFactory.CreateService(httpClient, uriProvider, null, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand)),
                 null,
                 false
             );
@@ -960,10 +971,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IGlobalDataService>
             (
-                this.CreateService<GlobalDataService, IGlobalDataService>
+                this.CreateService<IGlobalDataService>
                 (
-                    GlobalDataServiceFactory.CreateService,
-                    GlobalDataServiceFactory.CreateInterveningGlobalDataService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => GlobalDataServiceFactory.CreateService(httpClient, uriProvider, filterNonDashValueProvider: isNonDashContentFilteredOutProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -978,10 +988,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IRecordingService>
             (
-                this.CreateService<RecordingService, IRecordingService>
+                this.CreateService<IRecordingService>
                 (
-                    RecordingServiceFactory.CreateService,
-                    RecordingServiceFactory.CreateInterveningRecordingService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => RecordingServiceFactory.CreateService(httpClient, uriProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -996,10 +1005,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<ISeriesRecordingService>
             (
-                this.CreateService<SeriesRecordingService, ISeriesRecordingService>
+                this.CreateService<ISeriesRecordingService>
                 (
-                    SeriesRecordingServiceFactory.CreateService,
-                    SeriesRecordingServiceFactory.CreateInterveningSeriesRecordingService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => SeriesRecordingServiceFactory.CreateService(httpClient, uriProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1014,10 +1022,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IConsentManagementService>
             (
-                this.CreateService<ConsentManagementService, IConsentManagementService>
+                this.CreateService<IConsentManagementService>
                 (
-                    ConsentManagementServiceFactory.CreateService,
-                    ConsentManagementServiceFactory.CreateInterveningConsentManagementService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => ConsentManagementServiceFactory.CreateService(httpClient, uriProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1032,10 +1039,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IRentalService>
             (
-                this.CreateService<RentalService, IRentalService>
+                this.CreateService<IRentalService>
                 (
-                    RentalServiceFactory.CreateService,
-                    RentalServiceFactory.CreateInterveningRentalService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => RentalServiceFactory.CreateService(httpClient, uriProvider, filterNonDashValueProvider: isNonDashContentFilteredOutProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1052,10 +1058,9 @@ namespace Bellelin.TV.Application
             // instead of the DRM client update task provider.
             iocService.RegisterInstance<ISTBRegistrationInfoService>
             (
-                this.CreateService<STBRegistrationInfoService, ISTBRegistrationInfoService>
+                this.CreateService<ISTBRegistrationInfoService>
                 (
-                    STBRegistrationServiceFactory.CreateService,
-                    (baseService, drmClientUpdateTaskProvider, stbRegistrationCommand, authCommand, geoLocationProvider) => STBRegistrationServiceFactory.CreateInterveningSTBRegistrationService(baseService, null, stbRegistrationCommand, authCommand, geoLocationProvider)
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => STBRegistrationServiceFactory.CreateService(httpClient, uriProvider, null, stbRegistrationCommand, geolocationProvider)
                 ),
                 null,
                 false
@@ -1094,10 +1099,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IAutoConfigService>
             (
-                this.CreateService<AutoConfigService, IAutoConfigService>
+                this.CreateService<IAutoConfigService>
                 (
-                    AutoConfigServiceFactory.CreateService,
-                    (baseService, drmClientUpdateTaskProvider, stbRegistrationCommand, authCommand, geoLocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => AutoConfigServiceFactory.CreateInterveningAutoConfigService(baseService, null, stbRegistrationCommand, authCommand, geoLocationProvider, updateDeviceCommand, registerCurrentDeviceCommand)),
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => AutoConfigServiceFactory.CreateService(httpClient, uriProvider, null, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand)),
                 null,
                 false
             );
@@ -1111,10 +1115,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IShowCaseService>
             (
-                this.CreateService<ShowCaseService, IShowCaseService>
+                this.CreateService<IShowCaseService>
                 (
-                    ShowCaseServiceFactory.CreateService,
-                    ShowCaseServiceFactory.CreateInterveningShowCaseService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => ShowCaseServiceFactory.CreateService(httpClient, uriProvider, filterNonDashValueProvider: isNonDashContentFilteredOutProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1129,10 +1132,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<ISuggestionsService>
             (
-                this.CreateService<SuggestionsService, ISuggestionsService>
+                this.CreateService<ISuggestionsService>
                 (
-                    SuggestionsServiceFactory.CreateService,
-                    SuggestionsServiceFactory.CreateInterveningSuggestionsService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => SuggestionsServiceFactory.CreateService(httpClient, uriProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1147,10 +1149,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<ISearchService>
             (
-                this.CreateService<SearchService, ISearchService>
+                this.CreateService<ISearchService>
                 (
-                    SearchServiceFactory.CreateService,
-                    SearchServiceFactory.CreateInterveningSearchService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => SearchServiceFactory.CreateService(httpClient, uriProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1165,10 +1166,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IWishListService>
             (
-                this.CreateService<WishListService, IWishListService>
+                this.CreateService<IWishListService>
                 (
-                    WishListServiceFactory.CreateService,
-                    WishListServiceFactory.CreateInterveningWishListService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => WishListServiceFactory.CreateService(httpClient, uriProvider, isNonDashContentFilteredOutProvider: isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1183,9 +1183,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IEntitlementService>
             (
-                this.CreateService<EntitlementService, IEntitlementService>(
-                    EntitlementServiceFactory.CreateService,
-                    EntitlementServiceFactory.CreateInterveningEntitlementService
+                this.CreateService<IEntitlementService>
+                (
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => EntitlementServiceFactory.CreateService(httpClient, uriProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1200,10 +1200,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<IConcurrentStreamCheckingService>
             (
-                this.CreateService<ConcurrentStreamCheckingService, IConcurrentStreamCheckingService>
+                this.CreateService<IConcurrentStreamCheckingService>
                 (
-                    ConcurrentStreamCheckingServiceFactory.CreateService,
-                    ConcurrentStreamCheckingServiceFactory.CreateInterveningConcurrentStreamCheckingService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => ConcurrentStreamCheckingServiceFactory.CreateService(httpClient, uriProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1218,10 +1217,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<INte2HubService>
             (
-                this.CreateService<Nte2HubService, INte2HubService>
+                this.CreateService<INte2HubService>
                 (
-                    Nte2HubServiceFactory.CreateService,
-                    Nte2HubServiceFactory.CreateInterveningNte2HubService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => Nte2HubServiceFactory.CreateService(httpClient, uriProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1236,10 +1234,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<INte2SwimlaneService>
             (
-                this.CreateService<Nte2SwimlaneService, INte2SwimlaneService>
+                this.CreateService<INte2SwimlaneService>
                 (
-                    Nte2SwimlanServiceFactory.CreateService,
-                    Nte2SwimlanServiceFactory.CreateInterveningNte2SwimlaneService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => Nte2SwimlanServiceFactory.CreateService(httpClient, uriProvider, filterAdultValueProvider: isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1254,10 +1251,9 @@ namespace Bellelin.TV.Application
         {
             iocService.RegisterInstance<ICreditsService>
             (
-                this.CreateService<CreditsService, ICreditsService>
+                this.CreateService<ICreditsService>
                 (
-                    CreditsServiceFactory.CreateService,
-                    CreditsServiceFactory.CreateInterveningCreditsService
+                    (httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => CreditsServiceFactory.CreateService(httpClient, uriProvider, drmClientUpdateTaskProvider: drmClientUpdateTaskProvider, stbRegistrationCommand: stbRegistrationCommand, geolocationProvider: geolocationProvider, updateDeviceCommand: updateDeviceCommand, registerCurrentDeviceCommand: registerCurrentDeviceCommand)
                 ),
                 null,
                 false
@@ -1315,6 +1311,40 @@ namespace Bellelin.TV.Application
         protected virtual void RegisterDrmClientRegistrationUpdateService(IIocService iocService)
         {
             iocService.RegisterInstance<IDrmClientRegistrationUpdateService>(this.CreateDrmClientRegistrationUpdateService(iocService), null, false);
+        }
+
+        /// <summary>
+        /// Creates a service through a factory of the BTA SDK, which builds the service with all its
+        /// intervention layers from the BTA HTTP client, the BTA URI provider and the providers and
+        /// commands the other CreateService overloads resolve.
+        /// </summary>
+        /// <typeparam name="TResultType">The type of the service.</typeparam>
+        /// <param name="serviceFunction">The factory function.</param>
+        /// <returns>A TResultType.</returns>
+        protected virtual TResultType CreateService<TResultType>(Func<Bellelin.BTA.SDK.HTTP.HttpClient, IValueProvider<Uri>, IValueProvider<bool>, IValueProvider<bool>, Bellelin.Core.Providers.IValueProvider<Task>, ICommand, IValueProvider<Geolocation>, ICommand, ICommand<bool>, TResultType> serviceFunction)
+        {
+            IValueProvider<Uri> uriProvider = this.IocService.Resolve<IValueProvider<Uri>>(BTAUriProvider, true);
+
+            // The SDK's HttpClient hands every request to the client chain CreateHttpClient built,
+            // which the BTAHttpClient provider gives.
+            return this.CreateService<Bellelin.BTA.SDK.HTTP.HttpClient, TResultType>
+            (
+                (httpClientProvider, baseUriProvider) => new Bellelin.BTA.SDK.HTTP.HttpClient(httpClientProvider.GetValue(null).GetAwaiter().GetResult()),
+                (httpClient, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, authCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) =>
+                    serviceFunction.Invoke
+                    (
+                        httpClient,
+                        uriProvider,
+                        isNonDashContentFilteredOutProvider,
+                        isAdultContentFilteredOutProvider,
+                        // Each DRM handler asks for the current update task.
+                        new Bellelin.Core.Providers.ValueProvider<Task>(() => drmClientUpdateTaskProvider.GetValue(null).Unwrap()),
+                        stbRegistrationCommand,
+                        geolocationProvider,
+                        updateDeviceCommand,
+                        registerCurrentDeviceCommand
+                    )
+            );
         }
 
         /// <summary>
@@ -1626,13 +1656,13 @@ namespace Bellelin.TV.Application
 
             Bellelin.Core.TimeServices.IReadOnlyTimeService timeService = this.IocService.Resolve<Bellelin.Core.TimeServices.IReadOnlyTimeService>(null, true);
 
-            Bellelin.BTA.SDK.HTTP.IReadOnlySystemService readOnlySystemService = this.CreateSystemService();
+            Bellelin.TV.BTAIntegration.HTTP.IReadOnlySystemService readOnlySystemService = this.CreateSystemService();
 
             httpClient = new Bellelin.BTA.SDK.HTTP.BTAUserAgent(httpClient);
 
             // Sits inside the redirect and cache layers, so it sees every individual request,
             // including each redirect hop, but no cache hits.
-            httpClient = new Bellelin.BTA.SDK.HTTP.UnregisterCurrentDeviceHandlingUserAgent(httpClient, cookieStore, timeService, readOnlySystemService);
+            httpClient = new Bellelin.TV.BTAIntegration.HTTP.UnregisterCurrentDeviceHandlingUserAgent(httpClient, cookieStore, timeService, readOnlySystemService);
 
             // Redirects are followed below the cache, so a cached response reflects the final
             // target, not the redirect.
@@ -1646,12 +1676,8 @@ namespace Bellelin.TV.Application
             // layer.
             httpClient = this.CreateCacheHttpClient(httpClient);
 
-            // A new set of contexts is created per call. Clients from separate calls to
-            // CreateHttpClient do not synchronize with each other.
-            Bellelin.BTA.SDK.HTTP.BTARequestSynchronizingUserAgent.BTASynchronizationContexts synchronizationContexts = new Bellelin.BTA.SDK.HTTP.BTARequestSynchronizingUserAgent.BTASynchronizationContexts();
-
             // Outermost layer, so synchronization also covers requests answered from the cache.
-            httpClient = new Bellelin.BTA.SDK.HTTP.BTARequestSynchronizingUserAgent(httpClient, synchronizationContexts);
+            httpClient = new Bellelin.BTA.SDK.HTTP.BTARequestSynchronizingUserAgent(httpClient);
 
             return httpClient;
         }
@@ -1688,23 +1714,46 @@ namespace Bellelin.TV.Application
         {
             Bellelin.Core.TimeServices.IReadOnlyTimeService<Task<DateTime>> timeService = this.IocService.Resolve<Bellelin.Core.TimeServices.IReadOnlyTimeService<Task<DateTime>>>(null, true);
 
-            Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager subscriptionManager = this.IocService.Resolve<Bellelin.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager>(null, true);
+            // Responses are kept in memory and, in the directory CreateCacheDirectoryInfoProvider
+            // gives, on the device, as the BTA SDK's own HTTP client keeps them.
+            Bellelin.BTA.SDK.HTTP.BTACachingUserAgent.InMemoryCacheStorage inMemoryCache = new Bellelin.BTA.SDK.HTTP.BTACachingUserAgent.InMemoryCacheStorage();
+            Bellelin.BTA.SDK.HTTP.BTACachingUserAgent.ICacheStorage cacheStorage = inMemoryCache;
+            IValueProvider<System.IO.DirectoryInfo> cacheDirectoryProvider = this.CreateCacheDirectoryInfoProvider();
+            if (cacheDirectoryProvider != null)
+            {
+                Bellelin.BTA.SDK.HTTP.BTACachingUserAgent.PersistentCacheStorage persistentCache = new Bellelin.BTA.SDK.HTTP.BTACachingUserAgent.PersistentCacheStorage(
+                    cacheDirectoryProvider, TimeSpan.FromSeconds(2), TimeSpan.FromSeconds(2),
+                    this.IocService.Resolve<Selberio.Core.IAsyncFileStorageProvider>(null, true), BTACacheSize);
+                cacheStorage = new Bellelin.BTA.SDK.HTTP.BTACachingUserAgent.DispatchingCacheStorage(inMemoryCache, persistentCache);
+            }
 
-            // The caching agent is wrapped in a clearing agent driven by the subscription manager,
-            // so messages on the bus can empty the cache.
-            httpClient = new TV.BTAIntegration.HTTP.MessageBusBased_BTACachingUserAgent_ClearingUserAgent(new TV.BTAIntegration.HTTP.BTACachingUserAgent(httpClient, timeService), subscriptionManager);
+            httpClient = new Bellelin.BTA.SDK.HTTP.BTACachingUserAgent(cacheStorage, BTACacheSize, httpClient, timeService);
 
             return httpClient;
+        }
+
+        /// <summary>
+        /// 20 * 1024 * 1024 bytes, the size the BTA SDK allows its response cache.
+        /// </summary>
+        private const ulong BTACacheSize = 20 * 1024 * 1024;
+
+        /// <summary>
+        /// Creates the provider of the directory the BTA response cache is kept in on the device.
+        /// </summary>
+        /// <returns>The directory provider, or null to keep the cache in memory only.</returns>
+        protected virtual IValueProvider<System.IO.DirectoryInfo> CreateCacheDirectoryInfoProvider()
+        {
+            return null;
         }
 
         /// <summary>
         /// Creates the system service.
         /// </summary>
         /// <returns>An IReadOnlySystemService.</returns>
-        protected virtual Bellelin.BTA.SDK.HTTP.IReadOnlySystemService CreateSystemService()
+        protected virtual Bellelin.TV.BTAIntegration.HTTP.IReadOnlySystemService CreateSystemService()
         {
             // Supplies the system information the unregister handling layer needs.
-            return new ReadOnlySystemService(this.IocService.Resolve<Bellelin.DeviceManagement.IReadOnlySystemInformationProvider>(null, true));
+            return new ReadOnlySystemService(this.IocService.Resolve<IValueProvider<ISystemInformation>>(null, true));
         }
 
         /// <summary>
@@ -1946,7 +1995,7 @@ namespace Bellelin.TV.Application
             // re-registrations of those keys are picked up.
             return Task.FromResult
             (
-                (IFactory<INetworkTypeSpecificRequestParameters>)new InternetSpecificRequestParametersFactory(this.IocService.Resolve<IValueProvider<string>>("DeviceIdProvider", true), this.IocService.Resolve<IValueProvider<string>>("AccountIdProvider", true))
+                (IFactory<INetworkTypeSpecificRequestParameters>)new InternetSpecificRequestParametersFactory(this.IocService.Resolve<IValueProvider<string>>("DeviceIdProvider", true), ToBTAAccountIdProvider(this.IocService.Resolve<IValueProvider<string>>("AccountIdProvider", true)))
             );
         }
 
@@ -2011,8 +2060,23 @@ namespace Bellelin.TV.Application
 
             return Task.FromResult
             (
-                (IFactory<INetworkTypeSpecificRequestParameters>)new AccountNullableInternetSpecificRequestParametersFactory(this.IocService.Resolve<IValueProvider<string>>("DeviceIdProvider", true), accountIdTaskProvider)
+                (IFactory<INetworkTypeSpecificRequestParameters>)new AccountNullableInternetSpecificRequestParametersFactory(this.IocService.Resolve<IValueProvider<string>>("DeviceIdProvider", true), ToBTAAccountIdProvider(accountIdTaskProvider))
             );
+        }
+
+        /// <summary>
+        /// Gives the ids of an account id provider as the BTA ids the request parameter factories
+        /// take; no active account gives null.
+        /// </summary>
+        /// <param name="accountIdProvider">The account id provider.</param>
+        /// <returns>The BTA account id provider.</returns>
+        private static IValueProvider<T_ID> ToBTAAccountIdProvider(IValueProvider<string> accountIdProvider)
+        {
+            return new ValueProvider<T_ID>(async token =>
+            {
+                string accountId = await accountIdProvider.GetValue(token).ConfigureAwait(false);
+                return accountId == null ? null : new T_ID(accountId);
+            });
         }
     }
 }
