@@ -952,9 +952,9 @@ namespace Bellelin.TV.Application
         /// <param name="iocService">Inversion of control object.</param>
         protected virtual void RegisterDeviceRegistrationService(IIocService iocService)
         {
-            // Adapts the seven-argument overload and passes null in place of the DRM client update
-            // task provider. The intervening device registration service therefore never receives
-            // that provider, even though CreateService resolves it.
+            // Passes null in place of the DRM client update task provider. The intervening device
+            // registration service therefore never receives that provider, even though
+            // CreateService resolves it.
             iocService.RegisterInstance<IDeviceRegistrationService>
             (
                 this.CreateService<IDeviceRegistrationService>((httpClient, uriProvider, isNonDashContentFilteredOutProvider, isAdultContentFilteredOutProvider, drmClientUpdateTaskProvider, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand) => DeviceRegistrationServiceFactory.CreateService(httpClient, uriProvider, null, stbRegistrationCommand, geolocationProvider, updateDeviceCommand, registerCurrentDeviceCommand)),
