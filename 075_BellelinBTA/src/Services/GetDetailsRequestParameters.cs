@@ -29,6 +29,36 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public int? DetailLevelEpgS { get; set; }
 
+        /// <summary>
+        /// ac_InvoicePrices: asks for the prices with the details. It is kept in
+        /// <see cref="BTARequestParameters.Decoration"/>, which the query string already carries.
+        /// </summary>
+        public bool? IncludePrices
+        {
+            get => Decoration.InvoicePrices;
+            set
+            {
+                var decoration = Decoration;
+                decoration.InvoicePrices = value;
+                Decoration = decoration;
+            }
+        }
+
+        /// <summary>
+        /// ac_Groupvar: asks for the display list that groups the variants under their main movie.
+        /// It is kept in <see cref="BTARequestParameters.Decoration"/>, like IncludePrices.
+        /// </summary>
+        public bool? ReturnDisplayList
+        {
+            get => Decoration.GroupedVariants;
+            set
+            {
+                var decoration = Decoration;
+                decoration.GroupedVariants = value;
+                Decoration = decoration;
+            }
+        }
+
         #region private/protected methods
 
         /// <summary>

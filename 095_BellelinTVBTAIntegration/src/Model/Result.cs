@@ -26,6 +26,10 @@ namespace Bellelin.TV.BTAIntegration.Model
 
         public Result(Error error) : base(error) { }
 
+        public static Result<TResult> FromValue(TResult result) => new Result<TResult>(result);
+
+        public static Result<TResult> FromError(Error error) => new Result<TResult>(error);
+
         TResult IResult<TResult>.Result => _Result;
 
         private readonly TResult _Result;

@@ -35,6 +35,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using IBrowseService = Bellelin.API.VODCatalog.IVODCatalogBrowseService;
 using IVODSortingOption = Bellelin.API.VODCatalog.IVODSortingOption;
+using VodSemantics = Bellelin.TV.BTAIntegration.VodSemantics;
 
 namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 {
@@ -47,10 +48,10 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         protected virtual async Task<GetCategoriesRequestParameters> CreateGetCategoriesRequestParameters(string id, string contentLanguage)
         {
             GetCategoriesRequestParameters getCategoriesRequestParameters = await CreateNetworkSpecificRequestParameters<GetCategoriesRequestParameters>(networkSpecificRequestParameters => new GetCategoriesRequestParameters(networkSpecificRequestParameters));
-            getCategoriesRequestParameters.Id = id;
+            getCategoriesRequestParameters.CategoryId = id;
             getCategoriesRequestParameters.ElementDetailLevel = DetailLevels.MainDetailLevel;
             getCategoriesRequestParameters.Normalization_TransformationType = TransformationTypes.CategorySimple;
-            getCategoriesRequestParameters.ContentLanguages = new List<string>() { contentLanguage };
+            getCategoriesRequestParameters.Language = contentLanguage;
             getCategoriesRequestParameters.AlsoMatchIfElementInactive = false;
 
             return getCategoriesRequestParameters;
@@ -64,7 +65,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         protected virtual async Task<GetDetailsRequestParameters> CreateGetDetailsRequestParameters(string contentLanguage, bool? includePrices)
         {
             GetDetailsRequestParameters getDetailsRequestParameters = await CreateNetworkSpecificRequestParameters<GetDetailsRequestParameters>(networkSpecificRequestParameters => new GetDetailsRequestParameters(networkSpecificRequestParameters));
-            getDetailsRequestParameters.ContentLanguages = new List<string>() { contentLanguage };
+            getDetailsRequestParameters.Language = contentLanguage;
             getDetailsRequestParameters.ElementDetailLevel = DetailLevels.MainDetailLevel;
             getDetailsRequestParameters.DetailLevel100 = DetailLevels.MainDetailLevel;
             getDetailsRequestParameters.AlsoMatchIfElementInactive = false;
@@ -82,7 +83,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         private async Task<GetDetailsRequestParameters> CreateGetDetailsRequestParameterWithVod(IVODVariant vodVariant)
         {
             GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(vodVariant.ContentLanguage, includePrices: true);
-            getDetailsRequestParameters.MovieExternalIdList = new List<string> { vodVariant.Id };
+            getDetailsRequestParameters.ExternalIds = new List<string> { vodVariant.Id.Id };
             return getDetailsRequestParameters;
         }
 
@@ -91,8 +92,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         /// </summary>
         private async Task<GetDetailsRequestParameters> CreateGetDetailsRequestParameterWithMovieIds(VODId vodId)
         {
-            GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(true);
-            getDetailsRequestParameters.MovieExternalIdList = new List<string> { vodId.ExternalExtId };
+            GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(null, true);
+            getDetailsRequestParameters.ExternalIds = new List<string> { vodId.MainVodId };
 
             return getDetailsRequestParameters;
         }
@@ -105,8 +106,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         /// </summary>
         private async Task<GetDetailsRequestParameters> CreateGetDetailsRequestParameterWithMovieIds(IEnumerable<string> vodIds)
         {
-            GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(true);
-            getDetailsRequestParameters.MovieExternalIdList = vodIds != null ? vodIds.ToList() : null;
+            GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(null, true);
+            getDetailsRequestParameters.ExternalIds = vodIds != null ? vodIds.ToList() : null;
 
             return getDetailsRequestParameters;
         }
@@ -123,7 +124,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             // Passing null here leaves IncludePrices alone, because the caller's value is set
             // explicitly two lines below.
             GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(contentLanguage, null);
-            getDetailsRequestParameters.CategoryExternalIdList = new List<string>() { categoryId };
+            getDetailsRequestParameters.CategoryId = categoryId;
             getDetailsRequestParameters.ReturnDisplayList = true;
             getDetailsRequestParameters.IncludePrices = includePrices;
             getDetailsRequestParameters.IncludeMovieExtId = true;
@@ -145,8 +146,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             // checked casts throw OverflowException for values above int.MaxValue, for example an
             // offset of 3000000000. Without them, such a value would wrap to a negative paging
             // value.
-            getDetailsRequestParameters.PagingOffset = checked((int)offset);
-            getDetailsRequestParameters.PagingLimit = checked((int)limit);
+            getDetailsRequestParameters.StartIndex = checked((int)offset);
+            getDetailsRequestParameters.HowMany = checked((int)limit);
 
             return getDetailsRequestParameters;
         }
@@ -258,15 +259,15 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         {
             var getDetailsRequestParameters = await CreateGetDetailsRequestParameterWithMovieIds(variantIds);
             var getDetailsResult =
-                await ServiceClient.GetDetails(getDetailsRequestParameters, CreateInvocationContext());
+                await BTAGlobalDataService.GetDetails(getDetailsRequestParameters);
 
-            if (getDetailsResult?.MovieList == null)
+            if (getDetailsResult?.Response?.BTAResponse?.G_Titles?.Movies == null)
             {
                 return (null, null);
             }
 
-            var movies = getDetailsResult.MovieList;
-            var pricingMap = getDetailsResult.PriceList ?? new T_Pricing();
+            var movies = getDetailsResult.Response.BTAResponse.G_Titles.Movies;
+            var pricingMap = getDetailsResult.Response.BTAResponse.G_Titles.Pricing ?? new T_Pricing();
 
             return (movies, pricingMap);
         }

@@ -30,6 +30,7 @@ using DeviceManagement=Bellelin.DeviceManagement;
 namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 {
     using API=Bellelin.API;
+    using VodSemantics=Bellelin.TV.BTAIntegration.VodSemantics;
     public partial class BrowseService
         : BaseBTAServiceForClientProfileNetworkTypeSpecificBasedServices
         , IBrowseService
@@ -141,14 +142,14 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             // A successful lookup whose value is not an ICategory gives a null result, not an
             // error.
-            if (getCategoryFromBTAResult.Success)
-                return getCategoryFromBTAResult.Value is Bellelin.TV.VODCatalog.API.ICategory result
+            if (getCategoryFromBTAResult.IsSuccessful)
+                return getCategoryFromBTAResult.Result is Bellelin.TV.VODCatalog.API.ICategory result
                        ? Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromValue(result)
                        : null
                     ;
 
             // Only the first backend error is passed on. Any further errors are dropped.
-            return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromError(getCategoryFromBTAResult.Errors.ElementAt(0))
+            return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromError(getCategoryFromBTAResult.Error)
                 ;
         }
 
@@ -164,11 +165,11 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             // On success the converted sub-categories of the root are returned as is, with their
             // counts already filled in.
-            if (getCategoryFromBTAResult.Success)
-                return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<Bellelin.TV.VODCatalog.API.ICategory>>.FromValue(getCategoryFromBTAResult.Value)
+            if (getCategoryFromBTAResult.IsSuccessful)
+                return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<Bellelin.TV.VODCatalog.API.ICategory>>.FromValue(getCategoryFromBTAResult.Result)
                     ;
 
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<Bellelin.TV.VODCatalog.API.ICategory>>.FromError(getCategoryFromBTAResult.Errors.ElementAt(0))
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<Bellelin.TV.VODCatalog.API.ICategory>>.FromError(getCategoryFromBTAResult.Error)
                 ;
         }
 
@@ -234,7 +235,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             if (getVODsFromBTAResult != null)
                 return getVODsFromBTAResult;
 
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromError(new API.Error("Cannot get VODs for " + category.Id));
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromError(new API.Error { Details = "Cannot get VODs for " + category.Id });
         }
 
         /// <summary>
@@ -253,10 +254,10 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             // Any result without a value, including a backend error, is replaced by a generic
             // error naming the category id.
-            if (getVODVariantGroupsresult.Value != null)
+            if (getVODVariantGroupsresult.Result != null)
                 return getVODVariantGroupsresult;
 
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<VODCatalogAPI.IVODVariantGroup>>.FromError(new API.Error("Cannot get VODs for " + category.Id))
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<VODCatalogAPI.IVODVariantGroup>>.FromError(new API.Error { Details = "Cannot get VODs for " + category.Id })
                 ;
         }
 
@@ -308,7 +309,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
                 // Duplicate ids inside a chunk are sent only once. The chunk still counts at its
                 // full size when it is removed later.
-                var listOfValuesToQueryEnumerable = valuesToQuery.Select(variantId => variantId.VariantId)
+                var listOfValuesToQueryEnumerable = valuesToQuery.Select(variantId => variantId.Id)
                                                                  .Distinct()
                     ;
 
@@ -330,7 +331,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                 // Filters by external id only. The category, segment and device filters are not
                 // set here, so whatever RequestParameters holds from earlier calls still applies.
                 var vodResponses = T_Movie.Get(RequestParameters
-                                             , _SortingOptionConverter.Convert(VODCatalog.Services.VODSortingOption.NoneOption)
+                                             , _SortingOptionConverter.Convert(VODCatalogAPI.VODSortingOption.Undefined)
                                              , null
                                              , VODRetrievalLimit
                                              , externalIdFilter: listOfValuesToQueryEnumerable
@@ -359,7 +360,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                     .Distinct()
                     ;
 
-                var systemInformation = _ReadOnlySystemInformationProvider.GetValue();
+                var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
                 foreach (var vod in vods)
                 {
@@ -432,14 +433,14 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             // A successful call with no matching movie gives a successful result with a null
             // value.
-            if (vodVariantGroups.Success)
-                return Bellelin.TV.BTAIntegration.Model.Result<VODCatalogAPI.IVODVariantGroup>.FromValue(vodVariantGroups.Value?.Select(vg => vg as VODCatalogAPI.IVODVariantGroup)
+            if (vodVariantGroups.IsSuccessful)
+                return Bellelin.TV.BTAIntegration.Model.Result<VODCatalogAPI.IVODVariantGroup>.FromValue(vodVariantGroups.Result?.Select(vg => vg as VODCatalogAPI.IVODVariantGroup)
                                                                                                                                .FirstOrDefault())
                     ;
 
             // Only the first error is kept.
-            if (vodVariantGroups.Errors.Any())
-                return Bellelin.TV.BTAIntegration.Model.Result<VODCatalogAPI.IVODVariantGroup>.FromError(vodVariantGroups.Errors.FirstOrDefault()
+            if (vodVariantGroups.Error != null)
+                return Bellelin.TV.BTAIntegration.Model.Result<VODCatalogAPI.IVODVariantGroup>.FromError(vodVariantGroups.Error
                                                                                              );
 
             // Reached when the result is neither successful nor carries any error.
@@ -480,7 +481,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         {
             // A null from the languages provider is treated as a contract violation and throws.
             // The value itself is not used further here.
-            var languages = (LanguagesProvider ?? throw new NullReferenceException(nameof(LanguagesProvider)))?.GetValue()
+            var languages = await (LanguagesProvider ?? throw new NullReferenceException(nameof(LanguagesProvider)))?.GetValue()
                 ?? throw new InvalidOperationException("Null cannot be returned from LanguagesProvider")
                 ;
 
@@ -522,11 +523,11 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                     ;
             }
 
-            var systemInformation = _ReadOnlySystemInformationProvider.GetValue();
+            var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
             // DevType becomes null when the converter returns no id for the current device and OS
             // pair.
-            RequestParameters.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceContext.DeviceType, systemInformation.DeviceContext.OSType))?.ExternalId;
+            RequestParameters.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceType, systemInformation.Platform))?.Value;
 
             // Genre is always "all", so only the category narrows the search.
             RequestParameters.T_Genre_External_ID = T_Genre.All.ExternalIdentity.ExternalID;
@@ -536,7 +537,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             // Clamps the uint arguments into int. For example, an offset of 3000000000 becomes
             // 2147483647, and a limit of 0 becomes int.MaxValue.
             var vodSearchResponse = T_Movie.Get(RequestParameters
-                                                , _SortingOptionConverter.Convert(vodSortingOption ?? VODCatalog.Services.VODSortingOption.NoneOption)
+                                                , _SortingOptionConverter.Convert(vodSortingOption?.Option ?? VODCatalogAPI.VODSortingOption.Undefined)
                                                 , (int)Math.Min(offset
                                                                 , int.MaxValue
                                                                 )
@@ -604,7 +605,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             }
 
             // Drops results whose group is null. The error slot of each result is never used here.
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<VODCatalogAPI.IVODVariantGroup>>.FromValue(variantGroups.Where(variant => variant?.Value != null).Select(va => va.Value));
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<VODCatalogAPI.IVODVariantGroup>>.FromValue(variantGroups.Where(variant => variant?.Result != null).Select(va => va.Result));
         }
 
         /// <summary>
@@ -760,7 +761,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             if (variantMovies.Any() != true)
                 return null;
 
-            var systemInformation = _ReadOnlySystemInformationProvider.GetValue();
+            var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
             var definedFileTypeProperties = new HashSet<T_FileTypeProperties>(new[] { T_FileTypeProperties.Screenshots, T_FileTypeProperties.Posters })
                 ;
@@ -842,14 +843,14 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             // A failure that carries no errors is not reported. It falls through to the value
             // checks.
-            if (!tVodCategoryTypeResult.Success
-                && tVodCategoryTypeResult.Errors.Any()
+            if (!tVodCategoryTypeResult.IsSuccessful
+                && tVodCategoryTypeResult.Error != null
                 )
-                return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromError(tVodCategoryTypeResult.Errors.First());
-            else if (tVodCategoryTypeResult.Value != null)
-                result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(tVodCategoryTypeResult.Value);
+                return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromError(tVodCategoryTypeResult.Error);
+            else if (tVodCategoryTypeResult.Result != null)
+                result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(tVodCategoryTypeResult.Result);
             else
-                result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(Tuple.Create(new T_VodCategoryType() { Title = categoryId } as T_VodCategoryType
+                result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(Tuple.Create(new T_VodCategoryType() { CategoryName = categoryId } as T_VodCategoryType
                                                                                               , String.Empty
                                                                                               )
                 );
@@ -893,7 +894,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                     result.TotalCount = GetCategoryVODsCount(result
                                                              , segments
                                                              )
-                                            .Result.Value;
+                                            .Result.Result;
             }
 
             return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<Bellelin.TV.VODCatalog.API.ICategory>>.FromValue(resultList);
@@ -932,7 +933,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         {
             // Gets the movie by its id. A backend error is returned as an error result.
             var response = T_Movie.Get(RequestParameters
-                                       , vodId.Id
+                                       , vodId.MainVodId
                                        )
                 ;
 
@@ -975,7 +976,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             // The search starts at offset 0 and is used only for its total match count. Its
             // filters are set on the request itself, not on the shared RequestParameters.
             var request = T_Movie.GetSearchRequest(RequestParameters
-                                          , _SortingOptionConverter.Convert(VODCatalog.Services.VODSortingOption.NoneOption)
+                                          , _SortingOptionConverter.Convert(VODCatalogAPI.VODSortingOption.Undefined)
                                           , offset: 0
                                           )
                 ;
@@ -1003,9 +1004,9 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                     ;
             }
 
-            var systemInformation = _ReadOnlySystemInformationProvider.GetValue();
+            var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
-            request.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceContext.DeviceType, systemInformation.DeviceContext.OSType))?.ExternalId;
+            request.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceType, systemInformation.Platform))?.Value;
 
             request.T_Genre_External_ID = T_Genre.All.ExternalIdentity.ExternalID;
 
@@ -1039,7 +1040,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             uint limit)
         {
             // Throws when the languages provider returns null.
-            var languages = LanguagesProvider.GetValue()
+            var languages = await LanguagesProvider.GetValue()
                 ??
                 throw new InvalidOperationException("Null cannot be returned from LanguagesProvider")
                 ;
@@ -1072,9 +1073,9 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                     ;
             }
 
-            var systemInformation = _ReadOnlySystemInformationProvider.GetValue();
+            var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
-            RequestParameters.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceContext.DeviceType, systemInformation.DeviceContext.OSType))?.ExternalId;
+            RequestParameters.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceType, systemInformation.Platform))?.Value;
 
             RequestParameters.T_Genre_External_ID = T_Genre.All.ExternalIdentity.ExternalID;
 
@@ -1083,7 +1084,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             // The sorting option is converted as given, without the fallback to NoneOption used in
             // the variant-group path.
             var vodSearchResponse = T_Movie.Get(RequestParameters
-                                                , _SortingOptionConverter.Convert(vodSortingOption)
+                                                , _SortingOptionConverter.Convert(vodSortingOption?.Option)
                                                 , (int)Math.Min(offset
                                                                 , Int32.MaxValue
                                                                 )
@@ -1160,7 +1161,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                     );
             }
 
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(vodVariants.Where(variant => variant?.Value != null).Select(va => va.Value))
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(vodVariants.Where(variant => variant?.Result != null).Select(va => va.Result))
                 ;
         }
     }
