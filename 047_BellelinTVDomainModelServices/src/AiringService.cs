@@ -15,13 +15,31 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.Services.AiringService;
 using Bellelin.TV.Services.AiringService.Observable;
 using Bellelin.TV.Services.AiringService.TaskBased;
+using Bellelin.Core.Context;
+using Bellelin.Core.Providers.TaskBased;
+using Bellelin.TV.BTAIntegration;
+using Bellelin.TV.Model;
+using Bellelin.TV.Model.BEP;
+using Bellelin.TVReplay.API.InformationModel;
+using Bellelin.TVReplay.API.Service.TaskBased;
+using Bellelin.TVReplay.Implementation.TaskBased.InformationModel;
+using static Bellelin.TV.DomainModel.Airing;
+using DomainAiring = Bellelin.TV.DomainModel.Airing;
+using IChannel = Bellelin.TV.DomainModel.IChannel;
+using IAccount = Bellelin.TV.DomainModel.IAccount;
+using IFeatureSubscription = Bellelin.TV.DomainModel.IFeatureSubscription;
+using ISystemInformation = Bellelin.DeviceManagement.ISystemInformation;
+using ImageQualityServerEnum = Bellelin.BTA.Model.ImageQualityServerEnum;
+using IGlobalDataService = Bellelin.BTA.Bridge.Services.TaskBased.IGlobalDataService;
+using ITimeService = Bellelin.Core.Time.ITimeService;
+using ClientType = Bellelin.TVReplay.API.InformationModel.ClientType;
 
 namespace Bellelin.TV.DomainModelServices
 {
 	/// <summary>
 	/// Adapts the data-layer airing services to domain models, exposing both a task-based and an
 	/// observable form; the cancellation tokens passed to the protected task methods are accepted
-	/// but never forwarded.
+	/// but forwarded only by the broadcast identifier lookups.
 	/// </summary>
 	public class AiringService
 		: TaskBased.IAiringService,
@@ -37,32 +55,68 @@ namespace Bellelin.TV.DomainModelServices
 			get;
 		}
 
-		protected virtual IConverter<TV.DomainModel.IChannel, TV.DataModel.IChannelDataModel> ChannelDomainModelToDataModelConverter
+		protected virtual Bellelin.Core.Conversion.IConverter<TV.DomainModel.IChannel, TV.DataModel.IChannelDataModel> ChannelDomainModelToDataModelConverter
 		{
 			get;
 		}
 
-		protected virtual IConverter<TV.DataModel.IAiringDataModel, TV.DomainModel.IAiring> AiringDataModelToDomainModelConverter
+		protected virtual Bellelin.Core.Conversion.IConverter<Tuple<TV.DataModel.IAiringDataModel, TV.DomainModel.IChannel>, TV.DomainModel.IAiring> AiringDataModelToDomainModelConverter
 		{
 			get;
 		}
 
-		protected virtual IConverter<TV.DomainModel.IAiring, TV.DataModel.IAiringDataModel> AiringDomainModelToDataModelConverter
+		protected virtual Bellelin.Core.Conversion.IConverter<TV.DomainModel.IAiring, TV.DataModel.IAiringDataModel> AiringDomainModelToDataModelConverter
 		{
 			get;
 		}
 
-		protected virtual IConverter<TV.DataModel.Error, TV.DomainModel.Error> ErrorConverter
+		protected virtual Bellelin.Core.Conversion.IConverter<TV.DataModel.Error, TV.DomainModel.Error> ErrorConverter
 		{
 			get;
 		}
+
+		protected virtual ISubscriptionService SubscriptionService { get; }
+
+		protected virtual ITimeService TimeService { get; }
+
+		protected virtual IContentDiscoveryCapability ReplayContentDiscoveryCapability { get; }
+
+		protected virtual IEntitlementDiscoveryCapability ReplayEntitlementDiscoveryCapability { get; }
+
+		protected virtual IReadOnlyAccountProvider CurrentAccountProvider { get; }
+
+		protected virtual IValueProvider<ISystemInformation> CurrentSystemInformationProvider { get; }
+
+		protected virtual IValueProvider<IConsumptionContext> ReplayConsumptionContextProvider { get; }
+
+		protected virtual Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, BroadcastIdentifier> AiringDataModelToReplayBroadcastIdentifierConverter { get; }
+
+		protected virtual Bellelin.Core.Conversion.IConverter<Tuple<IOfferedBroadcast, IEntitledBroadcast, IConsumptionContext>, ReplayInfo> ReplayInfoToAiringReplayInfoConverter { get; }
+
+		protected virtual IValueProvider<ImageQualityServerEnum> ImageQualitySelectionProvider { get; }
+
+		protected virtual IGlobalDataService BTAGlobalDataService { get; }
+
+		protected virtual IValueProvider<Tuple<string, string>> AccountIdAndDeviceIdProvider { get; }
 
 		public AiringService(Services.AiringService.TaskBased.IAiringService taskBasedAiringService,
 		                     Services.AiringService.Observable.IAiringService observableAiringService,
-		                     IConverter<TV.DomainModel.IChannel, TV.DataModel.IChannelDataModel> channelDomainModelToDataModelConverter,
-		                     IConverter<TV.DataModel.IAiringDataModel, TV.DomainModel.IAiring> airingDataModelToDomainModelConverter,
-		                     IConverter<TV.DomainModel.IAiring, TV.DataModel.IAiringDataModel> airingDomainModelToDataModelConverter,
-		                     IConverter<TV.DataModel.Error, TV.DomainModel.Error> errorConverter)
+		                     Bellelin.Core.Conversion.IConverter<TV.DomainModel.IChannel, TV.DataModel.IChannelDataModel> channelDomainModelToDataModelConverter,
+		                     Bellelin.Core.Conversion.IConverter<Tuple<TV.DataModel.IAiringDataModel, TV.DomainModel.IChannel>, TV.DomainModel.IAiring> airingDataModelToDomainModelConverter,
+		                     Bellelin.Core.Conversion.IConverter<TV.DomainModel.IAiring, TV.DataModel.IAiringDataModel> airingDomainModelToDataModelConverter,
+		                     Bellelin.Core.Conversion.IConverter<TV.DataModel.Error, TV.DomainModel.Error> errorConverter,
+		                     ISubscriptionService subscriptionService,
+		                     ITimeService timeService,
+		                     IContentDiscoveryCapability replayContentDiscoveryCapability,
+		                     IEntitlementDiscoveryCapability replayEntitlementDiscoveryCapability,
+		                     IReadOnlyAccountProvider currentAccountProvider,
+		                     IValueProvider<ISystemInformation> currentSystemInformationProvider,
+		                     IValueProvider<IConsumptionContext> replayConsumptionContextProvider,
+		                     Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, BroadcastIdentifier> airingDataModelToReplayBroadcastIdentifierConverter,
+		                     Bellelin.Core.Conversion.IConverter<Tuple<IOfferedBroadcast, IEntitledBroadcast, IConsumptionContext>, ReplayInfo> replayInfoToAiringReplayInfoConverter,
+		                     IValueProvider<ImageQualityServerEnum> imageQualitySelectionProvider,
+		                     IGlobalDataService btaGlobalDataService,
+		                     IValueProvider<Tuple<string, string>> accountIdAndDeviceIdProvider)
 		{
 			TaskBasedAiringService = taskBasedAiringService ?? throw new ArgumentNullException(nameof(taskBasedAiringService));
 			ObservableAiringService = observableAiringService ?? throw new ArgumentNullException(nameof(observableAiringService));
@@ -70,6 +124,18 @@ namespace Bellelin.TV.DomainModelServices
 			AiringDataModelToDomainModelConverter = airingDataModelToDomainModelConverter ?? throw new ArgumentNullException(nameof(airingDataModelToDomainModelConverter));
 			AiringDomainModelToDataModelConverter = airingDomainModelToDataModelConverter ?? throw new ArgumentNullException(nameof(airingDomainModelToDataModelConverter));
 			ErrorConverter = errorConverter ?? throw new ArgumentNullException(nameof(errorConverter));
+			SubscriptionService = subscriptionService ?? throw new ArgumentNullException(nameof(subscriptionService));
+			TimeService = timeService ?? throw new ArgumentNullException(nameof(timeService));
+			ReplayContentDiscoveryCapability = replayContentDiscoveryCapability ?? throw new ArgumentNullException(nameof(replayContentDiscoveryCapability));
+			ReplayEntitlementDiscoveryCapability = replayEntitlementDiscoveryCapability ?? throw new ArgumentNullException(nameof(replayEntitlementDiscoveryCapability));
+			CurrentAccountProvider = currentAccountProvider ?? throw new ArgumentNullException(nameof(currentAccountProvider));
+			CurrentSystemInformationProvider = currentSystemInformationProvider ?? throw new ArgumentNullException(nameof(currentSystemInformationProvider));
+			ReplayConsumptionContextProvider = replayConsumptionContextProvider ?? throw new ArgumentNullException(nameof(replayConsumptionContextProvider));
+			AiringDataModelToReplayBroadcastIdentifierConverter = airingDataModelToReplayBroadcastIdentifierConverter ?? throw new ArgumentNullException(nameof(airingDataModelToReplayBroadcastIdentifierConverter));
+			ReplayInfoToAiringReplayInfoConverter = replayInfoToAiringReplayInfoConverter ?? throw new ArgumentNullException(nameof(replayInfoToAiringReplayInfoConverter));
+			ImageQualitySelectionProvider = imageQualitySelectionProvider ?? throw new ArgumentNullException(nameof(imageQualitySelectionProvider));
+			BTAGlobalDataService = btaGlobalDataService ?? throw new ArgumentNullException(nameof(btaGlobalDataService));
+			AccountIdAndDeviceIdProvider = accountIdAndDeviceIdProvider ?? throw new ArgumentNullException(nameof(accountIdAndDeviceIdProvider));
 		}
 
 		public virtual IChannelService ChannelService
@@ -80,9 +146,9 @@ namespace Bellelin.TV.DomainModelServices
 
 		#region TaskBased
 
-		Task<IDomainModelResult<IAiring>> TaskBased.IAiringService.GetCurrentAiring(TV.DomainModel.IChannel channel)
+		Task<IDomainModelResult<IAiring>> TaskBased.IAiringService.GetCurrentAiring(TV.DomainModel.IChannel channel, CancellationToken? cancellationToken)
 		{
-			return GetCurrentAiring(channel, null);
+			return GetCurrentAiring(channel, cancellationToken);
 		}
 
 		protected virtual async Task<IDomainModelResult<IAiring>> GetCurrentAiring(TV.DomainModel.IChannel channel, CancellationToken? cancellationToken)
@@ -130,9 +196,9 @@ namespace Bellelin.TV.DomainModelServices
 				new HttpDomainModelResult<IAiring>(currentAiringsResult.Error, httpr.HttpResponses.ToArray());
 		}
 
-		Task<IDomainModelResult<ICollection<IAiring>>> TaskBased.IAiringService.GetCurrentAirings(ICollection<TV.DomainModel.IChannel> channels)
+		Task<IDomainModelResult<ICollection<IAiring>>> TaskBased.IAiringService.GetCurrentAirings(ICollection<TV.DomainModel.IChannel> channels, CancellationToken? cancellationToken)
 		{
-			return GetCurrentAirings(channels, null);
+			return GetCurrentAirings(channels, cancellationToken);
 		}
 
 		protected virtual async Task<IDomainModelResult<ICollection<IAiring>>> GetCurrentAirings(ICollection<TV.DomainModel.IChannel> channels, CancellationToken? cancellationToken)
@@ -146,7 +212,7 @@ namespace Bellelin.TV.DomainModelServices
 			                                                              .ConfigureAwait(false);
 			if(result.IsSuccess)
 			{
-				ICollection<IAiring> currentAirings = ConvertCurrentAiringsResultToDomainModelList(result);
+				ICollection<IAiring> currentAirings = ConvertCurrentAiringsResultToDomainModelList(result, channels);
 				// The data-layer result is tested against the domain HTTP result type; when it
 				// matches, the HTTP responses are kept alongside the version.
 				var httpResult = result as HttpDomainModelResult<IAiring>;
@@ -167,9 +233,10 @@ namespace Bellelin.TV.DomainModelServices
 
 		Task<IDomainModelResult<ICollection<IAiring>>> TaskBased.IAiringService.GetAirings(ICollection<TV.DomainModel.IChannel> channels,
 		                                                                                    DateTime from,
-		                                                                                    DateTime to)
+		                                                                                    DateTime to,
+		                                                                                    CancellationToken? cancellationToken)
 		{
-			return GetAirings(channels, from, to, null);
+			return GetAirings(channels, from, to, cancellationToken);
 		}
 
 		protected virtual async Task<IDomainModelResult<ICollection<IAiring>>> GetAirings(ICollection<TV.DomainModel.IChannel> channels,
@@ -184,12 +251,12 @@ namespace Bellelin.TV.DomainModelServices
 
 			IGetAiringsResult result = await TaskBasedAiringService.GetAirings(BuildGetAiringsRequestParameter(channels, from, to)).ConfigureAwait(false);
 
-			return ConvertGetAiringsResultToDomainModelList(result);
+			return ConvertGetAiringsResultToDomainModelList(result, channels);
 		}
 
-		Task<IGetReplayableAiringResponse> TaskBased.IAiringService.GetPreviousReplayableAiring(TV.DomainModel.IAiring currentAiring)
+		Task<IGetReplayableAiringResponse> TaskBased.IAiringService.GetPreviousReplayableAiring(TV.DomainModel.IAiring currentAiring, CancellationToken? cancellationToken)
 		{
-			return GetPreviousReplayableAiring(currentAiring, null);
+			return GetPreviousReplayableAiring(currentAiring, cancellationToken);
 		}
 
 		protected virtual async Task<IGetReplayableAiringResponse> GetPreviousReplayableAiring(TV.DomainModel.IAiring currentAiring, CancellationToken? cancellationToken)
@@ -207,14 +274,14 @@ namespace Bellelin.TV.DomainModelServices
 			if(result.IsSuccess)
 			{
 				return ConvertToGetReplayableAiringResponse(result.PreviousReplayableAiring,
-				                                            result.SkippedAirings);
+				                                            result.SkippedAirings, currentAiring.Channel);
 			}
 			return new GetReplayableAiringResponse(ErrorConverter.Convert(result.Error));
 		}
 
-		Task<IGetReplayableAiringResponse> TaskBased.IAiringService.GetNextReplayableAiring(TV.DomainModel.IAiring currentAiring)
+		Task<IGetReplayableAiringResponse> TaskBased.IAiringService.GetNextReplayableAiring(TV.DomainModel.IAiring currentAiring, CancellationToken? cancellationToken)
 		{
-			return GetNextReplayableAiring(currentAiring, null);
+			return GetNextReplayableAiring(currentAiring, cancellationToken);
 		}
 
 		protected virtual async Task<IGetReplayableAiringResponse> GetNextReplayableAiring(TV.DomainModel.IAiring currentAiring, CancellationToken? cancellationToken)
@@ -229,14 +296,14 @@ namespace Bellelin.TV.DomainModelServices
 			if(result.IsSuccess)
 			{
 				return ConvertToGetReplayableAiringResponse(result.NextReplayableAiring,
-				                                            result.SkippedAirings);
+				                                            result.SkippedAirings, currentAiring.Channel);
 			}
 			return new GetReplayableAiringResponse(ErrorConverter.Convert(result.Error));
 		}
 
-		Task<IDomainModelResult<IAiring>> TaskBased.IAiringService.GetAiring(string id)
+		Task<IDomainModelResult<IAiring>> TaskBased.IAiringService.GetAiring(string id, CancellationToken? cancellationToken)
 		{
-			return GetAiring(id, null);
+			return GetAiring(id, cancellationToken);
 		}
 
 		protected virtual async Task<IDomainModelResult<IAiring>> GetAiring(string id, CancellationToken? cancellationToken)
@@ -281,7 +348,7 @@ namespace Bellelin.TV.DomainModelServices
 			{
 				return new DomainModelResult<IAiring>(new Bellelin.API.Error
 				                                      {
-					                                      Code = ErrorCode.ChannelNotFound,
+					                                      Code = Bellelin.API.ErrorCode.ChannelNotFound,
 					                                      Details = $"Channel with id {channelExternalId} is not found"
 				                                      });
 			}
@@ -306,9 +373,86 @@ namespace Bellelin.TV.DomainModelServices
 				return new DomainModelResult<IAiring>(default(IAiring));
 			}
 
-			IAiring airing = AiringDataModelToDomainModelConverter.Convert(airingDataModel);
+			IAiring airing = ConvertAiring(airingDataModel, channel);
 
 			return new IdentifiableDomainModelResult<IAiring>(airingsResult.Version, airing);
+		}
+
+		Task<IDomainModelResult<IAiring>> TaskBased.IAiringService.GetAiring(BroadcastIdentifier broadcastIdentifier, CancellationToken? cancellationToken)
+		{
+			return GetAiring(broadcastIdentifier, cancellationToken);
+		}
+
+		protected virtual async Task<IDomainModelResult<IAiring>> GetAiring(BroadcastIdentifier broadcastIdentifier, CancellationToken? cancellationToken)
+		{
+			if(broadcastIdentifier == null)
+			{
+				throw new ArgumentNullException(nameof(broadcastIdentifier));
+			}
+
+			IDomainModelResult<IEnumerable<IAiring>> airingsResult = await GetAirings(new[] { broadcastIdentifier }, cancellationToken).ConfigureAwait(false);
+			if(!airingsResult.IsSuccessful)
+			{
+				return new DomainModelResult<IAiring>(airingsResult.Error);
+			}
+
+			return new DomainModelResult<IAiring>(airingsResult.Result?.FirstOrDefault());
+		}
+
+		Task<IDomainModelResult<IEnumerable<IAiring>>> TaskBased.IAiringService.GetAirings(IEnumerable<BroadcastIdentifier> broadcastIdentifiers, CancellationToken? cancellationToken)
+		{
+			return GetAirings(broadcastIdentifiers, cancellationToken);
+		}
+
+		/// <summary>
+		/// The broadcast identifiers carry the BTA program and schedule data, so each airing data
+		/// model is built from its identifier, with the poster images of the BTA server that
+		/// matches the selected image quality; the servers and the image quality are fetched once
+		/// for the whole batch. Each airing is then converted with its channel and given its
+		/// contexts like the airings of the other queries.
+		/// </summary>
+		protected virtual async Task<IDomainModelResult<IEnumerable<IAiring>>> GetAirings(IEnumerable<BroadcastIdentifier> broadcastIdentifiers, CancellationToken? cancellationToken)
+		{
+			if(broadcastIdentifiers == null)
+			{
+				throw new ArgumentNullException(nameof(broadcastIdentifiers));
+			}
+
+			var serversTask = BTAIntegration.Services.GlobalData.GetServers(BTAGlobalDataService, AccountIdAndDeviceIdProvider, cancellationToken);
+			var imageQualityTask = ImageQualitySelectionProvider.GetValue(cancellationToken);
+			await Task.WhenAll(serversTask, imageQualityTask).ConfigureAwait(false);
+
+			IEnumerable<BTA.Model.Server> servers = serversTask.Result ?? Enumerable.Empty<BTA.Model.Server>();
+			ImageQualityServerEnum imageQuality = imageQualityTask.Result;
+
+			// Channels are looked up once per channel id of the batch.
+			var channels = new Dictionary<string, IChannel>();
+			var airings = new List<IAiring>();
+			foreach(BroadcastIdentifier broadcastIdentifier in broadcastIdentifiers)
+			{
+				IAiringDataModel airingDataModel = broadcastIdentifier.ConvertToDataModel(servers, imageQuality);
+				if(airingDataModel == null)
+				{
+					continue;
+				}
+
+				if(!channels.TryGetValue(airingDataModel.ChannelId, out IChannel channel))
+				{
+					IDomainModelResult<IChannel> channelResult = await ChannelService.GetChannel(airingDataModel.ChannelId, cancellationToken)
+					                                                                 .ConfigureAwait(false);
+					if(!channelResult.IsSuccessful)
+					{
+						return new DomainModelResult<IEnumerable<IAiring>>(channelResult.Error);
+					}
+
+					channel = channelResult.Result;
+					channels[airingDataModel.ChannelId] = channel;
+				}
+
+				airings.Add(ConvertAiring(airingDataModel, channel));
+			}
+
+			return new DomainModelResult<IEnumerable<IAiring>>(airings);
 		}
 
 		#endregion
@@ -373,7 +517,7 @@ namespace Bellelin.TV.DomainModelServices
 				                                                                  .Subscribe(result,
 				                                                                             currentAiringsResult =>
 				                                                                             {
-					                                                                             ICollection<IAiring> currentAirings = ConvertCurrentAiringsResultToDomainModelList(currentAiringsResult);
+					                                                                             ICollection<IAiring> currentAirings = ConvertCurrentAiringsResultToDomainModelList(currentAiringsResult, channels);
 					                                                                             // Failed or empty results are converted to an empty
 					                                                                             // list, so subscribers receive an empty collection
 					                                                                             // instead of an error for those cases.
@@ -409,7 +553,7 @@ namespace Bellelin.TV.DomainModelServices
 				                                                                                      .Subscribe(result,
 				                                                                                                 getAiringsResult =>
 				                                                                                                 {
-					                                                                                                 IDomainModelResult<ICollection<IAiring>> domainModelResult = this.ConvertGetAiringsResultToDomainModelList(getAiringsResult);
+					                                                                                                 IDomainModelResult<ICollection<IAiring>> domainModelResult = this.ConvertGetAiringsResultToDomainModelList(getAiringsResult, channels);
 					                                                                                                 result.PushNext(domainModelResult);
 				                                                                                                 });
 			                                                               });
@@ -472,7 +616,7 @@ namespace Bellelin.TV.DomainModelServices
 					                                                                                     getAiringsResult =>
 					                                                                                     {
 						                                                                                     IGetReplayableAiringResponse replayableAiring = ConvertToGetReplayableAiringResponse(getAiringsResult.PreviousReplayableAiring,
-						                                                                                                                                                                          getAiringsResult.SkippedAirings);
+						                                                                                                                                                                          getAiringsResult.SkippedAirings, currentAiring.Channel);
 						                                                                                     result.PushNext(replayableAiring);
 					                                                                                     });
 				                                                   });
@@ -510,7 +654,7 @@ namespace Bellelin.TV.DomainModelServices
 					                                                                                     getAiringsResult =>
 					                                                                                     {
 						                                                                                     IGetReplayableAiringResponse replayableAiring = ConvertToGetReplayableAiringResponse(getAiringsResult.NextReplayableAiring,
-						                                                                                                                                                                          getAiringsResult.SkippedAirings);
+						                                                                                                                                                                          getAiringsResult.SkippedAirings, currentAiring.Channel);
 						                                                                                     result.PushNext(replayableAiring);
 					                                                                                     });
 				                                                   });
@@ -521,7 +665,207 @@ namespace Bellelin.TV.DomainModelServices
 
 		#endregion
 
-		private IDomainModelResult<ICollection<IAiring>> ConvertGetAiringsResultToDomainModelList(IGetAiringsResult airingsResult)
+		/// <summary>
+		/// The airing's channel is taken from the requested channels by its id; an airing of no
+		/// requested channel is converted without one.
+		/// </summary>
+		private IAiring ConvertAiring(IAiringDataModel airingDataModel, ICollection<IChannel> channels)
+		{
+			IChannel channel = channels?.FirstOrDefault(c => c != null && c.Id == airingDataModel?.ChannelId);
+			return ConvertAiring(airingDataModel, channel);
+		}
+
+		/// <summary>
+		/// Converts the airing with its channel and applies the feature subscription, replay and
+		/// time contexts to it.
+		/// </summary>
+		private IAiring ConvertAiring(IAiringDataModel airingDataModel, IChannel channel)
+		{
+			IAiring airing = AiringDataModelToDomainModelConverter.Convert(Tuple.Create(airingDataModel, channel));
+
+			if(airing != null && airingDataModel != null)
+			{
+				ApplyContexts(Bellelin.TV.Core.ConverterExtensionMethods.ConvertDecorating<IAiring, DomainAiring>(airing), airingDataModel);
+			}
+
+			return airing;
+		}
+
+		/// <summary>
+		/// Enriches an airing with feature subscription, replay availability and the current time.
+		/// The subscription and replay lookups complete later and update the airing when they do;
+		/// a null airing, as when the decorating conversion yields none, is skipped entirely.
+		/// </summary>
+		private void ApplyContexts(DomainAiring airing, IAiringDataModel airingDataModel)
+		{
+			if(airing != null)
+			{
+				_ = ApplyFeatureSubscriptionContext(airing);
+				_ = ApplyReplayContext(airing, airingDataModel);
+
+				DateTime currentTime = TimeService.GetCurrentTime();
+
+				if(airing is IContextualizable<DateTime> contextualizable)
+				{
+					contextualizable.Context = currentTime;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Only a completed lookup changes the context: a found subscription replaces it, a null
+		/// result clears it, and an exception leaves it untouched.
+		/// </summary>
+		private async Task ApplyFeatureSubscriptionContext(IContextualizable<IFeatureSubscription> airing)
+		{
+			try
+			{
+				IAccount account = await CurrentAccountProvider.GetActiveAccount().ConfigureAwait(false);
+				IDomainModelResult<IFeatureSubscription> subscription = await SubscriptionService.GetFeatureSubscription(account).ConfigureAwait(false);
+
+				if(subscription.Result != null)
+				{
+					airing.Context = subscription.Result;
+				}
+				else
+				{
+					airing.ClearContext();
+				}
+			}
+			catch
+			{
+				// Leave the current context value.
+			}
+		}
+
+		/// <summary>
+		/// On any exception the airing keeps whatever replay context it already had; only a
+		/// completed lookup sets or clears it.
+		/// </summary>
+		private async Task ApplyReplayContext(IContextualizable<ReplayInfo> airing, IAiringDataModel airingDataModel)
+		{
+			try
+			{
+				var replayableAiringTask = GetReplayableAiring(airingDataModel);
+				var consumptionContextTask = ReplayConsumptionContextProvider.GetValue(null);
+				await Task.WhenAll(consumptionContextTask, replayableAiringTask).ConfigureAwait(false);
+
+				Tuple<IOfferedBroadcast, IEntitledBroadcast> replayableAiring = replayableAiringTask.Result;
+				// A missing offer or entitlement reaches the converter as a null member of the
+				// tuple; a null result clears any earlier replay context instead of leaving it stale.
+				ReplayInfo replayInfo = ReplayInfoToAiringReplayInfoConverter.Convert(Tuple.Create(replayableAiring?.Item1, replayableAiring?.Item2, consumptionContextTask.Result));
+
+				if(replayInfo != null)
+				{
+					airing.Context = replayInfo;
+				}
+				else
+				{
+					airing.ClearContext();
+				}
+			}
+			catch
+			{
+				// Leave the current context value.
+			}
+		}
+
+		/// <summary>
+		/// Managed client on a managed network: replay on the TV, also queried when the active
+		/// context differs from it.
+		/// </summary>
+		private static readonly IConsumptionContext _ReplayOnTVConsumptionContext = new ConsumptionContext(ClientType.Managed, NetworkType.Managed);
+
+		/// <summary>
+		/// Resolves the replay offer and entitlement of an airing for the active account, client and
+		/// consumption context. Missing inputs give a pair of nulls rather than an exception.
+		/// </summary>
+		private async Task<Tuple<IOfferedBroadcast, IEntitledBroadcast>> GetReplayableAiring(IAiringDataModel airingDataModel, CancellationToken? cancellationToken = default(CancellationToken?))
+		{
+			try
+			{
+				BroadcastIdentifier broadcastId = AiringDataModelToReplayBroadcastIdentifierConverter.Convert(airingDataModel);
+
+				var accountTask = CurrentAccountProvider.GetActiveAccount();
+				var systemInformationTask = CurrentSystemInformationProvider.GetValue(cancellationToken);
+				var consumptionContextTask = ReplayConsumptionContextProvider.GetValue(null);
+				await Task.WhenAll(accountTask, systemInformationTask, consumptionContextTask).ConfigureAwait(false);
+
+				AccountIdentifier accountId = CreateAccountIdentifier(accountTask.Result);
+				ClientIdentifier clientId = CreateClientIdentifier(systemInformationTask.Result);
+				ClientType activeClientType = consumptionContextTask.Result.ClientType;
+				NetworkType activeNetworkType = consumptionContextTask.Result.NetworkType;
+
+				var consumptionContexts = new List<IConsumptionContext>
+				                          {
+					                          new ConsumptionContext(activeClientType, activeNetworkType)
+				                          };
+
+				// The TV context is queried too only when both the client type and the network type
+				// differ from it.
+				if(activeClientType != _ReplayOnTVConsumptionContext.ClientType
+				   && activeNetworkType != _ReplayOnTVConsumptionContext.NetworkType)
+				{
+					consumptionContexts.Add(_ReplayOnTVConsumptionContext);
+				}
+
+				var replayOfferQuery = new TVReplay.API.Service.Models.GetBroadcastOffer.RequestModel(accountId, consumptionContexts, broadcastId);
+				var replayEntitleQuery = new TVReplay.API.Service.Models.GetBroadcastEntitlements.RequestModel(accountId, consumptionContexts, broadcastId);
+
+				var replayExecutionContext = new TVReplay.API.Service.ExecutionContext(clientId: clientId,
+				                                                                       typeOfServiceConsumer: activeClientType,
+				                                                                       typeOfNetworkUsed: activeNetworkType,
+				                                                                       ipAddress: null,
+				                                                                       geolocation: null);
+
+				var offerTask = ReplayContentDiscoveryCapability.GetBroadcastOffer(replayOfferQuery, replayExecutionContext, cancellationToken);
+				var entitleTask = ReplayEntitlementDiscoveryCapability.GetBroadcastEntitlements(replayEntitleQuery, replayExecutionContext, cancellationToken);
+				await Task.WhenAll(offerTask, entitleTask).ConfigureAwait(false);
+
+				// Offer and entitlement are judged independently; a response that is not a success
+				// leaves its half of the pair null.
+				IOfferedBroadcast offeredBroadcast = (offerTask.Result as TVReplay.API.Service.Models.GetBroadcastOffer.ISuccessResponseModel)?.MatchingBroadcast;
+				IEntitledBroadcast entitledBroadcast = (entitleTask.Result as TVReplay.API.Service.Models.GetBroadcastEntitlements.ISuccessResponseModel)?.MatchingBroadcast;
+
+				return Tuple.Create(offeredBroadcast, entitledBroadcast);
+			}
+			catch
+			{
+				// Without some of the parameters the replay capabilities cannot be queried.
+				return Tuple.Create((IOfferedBroadcast)null, (IEntitledBroadcast)null);
+			}
+		}
+
+		/// <summary>
+		/// The account id serves as household id and user account id of the BEP account identifier.
+		/// </summary>
+		private static AccountIdentifier CreateAccountIdentifier(IAccount account)
+		{
+			if(account == null)
+			{
+				return null;
+			}
+
+			var houseHoldId = new BTA.Model.T_ID(account.Id);
+			return IdentifierFactory.CreateAccountIdentifier(new BTA.Model.T_AccountInfo { HouseHoldId = houseHoldId },
+			                                                 new BTA.Model.T_UserAccountInfo { AccountId = houseHoldId });
+		}
+
+		/// <summary>
+		/// The client identifier is built from the unique device id; none gives null.
+		/// </summary>
+		private static ClientIdentifier CreateClientIdentifier(ISystemInformation systemInformation)
+		{
+			string systemId = systemInformation?.UniqueDeviceId;
+			if(systemId == null)
+			{
+				return null;
+			}
+
+			return IdentifierFactory.CreateClientIdentifier(new BTA.Model.T_RegisteredDevice2 { DeviceId = systemId });
+		}
+
+		private IDomainModelResult<ICollection<IAiring>> ConvertGetAiringsResultToDomainModelList(IGetAiringsResult airingsResult, ICollection<IChannel> channels)
 		{
 			// Failures keep the HTTP or identity shape of the data-layer result through the
 			// factory, with the error converted to the domain type.
@@ -537,7 +881,7 @@ namespace Bellelin.TV.DomainModelServices
 			// rather than an empty one.
 			if(airingsResult.Airings != null)
 			{
-				airings = airingsResult.Airings.Select(r => AiringDataModelToDomainModelConverter.Convert(r)).ToArray();
+				airings = airingsResult.Airings.Select(r => ConvertAiring(r, channels)).ToArray();
 			}
 
 			return DomainModelResultFactory.Create<ICollection<IAiring>>(airingsResult, // identifiable not http result
@@ -548,7 +892,7 @@ namespace Bellelin.TV.DomainModelServices
 					                                                             new IdentifiableHttpDomainModelResult<ICollection<IAiring>>(airingsResult.Version, result, httpResponses));
 		}
 
-		private ICollection<IAiring> ConvertCurrentAiringsResultToDomainModelList(IGetCurrentAiringsResult getAiringsResult)
+		private ICollection<IAiring> ConvertCurrentAiringsResultToDomainModelList(IGetCurrentAiringsResult getAiringsResult, ICollection<IChannel> channels)
 		{
 			// Null input, a null airing list and a failed result all map to an empty list, so
 			// callers cannot tell failure from "nothing on air" here.
@@ -557,7 +901,7 @@ namespace Bellelin.TV.DomainModelServices
 				return new List<IAiring>();
 			}
 
-			return getAiringsResult.Airings.Select(airingDataModel => AiringDataModelToDomainModelConverter.Convert(airingDataModel))
+			return getAiringsResult.Airings.Select(airingDataModel => ConvertAiring(airingDataModel, channels))
 			                       .ToList();
 		}
 
@@ -573,19 +917,19 @@ namespace Bellelin.TV.DomainModelServices
 			       };
 		}
 
-		private IGetReplayableAiringResponse ConvertToGetReplayableAiringResponse(IAiringDataModel dataAiring, ICollection<IAiringDataModel> dataSkippedAirings)
+		private IGetReplayableAiringResponse ConvertToGetReplayableAiringResponse(IAiringDataModel dataAiring, ICollection<IAiringDataModel> dataSkippedAirings, IChannel channel)
 		{
 			// Each part of the response stays null when the data layer supplies null, so an empty
 			// skipped list and a missing one remain distinguishable.
 			List<IAiring> skippedAirings = null;
 			if(dataSkippedAirings != null)
 			{
-				skippedAirings = dataSkippedAirings.Select(skippedAiring => AiringDataModelToDomainModelConverter.Convert(skippedAiring)).ToList();
+				skippedAirings = dataSkippedAirings.Select(skippedAiring => ConvertAiring(skippedAiring, channel)).ToList();
 			}
 			IAiring replayableAiring = null;
 			if(dataAiring != null)
 			{
-				replayableAiring = AiringDataModelToDomainModelConverter.Convert(dataAiring);
+				replayableAiring = ConvertAiring(dataAiring, channel);
 			}
 			return new GetReplayableAiringResponse
 			       {

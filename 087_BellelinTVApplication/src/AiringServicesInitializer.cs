@@ -107,7 +107,7 @@ namespace Bellelin.TV.Application
             IReadOnlyAccountProvider readOnlyAccountProvider = iocService.ResolveToInstance<IReadOnlyAccountProvider>();
             IValueProvider<DeviceManagement.ISystemInformation> systemInformationProvider = iocService.ResolveToInstance<IValueProvider<DeviceManagement.ISystemInformation>>();
             IValueProvider<TVReplay.API.InformationModel.IConsumptionContext> consumptionContextProvider = iocService.ResolveToInstance<IValueProvider<TVReplay.API.InformationModel.IConsumptionContext>>();
-            Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, Model.BroadcastIdentifier> bIdConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, Model.BroadcastIdentifier>>();
+            Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, TV.Model.BroadcastIdentifier> bIdConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, TV.Model.BroadcastIdentifier>>();
 
             Bellelin.Core.Conversion.IConverter<Tuple<TVReplay.API.InformationModel.IOfferedBroadcast, TVReplay.API.InformationModel.IEntitledBroadcast, TVReplay.API.InformationModel.IConsumptionContext>, DomainModel.Airing.ReplayInfo> replayInfoConverter
                 = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Tuple<TVReplay.API.InformationModel.IOfferedBroadcast, TVReplay.API.InformationModel.IEntitledBroadcast, TVReplay.API.InformationModel.IConsumptionContext>, DomainModel.Airing.ReplayInfo>>();
@@ -183,7 +183,7 @@ namespace Bellelin.TV.Application
             DomainModel.IReadOnlyAccountProvider readOnlyAccountProvider = iocService.ResolveToInstance<DomainModel.IReadOnlyAccountProvider>();
             IValueProvider<DeviceManagement.ISystemInformation> systemInformationProvider = iocService.ResolveToInstance<IValueProvider<DeviceManagement.ISystemInformation>>();
             IValueProvider<TVReplay.API.InformationModel.IConsumptionContext> consumptionContextProvider = iocService.ResolveToInstance<IValueProvider<TVReplay.API.InformationModel.IConsumptionContext>>();
-            Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, Model.BroadcastIdentifier> bIdConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, Model.BroadcastIdentifier>>();
+            Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, TV.Model.BroadcastIdentifier> bIdConverter = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<TV.DataModel.IAiringDataModel, TV.Model.BroadcastIdentifier>>();
             Bellelin.Core.Conversion.IConverter<Tuple<TVReplay.API.InformationModel.IOfferedBroadcast, TVReplay.API.InformationModel.IEntitledBroadcast, TVReplay.API.InformationModel.IConsumptionContext>, DomainModel.Airing.ReplayInfo> replayInfoConverter
                 = iocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Tuple<TVReplay.API.InformationModel.IOfferedBroadcast, TVReplay.API.InformationModel.IEntitledBroadcast, TVReplay.API.InformationModel.IConsumptionContext>, DomainModel.Airing.ReplayInfo>>();
 

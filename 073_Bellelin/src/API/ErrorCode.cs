@@ -114,6 +114,11 @@ namespace Bellelin.API
         ErrorRequestDataInvalid = 58,
 
         /// <summary>
+        /// A channel asked for by id is not known (047/108 AiringService.GetAiring); a resource not found.
+        /// </summary>
+        ChannelNotFound = ResourceNotFound,
+
+        /// <summary>
         /// The service's error names that 146 ApiErrorMapper reads, for the codes above.
         /// </summary>
         ErrorRequestLocationNotAllowed = ContentIsNotAllowedAtThisLocation,
