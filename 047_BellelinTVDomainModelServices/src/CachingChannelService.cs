@@ -13,12 +13,17 @@ using Bellelin.Core.TaskBased;
 using Bellelin.Core.TimeServices;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.Messages;
+using ChannelIdentifier = Bellelin.TV.Model.ChannelIdentifier;
+using ISubscription = Bellelin.Core.PublishSubscribePattern.ISubscription;
+using ISubscriptionManager = Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager;
 
 namespace Bellelin.TV.DomainModelServices
 {
     /// <summary>
     /// Decorates an IChannelService with a twenty-minute cache of one account's channel list, and
-    /// drops it when a UserAuthenticationContext message arrives.
+    /// drops it when a UserAuthenticationContext message arrives. The cached list is fetched with
+    /// the decorated service's own level of detail (the overload without a ChannelContextFlag) and
+    /// answers every ChannelContextFlag.
     /// </summary>
     public class CachingChannelService : IChannelService, IDecoratorPattern<IChannelService>, IReceiver<UserAuthenticationContext>
     {
@@ -32,8 +37,7 @@ namespace Bellelin.TV.DomainModelServices
         /// </summary>
         private Task<IDomainModelResult<ICollection<IChannel>>> _GetChannelsTask;
         private readonly IChannelService _DecoratedObject;
-        private readonly IReadOnlyUserProvider _UserProvider;
-        private readonly ISettingsStorageProvider<string, string> _SettingsStorageProvider;
+        private readonly Bellelin.Core.Providers.IValueProvider<string, string> _SettingsProvider;
         private readonly IReadOnlyTimeService<Task<DateTime>> _TimeService;
         private readonly ISubscriptionManager _EventBus;
         private readonly ISubscriptionToken _AuthenticationChangedSubscriptionToken;
@@ -48,12 +52,11 @@ namespace Bellelin.TV.DomainModelServices
         protected virtual TimeSpan CacheAge { get { return DateTime.Now - _CacheRefreshedTimeStamp; } }
         protected virtual IAccount CacheForAccount { get; private set; }
 
-        public CachingChannelService(IChannelService decoratedObject, IReadOnlyUserProvider userProvider, IReadOnlyAccountProvider accountProvider, ISettingsStorageProvider<string, string> settingsStorageProvider, IReadOnlyTimeService<Task<DateTime>> timeService, ISubscriptionManager eventBus)
+        public CachingChannelService(IChannelService decoratedObject, IReadOnlyAccountProvider accountProvider, Bellelin.Core.Providers.IValueProvider<string, string> settingsProvider, IReadOnlyTimeService<Task<DateTime>> timeService, ISubscriptionManager eventBus)
         {
-            _UserProvider = userProvider ?? throw new ArgumentNullException(nameof(userProvider));
             _DecoratedObject = decoratedObject ?? throw new ArgumentNullException(nameof(decoratedObject));
             AccountProvider = accountProvider ?? throw new ArgumentNullException(nameof(accountProvider));
-            _SettingsStorageProvider = settingsStorageProvider ?? throw new ArgumentNullException(nameof(settingsStorageProvider));
+            _SettingsProvider = settingsProvider ?? throw new ArgumentNullException(nameof(settingsProvider));
             _TimeService = timeService ?? throw new ArgumentNullException(nameof(timeService));
             _EventBus = eventBus ?? throw new ArgumentNullException(nameof(eventBus));
 
@@ -106,14 +109,67 @@ namespace Bellelin.TV.DomainModelServices
             }
         }
 
-        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetChannels()
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetChannels(CancellationToken? cancellationToken)
         {
             return this.ExecuteWithAccount(GetChannels);
         }
 
-        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetChannels(IAccount account)
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetChannels(ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
+        {
+            return this.ExecuteWithAccount(GetChannels);
+        }
+
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetChannels(IAccount account, CancellationToken? cancellationToken)
         {
             return GetChannels(account);
+        }
+
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetChannels(IAccount account, ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
+        {
+            return GetChannels(account);
+        }
+
+        Task<IDomainModelResult<IEnumerable<IChannel>>> IChannelService.GetChannels(IAccount account, IEnumerable<ChannelIdentifier> channelIdentifiers, ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
+        {
+            return GetChannels(account, channelIdentifiers);
+        }
+
+        /// <summary>
+        /// The cached channels whose channel identifier is one of the given ones.
+        /// </summary>
+        protected virtual Task<IDomainModelResult<IEnumerable<IChannel>>> GetChannels(IAccount account, IEnumerable<ChannelIdentifier> channelIdentifiers)
+        {
+            if (channelIdentifiers == null)
+            {
+                throw new ArgumentNullException(nameof(channelIdentifiers));
+            }
+
+            var wantedChannelIdentifiers = channelIdentifiers.ToList();
+            var tcs = new TaskCompletionSource<IDomainModelResult<IEnumerable<IChannel>>>();
+
+            ValidateCache(account);
+
+            var getChannelsTask = _GetChannelsTask;
+
+            tcs.ContinueTask(getChannelsTask, delegate
+            {
+                if (!getChannelsTask.IsFaulted && getChannelsTask.Result?.IsSuccessful == true)
+                {
+                    var channels = getChannelsTask.Result.Result?.Where(c => wantedChannelIdentifiers.Contains(c.GetChannelIdentifier())).ToList();
+
+                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
+                        ? new HttpDomainModelResult<IEnumerable<IChannel>>(channels, result.HttpResponses.ToArray())
+                        : (IDomainModelResult<IEnumerable<IChannel>>)new DomainModelResult<IEnumerable<IChannel>>(channels));
+                }
+                else
+                {
+                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
+                        ? new HttpDomainModelResult<IEnumerable<IChannel>>(getChannelsTask.Result.Error, result.HttpResponses.ToArray())
+                        : (IDomainModelResult<IEnumerable<IChannel>>)new DomainModelResult<IEnumerable<IChannel>>(getChannelsTask.Result.Error));
+                }
+            });
+
+            return tcs.Task;
         }
 
         protected virtual Task<IDomainModelResult<ICollection<IChannel>>> GetChannels(IAccount account)
@@ -123,12 +179,22 @@ namespace Bellelin.TV.DomainModelServices
             return _GetChannelsTask;
         }
 
-        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetUserChannels()
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetUserChannels(CancellationToken? cancellationToken)
         {
             return this.ExecuteWithAccount(GetUserChannels);
         }
 
-        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetUserChannels(IAccount account)
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetUserChannels(ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
+        {
+            return this.ExecuteWithAccount(GetUserChannels);
+        }
+
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetUserChannels(IAccount account, CancellationToken? cancellationToken)
+        {
+            return GetUserChannels(account);
+        }
+
+        Task<IDomainModelResult<ICollection<IChannel>>> IChannelService.GetUserChannels(IAccount account, ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
         {
             return GetUserChannels(account);
         }
@@ -153,7 +219,7 @@ namespace Bellelin.TV.DomainModelServices
                         // A successful result with no collection is turned into an empty list, so
                         // callers of the subscribed-channel query always get a collection on
                         // success.
-                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> result
+                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
                             ? new HttpDomainModelResult<ICollection<IChannel>>(new List<IChannel>(), result.HttpResponses.ToArray())
                             : (IDomainModelResult<ICollection<IChannel>>) new DomainModelResult<ICollection<IChannel>>(new List<IChannel>()));
                     }
@@ -163,14 +229,14 @@ namespace Bellelin.TV.DomainModelServices
                         // false and null are both left out.
                         var userChannels = getChannelsTask.Result.Result.Where(c => c.IsUserTVSubscribedChannel == true).ToArray();
 
-                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel>
-                            ? new HttpDomainModelResult<ICollection<IChannel>>(userChannels, ((HttpDomainModelResult<IChannel>)getChannelsTask.Result).HttpResponses.ToArray())
+                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>>
+                            ? new HttpDomainModelResult<ICollection<IChannel>>(userChannels, ((HttpDomainModelResult<ICollection<IChannel>>)getChannelsTask.Result).HttpResponses.ToArray())
                             : (IDomainModelResult<ICollection<IChannel>>) new DomainModelResult<ICollection<IChannel>>(userChannels));
                     }
                 }
                 else
                 {
-                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> result
+                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
                         ? new HttpDomainModelResult<ICollection<IChannel>>(getChannelsTask.Result.Error, result.HttpResponses.ToArray())
                         : (IDomainModelResult<ICollection<IChannel>>)new DomainModelResult<ICollection<IChannel>>(getChannelsTask.Result.Error));
                 }
@@ -179,12 +245,22 @@ namespace Bellelin.TV.DomainModelServices
             return tcs.Task;
         }
 
-        Task<IDomainModelResult<IChannel>> IChannelService.GetChannel(string id)
+        Task<IDomainModelResult<IChannel>> IChannelService.GetChannel(string id, CancellationToken? cancellationToken)
         {
             return this.ExecuteWithAccount(account => GetChannel(account, id));
         }
 
-        Task<IDomainModelResult<IChannel>> IChannelService.GetChannel(IAccount account, string id)
+        Task<IDomainModelResult<IChannel>> IChannelService.GetChannel(string id, ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
+        {
+            return this.ExecuteWithAccount(account => GetChannel(account, id));
+        }
+
+        Task<IDomainModelResult<IChannel>> IChannelService.GetChannel(IAccount account, string id, CancellationToken? cancellationToken)
+        {
+            return GetChannel(account, id);
+        }
+
+        Task<IDomainModelResult<IChannel>> IChannelService.GetChannel(IAccount account, string id, ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
         {
             return GetChannel(account, id);
         }
@@ -205,13 +281,13 @@ namespace Bellelin.TV.DomainModelServices
                     // null.
                     var channel = getChannelsTask.Result.Result?.FirstOrDefault(c => c.Id == id);
 
-                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> result
+                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
                         ? new HttpDomainModelResult<IChannel>(channel, result.HttpResponses.ToArray())
                         : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(channel));
                 }
                 else
                 {
-                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> result
+                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
                         ? new HttpDomainModelResult<IChannel>(getChannelsTask.Result.Error, result.HttpResponses.ToArray())
                         : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(getChannelsTask.Result.Error));
                 }
@@ -220,12 +296,22 @@ namespace Bellelin.TV.DomainModelServices
             return tcs.Task;
         }
 
-        Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel()
+        Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel(CancellationToken? cancellationToken)
         {
             return this.ExecuteWithAccount(GetLastViewedChannel);
         }
 
-        Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel(IAccount account)
+        Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel(ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
+        {
+            return this.ExecuteWithAccount(GetLastViewedChannel);
+        }
+
+        Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel(IAccount account, CancellationToken? cancellationToken)
+        {
+            return GetLastViewedChannel(account);
+        }
+
+        Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel(IAccount account, ChannelContextFlag includeInformation, CancellationToken? cancellationToken)
         {
             return GetLastViewedChannel(account);
         }
@@ -249,24 +335,24 @@ namespace Bellelin.TV.DomainModelServices
 
                         // With no stored "LastWatchedChannelId", the first channel in the list is
                         // returned; with a stored id that matches nothing, the result is null.
-                        var result = !_SettingsStorageProvider.TryGetData("LastWatchedChannelId", out channelId)
+                        var result = (channelId = _SettingsProvider.GetValue("LastWatchedChannelId")) is null
                             ? getChannelsTask.Result.Result?.FirstOrDefault()
                             : getChannelsTask.Result.Result?.FirstOrDefault(c => c.Id == channelId);
 
-                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> r
+                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> r
                             ? new HttpDomainModelResult<IChannel>(result, r.HttpResponses.ToArray())
                             : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(result));
                     }
                     else
                     {
-                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> result
+                        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
                             ? new HttpDomainModelResult<IChannel>(getChannelsTask.Result.Error, result.HttpResponses.ToArray())
                             : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(getChannelsTask.Result.Error));
                     }
                 }
                 else
                 {
-                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<IChannel> result
+                    tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> result
                         ? new HttpDomainModelResult<IChannel>(getChannelsTask.Result.Error, result.HttpResponses.ToArray())
                         : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(getChannelsTask.Result.Error));
                 }
@@ -275,12 +361,12 @@ namespace Bellelin.TV.DomainModelServices
             return tcs.Task;
         }
 
-        Task<IDomainModelResult> IChannelService.SetLastViewedChannel(IChannel channelViewModel)
+        Task<IDomainModelResult> IChannelService.SetLastViewedChannel(IChannel channelViewModel, CancellationToken? cancellationToken)
         {
             return this.ExecuteWithAccount(account => SetLastViewedChannel(account, channelViewModel));
         }
 
-        Task<IDomainModelResult> IChannelService.SetLastViewedChannel(IAccount account, IChannel channelViewModel)
+        Task<IDomainModelResult> IChannelService.SetLastViewedChannel(IAccount account, IChannel channelViewModel, CancellationToken? cancellationToken)
         {
             return SetLastViewedChannel(account, channelViewModel);
         }

@@ -25,6 +25,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using IChannel = Bellelin.TV.DomainModel.IChannel;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
+using IUser = Bellelin.TV.DomainModel.IUser;
 
 namespace Bellelin.TV.Application
 {
