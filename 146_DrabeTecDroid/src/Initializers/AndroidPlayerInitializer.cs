@@ -11,6 +11,7 @@ using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Player;
 using DrabeTec.Droid.Player.Interfaces.UIPlayer;
 using DrabeTec.Droid.Player.Legacy;
+using DrabeTec.Droid.Providers.Cast;
 using DrabeTec.Player;
 using System;
 using System.Collections.Generic;
@@ -104,8 +105,7 @@ namespace DrabeTec.Droid.Initializers
             // container.
             IValueProvider<string> receiverAppId = new ProductionRecieverApplicationIdProvider();
             return new GoogleCastDeviceDiscovery(remotePlayerFactory, languageProvider, googleCastPlayableItemFactory,
-                                                     receiverAppId, mediaAssetLinkService, swimlaneService,
-                                                 channelToMediaAssetConverter, airingToMediaAssetConverter, recordingToMediaAssetConverter);
+                                                     receiverAppId, mediaAssetLinkService);
         }
 
         IPlayer GetConcreteInstanceOfPlayer()
