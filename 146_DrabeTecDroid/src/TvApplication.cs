@@ -141,7 +141,7 @@ namespace DrabeTec.Droid
             }
         }
 
-        protected override Task<LineNumber> OnLineNumberSelectionIsRequired(GetLineNumbersResponse availableLineNumbers, CancellationToken? token)
+        protected internal override Task<LineNumber> OnLineNumberSelectionIsRequired(GetLineNumbersResponse availableLineNumbers, CancellationToken? token)
         { 
             return IoCService.ResolveToInstance<IValueProvider<GetLineNumbersResponse, LineNumber>>().GetValue(availableLineNumbers, token); 
         }
@@ -151,7 +151,7 @@ namespace DrabeTec.Droid
             return IocService.ResolveToInstance<IUINavigationService>().NeedToShowMigratedLineNumber();
         }
 
-        protected override Task<bool> OnDeviceRegistrationRequired(IAccount account, CancellationToken? cancellationToken)
+        protected internal override Task<bool> OnDeviceRegistrationRequired(IAccount account, CancellationToken? cancellationToken)
         {
             return IocService.ResolveToInstance<DeviceRegistrationService>().RegisterCurrentDevice();
         }

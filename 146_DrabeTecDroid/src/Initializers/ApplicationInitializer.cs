@@ -15,15 +15,11 @@ using Bellelin.DeviceManagement;
 using Bellelin.Player.API;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service;
 using Bellelin.TV.Application.Application;
-using Bellelin.TV.Application.Application.Controllers;
 using Bellelin.TV.Application.Commands;
 using Bellelin.TV.Application.Initializers;
 using Bellelin.TV.Application.Models;
 using Bellelin.TV.Application.Services;
 using Bellelin.TV.Client.Models;
-using Bellelin.TV.Client.TaskBased;
-using Bellelin.TV.DataCollection.SDK.API.TaskBased;
-using Bellelin.TV.DataCollection.SDK.Implementation.TaskBased;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation.Player;
 using Bellelin.TV.VODCatalog.API;
@@ -66,6 +62,10 @@ using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using IExceptionReportingService = DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService;
+using ICategory = Bellelin.TV.VODCatalog.API.ICategory;
+using ICastPlayerStateHolderRetrievable = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Legacy.Cast.ICastPlayerStateHolderRetrievable;
+using ICastPlayerStateHolderSettable = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Legacy.Cast.ICastPlayerStateHolderSettable;
 
 namespace DrabeTec.Droid.Initializers
 {

@@ -90,6 +90,7 @@ using DrabeTec.Host.Common.ViewModels.Vod;
 
 using BTI = Bellelin.BTA.Model;
 using DeviceManagement = Bellelin.DeviceManagement;
+using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
 
 namespace DrabeTec.Host.Common.Initializers
 {
