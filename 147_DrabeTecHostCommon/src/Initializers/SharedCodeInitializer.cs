@@ -91,6 +91,15 @@ using DrabeTec.Host.Common.ViewModels.Vod;
 using BTI = Bellelin.BTA.Model;
 using DeviceManagement = Bellelin.DeviceManagement;
 using IRecording = Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording;
+using IAccessPoint = Bellelin.TV.Client.Models.IAccessPoint;
+using IChannel = Bellelin.TV.DrabeTec.ViewModels.API.IChannel;
+using IUser = Bellelin.TV.DomainModel.IUser;
+using IReadOnlyAccountProvider = Bellelin.TV.DomainModel.IReadOnlyAccountProvider;
+using IAccount = Bellelin.TV.DomainModel.IAccount;
+using Language = Selberio.Core.Language;
+using UnscheduleRecordingCommand = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.UnscheduleRecordingCommand;
+using DeleteRecordingCommand = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.DeleteRecordingCommand;
+using DeleteRecordingsCommand = Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings.DeleteRecordingsCommand;
 
 namespace DrabeTec.Host.Common.Initializers
 {
@@ -412,38 +421,38 @@ namespace DrabeTec.Host.Common.Initializers
 
             iocService.Register<IContextualCommand<IRecording, IError>>(
                 GetConcreteInstanceOfUnscheduleRecordingCommand,
-                instanceIdentifier: "UnscheduleRecordingCommand");
+                resolutionName: "UnscheduleRecordingCommand");
 
             // All four IContextualCommand<IRecording or IBroadcast, IError> registrations share an
             // interface. Only the instanceIdentifier string tells them apart, and callers must
             // request the exact same string.
             iocService.Register<IContextualCommand<IRecording, IError>>(
                 GetConcreteInstanceOfDeleteRecordingCommand,
-                instanceIdentifier: "DeleteRecordingCommand");
+                resolutionName: "DeleteRecordingCommand");
 
             // Series unscheduling is built on ISeriesDetailService, not IRecordingService. It
             // takes a broadcast, not a recording, as its context.
             iocService.Register<IContextualCommand<IBroadcast, IError>>(
                 GetConcreteInstanceOfUnscheduleSeriesRecordingCommand,
-                instanceIdentifier: "UnscheduleSeriesRecordingCommand");
+                resolutionName: "UnscheduleSeriesRecordingCommand");
 
             // The key says "DeleteSeriesRecordingCommand", but the factory builds
             // DeleteRecordingsCommand over a collection of recordings. Consumers look it up by
             // this key, not by the class name.
             iocService.Register<IContextualCommand<ICollection<IRecording>, IError>>(
                 GetConcreteInstanceOfDeleteRecordingsCommand,
-                instanceIdentifier: "DeleteSeriesRecordingCommand");
+                resolutionName: "DeleteSeriesRecordingCommand");
 
             // Single and series scheduling share the IBroadcast context type and differ only by
             // key. A swapped key would schedule the wrong kind of recording without any type
             // error.
             iocService.Register<IContextualCommand<IBroadcast, IError>>(
                 GetConcreteInstanceOfScheduleRecordingCommand,
-                instanceIdentifier: "ScheduleRecordingCommand");
+                resolutionName: "ScheduleRecordingCommand");
 
             iocService.Register<IContextualCommand<IBroadcast, IError>>(
                 GetConcreteInstanceOfScheduleSeriesRecordingCommand,
-                instanceIdentifier: "ScheduleSeriesRecordingCommand");
+                resolutionName: "ScheduleSeriesRecordingCommand");
 
             // LiveTV View Models
 
@@ -707,7 +716,7 @@ namespace DrabeTec.Host.Common.Initializers
             {
                 return Bellelin.TV.DrabeTec.ViewModels.Implementation.ViewModelFactory.CreateLineNumberSelectionViewModel(
                     iocService.ResolveToInstance<IValueProvider<GetLineNumbersResponse>>(),
-                    iocService.ResolveToInstance<IValueProvider<LineNumber>>(instanceIdentifier: "ActiveLineNumberProviderKey"),
+                    iocService.ResolveToInstance<IValueProvider<LineNumber>>(resolutionName: "ActiveLineNumberProviderKey"),
                     iocService.ResolveToInstance<IContextualCommand<LineNumber, global::Bellelin.API.Error>>());
             });
 
@@ -715,11 +724,11 @@ namespace DrabeTec.Host.Common.Initializers
             // key decides which implementation a caller receives.
             iocService.Register<IDynamicContentPageViewModel>(
                 GetConcreteInstanceOfExplorePageViewModel,
-                instanceIdentifier: "ExplorePageViewModel");
+                resolutionName: "ExplorePageViewModel");
 
             iocService.Register<IDynamicContentPageViewModel>(
                 GetConcreteInstanceOfDynamicContentPageViewModel,
-                instanceIdentifier: "DynamicContentPageViewModel");
+                resolutionName: "DynamicContentPageViewModel");
 
             // These two registrations run last and go through protected virtual methods, so a
             // subclass for one platform can replace how consent view models are built.
