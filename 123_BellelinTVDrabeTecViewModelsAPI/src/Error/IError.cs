@@ -37,7 +37,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API.Error
 		System = 24,
 		Programming = 25,
 		User = 26,
-		Warning = 27
+		Warning = 27,
+		// The kind 124's ScheduleRecordingCommand reports.
+		LogicError = 28
 	}
 
 	public interface IError

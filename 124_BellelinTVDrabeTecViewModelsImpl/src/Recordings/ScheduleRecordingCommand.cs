@@ -67,7 +67,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
             // give the same answer.
             if(context?.RecordingDetails?.CanScheduleForRecording != true)
             {
-                return new Error (description: "cant_schedule");
+                return new Error (identifier: "cant_schedule");
             }
 
             // get the recordable item. this is the element that is stored in this recording.
@@ -79,7 +79,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
                 // The retry action re-runs the whole Execute with the same broadcast and token, so
                 // the schedulable check and the lookup of the contained item are repeated before
                 // any new booking attempt.
-                return new Error(description: "recording_failed_at_conversion", type: ErrorType.LogicError, additionalException: new ArgumentException("Can't find containing type."), recoveryAction: () => Execute(context, cancellationToken));
+                return new Error(identifier: "recording_failed_at_conversion", type: ErrorType.LogicError, exception: new ArgumentException("Can't find containing type."), retryAction: () => Execute(context, cancellationToken));
             }
 
             // Only the contained airing is sent to the recording service, and the token passes
@@ -97,7 +97,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
                 // A null result, or one whose IsSuccessful is not true, counts as failure. The
                 // message is the error code and the details joined by " : ". Either part is blank
                 // when missing, so an error with code 12 and no details reads "12 : ".
-                return new Error (description: description, type: ErrorType.LogicError, additionalException: new Exception ($"{result?.Error?.Code} : {(result?.Error as Bellelin.API.Error)?.Details}"), recoveryAction: () => Execute (context, cancellationToken));
+                return new Error (identifier: description, type: ErrorType.LogicError, exception: new Exception ($"{result?.Error?.Code} : {(result?.Error as Bellelin.API.Error)?.Details}"), retryAction: () => Execute (context, cancellationToken));
             }
 
             ReportScheduleRecording(recordableItem);
