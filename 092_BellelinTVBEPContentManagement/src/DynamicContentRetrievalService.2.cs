@@ -4,7 +4,6 @@ using Bellelin.BTA.SDK.Services.Nte2Hub;
 using Bellelin.BTA.Factory;
 using Bellelin.BTA.Services;
 using Bellelin.TV.BEPContentManagement.Model;
-using Bellelin.TV.BEPContentManagement.Strings;
 using Bellelin.TV.Media.Semantics;
 using Bellelin.TV.Model;
 using Bellelin.Core.Providers.TaskBased;
@@ -16,7 +15,6 @@ using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TVReplay.API.InformationModel;
-using Bellelin.TVReplay.API.Library.ApiManagement;
 using Bellelin.TVReplay.API;
 using Bellelin.TV.VODCatalog.API;
 

@@ -10,17 +10,12 @@ using Bellelin.BTA.SDK.Services.Nte2Hub;
 using Bellelin.Core.Identification;
 using Bellelin.TV.BEPContentManagement.Model;
 using Bellelin.TV.Media.BEP;
-using Bellelin.TV.Model.BEP.EPG;
-using Bellelin.TV.Model.EPG;
 using Bellelin.TV.Media;
-using Bellelin.TV.DomainModelDefinition;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TV.Model;
 using Bellelin.TVReplay.API.InformationModel;
 using Semantics = Bellelin.TV.Media.Semantics;
-using Bellelin.TV.BEPContentManagement.Model.PageDefinition;
-using Bellelin.TV.BEPContentManagement.Model.Parameters;
-using Bellelin.TV.VODCatalog.BusinessSchemas;
+using static Bellelin.TV.BEPContentManagement.Model.PageDefinition;
 using System.Resources;
 
 namespace Bellelin.TV.BEPContentManagement

@@ -76,7 +76,7 @@ namespace Bellelin.TV.BEPContentManagement
 				{
 					switch (swimlaneDef.ItemQueryName)
 					{
-						case T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC08PageLink:
+						case var queryName when queryName == T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC08PageLink:
 							// SwimLaneDef contains StaticTiles?
 							if (swimlaneDef.StaticTileList?.Any() == true)
 							{
@@ -96,7 +96,7 @@ namespace Bellelin.TV.BEPContentManagement
 								throw new BTADataException("BTA swimlane (extId = " + swimlaneDef.ExternalID + ") does not contain static tile options.", (BaseBTAResponse)hubInformation.Item1);
 							break;
 
-						case T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC11ReplayChannelPageLink:
+						case var queryName when queryName == T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC11ReplayChannelPageLink:
 						{
 							var requestContext = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
 
@@ -104,7 +104,7 @@ namespace Bellelin.TV.BEPContentManagement
 							break;
 						}
 
-						case T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC14SearchButton:
+						case var queryName when queryName == T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC14SearchButton:
 							tiles = GetSearchTile(tileGroup, btaResponse, swimlaneDef, uiLanguage, screenType);
 							// A search row is a single fixed tile, so paging stops after the first
 							// load.

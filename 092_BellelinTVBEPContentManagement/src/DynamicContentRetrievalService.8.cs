@@ -83,7 +83,7 @@ namespace Bellelin.TV.BEPContentManagement
             var title = LocalSwimlaneSemantics.GetLocalizedDisplayName(accessPoint.DisplayNames, language);
             var icon = LocalSwimlaneSemantics.GetLocalizedImageFileName(accessPoint, language);
 
-            var titleAndIcon = await ReplaceWithPageTitleAndIconFromReplayableChannel(title, icon, pageVariables, context, cancellationToken).ConfigureAwait(false);
+            var titleAndIcon = await ReplacePageTitleAndIconPlaceholdersFromSelectedChannel(title, icon, pageVariables, context, cancellationToken).ConfigureAwait(false);
             title = titleAndIcon.Item1;
             icon = titleAndIcon.Item2;
 
@@ -103,7 +103,7 @@ namespace Bellelin.TV.BEPContentManagement
         /// <param name="context">The request context.</param>
         /// <param name="cancellationToken">Can be used to cancel the operation.</param>
         /// <returns>A task that gets the resulting title and icon.</returns>
-        private async Task<Tuple<String, String>> ReplaceWithPageTitleAndIconFromReplayableChannel(
+        private async Task<Tuple<String, String>> ReplacePageTitleAndIconPlaceholdersFromSelectedChannel(
             String title,
             String icon,
             Dictionary<String, String> pageVariables,
@@ -230,7 +230,7 @@ namespace Bellelin.TV.BEPContentManagement
         /// <returns>A task that gets the tile group.</returns>
         protected override Task<TileGroup> GetTileGroup(TileGroupDefinition definition, CancellationToken? cancellationToken)
         {
-            return _BridgedService.GetTileGroup(definition, cancellationToken);
+            return _BridgedService.GetTileGroupAsync(definition, cancellationToken);
         }
 
         /// <summary>

@@ -16,5 +16,10 @@ namespace Bellelin.BTA.Model
         CPDDesktopArea,
         CPDMyMediaArea,
         ExternalTV,
+        // The areas 092's DynamicContentRetrievalService asks for (RED: without a MAC address, BLUE: with one; IPTV; HomeNetwork: unmanaged client).
+        RED,
+        BLUE,
+        IPTV,
+        HomeNetwork,
     }
 }
