@@ -24,6 +24,11 @@ namespace Bellelin.TV.BTAIntegration.Model
         public IEnumerable<VODSortingOption> VODSortingOptions { get; }
 
         /// <summary>
+        /// Number of VODs in the category, once known; null until it has been counted.
+        /// </summary>
+        public uint? TotalCount { get; set; }
+
+        /// <summary>
         /// No argument is null-checked; null segments, images or sorting options are returned as
         /// given.
         /// </summary>

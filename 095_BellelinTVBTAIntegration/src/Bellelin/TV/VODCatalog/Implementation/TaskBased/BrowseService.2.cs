@@ -49,10 +49,10 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         {
             GetCategoriesRequestParameters getCategoriesRequestParameters = await CreateNetworkSpecificRequestParameters<GetCategoriesRequestParameters>(networkSpecificRequestParameters => new GetCategoriesRequestParameters(networkSpecificRequestParameters));
             getCategoriesRequestParameters.CategoryId = id;
-            getCategoriesRequestParameters.ElementDetailLevel = DetailLevels.MainDetailLevel;
-            getCategoriesRequestParameters.Normalization_TransformationType = TransformationTypes.CategorySimple;
+            getCategoriesRequestParameters.Selection = Bellelin.BTA.Services.Fc_Selection.Screen;
             getCategoriesRequestParameters.Language = contentLanguage;
-            getCategoriesRequestParameters.AlsoMatchIfElementInactive = false;
+            getCategoriesRequestParameters.UnlockedPackagesOnly = true;
+            getCategoriesRequestParameters.HDCapable = true;
 
             return getCategoriesRequestParameters;
         }
@@ -66,9 +66,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         {
             GetDetailsRequestParameters getDetailsRequestParameters = await CreateNetworkSpecificRequestParameters<GetDetailsRequestParameters>(networkSpecificRequestParameters => new GetDetailsRequestParameters(networkSpecificRequestParameters));
             getDetailsRequestParameters.Language = contentLanguage;
-            getDetailsRequestParameters.ElementDetailLevel = DetailLevels.MainDetailLevel;
-            getDetailsRequestParameters.DetailLevel100 = DetailLevels.MainDetailLevel;
-            getDetailsRequestParameters.AlsoMatchIfElementInactive = false;
+            getDetailsRequestParameters.HDCapable = true;
             if (includePrices != null)
             {
                 getDetailsRequestParameters.IncludePrices = includePrices;
@@ -82,7 +80,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         /// </summary>
         private async Task<GetDetailsRequestParameters> CreateGetDetailsRequestParameterWithVod(IVODVariant vodVariant)
         {
-            GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(vodVariant.ContentLanguage, includePrices: true);
+            GetDetailsRequestParameters getDetailsRequestParameters = await CreateGetDetailsRequestParameters(null, includePrices: true);
             getDetailsRequestParameters.ExternalIds = new List<string> { vodVariant.Id.Id };
             return getDetailsRequestParameters;
         }
@@ -127,20 +125,13 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             getDetailsRequestParameters.CategoryId = categoryId;
             getDetailsRequestParameters.ReturnDisplayList = true;
             getDetailsRequestParameters.IncludePrices = includePrices;
-            getDetailsRequestParameters.IncludeMovieExtId = true;
+            getDetailsRequestParameters.UnlockedPackagesOnly = true;
 
             // Sorting is added only when a sort direction is given. With no option, or a null
             // Sorting, the backend's default order applies.
-            if (vodSortingOption?.Sorting != null)
+            if (vodSortingOption != null)
             {
-                getDetailsRequestParameters.SortingList = new List<T_SortData>()
-                {
-                    new T_SortData
-                    {
-                        Field = vodSortingOption.SortingField.ToBTAValue(),
-                        Order = vodSortingOption.Sorting.ToString()
-                    }
-                };
+                getDetailsRequestParameters.Sort = _SortingOptionConverter.Convert(vodSortingOption.Option);
             }
 
             // checked casts throw OverflowException for values above int.MaxValue, for example an

@@ -158,7 +158,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             )
         {
             // Force the usage of the getCategoryList endpoint (getCategory doesn't work as expected)
-            var getCategoryFromBTAResult = await GetSubCategoriesFromBTA(T_VodCategoryTypeToVODCatalogCategoryConverter.InputDisplayStringWhenNull
+            // No category id: the getCategories request then lists the root level.
+            var getCategoryFromBTAResult = await GetSubCategoriesFromBTA(null
                                                                        , segments
                                                                        )
                 ;
@@ -313,49 +314,38 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                                                                  .Distinct()
                     ;
 
-                // Only screenshot and poster file properties are requested. The downloadability
-                // check on each main variant uses this global data.
-                var definedFileTypeProperties = new HashSet<T_FileTypeProperties>(new[] { T_FileTypeProperties.Screenshots, T_FileTypeProperties.Posters })
+                // Global data is fetched again for every chunk, not once per call. The
+                // downloadability check on each main variant uses it.
+                var globalData = await BTAGlobalDataService.GetGlobalData(await CreateGetGlobalDataRequestParameters())
                     ;
 
-                // Global data is fetched again for every chunk, not once per call.
-                var globalData = await BTAGlobalDataService.GetGlobalDataAsync(T_Genre.All.ExternalIdentity.ExternalID
-                                                                              , null
-                                                                              , false
-                                                                              , false
-                                                                              , null
-                                                                              , definedFileTypeProperties
-                                                                              )
+                // Filters by external id only, with the display list that tells which variants
+                // belong to which main movie.
+                var getDetailsRequestParameters = await CreateGetDetailsRequestParameterWithMovieIds(listOfValuesToQueryEnumerable);
+                getDetailsRequestParameters.ReturnDisplayList = true;
+                getDetailsRequestParameters.HowMany = (int)VODRetrievalLimit;
+                var vodResponses = (await BTAGlobalDataService.GetDetails(getDetailsRequestParameters))?.Response
                     ;
 
-                // Filters by external id only. The category, segment and device filters are not
-                // set here, so whatever RequestParameters holds from earlier calls still applies.
-                var vodResponses = T_Movie.Get(RequestParameters
-                                             , _SortingOptionConverter.Convert(VODCatalogAPI.VODSortingOption.Undefined)
-                                             , null
-                                             , VODRetrievalLimit
-                                             , externalIdFilter: listOfValuesToQueryEnumerable
-                                             )
-                    ;
-
-                // A backend error becomes an error result. Any other non-array response returns
-                // null. In both cases the groups collected from earlier chunks are discarded.
-                if (!(vodResponses?.Result is Bellelin.BTA.Model.T_TxId_Value_Result_Array txIdValueResult))
+                // A backend error becomes an error result. Any other response without movies
+                // returns null. In both cases the groups collected from earlier chunks are discarded.
+                if (vodResponses?.BTAResponse?.G_Titles?.Movies == null)
                 {
-                    if (vodResponses?.Result is Bellelin.BTA.Model.T_TxId_Error_Result)
+                    if (vodResponses?.IsError == true)
                         return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVODVariant>>.FromError(BTAErrorConverter.Convert(vodResponses.Error))
                             ;
 
                     return null;
                 }
 
+                var variantIdsByMainId = LinkMainMovieIdsWithTheirCorrespondingVariantIds(vodResponses.BTAResponse.G_Titles.DisplayList);
+
                 // The Where is lazy, so it runs during the foreach below. Ids added to
-                // alreadyAddedVODVariant while handling one row therefore also exclude later rows
+                // alreadyAddedVODVariant while handling one movie therefore also exclude later movies
                 // in the same chunk.
-                var vods = txIdValueResult.Rows.Cast<T_Movie>()
-                                          .Where(row => row.ExternalIdentity?.ExternalID != null
-                                                        && row.Clicked == false
-                                                        && !alreadyAddedVODVariant.Contains(row.ExternalIdentity.ExternalID)
+                var vods = vodResponses.BTAResponse.G_Titles.Movies
+                                          .Where(row => row?.MovieDetailLevel100?.ExternalId != null
+                                                        && !alreadyAddedVODVariant.Contains(row.MovieDetailLevel100.ExternalId)
                     )
                     .Distinct()
                     ;
@@ -364,20 +354,13 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
                 foreach (var vod in vods)
                 {
-                    // Only display items of the T_Movie_Ref element type are read for variant ids.
-                    var T_Movie_Ref_rows = vod.DisplayList?.ToList().Where(displayItem => displayItem?.ElementType == T_DisplayItem_ElementType.T_Movie_Ref).Cast<T_DisplayItem>()
-                        ;
                     var variantMovieIds = new HashSet<string>();
 
-                    if (T_Movie_Ref_rows != null)
+                    // The variant ids the display list lists under this movie.
+                    if (variantIdsByMainId.TryGetValue(vod.MovieDetailLevel100.ExternalId, out var T_Movie_Ref_ExternalIds))
                     {
-                        foreach (var T_Movie_Ref_element in T_Movie_Ref_rows)
+                        foreach (var T_Movie_Ref_ExternalId in T_Movie_Ref_ExternalIds)
                         {
-                            // The external id of each referenced movie becomes a variant id of
-                            // this group.
-                            var T_Movie_Ref_ExternalId = (T_Movie_Ref_element[T_Movie_ref.T_Movie_ExternalId] as T_Movie_ref).ExtRef
-                                ;
-
                             variantMovieIds.Add(T_Movie_Ref_ExternalId);
                             // Recording the variant id here is what makes later rows with that id
                             // be skipped.
@@ -385,13 +368,10 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                         }
                     }
 
-                    // A movie without a price menu, or without pricing rows, gets an empty price
-                    // list, not null.
-                    var priceList = (vod[T_Movie.PriceMenu] as T_Menu)?.T_Pricing_Row?.ToList()
-                                        ?.Select(row => RentalItemToPriceConverter.Convert((row[T_Pricing.Item] as T_RentalItem
-                                                                                            )
-                                                                                           )
-                                                 )
+                    // The prices of the movie are those whose movie reference names it; without
+                    // any it gets an empty price list, not null.
+                    var priceList = vodResponses.BTAResponse.G_Titles.Pricing
+                                        ?.Where(price => price?.MovieRef?.Ref == vod.MovieDetailLevel100.ExternalId || price?.MovieRef?.ExtRef == vod.MovieDetailLevel100.ExternalId).ToList()
                                     ??
                                     Enumerable.Empty<Price>()
                         ;
@@ -490,118 +470,62 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             // Global data here is scoped to the category, unlike the variant lookup, which passes
             // no category.
-            var globalData = await BTAGlobalDataService.GetGlobalDataAsync(T_Genre.All.ExternalIdentity.ExternalID
-                                                                           , category.Id
-                                                                           , false
-                                                                           , false
-                                                                           );
-
-            // ClientProfile is set only when there is no policy provider, or when the backend
-            // accepts this value for T_Movie.ClientProfile. Otherwise the previous value stays.
-            if (StreamingResourcePolicyProvider == null
-                || T_Movie.CanBeInvokedWithValueFor(T_Movie.ClientProfile,
-                    segmentValue
-                    ))
-                RequestParameters.ClientProfile = segmentValue;
-
-            // The adult flag is Yes only when the segment value equals Is_Adult_Yes or
-            // Is_Adult_OnlyAdults. Every other value, including null, maps to No. The same value
-            // is checked first and then assigned.
-            if (StreamingResourcePolicyProvider == null
-                || T_Movie.CanBeInvokedWithValueFor(T_Movie.Is_Adult
-                    , ((T_FileWithQualification.Is_Adult_Yes == segmentValue
-                        || T_FileWithQualification.Is_Adult_OnlyAdults == segmentValue
-                        ) ? T_FileWithQualification.Is_Adult_Yes
-                          : T_FileWithQualification.Is_Adult_No)
-                    )
-                )
-            {
-                RequestParameters.Is_Adult = (T_FileWithQualification.Is_Adult_Yes == segmentValue
-                                              || T_FileWithQualification.Is_Adult_OnlyAdults == segmentValue
-                                              ) ? T_FileWithQualification.Is_Adult_Yes
-                                                : T_FileWithQualification.Is_Adult_No
-                    ;
-            }
+            var globalDataRequestParameters = await CreateGetGlobalDataRequestParameters();
+            globalDataRequestParameters.CategoryId = category.Id;
+            var globalData = await BTAGlobalDataService.GetGlobalData(globalDataRequestParameters);
 
             var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
-            // DevType becomes null when the converter returns no id for the current device and OS
-            // pair.
-            RequestParameters.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceType, systemInformation.Platform))?.Value;
-
-            // Genre is always "all", so only the category narrows the search.
-            RequestParameters.T_Genre_External_ID = T_Genre.All.ExternalIdentity.ExternalID;
-
-            RequestParameters.VE_Category_External_ID = category.Id;
-
             // Clamps the uint arguments into int. For example, an offset of 3000000000 becomes
             // 2147483647, and a limit of 0 becomes int.MaxValue.
-            var vodSearchResponse = T_Movie.Get(RequestParameters
-                                                , _SortingOptionConverter.Convert(vodSortingOption?.Option ?? VODCatalogAPI.VODSortingOption.Undefined)
-                                                , (int)Math.Min(offset
+            var vodSearchResponse = (await BTAGlobalDataService.GetDetails(await CreateGetDetailsRequestParameterWithCategory(category.Id
+                                                , segmentValue
+                                                , vodSortingOption
+                                                , Math.Min(offset
                                                                 , int.MaxValue
                                                                 )
-                                                , (int)Math.Min(limit == 0u ? (uint)int.MaxValue : limit
+                                                , Math.Min(limit == 0u ? (uint)int.MaxValue : limit
                                                                 , int.MaxValue
                                                                 )
-                                                )
+                                                , true
+                                                )))?.Response
                 ;
 
-            // A backend error becomes an error result. A successful response is assumed to be a
-            // row array, and the cast throws otherwise.
-            if (vodSearchResponse.Result is Bellelin.BTA.Model.T_TxId_Error_Result)
+            // A backend error becomes an error result.
+            if (vodSearchResponse?.IsError == true)
                 return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<VODCatalogAPI.IVODVariantGroup>>.FromError(BTAErrorConverter.Convert(vodSearchResponse.Error))
                     ;
 
-            // Rows flagged Clicked are left out.
-            var vods = ((Bellelin.BTA.Model.T_TxId_Value_Result_Array)vodSearchResponse.Result)?.Rows.Cast<T_Movie>()
-                    .Where(row => row.Clicked == false)
-                ??
-                Array.Empty<T_Movie>();
+            var titles = vodSearchResponse?.BTAResponse?.G_Titles;
 
-
-            var priceMenu = new[] { T_Movie.PriceMenu }
-                ;
-
-            // Child price menus are resolved up to three times. The list is null when the response
-            // has no price menus.
-            var priceList = (vodSearchResponse?.ResolveChildRows(priceMenu)?.Rows != null
-                             && vodSearchResponse.ResolveChildRows(priceMenu)
-                                                      .Rows.Cast<T_Menu>()
-                                                      .Any()
-                ) ? vodSearchResponse.ResolveChildRows(priceMenu)
-                                         .Rows.Cast<T_Menu>()
-                                         .ToList()
-                    : null;
-
-            // Pairs the n-th price menu with the n-th movie enumerated after the Clicked filter,
-            // so the two sequences are assumed to line up by position.
-            var priceIndex = 0;
+            // The movies of the page by external id.
+            var movieMap = titles?.Movies?.Where(movie => movie?.MovieDetailLevel100?.ExternalId != null)
+                                          .GroupBy(movie => movie.MovieDetailLevel100.ExternalId)
+                                          .ToDictionary(group => group.Key, group => group.First())
+                           ??
+                           new Dictionary<string, T_Movie>();
 
             var variantGroups = new List<API.IResult<VODCatalogAPI.IVODVariantGroup>>();
 
-            foreach (var vod in vods)
+            // The main movies in display-list order, so the backend's sort order is kept.
+            foreach (var mainVariantId in GetMainMovieIds(titles?.DisplayList))
             {
-                // V3_BS-3811: This is because of returned T_Movie.DisplayList can have multiple T_Movie_Ref
-                //             and first one is the main one
-                var mainVariantId = vod.DisplayList.OfType<T_Movie_ref>().SingleOrDefault()?.Ref;
+                if (!movieMap.TryGetValue(mainVariantId, out var vod))
+                    continue;
 
-                // Gives null when there is no main id. The group is then built with a null variant
-                // list.
-                var variants = ExtractVODVariantIdsForMovie(mainVariantId, vod.DisplayList);
+                var variants = ExtractVODVariantIdsForMovie(mainVariantId, titles.DisplayList);
 
-                // Without price menus each group gets an empty price list.
+                // The prices of the movie are those whose movie reference names it; without any
+                // the group gets an empty price list.
                 variantGroups.Add(Bellelin.TV.BTAIntegration.Model.Result<VODCatalogAPI.IVODVariantGroup>.FromValue(ComposeVODVariantGroup(vod
                                                                                                                                            , variants
-                                                                                                                                           , priceList?[priceIndex].Rows.Cast<T_Pricing>().Select(TPrice => RentalItemToPriceConverter.Convert(TPrice.Item)).ToList()
+                                                                                                                                           , titles.Pricing?.Where(price => price?.MovieRef?.Ref == mainVariantId || price?.MovieRef?.ExtRef == mainVariantId).ToList()
                                                                                                                                              ?? Enumerable.Empty<Price>().ToList()
                                                                                                                                            , globalData
                                                                                                                                            , systemInformation
                                                                                                                                            )
                     )
                 );
-
-                ++priceIndex;
             }
 
             // Drops results whose group is null. The error slot of each result is never used here.
@@ -733,72 +657,59 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             , CancellationToken? cancellationToken
             )
         {
-            // Anything other than a series gives a null result, not an empty list.
-            if (vodVariant.Type != VODType.Serie)
+            // Anything other than a series item gives a null result, not an empty list.
+            if (string.IsNullOrEmpty(vodVariant.SeriesId))
                 return null;
 
-            // Queries the episodes or children of the series by its id as parent.
-            var response = T_Movie.Get(RequestParameters
-                                       , parentExternalId: vodVariant.Id
-                                       )
+            // Queries the episodes of the series by its series id, with the display list that
+            // groups the variants under their main movie.
+            var getDetailsRequestParameters = await CreateGetDetailsRequestParameters(null, true);
+            getDetailsRequestParameters.SeriesGID = vodVariant.SeriesId;
+            getDetailsRequestParameters.ReturnDisplayList = true;
+            var response = (await BTAGlobalDataService.GetDetails(getDetailsRequestParameters))?.Response
                 ;
 
-            if (response?.Result is Bellelin.BTA.Model.T_TxId_Error_Result)
+            if (response?.IsError == true)
                 return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<VODCatalogAPI.IVODVariantGroup>>.FromError(BTAErrorConverter.Convert(response.Error))
                     ;
 
-            var variantMovies = (response.Result as Bellelin.BTA.Model.T_TxId_Value_Result_Array
-                                    )
-                ?
-                 .Rows.Cast<T_Movie>()
-                 .Where(row => row.Clicked == false)
-                 .ToList()
+            var titles = response?.BTAResponse?.G_Titles;
+
+            var variantMovies = titles?.Movies?.Where(movie => movie?.MovieDetailLevel100?.ExternalId != null)
+                                               .GroupBy(movie => movie.MovieDetailLevel100.ExternalId)
+                                               .ToDictionary(group => group.Key, group => group.First())
                 ??
-                new List<T_Movie>()
+                new Dictionary<string, T_Movie>()
                 ;
 
-            // A null result also covers a series whose children are all flagged Clicked.
+            // A null result also covers a series without episodes.
             if (variantMovies.Any() != true)
                 return null;
 
             var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
-            var definedFileTypeProperties = new HashSet<T_FileTypeProperties>(new[] { T_FileTypeProperties.Screenshots, T_FileTypeProperties.Posters })
-                ;
-
-            var globalData = await BTAGlobalDataService.GetGlobalDataAsync(T_Genre.All.ExternalIdentity.ExternalID
-                                                                           , null
-                                                                           , false
-                                                                           , false
-                                                                           , null
-                                                                           , definedFileTypeProperties
-                                                                           )
+            var globalData = await BTAGlobalDataService.GetGlobalData(await CreateGetGlobalDataRequestParameters())
                 ;
 
             var groupedVodsvariants = new List<VODCatalogAPI.IVODVariantGroup>();
 
-            foreach (var variantMovie in variantMovies)
+            // The main movie of each display item, in display order; an item without a movie
+            // ref with a Ref value is skipped.
+            foreach (var mainVariantId in GetMainMovieIds(titles.DisplayList))
             {
-                // The row's first item must be a movie ref with a Ref value. Otherwise the row is
-                // skipped.
-                var mainVariantId = variantMovie.FirstOrDefault() is
-                                        BTA.Model.T_Movie_ref serieVariantfirstItem && serieVariantfirstItem.Ref != null
-                    ? serieVariantfirstItem.Ref
-                    : string.Empty;
-
-                if (mainVariantId == string.Empty)
+                if (!variantMovies.TryGetValue(mainVariantId, out var variantMovie))
                     continue;
 
                 var variantIds = ExtractVODVariantIdsForMovie(mainVariantId,
-                    variantMovie.DisplayList
+                    titles.DisplayList
                     );
 
                 if (variantIds is null)
                     continue;
 
-                // A missing price menu gives an empty price list.
-                var priceListInternal = (variantMovie?[T_Movie.PriceMenu] as T_Menu)
-                                                                               ?.Rows.Cast<T_Pricing>().Select(TPrice => RentalItemToPriceConverter.Convert(TPrice.Item)).ToList()
+                // A movie without prices gets an empty price list.
+                var priceListInternal = titles.Pricing
+                                                                               ?.Where(price => price?.MovieRef?.Ref == mainVariantId || price?.MovieRef?.ExtRef == mainVariantId).ToList()
                                         ??
                                         Enumerable.Empty<Price>()
                                                   .ToList();
@@ -834,21 +745,16 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             Bellelin.TV.VODCatalog.API.ICategory result = null;
 
-            var tVodCategoryTypeResult = GetTVodCategiryType(categoryId
-                , segments
-                , languages
-                , segmentValue
-                )
-                ;
+            var requestParameters = await CreateGetCategoriesRequestParameters(categoryId, segmentValue);
+            var getCategoriesResult = await BTAGlobalDataService.GetCategories(requestParameters);
 
-            // A failure that carries no errors is not reported. It falls through to the value
-            // checks.
-            if (!tVodCategoryTypeResult.IsSuccessful
-                && tVodCategoryTypeResult.Error != null
-                )
-                return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromError(tVodCategoryTypeResult.Error);
-            else if (tVodCategoryTypeResult.Result != null)
-                result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(tVodCategoryTypeResult.Result);
+            // The category with the requested id, if the response holds it.
+            var tVodCategoryType = getCategoriesResult.Response.BTAResponse?.Category?.FirstOrDefault(c => c.ExternalCategoryId == categoryId);
+
+            if (getCategoriesResult.Response.IsError)
+                return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.ICategory>.FromError(BTAErrorConverter.Convert(getCategoriesResult.Response.Error));
+            else if (tVodCategoryType != null)
+                result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(Tuple.Create(tVodCategoryType, String.Empty));
             else
                 result = T_VodCategoryTypeToVODCatalogCategoryConverter.Convert(Tuple.Create(new T_VodCategoryType() { CategoryName = categoryId } as T_VodCategoryType
                                                                                               , String.Empty
@@ -864,17 +770,16 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             )
         {
             // Fetches the child categories of categoryId. Any backend error is returned at once.
-            var searchResponse = T_Category.Get(RequestParameters
-                                                , categoryId
-                                                );
+            var requestParameters = await CreateGetCategoriesRequestParameters(categoryId, GetSegmentValue(segments));
+            var searchResponse = (await BTAGlobalDataService.GetCategories(requestParameters)).Response;
 
-            if (searchResponse.Error != null)
+            if (searchResponse.IsError)
                 return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<Bellelin.TV.VODCatalog.API.ICategory>>.FromError(BTAErrorConverter.Convert(searchResponse.Error));
 
-            // A response that is not a single T_CategoryList value is treated as having no
-            // sub-categories.
+            // A response without categories is treated as having no sub-categories. The requested
+            // category itself is not one of its sub-categories.
             var tVodCategoryTypeList =
-                ((searchResponse.Result as Bellelin.BTA.Model.T_TxId_Value_Result_Value)?.Value as T_CategoryList
+                (searchResponse.BTAResponse?.Category?.Where(c => c.ExternalCategoryId != categoryId)
                 )
                 ??
                 Array.Empty<T_VodCategoryType>()
@@ -886,7 +791,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                                                  .ToList()
                 ;
 
-            foreach (var result in resultList)
+            foreach (var result in resultList.OfType<Bellelin.TV.BTAIntegration.Model.Category>())
             {
                 // Missing counts are filled by blocking on a count request for each category, so a
                 // list of n categories without counts costs up to n extra backend searches.
@@ -932,23 +837,23 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         private async Task<API.IResult<Bellelin.TV.VODCatalog.API.IVOD>> GetVODFromBTA(Bellelin.TV.BTAIntegration.Model.VODId vodId)
         {
             // Gets the movie by its id. A backend error is returned as an error result.
-            var response = T_Movie.Get(RequestParameters
-                                       , vodId.MainVodId
-                                       )
+            var response = (await BTAGlobalDataService.GetDetails(await CreateGetDetailsRequestParameterWithMovieIds(vodId)
+                                       ))?.Response
                 ;
 
-            if (response?.Result is Bellelin.BTA.Model.T_TxId_Error_Result)
+            if (response?.IsError == true)
                 return Bellelin.TV.BTAIntegration.Model.Result<Bellelin.TV.VODCatalog.API.IVOD>.FromError(BTAErrorConverter.Convert(response.Error))
                     ;
 
-            // Takes the first row not flagged Clicked. If there is none, null is passed on to the
+            // Takes the movie with the requested id. If there is none, null is passed on to the
             // converters.
-            var variantMovie = ((response.Result as Bellelin.BTA.Model.T_TxId_Value_Result_Array)?.Rows.Cast<T_Movie>().Where(row => row.Clicked == false).FirstOrDefault()
+            var variantMovie = (response?.BTAResponse?.G_Titles?.Movies?.Where(movie => movie?.MovieDetailLevel100?.ExternalId == vodId.MainVodId).FirstOrDefault()
                                )
                 ;
 
-            var priceList = (variantMovie?[T_Movie.PriceMenu] as T_Menu)
-                                                              ?.Rows.Cast<T_Pricing>().Select(TPrice => RentalItemToPriceConverter.Convert(TPrice.Item)).ToList()
+            // The prices of the movie are those whose movie reference names it.
+            var priceList = response?.BTAResponse?.G_Titles?.Pricing
+                                                              ?.Where(price => price?.MovieRef?.Ref == vodId.MainVodId || price?.MovieRef?.ExtRef == vodId.MainVodId).ToList()
                             ??
                             Enumerable.Empty<Price>()
                                       .ToList();
@@ -967,67 +872,38 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
                 ;
 
             // A total already stored on the BTA category model is reused without a backend call.
-            if (categoryDataModel?.VODs?.TotalMatches != null)
-                return Bellelin.TV.BTAIntegration.Model.Result<uint>.FromValue((uint)categoryDataModel.VODs.TotalMatches);
+            if (categoryDataModel?.TotalCount != null)
+                return Bellelin.TV.BTAIntegration.Model.Result<uint>.FromValue((uint)categoryDataModel.TotalCount);
 
             var segmentValue = GetSegmentValue(segments)
                 ;
 
-            // The search starts at offset 0 and is used only for its total match count. Its
-            // filters are set on the request itself, not on the shared RequestParameters.
-            var request = T_Movie.GetSearchRequest(RequestParameters
-                                          , _SortingOptionConverter.Convert(VODCatalogAPI.VODSortingOption.Undefined)
-                                          , offset: 0
+            // The search starts at offset 0 with one item and is used only for its total count.
+            var request = await CreateGetDetailsRequestParameterWithCategory(category.Id
+                                          , segmentValue
+                                          , null
+                                          , 0
+                                          , 1
+                                          , false
                                           )
                 ;
 
-            if (StreamingResourcePolicyProvider == null
-                || T_Movie.CanBeInvokedWithValueFor(T_Movie.ClientProfile
-                    , segmentValue
-                    )
-                )
-                request.ClientProfile = segmentValue;
-
-            if (StreamingResourcePolicyProvider == null
-                || T_Movie.CanBeInvokedWithValueFor(T_Movie.Is_Adult
-                    , ((T_FileWithQualification.Is_Adult_Yes == segmentValue
-                        || T_FileWithQualification.Is_Adult_OnlyAdults == segmentValue
-                        ) ? T_FileWithQualification.Is_Adult_Yes
-                          : T_FileWithQualification.Is_Adult_No)
-                    )
-                )
-            {
-                request.Is_Adult = (T_FileWithQualification.Is_Adult_Yes == segmentValue
-                                    || T_FileWithQualification.Is_Adult_OnlyAdults == segmentValue
-                                    ) ? T_FileWithQualification.Is_Adult_Yes
-                                      : T_FileWithQualification.Is_Adult_No
-                    ;
-            }
-
-            var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
-
-            request.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceType, systemInformation.Platform))?.Value;
-
-            request.T_Genre_External_ID = T_Genre.All.ExternalIdentity.ExternalID;
-
-            request.VE_Category_External_ID = category.Id;
-
-            var vodSearchResponse = T_Movie.Search(request)
-                                           .ModelResponse
+            var vodSearchResponse = (await BTAGlobalDataService.GetDetails(request))
+                                           ?.Response
                 ;
 
-            if (vodSearchResponse.Result is Bellelin.BTA.Model.T_TxId_Error_Result)
+            if (vodSearchResponse?.IsError == true)
                 return Bellelin.TV.BTAIntegration.Model.Result<uint>.FromError(BTAErrorConverter.Convert(vodSearchResponse.Error))
                     ;
 
-            // A response with no row array becomes an error result, even when no backend error is
+            // A response with no display list becomes an error result, even when no backend error is
             // set.
-            if ((vodSearchResponse.Result as Bellelin.BTA.Model.T_TxId_Value_Result_Array)?.Rows == null)
-                return Bellelin.TV.BTAIntegration.Model.Result<uint>.FromError(BTAErrorConverter.Convert(vodSearchResponse.Error))
+            if (vodSearchResponse?.BTAResponse?.G_Titles?.DisplayList == null)
+                return Bellelin.TV.BTAIntegration.Model.Result<uint>.FromError(BTAErrorConverter.Convert(vodSearchResponse?.Error))
                     ;
 
             // A missing total counts as 0.
-            var vodCount = (uint)(vodSearchResponse.totalMatches ?? 0);
+            var vodCount = (uint)vodSearchResponse.BTAResponse.G_Titles.DisplayList.TotalDisplayItems;
 
             return Bellelin.TV.BTAIntegration.Model.Result<uint>.FromValue(vodCount);
         }
@@ -1048,120 +924,55 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             var segmentValue = GetSegmentValue(segments)
                 ;
 
-            // Same shared RequestParameters changes as in GetVODVariantGroupsForCategoryFromBTA.
-            // They persist for later calls.
-            if (StreamingResourcePolicyProvider == null
-                || T_Movie.CanBeInvokedWithValueFor(T_Movie.ClientProfile
-                    , segmentValue
-                    )
-                )
-                RequestParameters.ClientProfile = segmentValue;
-
-            if (StreamingResourcePolicyProvider == null
-                || T_Movie.CanBeInvokedWithValueFor(T_Movie.Is_Adult
-                    , ((T_FileWithQualification.Is_Adult_Yes == segmentValue
-                        || T_FileWithQualification.Is_Adult_OnlyAdults == segmentValue
-                        ) ? T_FileWithQualification.Is_Adult_Yes
-                          : T_FileWithQualification.Is_Adult_No)
-                    )
-                )
-            {
-                RequestParameters.Is_Adult = (T_FileWithQualification.Is_Adult_Yes == segmentValue
-                                              || T_FileWithQualification.Is_Adult_OnlyAdults == segmentValue
-                                              ) ? T_FileWithQualification.Is_Adult_Yes
-                                                : T_FileWithQualification.Is_Adult_No
-                    ;
-            }
-
             var systemInformation = await _ReadOnlySystemInformationProvider.GetValue();
 
-            RequestParameters.DevType = _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter.Convert(Tuple.Create(systemInformation.DeviceType, systemInformation.Platform))?.Value;
+            // One details request for the page of the category, with prices and the display list
+            // that groups the variants under their main movie.
+            var requestParameters = await CreateGetDetailsRequestParameterWithCategory(category.Id
+                                                                                       , segmentValue
+                                                                                       , vodSortingOption
+                                                                                       , offset
+                                                                                       , limit
+                                                                                       , true
+                                                                                       );
+            var vodSearchResponse = (await BTAGlobalDataService.GetDetails(requestParameters))?.Response;
 
-            RequestParameters.T_Genre_External_ID = T_Genre.All.ExternalIdentity.ExternalID;
-
-            RequestParameters.VE_Category_External_ID = category.Id;
-
-            // The sorting option is converted as given, without the fallback to NoneOption used in
-            // the variant-group path.
-            var vodSearchResponse = T_Movie.Get(RequestParameters
-                                                , _SortingOptionConverter.Convert(vodSortingOption?.Option)
-                                                , (int)Math.Min(offset
-                                                                , Int32.MaxValue
-                                                                )
-                                                , (int)Math.Min(limit
-                                                                , Int32.MaxValue
-                                                                )
-                                                );
-
-            if (vodSearchResponse.Result is Bellelin.BTA.Model.T_TxId_Error_Result)
+            if (vodSearchResponse?.IsError == true)
                 return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromError(BTAErrorConverter.Convert(vodSearchResponse.Error))
                     ;
 
-            // A successful response is assumed to be a row array. Clicked rows are dropped.
-            var vods = ((Bellelin.BTA.Model.T_TxId_Value_Result_Array)vodSearchResponse.Result)?.Rows.Cast<T_Movie>().Where(row => row.Clicked == false)
-                       ??
-                       Array.Empty<T_Movie>()
-                ;
+            // A response with no movies or no display list yields an empty list rather than an
+            // error, so paging past the end returns nothing.
+            var titles = vodSearchResponse?.BTAResponse?.G_Titles;
+            if (titles?.Movies?.Any() != true
+                || titles.DisplayList?.Any() != true)
+                return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(new List<IVOD>());
 
-            var priceMenu = new[] { T_Movie.PriceMenu };
+            // Maps each display item's main movie id (Ref) to the variant ids (ExtRef) listed in
+            // the same item.
+            var linkMap = LinkMainMovieIdsWithTheirCorrespondingVariantIds(titles.DisplayList);
 
-            var priceList = (vodSearchResponse?.ResolveChildRows(priceMenu)?.Rows != null
-                             && vodSearchResponse.ResolveChildRows(priceMenu)
-                                                 .Rows.Cast<T_Menu>()
-                                                 .Any()
-                ) ? vodSearchResponse.ResolveChildRows(priceMenu)
-                                     .Rows.Cast<T_Menu>()
-                                     .ToList()
-                    : null;
+            var allMoviesAndPriceResult = await GetMovieVariantDetails(linkMap.SelectMany(x => x.Value).Distinct());
 
-            var priceIndex = 0;
+            // Prices of the main movies, then of the variants.
+            var priceList = new T_Pricing();
+            if (titles.Pricing?.Any() == true)
+                priceList.AddRange(titles.Pricing);
+            if (allMoviesAndPriceResult.priceList?.Any() == true)
+                priceList.AddRange(allMoviesAndPriceResult.priceList);
 
-            var definedFileTypeProperties = new HashSet<T_FileTypeProperties>(new[] { T_FileTypeProperties.Screenshots, T_FileTypeProperties.Posters });
+            var movies = titles.Movies.ToList();
+            if (allMoviesAndPriceResult.movies?.Any() == true)
+                movies.AddRange(allMoviesAndPriceResult.movies);
 
-            var globalData = await BTAGlobalDataService.GetGlobalDataAsync(T_Genre.All.ExternalIdentity.ExternalID
-                                                                           , category.Id
-                                                                           , false
-                                                                           , false
-                                                                           , null
-                                                                           , definedFileTypeProperties
-                                                                           );
+            // Main movies and variant movies can share ids. Grouping keeps the first occurrence.
+            var movieMap = movies.GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
 
-            var vodVariants = new List<API.IResult<IVOD>>();
+            var globalData = await BTAGlobalDataService.GetGlobalData(await CreateGetGlobalDataRequestParameters());
 
-            foreach (var vod in vods)
-            {
-                // Takes the price menu at the same position as the movie. The n-th menu is assumed
-                // to belong to the n-th movie.
-                var priceListInternal = priceList?.ElementAt(priceIndex).Rows.Cast<T_Pricing>().Select(TPrice => RentalItemToPriceConverter.Convert(TPrice.Item)).ToList()
-                                        ??
-                                        Enumerable.Empty<Price>()
-                                                  .ToList();
-                ;
-
-                // V3_BS-3811: This is because of returned T_Movie.DisplayList can have multiple T_Movie_Ref
-                //             and first one is the main one
-                var mainVariantId = vod.DisplayList.OfType<T_Movie_ref>().SingleOrDefault()?.Ref;
-
-                // Null when the movie has no main ref. The group is then built with a null variant
-                // list.
-                var variants = ExtractVODVariantIdsForMovie(mainVariantId, vod.DisplayList)
-                    ;
-
-                var variantGroup = ComposeVODVariantGroup(vod
-                                                          , variants
-                                                          , priceListInternal ?? Enumerable.Empty<Price>()
-                                                                                           .ToList()
-                                                          , globalData
-                                                          , systemInformation
-                    );
-
-                // Each IVOD carries a single group built from the movie and its variants.
-                vodVariants.Add(Bellelin.TV.BTAIntegration.Model.Result<IVOD>.FromValue(T_MovieWithVODVariantToVodCatalogIVODConverter.Convert(Tuple.Create<T_Movie, IEnumerable<IVODVariant>>(vod, new List<IVODVariant>() { variantGroup }))
-                                    )
-                    );
-            }
-
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(vodVariants.Where(variant => variant?.Result != null).Select(va => va.Result))
+            // Main ids are taken in display-list order, so the result keeps the backend's sort
+            // order.
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(GetMainMovieIds(titles.DisplayList).Select(mainMovieId => ComposeMovieWithVariants(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, priceList, globalData, systemInformation)).Where(vod => vod != null).ToList());
                 ;
         }
     }
