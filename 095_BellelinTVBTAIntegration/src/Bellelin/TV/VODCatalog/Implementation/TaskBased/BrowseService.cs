@@ -37,8 +37,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         , VODCatalogAPI.IVODCatalogBrowseService
     {
         /// <summary>
-        /// Turns a catalogue sorting option into the backend's sort value. Every T_Movie.Get call
-        /// passes through it, including the "no sorting" case.
+        /// Turns a catalogue sorting option into the backend's sort value of a category details
+        /// request.
         /// </summary>
         private readonly IConverter<VODCatalogAPI.VODSortingOption, Fc_Sort> _SortingOptionConverter;
 
@@ -55,7 +55,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         private readonly IConverter<System.Tuple<Bellelin.DeviceManagement.DeviceType, Bellelin.DeviceManagement.OSType>, Bellelin.BTA.Model.DeviceTypeExternalId> _DeviceTypeAndOSTypeToDeviceTypeExternalIdConverter;
 
         /// <summary>
-        /// These language codes are sent as ClientProfile when exactly one of the Dutch or French
+        /// These language codes are sent as the request language when exactly one of the Dutch or French
         /// segments is requested.
         /// </summary>
         protected const string ISOLanguageDutch = "nl";
@@ -116,7 +116,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         protected IConverter<T_RentalItem, Price> RentalItemToPriceConverter { get; }
 
         /// <summary>
-        /// Row limit for each T_Movie.Get issued by GetVODVariants, one request per chunk of ids.
+        /// Row limit for each details request issued by GetVODVariants, one request per chunk of ids.
         /// </summary>
         protected virtual uint VODRetrievalLimit { get; } = 100U;
 
@@ -454,8 +454,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         }
 
         /// <summary>
-        /// This changes the shared RequestParameters in place. Client profile, adult flag, device
-        /// type, genre and category stay set for every later request on this instance.
+        /// One details request per call for the page of the category; each main movie of its
+        /// display list becomes one variant group.
         /// </summary>
         protected virtual async Task<API.IResult<IEnumerable<VODCatalogAPI.IVODVariantGroup>>> GetVODVariantGroupsForCategoryFromBTA(ICategory category, IEnumerable<Segment> segments, VODCatalogAPI.IVODSortingOption vodSortingOption, uint offset, uint limit, CancellationToken? cancellationToken)
         {
@@ -806,7 +806,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         }
 
         /// <summary>
-        /// Maps segments to a ClientProfile value. Both Dutch and French, or neither, means no
+        /// Maps segments to a request language value. Both Dutch and French, or neither, means no
         /// language filter. Only one of them gives its ISO code, and a null or empty input gives
         /// null.
         /// </summary>
