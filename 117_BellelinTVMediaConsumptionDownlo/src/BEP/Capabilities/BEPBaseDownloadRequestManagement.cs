@@ -4,20 +4,15 @@ using Selberio.Core;
 
 using Bellelin.Core.Collections;
 using Bellelin.Core.Extensions;
-using Bellelin.Core.Linq;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.Serialization;
 using Bellelin.Core.Threading;
-using Bellelin.Core.Threading.Extensions;
 using Bellelin.Core.Time.TaskBased;
-using Bellelin.Instrumentation.Exceptions;
-using Bellelin.Player.Implementation.Base.BEP.Configuration.Extensions;
 using Bellelin.TV.DownloadToGo.SDK;
 using Bellelin.TV.DownloadToGo.SDK.UrlProvider;
 using Bellelin.TV.DownloadToGo.SDK.UsageTracker;
 using Bellelin.TV.DownloadToGo.SDK.Synchronizer;
 using Bellelin.TV.Instrumentation.DownloadMessages;
-using Bellelin.TV.Instrumentation.EventMessages;
 using Bellelin.TV.Instrumentation.Reporting;
 using Bellelin.TV.Media;
 using Bellelin.TV.Media.Protection;
@@ -26,7 +21,6 @@ using Bellelin.TV.MediaConsumption.DownloadToGo.Api;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Conversion;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Model;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Utils;
 using Bellelin.TV.Model;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TV.NetworkInformation;
@@ -40,6 +34,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
+using OwnerType = Bellelin.TV.DownloadToGo.SDK.UrlProvider.OwnerType;
 
 #endregion
 
@@ -71,7 +67,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             IValueProvider<BEPAccountIdentifier> accountIdentifierProvider,
             IValueProvider<BEPClientIdentifier> clientIdentifierProvider,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,
-            ISerializer<TDownloadRequest, XElement> downloadRequestSerializer,
+            Bellelin.Core.Serialization.ISerializer<TDownloadRequest, XElement> downloadRequestSerializer,
             IValueProvider<DirectoryInfo> fileDirectoryProvider,
             IAsyncFileStorageProvider asyncFileStorageProvider,
             ITimeService timeService,
@@ -108,7 +104,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
         protected IValueProvider<BEPClientIdentifier> ClientIdentifierProvider { get; }
 
-        protected ISerializer<TDownloadRequest, XElement> DownloadRequestSerializer { get; }
+        protected Bellelin.Core.Serialization.ISerializer<TDownloadRequest, XElement> DownloadRequestSerializer { get; }
 
         protected IAsyncFileStorageProvider AsyncFileStorageProvider { get; }
 
@@ -135,7 +131,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
             // Compares the string forms case-insensitively. If several requests match, the first
             // one enumerated is returned, and null if none match.
-            var downloadRequest = _DownloadRequests.Values.FirstOrDefault(r => GetStringRepresentationOfIdentifier(assetIdentifier).Equals(GetStringRepresentationOfIdentifier(r.MediaAssetIdentifier), StringComparison.OrdinalIgnoreCase));
+            var downloadRequest = _DownloadRequests.Values.FirstOrDefault(r => GetStringRepresentationOfIdentifier(assetIdentifier).Equals(GetStringRepresentationOfIdentifier(r.AssetIdentifier), StringComparison.OrdinalIgnoreCase));
 
             return downloadRequest;
         }
@@ -197,8 +193,8 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
                 var existingDownloadRequestIdentifier = existingDownloadRequest.Identifier;
 
                 // Fetched again for each request, inside the loop.
-                var accountIdentifier = await AccountIdentifierProvider.Get(cancellationToken);
-                var clientIdentifier = await ClientIdentifierProvider.Get(cancellationToken);
+                var accountIdentifier = await AccountIdentifierProvider.GetValue(cancellationToken);
+                var clientIdentifier = await ClientIdentifierProvider.GetValue(cancellationToken);
 
                 switch (existingDownloadRequest.Download?.State)
                 {
@@ -207,7 +203,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
                             // Only queued downloads reach this point, since the check above
                             // rejected everything else.
                             if (existingDownloadRequest.Download != null)
-                                await DownloadManagementCapability.CancelDownload(accountIdentifier, clientIdentifier, new BEPDownloadIdentifier(existingDownloadRequest.Download.Identifier.Value), cancellationToken);
+                                await DownloadManagementCapability.RemoveDownload((BEPDownloadIdentifier)existingDownloadRequest.Download.Identifier, cancellationToken);
 
                             break;
                         }
@@ -219,7 +215,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
                 // The deletion is started but not awaited here. The request is removed from memory
                 // right after, and all deletions are awaited together at the end.
-                var deletionTask = AsyncFileStorageProvider.DeleteFileAsync(new FileInfo(Path.Combine(FileDirectoryProvider.Value.FullName, GetFileNameForDownloadRequest(existingDownloadRequestIdentifier))));
+                var deletionTask = AsyncFileStorageProvider.DeleteFileAsync(Path.Combine((await FileDirectoryProvider.GetValue(cancellationToken)).FullName, GetFileNameForDownloadRequest(existingDownloadRequestIdentifier)));
                 _DownloadRequests.TryRemove(existingDownloadRequestIdentifier, out _);
 
                 operationsList.Add(deletionTask);
@@ -293,7 +289,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
                         await RetrieveDownloadForDownloadRequestWhenOnline(request, cancellationToken);
                     });
 
-                    foreach (var filePath in Directory.GetFiles(FileDirectoryProvider.Value.FullName).ToList())
+                    foreach (var filePath in Directory.GetFiles((await FileDirectoryProvider.GetValue(cancellationToken)).FullName).ToList())
                     {
                         var fileInfo = new FileInfo(filePath);
 
@@ -302,7 +298,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
                         // Each file's stream is disposed before the next file is opened. A file
                         // that deserializes to null is skipped.
-                        using (var stream = AsyncFileStorageProvider.OpenFileAsync(fileInfo, FileMode.Open).Result)
+                        using (var stream = new MemoryStream(await AsyncFileStorageProvider.ReadFileToBytesAsync(fileInfo.FullName)))
                         {
                             var request = DownloadRequestSerializer.Deserialize(XElement.Load(stream));
                             if (request == null) { continue; }
@@ -390,14 +386,14 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
             if (downloadRequest.Download != null) 
             {
-                    var accountIdentifier = await AccountIdentifierProvider.Get(cancellationToken);
-                    var clientIdentifier = await ClientIdentifierProvider.Get(cancellationToken);
+                    var accountIdentifier = await AccountIdentifierProvider.GetValue(cancellationToken);
+                    var clientIdentifier = await ClientIdentifierProvider.GetValue(cancellationToken);
 
                     System.Collections.Generic.IEnumerable<TDownloadRequest> _downloadRequests = await GetDownloadRequests(accountIdentifier, clientIdentifier, cancellationToken);
 
                     // GetDownloadRequests returns every stored request. When the request is among
                     // them, it is handled alone; otherwise all of them are handled in bulk.
-                    if (_downloadRequests.IsNotNullNorEmpty())
+                    if (_downloadRequests != null && _downloadRequests.Any())
                     {
                         Task task;
                         if (_downloadRequests.Contains(downloadRequest))
@@ -414,18 +410,18 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
         private async Task UponDownloadCompletion(TDownloadRequest downloadRequest, CancellationToken? cancellationToken)
         {
-            var accountIdentifier = await AccountIdentifierProvider.Get(cancellationToken);
-            var clientIdentifier = await ClientIdentifierProvider.Get(cancellationToken);
+            var accountIdentifier = await AccountIdentifierProvider.GetValue(cancellationToken);
+            var clientIdentifier = await ClientIdentifierProvider.GetValue(cancellationToken);
 
             var transferResult = downloadRequest?.Download?.TransferResult;
             // A report is sent only when the download state is Downloaded and the transfer result
             // is Success. A null request or download sends nothing.
             if (downloadRequest?.Download?.State == DownloadState.Downloaded && transferResult?.State == TransferResultState.Success)
             {
-                var downloadIdentifier = new BEPDownloadIdentifier(downloadRequest.Download.Identifier.Value);
+                var downloadIdentifier = (BEPDownloadIdentifier)downloadRequest.Download.Identifier;
                 // The invocation point is always Menu for this report.
                 var invocationPoint = UIInvocationPoint.Menu;
-                var downloadCompletedMessage = GetTypedCompletedDownloadMessage(downloadIdentifier, accountIdentifier, clientIdentifier, downloadRequest.MediaAssetIdentifier, invocationPoint, MessageTrigger.DownloadCompleted, TimeService.UtcNow);
+                var downloadCompletedMessage = GetTypedCompletedDownloadMessage(downloadIdentifier, accountIdentifier, clientIdentifier, downloadRequest.AssetIdentifier, invocationPoint, MessageTrigger.DownloadCompleted, await TimeService.GetCurrentTime(cancellationToken));
 
                 await ReportingService.Report(downloadCompletedMessage);
             }
@@ -513,7 +509,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
         private async Task<Tuple<Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerId, Bellelin.TV.DownloadToGo.SDK.UsageTracker.DeviceId>> GetUsageOwnerAndDevice(CancellationToken? cancellationToken)
         {
             var houseHoldAndDeviceId = await GetHouseholdAndDeviceIdentifierFromAccountAndClientIdentifierProviders(cancellationToken);
-            var owner = new Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerId(houseHoldAndDeviceId.HouseHoldId);
+            var owner = new Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerId(houseHoldAndDeviceId.HousheHoldId);
             var device = new Bellelin.TV.DownloadToGo.SDK.UsageTracker.DeviceId(houseHoldAndDeviceId.DeviceId);
 
             return new Tuple<Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerId, Bellelin.TV.DownloadToGo.SDK.UsageTracker.DeviceId>(owner, device);
@@ -522,7 +518,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
         private async Task<Tuple<Bellelin.TV.DownloadToGo.SDK.Synchronizer.OwnerId, Bellelin.TV.DownloadToGo.SDK.Synchronizer.DeviceId>> GetSynchronizerOwnerAndDevice(CancellationToken? cancellationToken)
         {
             var houseHoldAndDeviceId = await GetHouseholdAndDeviceIdentifierFromAccountAndClientIdentifierProviders(cancellationToken);
-            var owner = new Bellelin.TV.DownloadToGo.SDK.Synchronizer.OwnerId(houseHoldAndDeviceId.HouseHoldId);
+            var owner = new Bellelin.TV.DownloadToGo.SDK.Synchronizer.OwnerId(houseHoldAndDeviceId.HousheHoldId);
             var device = new Bellelin.TV.DownloadToGo.SDK.Synchronizer.DeviceId(houseHoldAndDeviceId.DeviceId);
 
             return new Tuple<Bellelin.TV.DownloadToGo.SDK.Synchronizer.OwnerId, Bellelin.TV.DownloadToGo.SDK.Synchronizer.DeviceId>(owner, device);
@@ -552,8 +548,8 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
         private async Task<HouseHoldAndDeviceId> GetHouseholdAndDeviceIdentifierFromAccountAndClientIdentifierProviders(CancellationToken? cancellationToken)
         {
-            var accountIdentifier = await AccountIdentifierProvider.Get(cancellationToken);
-            var clientIdentifier = await ClientIdentifierProvider.Get(cancellationToken);
+            var accountIdentifier = await AccountIdentifierProvider.GetValue(cancellationToken);
+            var clientIdentifier = await ClientIdentifierProvider.GetValue(cancellationToken);
 
             // Both identifiers are fetched fresh on each call, so the owner and device follow the
             // providers' current values.
