@@ -20,6 +20,8 @@ namespace Bellelin.TV.NetworkInformation
         public bool IsOnWiFi { get; set; }
         public string MobileOperator { get; set; }
 
+        public NetworkInformationState State => IsConnectedToInternet ? NetworkInformationState.Online : NetworkInformationState.Offline;
+
         /// <summary>
         /// Hashes the same six properties that Equals compares, so instances that are equal always
         /// produce equal hash codes. Keep both lists in sync when adding a property.

@@ -237,14 +237,14 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             if (assetIdentifier == null)
                 throw new ArgumentNullException(nameof(assetIdentifier));
 
-            var networkInformation = NetworkInformationReadOnlyProvider.NetworkInformation;
+            var networkInformation = await NetworkInformationReadOnlyProvider.GetNetworkInformation();
             // Waits for any network information at all, polling once a second. Only the token can
             // end the wait early. The state itself is not checked here;
             // RetrieveDownloadForDownloadRequestWhenOnline handles that.
             while (networkInformation == null)
             {
                 await Task.Delay(TimeSpan.FromSeconds(1), cancellationToken ?? CancellationToken.None);
-                networkInformation = NetworkInformationReadOnlyProvider.NetworkInformation;
+                networkInformation = await NetworkInformationReadOnlyProvider.GetNetworkInformation();
             }
 
             // The images are fetched, and any failure here stops the request before it is
@@ -333,13 +333,13 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             if (request == null)
                 throw new ArgumentNullException(nameof(request));
 
-            var networkInformation = NetworkInformationReadOnlyProvider.NetworkInformation;
+            var networkInformation = await NetworkInformationReadOnlyProvider.GetNetworkInformation();
             // Polls every 2 seconds while the state is Unknown. A null NetworkInformation ends the
             // loop at once and counts as not online.
             while (networkInformation?.State == NetworkInformationState.Unknown)
             {
                 await Task.Delay(TimeSpan.FromSeconds(2), cancellationToken ?? CancellationToken.None);
-                networkInformation = NetworkInformationReadOnlyProvider.NetworkInformation;
+                networkInformation = await NetworkInformationReadOnlyProvider.GetNetworkInformation();
             }
 
             // The download service is asked only when online. When offline, the request is kept
@@ -496,7 +496,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             if (downloadRequestsRetryQueue == null)
                 throw new ArgumentNullException(nameof(downloadRequestsRetryQueue));
 
-            var networkInformation = NetworkInformationReadOnlyProvider.NetworkInformation;
+            var networkInformation = await NetworkInformationReadOnlyProvider.GetNetworkInformation();
             // The queue is drained only when online. Each request is dequeued before it is
             // retried, one at a time in queue order.
             if (networkInformation != null && networkInformation.State == NetworkInformationState.Online && downloadRequestsRetryQueue.IsEmpty == false)

@@ -144,7 +144,7 @@ namespace Bellelin.TV.VodService.Implementation.BEP.Capabilities
             RaiseDownloadRequestEventForAccountAndClient(_DownloadRequestRemovedEventListeners, raisedEventArgs, accountIdentifier, clientIdentifier);
         }
 
-        protected override void RaiseDownloadRequestUpdatedEventForAccountAndClient(BEPBaseDownloadRequest<BEPVodIdentifier, BEPVodDownloadRequestIdentifier> request, BEPAccountIdentifier accountIdentifier, BEPClientIdentifier clientIdentifier)
+        protected internal override void RaiseDownloadRequestUpdatedEventForAccountAndClient(BEPBaseDownloadRequest<BEPVodIdentifier, BEPVodDownloadRequestIdentifier> request, BEPAccountIdentifier accountIdentifier, BEPClientIdentifier clientIdentifier)
         {
             // The base class handling runs before the local listeners are notified, so its updates
             // are in place when the callbacks run.
