@@ -57,10 +57,6 @@ namespace Android.Content
 
 		public virtual Intent PutExtra (string? name, bool value) => Put (name, value);
 
-		public virtual Intent PutExtra (string? name, int value) => Put (name, value);
-
-		public virtual Intent PutExtra (string? name, long value) => Put (name, value);
-
 		public virtual Intent PutExtra (string? name, Java.IO.ISerializable? value) => Put (name, value);
 
 		public virtual bool GetBooleanExtra (string? name, bool defaultValue) =>
