@@ -22,6 +22,14 @@ namespace Bellelin.TV.DownloadToGo.SDK.UsageTracker
         public static readonly ContentStatus ContentPeriodExpired = new ContentStatus("ContentPeriodExpired", "CONTENT_PERIOD_EXPIRED");
         public static readonly ContentStatus ContentDeleted = new ContentStatus("ContentDeleted", "CONTENT_DELETED");
 
+        //Client side statuses of a held download: still on the device, or still being downloaded.
+        public static readonly ContentStatus Available = new ContentStatus("Available", "CONTENT_AVAILABLE");
+        public static readonly ContentStatus Downloading = new ContentStatus("Downloading", "DOWNLOADING");
+
+        //The names the download request management reports a cancelled and a failed download under.
+        public static readonly ContentStatus Cancelled = DownloadCancelled;
+        public static readonly ContentStatus Error = DownloadFailed;
+
         //Server side synchronizer statuses (Back end deletions)
         public static readonly ContentStatus ContentInactivatedAtBackend = new ContentStatus("ContentInactivatedAtBackend", "CONTENT_INACTIVATED_AT_BACKEND");
         public static readonly ContentStatus ContentDeletedAtBackend = new ContentStatus("ContentDeletedAtBackend", "CONTENT_DELETED_AT_BACKEND");
@@ -38,6 +46,8 @@ namespace Bellelin.TV.DownloadToGo.SDK.UsageTracker
             DownloadFailed,
             ContentPeriodExpired,
             ContentDeleted,
+            Available,
+            Downloading,
             ContentInactivatedAtBackend,
             ContentDeletedAtBackend,
             ContentLifecycleEndedAtBackend,

@@ -14,5 +14,30 @@ namespace Bellelin.TV.DownloadToGo.SDK.UsageTracker
 			: base(errorResponse)
 		{
 		}
+
+		/// <summary>
+		/// Valid when the update succeeded for every reservation sent; Invalid when the service
+		/// answered with an error or reported a failure for any reservation.
+		/// </summary>
+		public ResultValidity ResultValidity
+		{
+			get
+			{
+				if (IsSuccessful == false)
+					return ResultValidity.Invalid;
+
+				var items = SuccessResponse.Items;
+				if (items != null)
+				{
+					foreach (var item in items)
+					{
+						if (item.Result != Result.Success)
+							return ResultValidity.Invalid;
+					}
+				}
+
+				return ResultValidity.Valid;
+			}
+		}
 	}
 }

@@ -2,6 +2,7 @@ using Bellelin.Core.BLOBTransfer;
 using Bellelin.TV.Media;
 using Bellelin.TV.Model;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model
 {
@@ -25,6 +26,26 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model
         IEnumerable<Transfer<ImageResource, ImageResource>> BackgroundImageTransfers { get; }
 
         DownloadedMediaContent DownloadedMediaContent { get; }
+
+        /// <summary>
+        /// Where the download stands, followed from its media transfer.
+        /// </summary>
+        DownloadState State { get; }
+
+        /// <summary>
+        /// Null until the media transfer has ended.
+        /// </summary>
+        TransferResult TransferResult { get; }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Raised with the transfer progress as sender whenever a property of the media
+        /// transfer's progress changes.
+        /// </summary>
+        event PropertyChangedEventHandler TransferProgressChanged;
 
         #endregion
     }

@@ -8,20 +8,18 @@ using Bellelin.Core;
 using Bellelin.BTA.SDK;
 using Bellelin.Core.Collections;
 using Bellelin.Core.Validation;
-using Bellelin.Core.Validation.Contracts;
-using Bellelin.Instrumentation;
-using Bellelin.Instrumentation.Logging;
-using Bellelin.Instrumentation.Tracing;
 using Bellelin.TV.DownloadToGo.SDK;
 using Bellelin.TV.DownloadToGo.SDK.UrlProvider;
 using Bellelin.TV.DownloadToGo.SDK.UsageTracker;
 using Bellelin.TV.Media;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Api.Event;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Conversion;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Factory;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model;
 using Bellelin.TV.Model.BEP;
+using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
+using OwnerType = Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerType;
+using ReservationId = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ReservationId;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilities
 {
@@ -84,7 +82,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
                 // Subscribes before the request is persisted, so progress changes raised during
                 // persistence are still observed.
-                bepDownload.MediaTransfer.TransferProgress.PropertyChanged += OnTransferPropertyChanged;
+                ((IDownload)bepDownload).MediaTransfer.TransferProgress.PropertyChanged += OnTransferPropertyChanged;
 
                 // The request must carry its download before it is persisted; otherwise the stored
                 // record would have no download attached.
@@ -171,7 +169,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             if (networkInformationReceived.IsConnectedToInternet)
             {
                 // Not awaited, so this method can complete before the queue has been drained.
-                DequeueDownloadRequestsAndRetrieveDownloadForDownloadRequestWhenOnline(downloadRequestsRetryQueue, cancellationToken);
+                _ = RetrieveDownloadsForDownloadRequestsIfOnline(downloadRequestsRetryQueue, cancellationToken);
             }
         }
     }

@@ -1,6 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Bellelin.Core.Collections;
 using Bellelin.TV.NetworkInformation;
+using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilities
 {
@@ -63,6 +70,65 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 				// started from a network event cannot be cancelled.
 				_ = RetrieveDownloadsForDownloadRequestsIfOnline(this._DownloadRequestsRetryQueue, CancellationToken.None);
 			}
+		}
+
+		/// <summary>
+		/// Stores the request, with its download when it has one (as the "Download" element), in
+		/// its own file in the request directory: the file RepopulateAndSynchronize reads back and
+		/// RemoveDownloadRequests deletes. Every failure gives false instead of an exception.
+		/// </summary>
+		private async Task<bool> TryPersistDownloadRequest(TDownloadRequest item, CancellationToken? token = null)
+		{
+			string stringToWrite;
+			try
+			{
+				var serializeResult = DownloadRequestSerializer.Serialize(item);
+				if (item.Download != null)
+				{
+					serializeResult.Add(new XElement("Download", DownloadManagementCapability.GetXMLRepresentationOfDownloadDataStructure(item.Download)));
+				}
+				stringToWrite = serializeResult.ToString();
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+
+			string pathOfDownloadRequest;
+			try
+			{
+				pathOfDownloadRequest = Path.Combine((await FileDirectoryProvider.GetValue(token).ConfigureAwait(false)).FullName, GetFileNameForDownloadRequest(item.Identifier));
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+
+			return await AsyncFileStorageProvider.TryStoreFileAsync(pathOfDownloadRequest, stringToWrite).ConfigureAwait(false);
+		}
+
+		/// <summary>
+		/// Uploads the playout information (the watch status of its downloaded content) of one
+		/// completed download to the usage tracker; its content is on the device, so Available.
+		/// </summary>
+		private Task UploadingPlayoutInformationInSingleRequest(TDownloadRequest downloadRequest)
+		{
+			return ReportStatussesToUsageTracker(new List<Tuple<TDownloadRequest, ContentStatus>> { Tuple.Create(downloadRequest, ContentStatus.Available) }, CancellationToken.None);
+		}
+
+		/// <summary>
+		/// Uploads the playout information of all the given requests in one usage tracker update,
+		/// each with the content status of its download, as Synchronize reports them.
+		/// </summary>
+		private Task UploadingPlayoutInformationInBulk(IEnumerable<TDownloadRequest> downloadRequests)
+		{
+			IConcurrentDictionary<TDownloadRequestIdentifier, TDownloadRequest> requests = new ThreadSafeDictionary<TDownloadRequestIdentifier, TDownloadRequest>();
+			foreach (var downloadRequest in downloadRequests)
+			{
+				requests.TryAdd(downloadRequest.Identifier, downloadRequest);
+			}
+
+			return Synchronize(requests, CancellationToken.None);
 		}
 	}
 }

@@ -36,6 +36,8 @@ using System.Threading.Tasks;
 using System.Xml.Linq;
 using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
 using OwnerType = Bellelin.TV.DownloadToGo.SDK.UrlProvider.OwnerType;
+using DownloadState = Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadState;
+using TransferResultState = Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.TransferResultState;
 
 #endregion
 
@@ -346,7 +348,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             // and only waits for the authorization state below.
             if (networkInformation?.State == NetworkInformationState.Online)
             {
-                await request.RequestDownload(Download2GoSdkService, cancellationToken ?? CancellationToken.None);
+                await CreateAndStartDownload(request, cancellationToken);
 
                 await OnDownloadedMediaContentAvailabilityUpdatedAsync(request, cancellationToken);
             }

@@ -164,6 +164,9 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
             //We don't care if the download already was previously removed.
             if (_Downloads.TryRemove(downloadIdentifier, out var downloadRetrieved))
             {
+                // A download removed before it completed is cancelled.
+                (downloadRetrieved as BEPDownload)?.SetCancelled();
+
                 var posterTransfers = downloadRetrieved.PosterTransfers;
                 var backgroundImageTransfers = downloadRetrieved.BackgroundImageTransfers;
                 var mediaTransfer = downloadRetrieved.MediaTransfer;

@@ -5,6 +5,9 @@ using Bellelin.TV.Model.BEP;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
 {
@@ -27,6 +30,63 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
         public BEPBaseDownloadRequest(TAssetIdentifier assetIdentifier, TDownloadRequestIdentifier downloadRequestIdentifier, BEPAccountIdentifier accountIdentifier, BEPClientIdentifier clientIdentifier, IReadOnlyList<VideoStreamingConfiguration> videoStreamingConfigurations, System.IO.DirectoryInfo baseDownloadLocation)
             : base(assetIdentifier, downloadRequestIdentifier, accountIdentifier, clientIdentifier, videoStreamingConfigurations, baseDownloadLocation)
         {
+        }
+
+        /// <summary>
+        /// Authorized once the request was accepted, that is once the back end granted its download
+        /// and the request holds it; NotAuthorized in every other status.
+        /// </summary>
+        internal AuthorizationState AuthorizationState => GetAuthorizationState(GetCurrentStatus());
+
+        /// <summary>
+        /// Completes once the request is in the given authorization state, or once its status is
+        /// final without being in it (a rejected, failed or cancelled request is never authorized,
+        /// an accepted one stays authorized), so the wait cannot outlive the request. The token
+        /// cancels the wait.
+        /// </summary>
+        internal async Task WaitForAuthorizationStateAsync(AuthorizationState authorizationState, CancellationToken cancellationToken)
+        {
+            bool IsReachedOrFinal(DownloadRequestStatus status) => GetAuthorizationState(status) == authorizationState || status != DownloadRequestStatus.Pending;
+
+            if (IsReachedOrFinal(GetCurrentStatus()))
+                return;
+
+            var reached = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            using (Status.Subscribe(new StatusObserver(status => { if (IsReachedOrFinal(status)) reached.TrySetResult(true); }, () => reached.TrySetResult(true))))
+            using (cancellationToken.Register(() => reached.TrySetCanceled(cancellationToken)))
+            {
+                // The status may have moved on between the first check and the subscription.
+                if (IsReachedOrFinal(GetCurrentStatus()))
+                    return;
+
+                await reached.Task.ConfigureAwait(false);
+            }
+        }
+
+        private static AuthorizationState GetAuthorizationState(DownloadRequestStatus status)
+        {
+            return status == DownloadRequestStatus.Accepted ? AuthorizationState.Authorized : AuthorizationState.NotAuthorized;
+        }
+
+        /// <summary>
+        /// Passes each status on; a refused transition reported as an error does not end the wait.
+        /// </summary>
+        private sealed class StatusObserver : IObserver<DownloadRequestStatus>
+        {
+            private readonly Action<DownloadRequestStatus> _OnNext;
+            private readonly Action _OnCompleted;
+
+            public StatusObserver(Action<DownloadRequestStatus> onNext, Action onCompleted)
+            {
+                _OnNext = onNext;
+                _OnCompleted = onCompleted;
+            }
+
+            public void OnNext(DownloadRequestStatus value) => _OnNext(value);
+
+            public void OnError(Exception error) { }
+
+            public void OnCompleted() => _OnCompleted();
         }
 
         /// <summary>

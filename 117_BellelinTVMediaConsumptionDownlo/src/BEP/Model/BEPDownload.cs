@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 
 using Bellelin.Core.BLOBTransfer;
@@ -25,6 +26,8 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
 		private readonly IEnumerable<Transfer<ImageResource, ImageResource>> _BackgroundImageTransfers;
         private BEPDownloadedMediaContent _DownloadedMediaContent;
         private MediaResource _TargetMediaContent;
+		private bool _IsCancelled;
+		private PropertyChangedEventHandler _TransferProgressChanged;
 
 		/// <summary>
 		/// Image transfers are optional and may stay null. The media transfer is required.
@@ -44,6 +47,10 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
 			this._MediaTransfer = mediaTransfer ?? throw new ArgumentNullException(nameof(mediaTransfer));
 			this._PosterTransfers = posterTransfers;
 			this._BackgroundImageTransfers = backgroundImageTransfers;
+
+			// The progress of the media transfer is passed on as TransferProgressChanged until the
+			// transfer is dropped on completion.
+			this._MediaTransfer.TransferProgress.PropertyChanged += this.OnMediaTransferProgressChanged;
 		}
 
 		/// <summary>
@@ -130,7 +137,108 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
 			// Dropping the transfer marks the download finished. After this,
 			// IDownload.MediaTransfer returns null, and poster and background transfers stay as
 			// they were.
+			if (this._MediaTransfer != null)
+			{
+				this._MediaTransfer.TransferProgress.PropertyChanged -= this.OnMediaTransferProgressChanged;
+			}
 			this._MediaTransfer = null;
+		}
+
+		/// <summary>
+		/// Marks a download that is removed before it completed; it then stays Cancelled.
+		/// </summary>
+		internal void SetCancelled()
+		{
+			if (this._DownloadedMediaContent == null)
+			{
+				this._IsCancelled = true;
+			}
+		}
+
+		/// <summary>
+		/// Downloaded content wins over everything else; without content and without a media
+		/// transfer the download is still Initial. Otherwise the media transfer's status decides:
+		/// NotStarted and Paused are Queued, Transferring is Downloading, Completed is Downloaded and
+		/// PausedDueToFailure is Timeout.
+		/// </summary>
+		protected internal DownloadState State
+		{
+			get
+			{
+				if (this._DownloadedMediaContent != null)
+				{
+					return DownloadState.Downloaded;
+				}
+				if (this._IsCancelled)
+				{
+					return DownloadState.Cancelled;
+				}
+
+				var mediaTransfer = this.MediaTransfer;
+				if (mediaTransfer == null)
+				{
+					return DownloadState.Initial;
+				}
+
+				var transferStatus = mediaTransfer.TransferProgress.TransferStatus;
+				if (transferStatus == TransferStatus.Completed)
+				{
+					return DownloadState.Downloaded;
+				}
+				if (transferStatus == TransferStatus.Transferring)
+				{
+					return DownloadState.Downloading;
+				}
+				if (transferStatus == TransferStatus.PausedDueToFailure)
+				{
+					return DownloadState.Timeout;
+				}
+
+				return DownloadState.Queued;
+			}
+		}
+
+		/// <summary>
+		/// Success once the media is downloaded, a failure with the transfer's reason when the
+		/// transfer was paused due to a failure, and null while the transfer has not ended.
+		/// </summary>
+		protected internal TransferResult TransferResult
+		{
+			get
+			{
+				var state = this.State;
+				if (state == DownloadState.Downloaded)
+				{
+					return TransferResult.Success;
+				}
+				if (state == DownloadState.Timeout)
+				{
+					return new TransferResult(TransferResultState.Failure, this.MediaTransfer?.TransferProgress.FailedReason);
+				}
+
+				return null;
+			}
+		}
+
+		private void OnMediaTransferProgressChanged(object sender, PropertyChangedEventArgs e)
+		{
+			this._TransferProgressChanged?.Invoke(sender, e);
+		}
+
+		DownloadState IDownload.State
+		{
+			get { return this.State; }
+		}
+
+		TransferResult IDownload.TransferResult
+		{
+			get { return this.TransferResult; }
+		}
+
+		event PropertyChangedEventHandler IDownload.TransferProgressChanged
+		{
+			add { this._TransferProgressChanged += value; }
+			remove { this._TransferProgressChanged -= value; }
 		}
 
 		DownloadIdentifier IDownload.Identifier
