@@ -39,7 +39,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API.Error
 		User = 26,
 		Warning = 27,
 		// The kind 124's ScheduleRecordingCommand reports.
-		LogicError = 28
+		LogicError = 28,
+		// The kind 124's dynamic content page reports for a failed page, tab or tile load.
+		Error = 29
 	}
 
 	public interface IError

@@ -426,7 +426,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 
         internal void UpdateCurrentTime()
         {
-            CurrentTime = _IntervalClock.GetCurrentTime();
+            CurrentTime = ((ITimeService)_IntervalClock).GetCurrentTime();
         }
 
         internal void SeriesDetailServiceOnSeriesRecordingChanged(object? sender, SeriesRecordingChangedEventArgs e)
@@ -543,7 +543,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 
             // The clock may not have ticked while the app was suspended, so the time is read again
             // on resume.
-            var now = _IntervalClock.GetCurrentTime();
+            var now = ((ITimeService)_IntervalClock).GetCurrentTime();
 
             CurrentTime = now;
         }
@@ -937,7 +937,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 
                     // A missing icon list leaves PageIcon null rather than empty.
                     Title = page.Title;
-                    PageIcon = page.IconImageSources?.ToList() is { } iconImages ? new(iconImages) : null;
+                    PageIcon = page.IconImageSources?.ToList() is { } iconImages ? new ReadOnlyCollection<IImageSource>(iconImages) : null;
 
                     await LoadTabs(page, cancellationToken).ConfigureAwait(false);
                 }
@@ -997,7 +997,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                     var page = await pageTask.ConfigureAwait(false);
 
                     Title = page.Title;
-                    PageIcon = page.IconImageSources?.ToList() is { } iconImages ? new (iconImages) : null;
+                    PageIcon = page.IconImageSources?.ToList() is { } iconImages ? new ReadOnlyCollection<IImageSource>(iconImages) : null;
 
                     await LoadTabs(page, cancellationToken).ConfigureAwait(false);
                 }
@@ -1290,11 +1290,11 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
             {
                 // Tiles with other content types are skipped. Each loader only sets Content for
                 // its own type.
-                if (tile is null || tile.TileDefinition.Content is not BroadcastTileContent broadcastTile)
+                if (tile is null || tile.TileDefinition.Content is not Bellelin.TV.BEPContentManagement.Model.BroadcastTileContent broadcastTile)
                     continue;
 
                 // Each broadcast id gets a single list, even when several tiles reference it.
-                foreach (var id in broadcastTile.BroadcastReferences.Select(breference => breference.BroadcastId)
+                foreach (var id in new[] { broadcastTile.MediaAssetIdentifier }
                     .Where(id => !tilesIdDictionaryBroadcast.ContainsKey(id)))
                 {
                     tilesIdDictionaryBroadcast.Add(id, new List<Tile?>());
@@ -1303,7 +1303,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                 // Adds the tile to the list of every broadcast it references. For example, tiles
                 // T1 referencing ids 1 and 2 and T2 referencing id 2 give 1 → [T1] and 2 → [T1,
                 // T2]. One request then covers both ids.
-                foreach (var tileAndId in from tileIdToAdd in broadcastTile.BroadcastReferences.Select(breference => breference.BroadcastId) from keyValuePair in tilesIdDictionaryBroadcast where EqualityComparer<BEPBroadcastIdentifier>.Default.Equals(keyValuePair.Key, tileIdToAdd) select keyValuePair)
+                foreach (var tileAndId in from tileIdToAdd in new[] { broadcastTile.MediaAssetIdentifier } from keyValuePair in tilesIdDictionaryBroadcast where EqualityComparer<BEPBroadcastIdentifier>.Default.Equals(keyValuePair.Key, tileIdToAdd) select keyValuePair)
                 {
                     tileAndId.Value.Add(tile);
                 }
@@ -1311,20 +1311,22 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
             if (!tilesIdDictionaryBroadcast.Any())
                 return; //No broadcast in these tiles return.
             
-            // One batched request for all distinct ids, rather than one request per tile.
-            var airingTask = airingService.GetAiringsByBroadcastIdentifier(tilesIdDictionaryBroadcast.Keys, token);
-            var airings = await airingTask.ConfigureAwait(false);
-            var airingsLoaded = airings.Result;
-            // A null result leaves every broadcast tile without content and reports no error from
-            // here.
-            if (airingsLoaded is null)
-                return;
+            // One request per distinct id, rather than one request per tile (the airing does not
+            // carry its broadcast identifier, so each answer is mapped to the id it was asked for).
+            var airingTasks = tilesIdDictionaryBroadcast.Keys
+                .Select(async id => (id, airing: await airingService.GetAiring(id, token).ConfigureAwait(false)))
+                .ToList();
+            var airings = await Task.WhenAll(airingTasks).ConfigureAwait(false);
 
-            foreach (var airing in airingsLoaded)
+            foreach (var (broadcastIdentifier, airingResult) in airings)
             {
-                // Airings are looked up by the identifier they carry, so airings come back mapped
-                // to tiles regardless of their order.
-                var correspondingTiles = tilesIdDictionaryBroadcast[airing.BroadcastIdentifier];
+                var airing = airingResult?.Result;
+                // A null result leaves the broadcast's tiles without content and reports no error
+                // from here.
+                if (airing is null)
+                    continue;
+
+                var correspondingTiles = tilesIdDictionaryBroadcast[broadcastIdentifier];
 
                 foreach (var tile in correspondingTiles)
                 {
@@ -1356,17 +1358,17 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 
             foreach (var tile in tiles)
             {
-                if (tile is null || tile.TileDefinition.Content is not ChannelTileContent channelTile)
+                if (tile is null || tile.TileDefinition.Content is not Bellelin.TV.BEPContentManagement.Model.ChannelTileContent channelTile)
                     continue;
 
                 // Same grouping as for broadcasts, keyed by channel identifier.
-                foreach (var id in channelTile.ChannelReferences.Select(breference => breference.ContentIdentifier.ChannelId)
+                foreach (var id in new[] { channelTile.MediaAssetIdentifier }
                     .Where(id => !tilesIdDictionaryChannels.ContainsKey(id)))
                 {
                     tilesIdDictionaryChannels.Add(id, new List<Tile?>());
                 }
 
-                foreach (var tileAndId in from tileIdToAdd in channelTile.ChannelReferences.Select(breference => breference.ContentIdentifier.ChannelId) from keyValuePair in tilesIdDictionaryChannels where EqualityComparer<BEPChannelIdentifier>.Default.Equals(keyValuePair.Key, tileIdToAdd) select keyValuePair)
+                foreach (var tileAndId in from tileIdToAdd in new[] { channelTile.MediaAssetIdentifier } from keyValuePair in tilesIdDictionaryChannels where EqualityComparer<BEPChannelIdentifier>.Default.Equals(keyValuePair.Key, tileIdToAdd) select keyValuePair)
                 {
                     tileAndId.Value.Add(tile);
                 }
@@ -1376,18 +1378,22 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                 return;
 
             //We want to get only streamable channels. The streamability is given by the account however on the setup page the account might not be loaded yet.
-            var accountTask = readOnlyAccountProvider.GetAccount(token);
+            var accountTask = readOnlyAccountProvider.GetActiveAccount();
             var account = await accountTask.ConfigureAwait(false);
-            var channelsTask = channelService.GetChannelsByIdentifier(tilesIdDictionaryChannels.Keys, account.LineupId, token);
-            var channels = await channelsTask.ConfigureAwait(false);
-            var channelsLoaded = channels.Result;
+            // One request per distinct id: the channel does not carry its identifier, so each
+            // answer is mapped to the id it was asked for.
+            var channelTasks = tilesIdDictionaryChannels.Keys
+                .Select(async id => (id, channels: await channelService.GetChannels(account, new Bellelin.TV.Model.ChannelIdentifier[] { id }, ChannelContextFlag.IncludeAll, token).ConfigureAwait(false)))
+                .ToList();
+            var channelsLoaded = await Task.WhenAll(channelTasks).ConfigureAwait(false);
 
-            if (channelsLoaded is null)
-                return;
-
-            foreach (var channel in channelsLoaded)
+            foreach (var (channelIdentifier, channelsResult) in channelsLoaded)
             {
-                var correspondingTiles = tilesIdDictionaryChannels[channel.ChannelIdentifier];
+                var channel = channelsResult?.Result?.FirstOrDefault();
+                if (channel is null)
+                    continue;
+
+                var correspondingTiles = tilesIdDictionaryChannels[channelIdentifier];
 
                 foreach (var tile in correspondingTiles)
                 {
@@ -1400,7 +1406,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                     }
 
                     // Each tile gets its own Channel instance, even when tiles share a channel.
-                    var tileWithContent = new Channel(channel);
+                    var tileWithContent = new ChannelToChannelAdapter(channel);
 
                     var uniqueTileContent = new TileContent<Channel>(tileWithContent);
                     tile.Content = uniqueTileContent;
