@@ -8,18 +8,13 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 
-using BTASDK;
 
 using Selberio.Core;
 
 using Bellelin.Core.BLOBTransfer;
 using Bellelin.Core.Collections;
-using Bellelin.Core.Configuration;
 using Bellelin.Core.Serialization;
-using Bellelin.Core.SystemTime;
-using Bellelin.Core.Transfer;
 
-using Bellelin.Instrumentation;
 
 using Bellelin.Player;
 
@@ -27,36 +22,22 @@ using Bellelin.TV.DownloadToGo.SDK.Synchronizer;
 using Bellelin.TV.DownloadToGo.SDK.UsageTracker;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Api;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Exceptions;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Mapping;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Serialization;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Storage;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Capabilities;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Exceptions;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Management;
-using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Mapping;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Model;
 using Bellelin.TV.Model.BEP;
-using Bellelin.TV.Model.BEP.AccessService;
-using Bellelin.TV.Model.BEP.Authentication;
 using Bellelin.TV.NetworkInformation;
 
-using BasicHoldbackStatus = Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Model.BasicHoldbackStatus;
 using DownloadRequestFailedError = Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadRequestFailedError;
 using DownloadRequestFailedReason = Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadRequestFailedReason;
-using IDownloadsFeature = Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Capabilities.IDownloadsFeature;
-using UsageTracker = Bellelin.TV.DownloadToGo.SDK.UsageTracker.UsageTracker;
 using UTOwnerId = Bellelin.TV.DownloadToGo.SDK.UsageTracker.OwnerId;
 using UTDeviceId = Bellelin.TV.DownloadToGo.SDK.UsageTracker.DeviceId;
-using Synchronizer = Bellelin.TV.DownloadToGo.SDK.Synchronizer.Synchronizer;
 using SyncOwnerID = Bellelin.TV.DownloadToGo.SDK.Synchronizer.OwnerId;
 using SyncDeviceID = Bellelin.TV.DownloadToGo.SDK.Synchronizer.DeviceId;
+using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
 
 namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilities
 {
-	using Storage = Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Storage;
-
 	public abstract partial class BEPBaseDownloadRequestManagement<TAssetIdentifier, TDownloadRequestIdentifier, TDownloadRequest> where TDownloadRequest : BEPBaseDownloadRequest<TAssetIdentifier, TDownloadRequestIdentifier>
 	{
 		/// <summary>
@@ -103,14 +84,14 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 				{
 					// The handler is detached before reporting, so the failure is reported once
 					// for this progress object even if the status is raised again.
-					progress.PropertyChanged -= OnTransferPropertyChanged;
+					progress.PropertyChanged -= TransferProgressOnPropertyChanged;
 					ReportStatussesToUsageTracker(new List<Tuple<TDownloadRequest, ContentStatus>> { Tuple.Create(request, ContentStatus.DownloadFailed) }, CancellationToken.None);
 				}
 				else if (progress.TransferStatus == TransferStatus.Completed)
 				{
 					// Detach first so a repeated Completed notification does not stamp the
 					// completion time or run completion handling a second time.
-					progress.PropertyChanged -= OnTransferPropertyChanged;
+					progress.PropertyChanged -= TransferProgressOnPropertyChanged;
 
 					var download = request.Download;
 					// The completion time comes from TimeService rather than the local clock, and
@@ -133,7 +114,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 			string path,
 			string filename,
 			IAsyncFileStorageProvider fileStorageProvider,
-			ISerializer<TDownloadRequest, XElement> downloadRequestSerializer,
+			Bellelin.Core.Serialization.ISerializer<TDownloadRequest, XElement> downloadRequestSerializer,
 			IConcurrentDictionary<TDownloadRequestIdentifier, TDownloadRequest> downloadRequests,
 			BEPDownloadManagement downloadManagementCapability,
 			CancellationToken? token)
@@ -169,7 +150,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 				catch (DownloadInInvalidStateException)
 				{
 					var reason = new DownloadRequestFailedError(DownloadRequestFailedReason.TransferCannotBeFound);
-					requestHolder.SetDownloadRequestError(new DownloadRequestError(reason), addToErrorHistory: true);
+					requestHolder.SetDownloadRequestError(new DownloadRequestError(reason), setStatus: true);
 				}
 			}
 

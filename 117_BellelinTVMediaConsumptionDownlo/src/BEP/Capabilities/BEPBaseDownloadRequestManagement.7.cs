@@ -82,7 +82,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 
                 // Subscribes before the request is persisted, so progress changes raised during
                 // persistence are still observed.
-                ((IDownload)bepDownload).MediaTransfer.TransferProgress.PropertyChanged += OnTransferPropertyChanged;
+                ((IDownload)bepDownload).MediaTransfer.TransferProgress.PropertyChanged += TransferProgressOnPropertyChanged;
 
                 // The request must carry its download before it is persisted; otherwise the stored
                 // record would have no download attached.

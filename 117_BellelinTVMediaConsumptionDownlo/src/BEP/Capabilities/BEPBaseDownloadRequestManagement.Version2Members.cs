@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Bellelin.Core.Collections;
+using Bellelin.TV.MediaConsumption.DownloadToGo.Api;
 using Bellelin.TV.NetworkInformation;
 using ContentStatus = Bellelin.TV.DownloadToGo.SDK.UsageTracker.ContentStatus;
 
@@ -69,6 +70,23 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 				// The call is not awaited and runs without a cancellation token, so retries
 				// started from a network event cannot be cancelled.
 				_ = RetrieveDownloadsForDownloadRequestsIfOnline(this._DownloadRequestsRetryQueue, CancellationToken.None);
+			}
+		}
+
+		/// <summary>
+		/// .2.cs's check, which .4.cs's CreateDownloadRequestHolderFromFile calls: the value check
+		/// comes first so that resubmitting the same request gives the more specific exception.
+		/// </summary>
+		private static void ValidateIfRequestOrIdentifierIsAlreadyKept(TDownloadRequest downloadRequest, TDownloadRequestIdentifier downloadRequestIdentifier, IConcurrentDictionary<TDownloadRequestIdentifier, TDownloadRequest> downloadRequests)
+		{
+			if (downloadRequests.Values.Contains(downloadRequest))
+			{
+				throw new RequestAlreadyRegisteredException<TAssetIdentifier, TDownloadRequestIdentifier, TDownloadRequest>(downloadRequest, "This request can not be requested a second time.");
+			}
+
+			if (downloadRequests.ContainsKey(downloadRequestIdentifier))
+			{
+				throw new RequestIdentifierAlreadyRegisteredException<TAssetIdentifier, TDownloadRequestIdentifier, TDownloadRequest>(downloadRequestIdentifier, "A download request with the same identifier already exists.");
 			}
 		}
 
