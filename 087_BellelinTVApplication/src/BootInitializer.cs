@@ -432,7 +432,7 @@ namespace Bellelin.TV.Application
         /// </summary>
         protected virtual IValueProvider<Uri> CreateManagedNetworkUriProvider()
         {
-            return new ValueProvider<Uri>(new Uri("https://stbboot.nat.example/bootstrap/"));
+            return new ValueProvider<Uri>(new Uri(System.Environment.GetEnvironmentVariable("BELLELIN_BOOT_URL") is { Length: > 0 } setting ? setting : "https://stbboot.nat.example/bootstrap/"));
         }
 
         #endregion

@@ -30,6 +30,9 @@ namespace Bellelin.TV.Application.Providers
         protected override async Task<Uri> GetValue(CancellationToken? token)
         {
             var environment = await EnvironmentProvider.GetValue(token).ConfigureAwait(false);
+            // BELLELIN_BOOT_URL, when set, points the app at another boot server (e.g. the back-end stand-in).
+            var setting = System.Environment.GetEnvironmentVariable("BELLELIN_BOOT_URL");
+            if (!String.IsNullOrEmpty(setting)) return new Uri(setting);
             // Any environment not listed, including new enum members, ends in
             // NotSupportedException naming that environment.
             if (_Dictionary.ContainsKey(environment))

@@ -122,6 +122,9 @@ namespace DrabeTec.Droid.Extensions
             {
                 eventIdProviderUri = ProdEventIdProviderUri;
             }
+            // BELLELIN_BOOT_URL, when set: the guide is asked at /TVGuideEPGExt on that server.
+            var setting = System.Environment.GetEnvironmentVariable("BELLELIN_BOOT_URL");
+            if (!string.IsNullOrEmpty(setting)) eventIdProviderUri = new Uri(new Uri(setting), "/TVGuideEPGExt").ToString();
             var valueProviderEventIdProviderUri = new ValueProvider<Uri>(new Uri(eventIdProviderUri));
 
             return Factory.CreateGetEventService(Factory.CreateHttpClient(DrabeTecAndroidApplication.Instance.HttpClient), valueProviderEventIdProviderUri);

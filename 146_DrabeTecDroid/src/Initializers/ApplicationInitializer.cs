@@ -952,6 +952,9 @@ namespace DrabeTec.Droid.Initializers
                 // Only EnvironmentType.Prod selects the live endpoint; every other environment,
                 // including any added later, uses the test endpoint.
                 var eventIdProviderEndpoint = environment == EnvironmentType.Prod ? prodEndpoint : qaEndpoint;
+                // BELLELIN_BOOT_URL, when set: the guide is asked at /TVGuideEPGExt on that server.
+                var setting = System.Environment.GetEnvironmentVariable("BELLELIN_BOOT_URL");
+                if (!string.IsNullOrEmpty(setting)) eventIdProviderEndpoint = new Uri(new Uri(setting), "/TVGuideEPGExt").ToString();
 
                 // The URI is fixed once the Lazy has run, so a change of environment afterwards
                 // does not switch endpoints.

@@ -26,6 +26,9 @@ namespace DrabeTec.Host.Common.Initializers
             return new ValueProvider<Uri>(async token =>
             {
                 var environment = await environmentProvider.GetValue(token).ConfigureAwait(false);
+                // BELLELIN_BOOT_URL, when set: the guide is asked at /TVGuideEPGExt on that server.
+                var setting = System.Environment.GetEnvironmentVariable("BELLELIN_BOOT_URL");
+                if (!String.IsNullOrEmpty(setting)) return new Uri(new Uri(setting), "/TVGuideEPGExt");
 
                 // Only Production maps to the live endpoint; every other environment value,
                 // including any added later, falls back to UAT.

@@ -1,0 +1,753 @@
+// A stand-in for the operator's back-end (host side, not the app): one small server that answers the app's
+// requests in the formats its parsers read, computed from the request and from data.json beside this file.
+// Served: the boot configuration (config.xml), IAM (client registration, authorization code, token), the BTA
+// broker API (channels, account, line numbers, devices, recordings, VOD catalogue, renting, search, consent,
+// server list), the EPG CDN schedules, the broker CDN versions and the TV-guide events.
+// Start: dotnet run --project stubs/Backend [-- port]   (or BACKEND_PORT; default 5080)
+using System.Collections.Concurrent;
+using System.Globalization;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+
+var port = args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("BACKEND_PORT") ?? "5080";
+var dataPath = Path.Combine(AppContext.BaseDirectory, "data.json");
+if (!File.Exists(dataPath)) dataPath = Path.Combine(Directory.GetCurrentDirectory(), "data.json");
+var backend = new Backend.Store(JsonDocument.Parse(File.ReadAllText(dataPath)).RootElement);
+
+var builder = WebApplication.CreateBuilder();
+builder.Logging.ClearProviders();
+builder.WebHost.UseUrls($"http://0.0.0.0:{port}");
+var app = builder.Build();
+app.Use(async (ctx, next) =>
+{
+    await next();
+    Console.WriteLine($"{ctx.Request.Method} {ctx.Request.Path}{ctx.Request.QueryString} -> {ctx.Response.StatusCode}");
+});
+app.Run(ctx => backend.Handle(ctx));
+Console.WriteLine($"Back-end stand-in listening on http://localhost:{port}/ (boot document: http://localhost:{port}/boot/config.xml)");
+app.Run();
+
+namespace Backend
+{
+    public record Slot(string Time, int Minutes, string Ref, string Title, string Genre, string Description, int? Season, int? Episode);
+    public record Channel(int Id, string ExtId, string Name, int Number, string Language, bool Hd, bool Npvr, bool Replay, List<Slot> Slots);
+    public record Title(string Id, string Name, string Genre, int Year, int Minutes, decimal Price, int RentalHours, string Rating, string Description, string SeriesId, string SeriesTitle, int? Season, int? Episode);
+    public record Airing(Channel Channel, Slot Slot, int SlotIndex, DateTime Start)
+    {
+        public DateTime End => Start.AddMinutes(Slot.Minutes);
+        public ulong TrailId => (ulong)(Start.Date - DateTime.UnixEpoch).TotalDays * 100000UL + (ulong)Channel.Id * 100UL + (ulong)SlotIndex;
+        public string ProgramRef => $"{Slot.Ref}-{Start:yyyyMMdd}";
+    }
+    public record Recording(int Uid, Airing Airing, string Retention, bool Private, DateTime Created);
+    public record Rental(string TransactionId, Title Title, DateTime Start, DateTime End, decimal Cost);
+
+    public class Store
+    {
+        readonly JsonElement _Data;
+        readonly List<Channel> _Channels;
+        readonly List<Title> _Titles = new();
+        readonly Dictionary<string, (string Name, List<string> Items)> _Categories = new();
+        readonly ConcurrentDictionary<int, Recording> _Recordings = new();
+        readonly ConcurrentDictionary<string, Rental> _Rentals = new();
+        readonly ConcurrentDictionary<string, bool> _Consents = new();
+        readonly ConcurrentDictionary<string, (string Id, string Name, string Type, string Mac)> _Devices = new();
+        readonly ConcurrentDictionary<string, (string ClientId, string Secret)> _Clients = new();
+        readonly ConcurrentDictionary<string, (string ClientId, string User, string RedirectUri)> _Codes = new();
+        readonly ConcurrentDictionary<string, string> _AccessTokens = new(), _RefreshTokens = new();
+        readonly List<string> _Searches = new();
+        string _ParentalPin, _PurchasePin;
+        int _NextUid = 1;
+        readonly string _Site;
+
+        public Store(JsonElement data)
+        {
+            _Data = data;
+            _Site = data.GetProperty("site").GetString();
+            _Channels = data.GetProperty("channels").EnumerateArray().Select(c => new Channel(
+                c.GetProperty("id").GetInt32(), c.GetProperty("extId").GetString(), c.GetProperty("name").GetString(),
+                c.GetProperty("number").GetInt32(), c.GetProperty("language").GetString(), c.GetProperty("hd").GetBoolean(),
+                c.GetProperty("npvr").GetBoolean(), c.GetProperty("replay").GetBoolean(),
+                c.GetProperty("slots").EnumerateArray().Select(s => new Slot(s.GetProperty("time").GetString(), s.GetProperty("minutes").GetInt32(),
+                    s.GetProperty("ref").GetString(), s.GetProperty("title").GetString(), s.GetProperty("genre").GetString(),
+                    s.GetProperty("description").GetString(), Int(s, "season"), Int(s, "episode"))).ToList())).ToList();
+            foreach (var m in data.GetProperty("vod").EnumerateArray())
+                _Titles.Add(ReadTitle(m, null, null));
+            foreach (var s in data.GetProperty("series").EnumerateArray())
+                foreach (var e in s.GetProperty("episodes").EnumerateArray())
+                    _Titles.Add(ReadTitle(e, s.GetProperty("id").GetString(), s.GetProperty("title").GetString()) with { Genre = s.GetProperty("genre").GetString() });
+            foreach (var c in data.GetProperty("categories").EnumerateArray())
+                _Categories[c.GetProperty("id").GetString()] = (c.GetProperty("name").GetString(), c.GetProperty("items").EnumerateArray().Select(i => i.GetString()).ToList());
+            foreach (var c in data.GetProperty("consents").EnumerateArray())
+                _Consents[c.GetProperty("type").GetString()] = c.GetProperty("value").GetBoolean();
+            foreach (var d in data.GetProperty("devices").EnumerateArray())
+                _Devices[d.GetProperty("id").GetString()] = (d.GetProperty("id").GetString(), d.GetProperty("name").GetString(), d.GetProperty("type").GetString(), d.GetProperty("mac").GetString());
+            var account = data.GetProperty("account");
+            _ParentalPin = account.GetProperty("parentalPin").GetString();
+            _PurchasePin = account.GetProperty("purchasePin").GetString();
+            foreach (var r in data.GetProperty("recordings").EnumerateArray())
+            {
+                var channel = _Channels.First(c => c.Id == r.GetProperty("channelId").GetInt32());
+                var day = DateTime.UtcNow.Date.AddDays(-r.GetProperty("daysAgo").GetInt32());
+                var airing = AiringsOn(channel, day).First(a => a.Slot.Ref == r.GetProperty("ref").GetString());
+                var uid = _NextUid++;
+                _Recordings[uid] = new Recording(uid, airing, "S", false, airing.Start.AddHours(-1));
+            }
+        }
+
+        static int? Int(JsonElement e, string name) => e.TryGetProperty(name, out var v) ? v.GetInt32() : null;
+
+        static Title ReadTitle(JsonElement m, string seriesId, string seriesTitle) => new Title(
+            m.GetProperty("id").GetString(), m.GetProperty("title").GetString(), m.TryGetProperty("genre", out var g) ? g.GetString() : null,
+            m.TryGetProperty("year", out var y) ? y.GetInt32() : DateTime.UtcNow.Year, m.GetProperty("minutes").GetInt32(),
+            m.GetProperty("price").GetDecimal(), m.GetProperty("rentalHours").GetInt32(), m.GetProperty("rating").GetString(),
+            m.GetProperty("description").GetString(), seriesId, seriesTitle, Int(m, "season"), Int(m, "episode"));
+
+        // ---------------------------------------------------------------- airings (daily slots)
+
+        public IEnumerable<Airing> AiringsOn(Channel channel, DateTime day) =>
+            channel.Slots.Select((s, i) => new Airing(channel, s, i, day.Date + TimeSpan.ParseExact(s.Time, @"hh\:mm", CultureInfo.InvariantCulture)));
+
+        public IEnumerable<Airing> AiringsBetween(Channel channel, DateTime from, DateTime to)
+        {
+            for (var day = from.Date.AddDays(-1); day <= to.Date; day = day.AddDays(1))
+                foreach (var a in AiringsOn(channel, day))
+                    if (a.End > from && a.Start < to) yield return a;
+        }
+
+        Airing FindAiring(string channelExtId, string programRef, DateTime? start, ulong? trailId)
+        {
+            foreach (var c in _Channels.Where(c => channelExtId == null || c.ExtId == channelExtId || c.Id.ToString() == channelExtId))
+            {
+                if (trailId != null)
+                {
+                    var day = DateTime.UnixEpoch.AddDays(trailId.Value / 100000UL);
+                    var a = AiringsOn(c, day).FirstOrDefault(x => x.TrailId == trailId);
+                    if (a != null) return a;
+                }
+                if (start != null)
+                {
+                    var a = AiringsOn(c, start.Value.Date).FirstOrDefault(x => x.Start == start && (programRef == null || x.ProgramRef == programRef || x.Slot.Ref == programRef));
+                    if (a != null) return a;
+                }
+            }
+            return null;
+        }
+
+        // ---------------------------------------------------------------- dispatch
+
+        public async Task Handle(HttpContext ctx)
+        {
+            var req = ctx.Request;
+            var path = req.Path.Value ?? "/";
+            var body = await new StreamReader(req.Body).ReadToEndAsync();
+            var baseUrl = $"{req.Scheme}://{req.Host}/";
+            try
+            {
+                if (path.EndsWith("/config.xml") || path == "/boot" || path == "/boot/")
+                    await Send(ctx, 200, "text/xml; charset=utf-8", BootDocument(baseUrl));
+                else if (path == "/iam/register" && req.Method == "POST")
+                    await Register(ctx, body);
+                else if (path == "/iam/authorize")
+                    await Authorize(ctx, body);
+                else if (path == "/iam/token" && req.Method == "POST")
+                    await Token(ctx, body);
+                else if (path.StartsWith("/bta/broker/"))
+                    await Bta(ctx, path.Substring("/bta/broker/".Length), body, baseUrl);
+                else if (path.StartsWith("/epg/"))
+                    await Epg(ctx, path.Substring("/epg/".Length));
+                else if (path == "/broker/availableBrokerVersions")
+                    await Send(ctx, 200, "text/xml; charset=utf-8", BrokerVersions());
+                else if (path == "/TVGuideEPGExt/event")
+                    await GuideEvents(ctx);
+                else
+                    await Send(ctx, 404, "text/plain", "not served by the back-end stand-in: " + path);
+            }
+            catch (Exception e)
+            {
+                await Send(ctx, 500, "text/plain", e.ToString());
+            }
+        }
+
+        static async Task Send(HttpContext ctx, int status, string contentType, string text)
+        {
+            ctx.Response.StatusCode = status;
+            ctx.Response.ContentType = contentType;
+            ctx.Response.Headers["Date"] = DateTime.UtcNow.ToString("R");
+            await ctx.Response.WriteAsync(text);
+        }
+
+        static Task SendJson(HttpContext ctx, int status, object value) =>
+            Send(ctx, status, "application/json; charset=utf-8", JsonSerializer.Serialize(value));
+
+        // ---------------------------------------------------------------- boot
+
+        string BootDocument(string b)
+        {
+            XElement Iam() => new XElement("IAM",
+                new XElement("Audience", b + "iam"),
+                new XElement("RedirectUri", "bellelintv://login/"),
+                new XElement("Scope", "openid"), new XElement("Scope", "tv"),
+                new XElement("ClientRegistrationUri", b + "iam/register"),
+                new XElement("TokenEndpointUri", b + "iam/token"),
+                new XElement("AuthorizationFlowUri", b + "iam/authorize"),
+                new XElement("KeyId", "stand-in-key"));
+            var doc = new XElement("configuration",
+                new XElement("IAM_BaseURLs",
+                    new XElement("BTA", b + "bta/"), new XElement("PNS", b + "pns/"), new XElement("AVR", b + "avr/"),
+                    new XElement("REPLAY", b + "replay/"), new XElement("USER_CONSENT", b + "bta/")),
+                new XElement("epg-base-url", b + "epg/"),
+                new XElement("bta-timeout-timer", 30),
+                new XElement("pvr-play-enable", "true"), new XElement("pvr-ss-play-enable", "true"), new XElement("vod-play-enable", "true"),
+                new XElement("avr-disable", "true"),
+                new XElement("max-airing-time", 86400),
+                new XElement("csc-stop-after-pause-delay", 600),
+                new XElement("FreeRentalCreditLimit", "10"),
+                new XElement("ClientProfiles", new[] { "Android", "V7", "iOS", "tvOS", "Web" }.Select(n => new XElement("ClientProfile", new XAttribute("Name", n), Iam()))),
+                Iam(),
+                new XElement("replay-information",
+                    new XElement("bta-fallback-service-enabled", "true"), new XElement("micro-service-enabled", "false"),
+                    new XElement("micro-service-endpoint", b + "replay/")),
+                new XElement("user-profile-information", new XElement("up-service-enabled", "false"), new XElement("up-base-url", b + "userprofile")),
+                new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
+                new XElement("sylatro-cms-information", new XElement("service-url", b + "cms/")),
+                new XElement("pns", new XElement("application-id", "stand-in")));
+            return new XDocument(new XDeclaration("1.0", "utf-8", null), doc).Declaration + "\n" + doc;
+        }
+
+        // ---------------------------------------------------------------- IAM (OAuth2)
+
+        async Task Register(HttpContext ctx, string body)
+        {
+            // The body is the client's signed JWT (application/jwt); its claims name the client.
+            var parts = body.Trim().Split('.');
+            if (parts.Length < 2 || !ctx.Request.ContentType?.Contains("jwt") == true)
+            {
+                await SendJson(ctx, 400, new { error = "invalid_client_metadata", error_description = "a signed JWT is expected" });
+                return;
+            }
+            string clientName = null;
+            try
+            {
+                var payload = JsonDocument.Parse(Base64Url(parts[1])).RootElement;
+                if (payload.TryGetProperty("client_name", out var n)) clientName = n.GetString();
+            }
+            catch
+            {
+                await SendJson(ctx, 400, new { error = "invalid_client_metadata", error_description = "the JWT payload is not JSON" });
+                return;
+            }
+            var id = "client-" + RandomToken(8);
+            _Clients[id] = (id, RandomToken(16));
+            await SendJson(ctx, 201, new { client_id = id, client_secret = _Clients[id].Secret, client_name = clientName ?? "tv-app" });
+        }
+
+        static string Base64Url(string s)
+        {
+            s = s.Replace('-', '+').Replace('_', '/');
+            s = s.PadRight(s.Length + (4 - s.Length % 4) % 4, '=');
+            return Encoding.UTF8.GetString(Convert.FromBase64String(s));
+        }
+
+        async Task Authorize(HttpContext ctx, string body)
+        {
+            // GET shows the login form; POST (username, password) redirects to redirect_uri with a code.
+            var q = ctx.Request.Query;
+            var form = ctx.Request.Method == "POST" ? ParseForm(body) : new Dictionary<string, string>();
+            string P(string k) => form.TryGetValue(k, out var v) ? v : q[k].FirstOrDefault();
+            var redirect = P("redirect_uri");
+            if (ctx.Request.Method != "POST")
+            {
+                await Send(ctx, 200, "text/html; charset=utf-8",
+                    $"<html><body><form method='post'>" +
+                    string.Concat(q.Select(kv => $"<input type='hidden' name='{kv.Key}' value='{System.Net.WebUtility.HtmlEncode(kv.Value)}'/>")) +
+                    "<input name='username'/><input name='password' type='password'/><button>Log in</button></form></body></html>");
+                return;
+            }
+            var user = FindUser(P("username"), P("password"));
+            if (user == null)
+            {
+                await Send(ctx, 401, "text/html; charset=utf-8", "<html><body>Wrong user name or password.</body></html>");
+                return;
+            }
+            var code = RandomToken(12);
+            _Codes[code] = (P("client_id"), user, redirect);
+            var target = (redirect ?? "bellelintv://login/") + (redirect?.Contains('?') == true ? "&" : "?") + "code=" + code +
+                         (P("state") != null ? "&state=" + Uri.EscapeDataString(P("state")) : "");
+            ctx.Response.Headers["Location"] = target;
+            await Send(ctx, 302, "text/plain", target);
+        }
+
+        string FindUser(string username, string password)
+        {
+            foreach (var u in _Data.GetProperty("users").EnumerateArray())
+                if (u.GetProperty("username").GetString() == username && u.GetProperty("password").GetString() == password)
+                    return username;
+            return null;
+        }
+
+        async Task Token(HttpContext ctx, string body)
+        {
+            var form = ParseForm(body);
+            string F(string k) => form.TryGetValue(k, out var v) ? v : null;
+            // Client authentication: Basic header with a registered id and secret, or a registered client_id.
+            var clientId = F("client_id");
+            var auth = ctx.Request.Headers.Authorization.FirstOrDefault();
+            if (auth?.StartsWith("Basic ") == true)
+            {
+                var pair = Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))).Split(':', 2);
+                if (!_Clients.TryGetValue(pair[0], out var c) || c.Secret != pair.ElementAtOrDefault(1))
+                {
+                    await SendJson(ctx, 400, new { error = "invalid_client" });
+                    return;
+                }
+                clientId = pair[0];
+            }
+            string user;
+            switch (F("grant_type"))
+            {
+                case "authorization_code":
+                    if (F("code") == null || !_Codes.TryRemove(F("code"), out var grant) || (grant.ClientId != null && clientId != null && grant.ClientId != clientId))
+                    {
+                        await SendJson(ctx, 400, new { error = "invalid_grant", error_description = "unknown or used authorization code" });
+                        return;
+                    }
+                    user = grant.User;
+                    break;
+                case "password":
+                    user = FindUser(F("username"), F("password"));
+                    if (user == null)
+                    {
+                        await SendJson(ctx, 400, new { error = "invalid_grant", error_description = "wrong user name or password" });
+                        return;
+                    }
+                    break;
+                case "refresh_token":
+                    if (F("refresh_token") == null || !_RefreshTokens.TryRemove(F("refresh_token"), out user))
+                    {
+                        await SendJson(ctx, 400, new { error = "invalid_grant", error_description = "unknown refresh token" });
+                        return;
+                    }
+                    break;
+                case "client_credentials":
+                    if (clientId == null || !_Clients.ContainsKey(clientId))
+                    {
+                        await SendJson(ctx, 400, new { error = "invalid_client" });
+                        return;
+                    }
+                    user = null;
+                    break;
+                default:
+                    await SendJson(ctx, 400, new { error = "unsupported_grant_type" });
+                    return;
+            }
+            var access = RandomToken(24);
+            _AccessTokens[access] = user ?? "";
+            string refresh = null;
+            if (user != null)
+            {
+                refresh = RandomToken(24);
+                _RefreshTokens[refresh] = user;
+            }
+            var answer = new Dictionary<string, object> { ["access_token"] = access, ["token_type"] = "Bearer", ["expires_in"] = 3600, ["scope"] = F("scope") ?? "openid tv" };
+            if (refresh != null) answer["refresh_token"] = refresh;
+            await SendJson(ctx, 200, answer);
+        }
+
+        static Dictionary<string, string> ParseForm(string body) =>
+            body.Split('&', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=', 2))
+                .GroupBy(p => Uri.UnescapeDataString(p[0].Replace('+', ' ')))
+                .ToDictionary(g => g.Key, g => Uri.UnescapeDataString(g.First().ElementAtOrDefault(1)?.Replace('+', ' ') ?? ""));
+
+        static string RandomToken(int bytes) => Convert.ToHexString(RandomNumberGenerator.GetBytes(bytes)).ToLowerInvariant();
+
+        // ---------------------------------------------------------------- BTA broker API (XML)
+
+        static XElement Bool(string name, bool value) => new XElement(name, value ? "true" : "false");
+        static long Ms(DateTime t) => (long)(t - DateTime.UnixEpoch).TotalMilliseconds;
+
+        static string BtaDocument(params object[] content) => new XElement("BTAResponse", content).ToString(SaveOptions.DisableFormatting);
+
+        static string BtaError(string code, string description) =>
+            BtaDocument(new XElement("ERROR", new XElement("ErrorCode", code), new XElement("ErrorDescription", description)));
+
+        async Task Bta(HttpContext ctx, string operation, string body, string baseUrl)
+        {
+            // A bearer token, when sent, must be one this server issued.
+            var auth = ctx.Request.Headers.Authorization.FirstOrDefault();
+            if (auth?.StartsWith("Bearer ") == true && !_AccessTokens.ContainsKey(auth.Substring(7)))
+            {
+                await Send(ctx, 401, "text/xml; charset=utf-8", BtaError("0xbe100010", "Unauthenticated"));
+                return;
+            }
+            var q = ctx.Request.Query;
+            XDocument doc = null;
+            if (!string.IsNullOrWhiteSpace(body))
+            {
+                try { doc = XDocument.Parse(body); } catch { }
+            }
+            string D(string name) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
+            string answer = operation switch
+            {
+                "bta/getChannels" => BtaDocument(ChannelsElement()),
+                "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(baseUrl)),
+                "bta/getAccountInfo" => BtaDocument(AccountInfo()),
+                "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
+                "bta/updateAccountInfo" => UpdateAccountInfo(doc),
+                "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(RegisteredDevices()),
+                "bta/registerDevice" => RegisterDevice(q, doc),
+                "bta/unregisterDevice" => UnregisterDevice(q, doc),
+                "bta/getRecordingList" => BtaDocument(RecordingHistory(q)),
+                "bta/addRecording" => AddRecording(doc),
+                "bta/deleteRecordings" => DeleteRecordings(doc),
+                "bta/getRecordingQuota" => BtaDocument(new XElement("RecordingQuota", new XElement("Total", 6000), new XElement("Used", _Recordings.Values.Sum(r => r.Airing.Slot.Minutes)))),
+                "bta/getCategories" => BtaDocument(Category(q["fc_CategoryID"].FirstOrDefault() ?? q["fc_RootCategoryID"].FirstOrDefault())),
+                "bta/getDetails" => BtaDocument(Movies(SelectTitles(q))),
+                "bta/getRentedItems" => BtaDocument(Rented(), Movies(_Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => r.Title))),
+                "bta/itemRental" => ItemRental(doc, D),
+                "bta/search" or "bta/doSearch" => Search(q),
+                "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
+                "bta/getConsents" => BtaDocument(new XElement("Consents", _Consents.Select(c => new XElement("ConsentFeedback", new XElement("ConsentType", c.Key), Bool("ConsentValue", c.Value))))),
+                "bta/setConsent" => SetConsent(q, D),
+                "bta/getGlobalData" => BtaDocument(),
+                _ => null
+            };
+            if (answer == null)
+                await Send(ctx, 404, "text/xml; charset=utf-8", BtaError("0xbe100001", "Operation not served by the stand-in: " + operation));
+            else
+                await Send(ctx, 200, "text/xml; charset=utf-8", answer);
+        }
+
+        XElement ChannelsElement() => new XElement("Channels", new XAttribute("count", _Channels.Count),
+            _Channels.Select(c => new XElement("Channel",
+                new XElement("ChannelId", c.Id), new XElement("ExternalID", c.ExtId), new XElement("CallLetters", c.ExtId.ToUpperInvariant()),
+                new XElement("DisplayChannelName", c.Name), new XElement("DisplayChannelNumber", c.Number),
+                new XElement("ChannelReferenceNumber", c.Id), new XElement("Language", c.Language),
+                Bool("HDContents", c.Hd), Bool("EnableNPVR", c.Npvr), Bool("EnableCUTV", c.Replay), Bool("EnableOTTCUTV", c.Replay),
+                Bool("EnableNPVRCatchUp", c.Replay), new XElement("OTTCUWindowMaxHours", c.Replay ? 168 : 0),
+                new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0))));
+
+        XElement ServerList(string b) => new XElement("ServerList",
+            Server("BROKER", "Broker CDN", b + "broker/"),
+            Server("IMG", "Image server", b + "images/"),
+            Server("EPG", "EPG CDN", b + "epg/"));
+
+        static XElement Server(string type, string name, string address) =>
+            new XElement("Server", new XAttribute("Type", type), new XAttribute("Name", name), new XAttribute("Address", address));
+
+        XElement AccountInfo()
+        {
+            var a = _Data.GetProperty("account");
+            string S(string n) => a.GetProperty(n).ToString();
+            return new XElement("AccountInfo",
+                new XElement("SubscriberID", S("subscriberId")), new XElement("SubscriberAccountNumber", S("accountNumber")),
+                new XElement("HouseholdID", S("householdId")), new XElement("Site", _Site), new XElement("Status", "Active"),
+                new XElement("City", S("city")), new XElement("PostalCode", S("postalCode")), new XElement("Country", S("country")),
+                new XElement("AccountPIN", _ParentalPin), Bool("EnableAccountPIN", true),
+                new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", true), Bool("ApplyParentalControls", true),
+                new XElement("FreeRentals", Math.Max(0, a.GetProperty("freeRentals").GetInt32() - _Rentals.Count)),
+                new XElement("MaxPersonalDevices", S("maxPersonalDevices")));
+        }
+
+        IEnumerable<XElement> UserAccountInfos()
+        {
+            var a = _Data.GetProperty("account");
+            return a.GetProperty("lineNumbers").EnumerateArray().Select(n => new XElement("UserAccountInfo",
+                new XElement("AccountID", n.GetString()), new XElement("AccountNumber", n.GetString()),
+                new XElement("SubscriberID", a.GetProperty("subscriberId").GetString()), new XElement("Site", _Site),
+                new XElement("Status", "Active"), new XElement("RelationType", "Owner"), Bool("DeviceRegistered", true),
+                new XElement("MaxPersonalDevices", a.GetProperty("maxPersonalDevices").GetInt32()),
+                new XElement("NumberOfPersonalDevices", _Devices.Count)));
+        }
+
+        string UpdateAccountInfo(XDocument doc)
+        {
+            // Changing a PIN needs the current one.
+            string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value;
+            var oldPin = D("OldAccountPIN") ?? D("CurrentPIN") ?? D("OldPIN");
+            var newPin = D("AccountPIN") ?? D("NewPIN");
+            if (newPin != null)
+            {
+                if (oldPin != _ParentalPin) return BtaError("0xbe10003a", "Wrong PIN");
+                _ParentalPin = newPin;
+            }
+            var newPurchasePin = D("PurchasePIN");
+            if (newPurchasePin != null)
+            {
+                if (oldPin != _PurchasePin && oldPin != _ParentalPin) return BtaError("0xbe10003a", "Wrong PIN");
+                _PurchasePin = newPurchasePin;
+            }
+            return BtaDocument();
+        }
+
+        XElement RegisteredDevices() => new XElement("RegisteredDevices", _Devices.Values.Select(d => new XElement("Device",
+            new XElement("DeviceID", d.Id), new XElement("DeviceName", d.Name), new XElement("DeviceType", d.Type), new XElement("MAC", d.Mac))));
+
+        string RegisterDevice(IQueryCollection q, XDocument doc)
+        {
+            string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value ?? q[n].FirstOrDefault();
+            var id = D("DeviceID") ?? D("deviceID") ?? ("dev-" + RandomToken(4));
+            var max = _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32();
+            if (!_Devices.ContainsKey(id) && _Devices.Count >= max) return BtaError("0xbe100201", "Maximum number of devices reached");
+            _Devices[id] = (id, D("DeviceName") ?? "TV app", D("DeviceType") ?? "OTT", D("MAC") ?? "");
+            return BtaDocument(RegisteredDevices());
+        }
+
+        string UnregisterDevice(IQueryCollection q, XDocument doc)
+        {
+            var id = doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == "DeviceID")?.Value ?? q["DeviceID"].FirstOrDefault() ?? q["deviceID"].FirstOrDefault();
+            if (id == null || !_Devices.TryRemove(id, out _)) return BtaError("0xbe100202", "Unknown device");
+            return BtaDocument(RegisteredDevices());
+        }
+
+        XElement RecordingElement(Recording r)
+        {
+            var a = r.Airing;
+            var done = a.End <= DateTime.UtcNow;
+            return new XElement("Recording", new XAttribute("userRecordId", r.Uid), new XAttribute("UID", r.Uid),
+                new XElement("SystemRecordID", "SYS-" + a.TrailId), new XElement("ProgRefNo", a.ProgramRef),
+                new XElement("ChannelExtID", a.Channel.ExtId), new XElement("ChannelId", a.Channel.Id),
+                new XElement("ProgStartTime", Ms(a.Start)), new XElement("ProgramDuration", a.Slot.Minutes),
+                new XElement("SchTrailID", a.TrailId), new XElement("ProgMetainfo", ProgramLine(a)),
+                new XElement("EPGUpdateStatus", "Complete"), new XElement("ChannelLanguage", a.Channel.Language),
+                new XElement("RecordingStartTime", Ms(a.Start)), new XElement("RecordingDuration", done ? a.Slot.Minutes : Math.Max(0, (int)(DateTime.UtcNow - a.Start).TotalMinutes)),
+                new XElement("QuotaDuration", a.Slot.Minutes), Bool("DeleteWhenSpaceNeeded", false),
+                new XElement("RetentionReq", r.Retention), new XElement("RetentionAct", r.Retention),
+                new XElement("ExpirationTime", Ms(a.Start.AddDays(r.Retention == "L" ? 365 : 60))), Bool("Failed", false), Bool("Private", r.Private),
+                new XElement("ContentType", "NPVR"), Bool("HighDefinition", a.Channel.Hd), Bool("EnableNPVRTrickPlay", true));
+        }
+
+        XElement RecordingHistory(IQueryCollection q)
+        {
+            IEnumerable<Recording> list = _Recordings.Values.OrderBy(r => r.Airing.Start);
+            var ids = q["fc_UserRecordIDs"].FirstOrDefault();
+            if (ids != null) list = list.Where(r => ids.Split(',').Contains(r.Uid.ToString()));
+            var status = q["fr_Status"].FirstOrDefault();
+            if (status != null)
+            {
+                var now = DateTime.UtcNow;
+                list = list.Where(r => status.Split(',').Any(s => s.Equals("Completed", StringComparison.OrdinalIgnoreCase) ? r.Airing.End <= now
+                                                                : s.Equals("Scheduled", StringComparison.OrdinalIgnoreCase) ? r.Airing.Start > now
+                                                                : s.Equals("Ongoing", StringComparison.OrdinalIgnoreCase) || s.Equals("InProgress", StringComparison.OrdinalIgnoreCase) ? r.Airing.Start <= now && r.Airing.End > now
+                                                                : true));
+            }
+            var all = list.ToList();
+            var start = int.TryParse(q["fc_StartIndex"].FirstOrDefault(), out var si) ? si : 0;
+            var howMany = int.TryParse(q["fc_HowMany"].FirstOrDefault(), out var hm) ? hm : all.Count;
+            var page = all.Skip(start).Take(howMany).ToList();
+            return new XElement("RecordingHistory", new XAttribute("subscriberid", _Data.GetProperty("account").GetProperty("subscriberId").GetString()),
+                new XAttribute("totalRecordings", all.Count), new XAttribute("count", page.Count), page.Select(RecordingElement));
+        }
+
+        string AddRecording(XDocument doc)
+        {
+            string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value;
+            if (doc == null) return BtaError("0xbe100004", "Mandatory parameter missing");
+            ulong? trail = ulong.TryParse(D("SchTrailID"), out var t) ? t : null;
+            DateTime? start = long.TryParse(D("ProgStartTime"), out var ms) ? DateTime.UnixEpoch.AddMilliseconds(ms) : null;
+            var airing = FindAiring(D("ChannelExtID"), D("ProgRefNo"), start, trail);
+            if (airing == null) return BtaError("0xbe100101", "No such airing");
+            if (!airing.Channel.Npvr) return BtaError("0xbe100102", "Recording is not allowed on this channel");
+            // Past airings can be recorded only within the channel's replay window (7 days).
+            if (airing.End <= DateTime.UtcNow.AddDays(airing.Channel.Replay ? -7 : 0)) return BtaError("0xbe100103", "Airing is too old to record");
+            var existing = _Recordings.Values.FirstOrDefault(r => r.Airing.TrailId == airing.TrailId);
+            if (existing != null) return BtaDocument(RecordingElement(existing));
+            var uid = Interlocked.Increment(ref _NextUid);
+            var rec = new Recording(uid, airing, D("RetentionReq") ?? "S", D("Private") == "true", DateTime.UtcNow);
+            _Recordings[uid] = rec;
+            return BtaDocument(RecordingElement(rec));
+        }
+
+        string DeleteRecordings(XDocument doc)
+        {
+            var ids = doc?.Descendants().Where(e => e.Name.LocalName == "UserRecordID").Select(e => e.Value).ToList() ?? new List<string>();
+            if (ids.Count == 0) return BtaError("0xbe100004", "Mandatory parameter missing");
+            var deleted = new List<XElement>();
+            foreach (var id in ids)
+                if (int.TryParse(id, out var uid) && _Recordings.TryRemove(uid, out _))
+                    deleted.Add(new XElement("Recordings", new XElement("UserRecordID", uid)));
+            if (deleted.Count == 0) return BtaError("0xbe100104", "Unknown recording");
+            return BtaDocument(deleted);
+        }
+
+        // The program line the EPG uses (pipe separated, see the EPG CDN below).
+        string ProgramLine(Airing a)
+        {
+            var s = a.Slot;
+            var type = s.Genre switch { "News" => "NE", "Movie" => "MV", "Sports" => "SP", "Kids" => "CH", "Documentary" => "DO", "Game show" => "GS", _ => "SE" };
+            return string.Join("|", a.ProgramRef, s.Title, s.Season?.ToString() ?? "", s.Episode?.ToString() ?? "", "", "0", s.Minutes.ToString(),
+                s.Season != null ? $"{s.Title} {s.Season}.{s.Episode}" : "", type, s.Genre, "", "", "", "", s.Description,
+                "", "", "", "", "", "", "0", "false", "false", "0", "", "", s.Season != null ? s.Ref : "", "", "false", (!a.Channel.Npvr).ToString().ToLowerInvariant());
+        }
+
+        IEnumerable<Title> SelectTitles(IQueryCollection q)
+        {
+            var ids = (q["fc_ExternalIDs"].FirstOrDefault() ?? q["UIDs"].FirstOrDefault() ?? q["fc_ProgIDs"].FirstOrDefault())?.Split(',');
+            var series = q["fc_SeriesID"].FirstOrDefault();
+            return _Titles.Where(t => (ids == null || ids.Contains(t.Id)) && (series == null || t.SeriesId == series));
+        }
+
+        XElement Category(string id)
+        {
+            if (id == null || !_Categories.ContainsKey(id))
+                return new XElement("Category", new XAttribute("count", _Categories.Count), new XAttribute("total", _Categories.Count),
+                    _Categories.Select(c => new XElement("VOD", new XElement("ExternalCategoryId", c.Key), new XElement("CategoryName", c.Value.Name),
+                        Bool("IsLeaf", true), Bool("IsHidden", false))));
+            var cat = _Categories[id];
+            return new XElement("Category", new XAttribute("count", 1), new XAttribute("total", 1),
+                new XElement("VOD", new XElement("ExternalCategoryId", id), new XElement("CategoryName", cat.Name), Bool("IsLeaf", true), Bool("IsHidden", false)));
+        }
+
+        XElement Movies(IEnumerable<Title> titles)
+        {
+            var list = titles.ToList();
+            return new XElement("Movies", new XAttribute("totalMovies", list.Count), list.Select(t => new XElement("Movie",
+                new XAttribute("ref", t.Id), new XAttribute("extref", t.Id),
+                new XElement("DetailLevel1",
+                    new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
+                    t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
+                    new XElement("RatingCode", t.Rating), Bool("HDContent", true),
+                    new XElement("RentalItems", new XElement("RentalItem", new XElement("Price", t.Price.ToString(CultureInfo.InvariantCulture)),
+                        new XElement("RentalPeriod", t.RentalHours * 60)))))));
+        }
+
+        XElement Rented() => new XElement("Rented",
+            new XElement("RentedItems", _Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => new XElement("RentedItem",
+                new XElement("RentalTransactionID", r.TransactionId), new XElement("MovieRef", new XAttribute("ref", r.Title.Id), new XAttribute("extref", r.Title.Id)),
+                new XElement("StartTime", Ms(r.Start)), new XElement("ExpireTime", Ms(r.End))))),
+            new XElement("FreeRentals", Math.Max(0, _Data.GetProperty("account").GetProperty("freeRentals").GetInt32() - _Rentals.Count)));
+
+        string ItemRental(XDocument doc, Func<string, string> D)
+        {
+            if (doc == null) return BtaError("0xbe100004", "Mandatory parameter missing");
+            var id = doc.Descendants().Select(e => (string)e.Attribute("extref") ?? (string)e.Attribute("ref")).FirstOrDefault(v => v != null) ?? D("ExternalID");
+            var title = _Titles.FirstOrDefault(t => t.Id == id);
+            if (title == null) return BtaError("0xbe100301", "Unknown title");
+            var pin = D("PurchasePIN") ?? D("PIN");
+            if (pin != null && pin != _PurchasePin) return BtaError("0xbe10003a", "Wrong PIN");
+            if (decimal.TryParse(D("RentCost"), NumberStyles.Any, CultureInfo.InvariantCulture, out var cost) && cost != title.Price)
+                return BtaError("0xbe100302", "The price has changed");
+            var existing = _Rentals.Values.FirstOrDefault(r => r.Title.Id == id && r.End > DateTime.UtcNow);
+            var rental = existing ?? new Rental("RT-" + RandomToken(6), title, DateTime.UtcNow, DateTime.UtcNow.AddHours(title.RentalHours), title.Price);
+            _Rentals[rental.TransactionId] = rental;
+            return BtaDocument(new XElement("Rental", new XElement("RentalTransactionID", rental.TransactionId),
+                new XElement("MovieRef", new XAttribute("ref", title.Id), new XAttribute("extref", title.Id)),
+                new XElement("StartTime", Ms(rental.Start)), new XElement("ExpireTime", Ms(rental.End)),
+                new XElement("RentCost", rental.Cost.ToString(CultureInfo.InvariantCulture))));
+        }
+
+        string Search(IQueryCollection q)
+        {
+            var term = (q["term"].FirstOrDefault() ?? q["q"].FirstOrDefault() ?? "").Trim();
+            if (term.Length == 0) return BtaError("0xbe100004", "Mandatory parameter missing");
+            lock (_Searches) { _Searches.Remove(term); _Searches.Insert(0, term); }
+            bool Match(string s) => s != null && s.Contains(term, StringComparison.OrdinalIgnoreCase);
+            var titles = _Titles.Where(t => Match(t.Name) || Match(t.SeriesTitle) || Match(t.Description) || Match(t.Genre)).ToList();
+            var now = DateTime.UtcNow;
+            var airings = _Channels.SelectMany(c => AiringsBetween(c, now, now.AddDays(7))).Where(a => Match(a.Slot.Title) || Match(a.Slot.Description)).ToList();
+            return BtaDocument(
+                new XElement("DisplayList", new XAttribute("count", titles.Count + airings.Count), new XAttribute("totalDisplayItems", titles.Count + airings.Count),
+                    titles.Select(t => new XElement("DisplayItem", new XElement("MovieRef", new XAttribute("ref", t.Id), new XAttribute("extref", t.Id)))),
+                    airings.Select(a => new XElement("DisplayItem", new XElement("ProgramRef", new XAttribute("ref", a.ProgramRef), new XAttribute("extref", a.ProgramRef))))),
+                Movies(titles),
+                new XElement("ProgramList", airings.GroupBy(a => a.ProgramRef).Select(g => new XElement("Program",
+                    new XElement("ProgRefNo", g.Key), new XElement("ProgMetainfo", ProgramLine(g.First())),
+                    new XElement("Airings", g.Select(a => new XElement("Airing", new XElement("SchTrailID", a.TrailId), new XElement("ChannelExtID", a.Channel.ExtId),
+                        new XElement("StartDateTime", Ms(a.Start)), new XElement("Duration", a.Slot.Minutes), new XElement("ContentType", "TV"))))))));
+        }
+
+        string SetConsent(IQueryCollection q, Func<string, string> D)
+        {
+            var type = D("ConsentType") ?? q["ConsentType"].FirstOrDefault();
+            var value = D("ConsentValue") ?? q["ConsentValue"].FirstOrDefault();
+            if (type == null || value == null || !bool.TryParse(value == "1" ? "true" : value == "0" ? "false" : value, out var v))
+                return BtaError("0xbe100004", "Mandatory parameter missing");
+            _Consents[type] = v;
+            return BtaDocument();
+        }
+
+        // ---------------------------------------------------------------- EPG CDN (piped schedules)
+
+        static readonly Regex EpgFile = new Regex(@"^(?<site>[^/]+)/PIPEDSCHEDULE_(?<v>[^_]+)_detailLevelEPG-(?<l>[^_]+)_(?<date>\d{4}-\d{2}-\d{2})(?:_(?<station>[^_.]+?))?(?:_(?<from>\d{2})-(?<to>\d{2}))?\.xml$");
+        static readonly Regex AvailableFile = new Regex(@"^(?<site>[^/]+)/CheckAvailableEPG_(?<v>[^.]+)\.xml$");
+
+        async Task Epg(HttpContext ctx, string rest)
+        {
+            var m = EpgFile.Match(rest);
+            if (m.Success)
+            {
+                var date = DateTime.ParseExact(m.Groups["date"].Value, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal).Date;
+                var from = m.Groups["from"].Success ? date.AddHours(int.Parse(m.Groups["from"].Value)) : date;
+                var to = m.Groups["to"].Success ? date.AddHours(int.Parse(m.Groups["to"].Value)) : date.AddDays(1);
+                var station = m.Groups["station"].Success ? m.Groups["station"].Value : null;
+                var channels = _Channels.Where(c => station == null || c.ExtId == station || c.Id.ToString() == station).ToList();
+                if (channels.Count == 0) { await Send(ctx, 404, "text/plain", "no such station"); return; }
+                var airings = channels.SelectMany(c => AiringsOn(c, date)).Where(a => a.Start >= from && a.Start < to).OrderBy(a => a.Start).ToList();
+                var programs = string.Join("\n", airings.GroupBy(a => a.ProgramRef).Select(g => ProgramLine(g.First())));
+                var schedule = "SCHEDULE\n" + string.Join("\n", airings.Select(a => string.Join("|", a.TrailId, a.ProgramRef, Ms(a.Start), a.Slot.Minutes, "FREE", "", a.Channel.ExtId, a.TrailId, "", "", "")));
+                var doc = new XElement("EPG", new XElement("AiringList2",
+                    new XElement("ParentDocumentUpdate", new XElement("Version", date.ToString("yyyyMMdd"))),
+                    new XElement("PipedScheduleDocumentVersion", m.Groups["v"].Value.Replace('_', '.') is var v && decimal.TryParse(v, NumberStyles.Any, CultureInfo.InvariantCulture, out _) ? v : "4.2"),
+                    new XElement("ProgramScheduleData",
+                        new XElement("Airings", airings.Count), new XElement("Programs", airings.Select(a => a.ProgramRef).Distinct().Count()), new XElement("TotalAirings", airings.Count),
+                        new XElement("ProgramData", new XAttribute("detailLevelEPG", m.Groups["l"].Value), new XCData(programs)),
+                        new XElement("ScheduleData", new XAttribute("detailLevelEPG", m.Groups["l"].Value), new XCData(schedule)))));
+                await Send(ctx, 200, "text/xml; charset=utf-8", doc.ToString(SaveOptions.DisableFormatting));
+                return;
+            }
+            m = AvailableFile.Match(rest);
+            if (m.Success)
+            {
+                var today = DateTime.UtcNow.Date;
+                var doc = new XElement("EPG",
+                    new XElement("ParentDocumentUpdate", new XElement("Version", today.ToString("yyyyMMdd"))),
+                    new XElement("AvailableEPGList", Enumerable.Range(-7, 15).Select(d => today.AddDays(d)).Select(d =>
+                        new XElement("AvailableEPG", new XAttribute("date", d.ToString("yyyy-MM-dd")), new XAttribute("checksum", d.ToString("yyyyMMdd") + "-" + _Channels.Count)))));
+                await Send(ctx, 200, "text/xml; charset=utf-8", doc.ToString(SaveOptions.DisableFormatting));
+                return;
+            }
+            await Send(ctx, 404, "text/plain", "no such EPG document");
+        }
+
+        // ---------------------------------------------------------------- broker CDN
+
+        string BrokerVersions()
+        {
+            var today = DateTime.UtcNow.Date;
+            return new XElement("DocumentUpdate", new XAttribute("version", today.ToString("yyyyMMdd")),
+                new XElement("BrokerResponse", new XElement("Versions",
+                    new XElement("VersionedContent", new XElement("Name", "epg"), new XElement("Version", today.ToString("yyyyMMdd"))),
+                    new XElement("VersionedContent", new XElement("Name", "channels"), new XElement("Version", _Channels.Count))))).ToString();
+        }
+
+        // ---------------------------------------------------------------- TV guide events (JSON)
+
+        async Task GuideEvents(HttpContext ctx)
+        {
+            var q = ctx.Request.Query;
+            int? channelId = int.TryParse(q["channelId"].FirstOrDefault(), out var c) ? c : null;
+            bool? rewind = bool.TryParse(q["velreViaable"].FirstOrDefault(), out var r) ? r : null;
+            int? typeId = int.TryParse(q["eventTypeId"].FirstOrDefault(), out var t) ? t : null;
+            var now = DateTime.UtcNow;
+            var list = new List<object>();
+            foreach (var e in _Data.GetProperty("events").EnumerateArray())
+            {
+                var channel = _Channels.First(x => x.Id == e.GetProperty("channelId").GetInt32());
+                if (channelId != null && channel.Id != channelId) continue;
+                if (rewind != null && e.GetProperty("rewind").GetBoolean() != rewind) continue;
+                if (typeId != null && e.GetProperty("eventTypeId").GetInt32() != typeId) continue;
+                foreach (var a in AiringsBetween(channel, now.AddDays(-1), now.AddDays(7)).Where(a => a.Slot.Ref == e.GetProperty("ref").GetString()))
+                    list.Add(new
+                    {
+                        airingId = a.TrailId.ToString(), eventId = "EV-" + a.TrailId, velreViaable = e.GetProperty("rewind").GetBoolean(),
+                        eventType = new { id = e.GetProperty("eventTypeId").GetInt32(), name = e.GetProperty("eventTypeName").GetString(), velreViaAccountKey = e.GetProperty("accountKey").GetString() },
+                        channel = new { id = channel.Id, name = channel.Name, language = channel.Language, isHD = channel.Hd, provider = "stand-in" },
+                        program = new { programKey = a.ProgramRef, duration = a.Slot.Minutes * 60, startTime = a.Start.ToString("yyyy-MM-ddTHH:mm:ssZ") }
+                    });
+            }
+            await SendJson(ctx, 200, list);
+        }
+    }
+}
