@@ -52,14 +52,14 @@ namespace Backend
         readonly Dictionary<string, (string Name, List<string> Items)> _Categories = new();
         readonly ConcurrentDictionary<int, Recording> _Recordings = new();
         readonly ConcurrentDictionary<string, Rental> _Rentals = new();
-        readonly ConcurrentDictionary<string, bool> _Consents = new();
+        readonly ConcurrentDictionary<string, string> _Consents = new();
         readonly ConcurrentDictionary<string, (string Id, string Name, string Type, string Mac)> _Devices = new();
         readonly ConcurrentDictionary<string, (string ClientId, string Secret)> _Clients = new();
         readonly ConcurrentDictionary<string, (string ClientId, string User, string RedirectUri)> _Codes = new();
         readonly ConcurrentDictionary<string, string> _AccessTokens = new(), _RefreshTokens = new();
         readonly List<string> _Searches = new();
         string _ParentalPin, _PurchasePin;
-        int _NextUid = 1;
+        int _NextUid, _NextTransaction = 5000;
         readonly string _Site;
 
         public Store(JsonElement data)
@@ -81,7 +81,7 @@ namespace Backend
             foreach (var c in data.GetProperty("categories").EnumerateArray())
                 _Categories[c.GetProperty("id").GetString()] = (c.GetProperty("name").GetString(), c.GetProperty("items").EnumerateArray().Select(i => i.GetString()).ToList());
             foreach (var c in data.GetProperty("consents").EnumerateArray())
-                _Consents[c.GetProperty("type").GetString()] = c.GetProperty("value").GetBoolean();
+                _Consents[c.GetProperty("type").GetString()] = c.GetProperty("value").GetBoolean() ? "OPTIN" : "OPTOUT";
             foreach (var d in data.GetProperty("devices").EnumerateArray())
                 _Devices[d.GetProperty("id").GetString()] = (d.GetProperty("id").GetString(), d.GetProperty("name").GetString(), d.GetProperty("type").GetString(), d.GetProperty("mac").GetString());
             var account = data.GetProperty("account");
@@ -92,7 +92,7 @@ namespace Backend
                 var channel = _Channels.First(c => c.Id == r.GetProperty("channelId").GetInt32());
                 var day = DateTime.UtcNow.Date.AddDays(-r.GetProperty("daysAgo").GetInt32());
                 var airing = AiringsOn(channel, day).First(a => a.Slot.Ref == r.GetProperty("ref").GetString());
-                var uid = _NextUid++;
+                var uid = Interlocked.Increment(ref _NextUid);
                 _Recordings[uid] = new Recording(uid, airing, "S", false, airing.Start.AddHours(-1));
             }
         }
@@ -392,11 +392,11 @@ namespace Backend
             string answer = operation switch
             {
                 "bta/getChannels" => BtaDocument(ChannelsElement()),
-                "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(baseUrl)),
+                "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(ctx.Request)),
                 "bta/getAccountInfo" => BtaDocument(AccountInfo()),
                 "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
-                "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(RegisteredDevices()),
+                "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
                 "bta/registerDevice" => RegisterDevice(q, doc),
                 "bta/unregisterDevice" => UnregisterDevice(q, doc),
                 "bta/getRecordingList" => BtaDocument(RecordingHistory(q)),
@@ -404,12 +404,13 @@ namespace Backend
                 "bta/deleteRecordings" => DeleteRecordings(doc),
                 "bta/getRecordingQuota" => BtaDocument(new XElement("RecordingQuota", new XElement("Total", 6000), new XElement("Used", _Recordings.Values.Sum(r => r.Airing.Slot.Minutes)))),
                 "bta/getCategories" => BtaDocument(Category(q["fc_CategoryID"].FirstOrDefault() ?? q["fc_RootCategoryID"].FirstOrDefault())),
-                "bta/getDetails" => BtaDocument(Movies(SelectTitles(q))),
+                "bta/getDetails" => BtaDocument(DisplayList(SelectTitles(q).ToList(), new List<Airing>()), Movies(SelectTitles(q))),
                 "bta/getRentedItems" => BtaDocument(Rented(), Movies(_Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => r.Title))),
                 "bta/itemRental" => ItemRental(doc, D),
                 "bta/search" or "bta/doSearch" => Search(q),
                 "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
-                "bta/getConsents" => BtaDocument(new XElement("Consents", _Consents.Select(c => new XElement("ConsentFeedback", new XElement("ConsentType", c.Key), Bool("ConsentValue", c.Value))))),
+                "bta/getConsents" => BtaDocument(new XElement("Consents", new XAttribute("count", _Consents.Count),
+                    _Consents.Select(c => new XElement("Consent", new XElement("ConsentType", c.Key), new XElement("ConsentValue", c.Value), Bool("ConsentFeedback", true))))),
                 "bta/setConsent" => SetConsent(q, D),
                 "bta/getGlobalData" => BtaDocument(),
                 _ => null
@@ -429,13 +430,20 @@ namespace Backend
                 Bool("EnableNPVRCatchUp", c.Replay), new XElement("OTTCUWindowMaxHours", c.Replay ? 168 : 0),
                 new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0))));
 
-        XElement ServerList(string b) => new XElement("ServerList",
-            Server("BROKER", "Broker CDN", b + "broker/"),
-            Server("IMG", "Image server", b + "images/"),
-            Server("EPG", "EPG CDN", b + "epg/"));
+        // Servers as the app reads them: the host in Address, port and path in Attribute elements
+        // (UBCDN: the broker CDN; Poster-*: the image servers, by name prefix).
+        XElement ServerList(HttpRequest req) => new XElement("ServerList",
+            Server("UBCDN", "UBCDN", req, "BrokerCDNPort", "BrokerPublishingPath", "/broker"),
+            Server("POSTER", "Poster-Default-1", req, "posterPort", "posterPath", "/images/default"),
+            Server("POSTER", "Poster-Movie-1", req, "posterPort", "posterPath", "/images/movie"),
+            Server("POSTER", "Poster-MovieBG-1", req, "posterPort", "posterPath", "/images/moviebg"),
+            Server("POSTER", "Poster-EPG-1", req, "posterPort", "posterPath", "/images/epg"));
 
-        static XElement Server(string type, string name, string address) =>
-            new XElement("Server", new XAttribute("Type", type), new XAttribute("Name", name), new XAttribute("Address", address));
+        static XElement Server(string type, string name, HttpRequest req, string portName, string pathName, string path) =>
+            new XElement("Server", new XAttribute("Type", type), new XAttribute("Name", name), new XAttribute("Address", req.Host.Host),
+                new XElement("Attribute", new XAttribute("Name", portName), new XAttribute("Value", req.Host.Port ?? 80)),
+                new XElement("Attribute", new XAttribute("Name", pathName), new XAttribute("Value", path)),
+                new XElement("Attribute", new XAttribute("Name", "Protocol"), new XAttribute("Value", req.Scheme)));
 
         XElement AccountInfo()
         {
@@ -443,7 +451,7 @@ namespace Backend
             string S(string n) => a.GetProperty(n).ToString();
             return new XElement("AccountInfo",
                 new XElement("SubscriberID", S("subscriberId")), new XElement("SubscriberAccountNumber", S("accountNumber")),
-                new XElement("HouseholdID", S("householdId")), new XElement("Site", _Site), new XElement("Status", "Active"),
+                new XElement("HouseholdID", S("householdId")), new XElement("Site", _Site), new XElement("Status", "A"),
                 new XElement("City", S("city")), new XElement("PostalCode", S("postalCode")), new XElement("Country", S("country")),
                 new XElement("AccountPIN", _ParentalPin), Bool("EnableAccountPIN", true),
                 new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", true), Bool("ApplyParentalControls", true),
@@ -457,7 +465,7 @@ namespace Backend
             return a.GetProperty("lineNumbers").EnumerateArray().Select(n => new XElement("UserAccountInfo",
                 new XElement("AccountID", n.GetString()), new XElement("AccountNumber", n.GetString()),
                 new XElement("SubscriberID", a.GetProperty("subscriberId").GetString()), new XElement("Site", _Site),
-                new XElement("Status", "Active"), new XElement("RelationType", "Owner"), Bool("DeviceRegistered", true),
+                new XElement("Status", "A"), new XElement("UserAccountRelations", new XElement("RelationType", "PBU")), Bool("DeviceRegistered", true),
                 new XElement("MaxPersonalDevices", a.GetProperty("maxPersonalDevices").GetInt32()),
                 new XElement("NumberOfPersonalDevices", _Devices.Count)));
         }
@@ -507,7 +515,7 @@ namespace Backend
             var a = r.Airing;
             var done = a.End <= DateTime.UtcNow;
             return new XElement("Recording", new XAttribute("userRecordId", r.Uid), new XAttribute("UID", r.Uid),
-                new XElement("SystemRecordID", "SYS-" + a.TrailId), new XElement("ProgRefNo", a.ProgramRef),
+                new XElement("SystemRecordID", a.TrailId), new XElement("ProgRefNo", a.ProgramRef),
                 new XElement("ChannelExtID", a.Channel.ExtId), new XElement("ChannelId", a.Channel.Id),
                 new XElement("ProgStartTime", Ms(a.Start)), new XElement("ProgramDuration", a.Slot.Minutes),
                 new XElement("SchTrailID", a.TrailId), new XElement("ProgMetainfo", ProgramLine(a)),
@@ -602,15 +610,21 @@ namespace Backend
 
         XElement Movies(IEnumerable<Title> titles)
         {
+            // Detail level 3: the marker element DetailLevel3 with the fields beside it.
             var list = titles.ToList();
             return new XElement("Movies", new XAttribute("totalMovies", list.Count), list.Select(t => new XElement("Movie",
                 new XAttribute("ref", t.Id), new XAttribute("extref", t.Id),
-                new XElement("DetailLevel1",
-                    new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
-                    t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
-                    new XElement("RatingCode", t.Rating), Bool("HDContent", true),
-                    new XElement("RentalItems", new XElement("RentalItem", new XElement("Price", t.Price.ToString(CultureInfo.InvariantCulture)),
-                        new XElement("RentalPeriod", t.RentalHours * 60)))))));
+                new XElement("DetailLevel3"),
+                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
+                t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
+                t.Season != null ? new XElement("SeasonNumber", t.Season) : null,
+                t.Episode != null ? new XElement("EpisodeNumber", t.Episode) : null,
+                new XElement("longDescription", t.Description), new XElement("Runtime", t.Minutes),
+                new XElement("RatingCode", t.Rating), Bool("HDContent", true), Bool("ComingSoonFlag", false),
+                new XElement("LicenseEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))),
+                new XElement("RentalItems", new XElement("RentalType", "POD"), new XElement("RentalItem",
+                    new XElement("RentalCost", t.Price.ToString(CultureInfo.InvariantCulture)),
+                    new XElement("RentalPeriod", t.RentalHours * 60), new XElement("RentalPeriodHours", t.RentalHours))))));
         }
 
         XElement Rented() => new XElement("Rented",
@@ -622,7 +636,7 @@ namespace Backend
         string ItemRental(XDocument doc, Func<string, string> D)
         {
             if (doc == null) return BtaError("0xbe100004", "Mandatory parameter missing");
-            var id = doc.Descendants().Select(e => (string)e.Attribute("extref") ?? (string)e.Attribute("ref")).FirstOrDefault(v => v != null) ?? D("ExternalID");
+            var id = D("VoDExtID") ?? doc.Descendants().Select(e => (string)e.Attribute("extref") ?? (string)e.Attribute("ref")).FirstOrDefault(v => v != null);
             var title = _Titles.FirstOrDefault(t => t.Id == id);
             if (title == null) return BtaError("0xbe100301", "Unknown title");
             var pin = D("PurchasePIN") ?? D("PIN");
@@ -630,12 +644,12 @@ namespace Backend
             if (decimal.TryParse(D("RentCost"), NumberStyles.Any, CultureInfo.InvariantCulture, out var cost) && cost != title.Price)
                 return BtaError("0xbe100302", "The price has changed");
             var existing = _Rentals.Values.FirstOrDefault(r => r.Title.Id == id && r.End > DateTime.UtcNow);
-            var rental = existing ?? new Rental("RT-" + RandomToken(6), title, DateTime.UtcNow, DateTime.UtcNow.AddHours(title.RentalHours), title.Price);
+            var rental = existing ?? new Rental(Interlocked.Increment(ref _NextTransaction).ToString(), title, DateTime.UtcNow, DateTime.UtcNow.AddHours(title.RentalHours), title.Price);
             _Rentals[rental.TransactionId] = rental;
             return BtaDocument(new XElement("Rental", new XElement("RentalTransactionID", rental.TransactionId),
-                new XElement("MovieRef", new XAttribute("ref", title.Id), new XAttribute("extref", title.Id)),
                 new XElement("StartTime", Ms(rental.Start)), new XElement("ExpireTime", Ms(rental.End)),
-                new XElement("RentCost", rental.Cost.ToString(CultureInfo.InvariantCulture))));
+                new XElement("RentalAmount", rental.Cost.ToString(CultureInfo.InvariantCulture)), Bool("FreeRentalCreditApplied", false),
+                new XElement("FreeRentals", Math.Max(0, _Data.GetProperty("account").GetProperty("freeRentals").GetInt32() - _Rentals.Count))));
         }
 
         string Search(IQueryCollection q)
@@ -648,23 +662,26 @@ namespace Backend
             var now = DateTime.UtcNow;
             var airings = _Channels.SelectMany(c => AiringsBetween(c, now, now.AddDays(7))).Where(a => Match(a.Slot.Title) || Match(a.Slot.Description)).ToList();
             return BtaDocument(
-                new XElement("DisplayList", new XAttribute("count", titles.Count + airings.Count), new XAttribute("totalDisplayItems", titles.Count + airings.Count),
-                    titles.Select(t => new XElement("DisplayItem", new XElement("MovieRef", new XAttribute("ref", t.Id), new XAttribute("extref", t.Id)))),
-                    airings.Select(a => new XElement("DisplayItem", new XElement("ProgramRef", new XAttribute("ref", a.ProgramRef), new XAttribute("extref", a.ProgramRef))))),
+                DisplayList(titles, airings),
                 Movies(titles),
                 new XElement("ProgramList", airings.GroupBy(a => a.ProgramRef).Select(g => new XElement("Program",
                     new XElement("ProgRefNo", g.Key), new XElement("ProgMetainfo", ProgramLine(g.First())),
                     new XElement("Airings", g.Select(a => new XElement("Airing", new XElement("SchTrailID", a.TrailId), new XElement("ChannelExtID", a.Channel.ExtId),
-                        new XElement("StartDateTime", Ms(a.Start)), new XElement("Duration", a.Slot.Minutes), new XElement("ContentType", "TV"))))))));
+                        new XElement("StartDateTime", Ms(a.Start)), new XElement("Duration", a.Slot.Minutes), new XElement("ContentType", "EPG"))))))));
         }
+
+        static XElement DisplayList(List<Title> titles, List<Airing> airings) =>
+            new XElement("DisplayList", new XAttribute("count", titles.Count + airings.Count), new XAttribute("totalDisplayItems", titles.Count + airings.Count),
+                titles.Select(t => new XElement("DisplayItem", new XElement("MovieRef", new XAttribute("ref", t.Id), new XAttribute("extref", t.Id)))),
+                airings.Select(a => new XElement("DisplayItem", new XElement("ProgramRef", new XAttribute("ref", a.ProgramRef), new XAttribute("extref", a.ProgramRef)))));
 
         string SetConsent(IQueryCollection q, Func<string, string> D)
         {
             var type = D("ConsentType") ?? q["ConsentType"].FirstOrDefault();
             var value = D("ConsentValue") ?? q["ConsentValue"].FirstOrDefault();
-            if (type == null || value == null || !bool.TryParse(value == "1" ? "true" : value == "0" ? "false" : value, out var v))
+            if (type == null || (value != "OPTIN" && value != "OPTOUT"))
                 return BtaError("0xbe100004", "Mandatory parameter missing");
-            _Consents[type] = v;
+            _Consents[type] = value;
             return BtaDocument();
         }
 
