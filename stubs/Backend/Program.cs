@@ -584,7 +584,7 @@ namespace Backend
         string ProgramLine(Airing a)
         {
             var s = a.Slot;
-            var type = s.Genre switch { "News" => "NE", "Movie" => "MV", "Sports" => "SP", "Kids" => "CH", "Documentary" => "DO", "Game show" => "GS", _ => "SE" };
+            var type = s.Genre switch { "News" => "NE", "Movie" => "MV", "Sports" => "SE", "Kids" => "CH", "Game show" => "GS", "Drama" => "NW", "Magazine" => "TS", _ => "OT" };
             return string.Join("|", a.ProgramRef, s.Title, s.Season?.ToString() ?? "", s.Episode?.ToString() ?? "", "", "0", s.Minutes.ToString(),
                 s.Season != null ? $"{s.Title} {s.Season}.{s.Episode}" : "", type, s.Genre, "", "", "", "", s.Description,
                 "", "", "", "", "", "", "0", "false", "false", "0", "", "", s.Season != null ? s.Ref : "", "", "false", (!a.Channel.Npvr).ToString().ToLowerInvariant());
@@ -687,8 +687,8 @@ namespace Backend
 
         // ---------------------------------------------------------------- EPG CDN (piped schedules)
 
-        static readonly Regex EpgFile = new Regex(@"^(?<site>[^/]+)/PIPEDSCHEDULE_(?<v>[^_]+)_detailLevelEPG-(?<l>[^_]+)_(?<date>\d{4}-\d{2}-\d{2})(?:_(?<station>[^_.]+?))?(?:_(?<from>\d{2})-(?<to>\d{2}))?\.xml$");
-        static readonly Regex AvailableFile = new Regex(@"^(?<site>[^/]+)/CheckAvailableEPG_(?<v>[^.]+)\.xml$");
+        static readonly Regex EpgFile = new Regex(@"^(?<site>[^/]+)/PIPEDSCHEDULE_(?<v>[^_]+)_detailLevelEPG-(?<l>[^_]+)_(?<date>\d{4}-\d{2}-\d{2})(?:_(?!\d{2}-\d{2}\.xml)(?<station>[^_.]+?))?(?:_(?<from>\d{2})-(?<to>\d{2}))?\.xml$");
+        static readonly Regex AvailableFile = new Regex(@"^(?<site>[^/]+)/CheckAvailableEPG_(?<v>.+)\.xml$");
 
         async Task Epg(HttpContext ctx, string rest)
         {
@@ -761,7 +761,7 @@ namespace Backend
                         airingId = a.TrailId.ToString(), eventId = "EV-" + a.TrailId, velreViaable = e.GetProperty("rewind").GetBoolean(),
                         eventType = new { id = e.GetProperty("eventTypeId").GetInt32(), name = e.GetProperty("eventTypeName").GetString(), velreViaAccountKey = e.GetProperty("accountKey").GetString() },
                         channel = new { id = channel.Id, name = channel.Name, language = channel.Language, isHD = channel.Hd, provider = "stand-in" },
-                        program = new { programKey = a.ProgramRef, duration = a.Slot.Minutes * 60, startTime = a.Start.ToString("yyyy-MM-ddTHH:mm:ssZ") }
+                        program = new { programKey = a.ProgramRef, duration = a.Slot.Minutes, startTime = a.Start.ToString("yyyy-MM-ddTHH:mm:ssZ") }
                     });
             }
             await SendJson(ctx, 200, list);
