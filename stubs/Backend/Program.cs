@@ -184,7 +184,7 @@ namespace Backend
 
         // ---------------------------------------------------------------- boot
 
-        string BootDocument(string b)
+        public string BootDocument(string b)
         {
             XElement Iam() => new XElement("IAM",
                 new XElement("Audience", b + "iam"),
