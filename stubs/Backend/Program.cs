@@ -59,6 +59,7 @@ namespace Backend
         readonly ConcurrentDictionary<string, string> _AccessTokens = new(), _RefreshTokens = new();
         readonly List<string> _Searches = new();
         string _ParentalPin, _PurchasePin;
+        bool _ApplyParentalControls = true, _EnablePurchasePin = true;
         int _NextUid, _NextTransaction = 5000;
         readonly string _Site;
 
@@ -454,7 +455,7 @@ namespace Backend
                 new XElement("HouseholdID", S("householdId")), new XElement("Site", _Site), new XElement("Status", "A"),
                 new XElement("City", S("city")), new XElement("PostalCode", S("postalCode")), new XElement("Country", S("country")),
                 new XElement("AccountPIN", _ParentalPin), Bool("EnableAccountPIN", true),
-                new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", true), Bool("ApplyParentalControls", true),
+                new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", _EnablePurchasePin), Bool("ApplyParentalControls", _ApplyParentalControls),
                 new XElement("FreeRentals", Math.Max(0, a.GetProperty("freeRentals").GetInt32() - _Rentals.Count)),
                 new XElement("MaxPersonalDevices", S("maxPersonalDevices")));
         }
@@ -470,23 +471,18 @@ namespace Backend
                 new XElement("NumberOfPersonalDevices", _Devices.Count)));
         }
 
+        // The app checks a typed PIN against the PINs of the account info (above) and sends the new values here;
+        // a PIN that is not four digits is refused.
         string UpdateAccountInfo(XDocument doc)
         {
-            // Changing a PIN needs the current one.
             string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value;
-            var oldPin = D("OldAccountPIN") ?? D("CurrentPIN") ?? D("OldPIN");
-            var newPin = D("AccountPIN") ?? D("NewPIN");
-            if (newPin != null)
-            {
-                if (oldPin != _ParentalPin) return BtaError("0xbe10003a", "Wrong PIN");
-                _ParentalPin = newPin;
-            }
-            var newPurchasePin = D("PurchasePIN");
-            if (newPurchasePin != null)
-            {
-                if (oldPin != _PurchasePin && oldPin != _ParentalPin) return BtaError("0xbe10003a", "Wrong PIN");
-                _PurchasePin = newPurchasePin;
-            }
+            if (doc == null) return BtaError("0xbe100004", "Mandatory parameter missing");
+            foreach (var pin in new[] { D("AccountPIN"), D("PurchasePIN") })
+                if (pin != null && !Regex.IsMatch(pin, @"^\d{4}$")) return BtaError("0xbe10003b", "A PIN has four digits");
+            _ParentalPin = D("AccountPIN") ?? _ParentalPin;
+            _PurchasePin = D("PurchasePIN") ?? _PurchasePin;
+            if (bool.TryParse(D("ApplyParentalControls"), out var apply)) _ApplyParentalControls = apply;
+            if (bool.TryParse(D("EnablePurchasePIN"), out var enable)) _EnablePurchasePin = enable;
             return BtaDocument();
         }
 
@@ -639,8 +635,6 @@ namespace Backend
             var id = D("VoDExtID") ?? doc.Descendants().Select(e => (string)e.Attribute("extref") ?? (string)e.Attribute("ref")).FirstOrDefault(v => v != null);
             var title = _Titles.FirstOrDefault(t => t.Id == id);
             if (title == null) return BtaError("0xbe100301", "Unknown title");
-            var pin = D("PurchasePIN") ?? D("PIN");
-            if (pin != null && pin != _PurchasePin) return BtaError("0xbe10003a", "Wrong PIN");
             if (decimal.TryParse(D("RentCost"), NumberStyles.Any, CultureInfo.InvariantCulture, out var cost) && cost != title.Price)
                 return BtaError("0xbe100302", "The price has changed");
             var existing = _Rentals.Values.FirstOrDefault(r => r.Title.Id == id && r.End > DateTime.UtcNow);
