@@ -58,6 +58,7 @@ namespace Backend
         readonly ConcurrentDictionary<string, (string ClientId, string User, string RedirectUri)> _Codes = new();
         readonly ConcurrentDictionary<string, string> _AccessTokens = new(), _RefreshTokens = new();
         readonly List<string> _Searches = new();
+        readonly ConcurrentDictionary<string, DateTime> _Watches = new();
         string _ParentalPin, _PurchasePin;
         bool _ApplyParentalControls = true, _EnablePurchasePin = true;
         int _NextUid, _NextTransaction = 5000;
@@ -413,7 +414,16 @@ namespace Backend
                 "bta/getConsents" => BtaDocument(new XElement("Consents", new XAttribute("count", _Consents.Count),
                     _Consents.Select(c => new XElement("Consent", new XElement("ConsentType", c.Key), new XElement("ConsentValue", c.Value), Bool("ConsentFeedback", true))))),
                 "bta/setConsent" => SetConsent(q, D),
-                "bta/getGlobalData" => BtaDocument(),
+                "bta/getGlobalData" => BtaDocument(new XElement("MinimumInterfaceVersion", "5.7.4"), new XElement("PCRatingsList"),
+                    new XElement("OldIPGDisplay", 0), new XElement("IPGDisplay", 1), new XElement("CUTVwindow", 168), new XElement("ExtCUTVWindow", 168),
+                    new XElement("NpvrKeepDays", 60), new XElement("NpvrLtcKeepIndefinite", "false"), new XElement("NpvrLtcKeepMonths", 12)),
+                "bta/getNte2Hub" => BtaDocument(Hub()),
+                "bta/getNte2Swimlane" => Swimlane(q["SwLaneID"].FirstOrDefault() ?? q["ItemQueryName"].FirstOrDefault()),
+                "csc/cscStartWatch" => CscStart(D),
+                "csc/cscRefreshWatch" => _Watches.ContainsKey(D("CSCUniqueID") ?? q["CSCUniqueID"].FirstOrDefault() ?? "") ? BtaDocument() : BtaError("0xbe100401", "Unknown watch session"),
+                "csc/cscStopWatch" => _Watches.TryRemove(D("CSCUniqueID") ?? q["CSCUniqueID"].FirstOrDefault() ?? "", out _) ? BtaDocument() : BtaError("0xbe100401", "Unknown watch session"),
+                "csc/cscCheckWatch" => BtaDocument(new XElement("AccountSessionCount", _Watches.Count), new XElement("AccountDeviceSessionCount", _Watches.Count),
+                    new XElement("TotalAccountSessionCount", _Watches.Count), new XElement("CSCUniqueID", _Watches.Keys.FirstOrDefault() ?? "")),
                 _ => null
             };
             if (answer == null)
@@ -657,12 +667,48 @@ namespace Backend
             var airings = _Channels.SelectMany(c => AiringsBetween(c, now, now.AddDays(7))).Where(a => Match(a.Slot.Title) || Match(a.Slot.Description)).ToList();
             return BtaDocument(
                 DisplayList(titles, airings),
-                Movies(titles),
-                new XElement("ProgramList", airings.GroupBy(a => a.ProgramRef).Select(g => new XElement("Program",
-                    new XElement("ProgRefNo", g.Key), new XElement("ProgMetainfo", ProgramLine(g.First())),
-                    new XElement("Airings", g.Select(a => new XElement("Airing", new XElement("SchTrailID", a.TrailId), new XElement("ChannelExtID", a.Channel.ExtId),
-                        new XElement("StartDateTime", Ms(a.Start)), new XElement("Duration", a.Slot.Minutes), new XElement("ContentType", "EPG"))))))));
+                Movies(titles), ProgramList(airings));
         }
+
+        // The home hub: three swimlanes, each filled by getNte2Swimlane from the data.
+        static readonly (string Id, string Name)[] Swimlanes = { ("SL-now", "Now on TV"), ("SL-movies", "Movies"), ("SL-series", "Series") };
+
+        XElement Hub() => new XElement("Swimlanes", Swimlanes.Select(l => new XElement("Swimlane",
+            new XElement("ExternalID", l.Id), new XElement("Name", l.Name),
+            new XElement("DisplayNames", new XElement("DisplayName", new XElement("Language", "en"), new XElement("Name", l.Name))),
+            new XElement("ItemQueryType", "BEP"), new XElement("ItemQueryName", l.Id), new XElement("PageSize", 20),
+            Bool("ShowIfEmpty", false), Bool("HandleAsHerobanner", false))));
+
+        string Swimlane(string id)
+        {
+            var now = DateTime.UtcNow;
+            switch (id)
+            {
+                case "SL-now":
+                    var airings = _Channels.SelectMany(c => AiringsBetween(c, now, now.AddSeconds(1))).ToList();
+                    return BtaDocument(DisplayList(new List<Title>(), airings), ProgramList(airings));
+                case "SL-movies":
+                case "SL-series":
+                    var titles = _Titles.Where(t => (t.SeriesId != null) == (id == "SL-series")).ToList();
+                    return BtaDocument(DisplayList(titles, new List<Airing>()), Movies(titles));
+                default:
+                    return BtaError("0xbe100501", "Unknown swimlane");
+            }
+        }
+
+        string CscStart(Func<string, string> D)
+        {
+            // At most two streams at once per account.
+            if (_Watches.Count >= 2) return BtaError("0xbe100402", "Too many concurrent streams");
+            var id = RandomToken(8);
+            _Watches[id] = DateTime.UtcNow;
+            return BtaDocument(new XElement("CSCUniqueID", id));
+        }
+
+        XElement ProgramList(List<Airing> airings) => new XElement("ProgramList", airings.GroupBy(a => a.ProgramRef).Select(g => new XElement("Program",
+            new XElement("ProgRefNo", g.Key), new XElement("ProgMetainfo", ProgramLine(g.First())),
+            new XElement("Airings", g.Select(a => new XElement("Airing", new XElement("SchTrailID", a.TrailId), new XElement("ChannelExtID", a.Channel.ExtId),
+                new XElement("StartDateTime", Ms(a.Start)), new XElement("Duration", a.Slot.Minutes), new XElement("ContentType", "EPG")))))));
 
         static XElement DisplayList(List<Title> titles, List<Airing> airings) =>
             new XElement("DisplayList", new XAttribute("count", titles.Count + airings.Count), new XAttribute("totalDisplayItems", titles.Count + airings.Count),
