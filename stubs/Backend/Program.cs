@@ -162,6 +162,10 @@ namespace Backend
                     await Epg(ctx, path.Substring("/epg/".Length));
                 else if (path == "/broker/availableBrokerVersions")
                     await Send(ctx, 200, "text/xml; charset=utf-8", BrokerVersions());
+                else if (path == "/apprating/appRating/logMessage" && req.Method == "POST")
+                    await AppRating(ctx, body);
+                else if (Regex.IsMatch(path, "^/pns/application/[^/]+/device/[^/]+$") && req.Method == "PUT")
+                    await PushRegistration(ctx, path, body);
                 else if (path == "/TVGuideEPGExt/event")
                     await GuideEvents(ctx);
                 else
@@ -215,7 +219,8 @@ namespace Backend
                 new XElement("user-profile-information", new XElement("up-service-enabled", "false"), new XElement("up-base-url", b + "userprofile")),
                 new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
                 new XElement("sylatro-cms-information", new XElement("service-url", b + "cms/")),
-                new XElement("pns", new XElement("application-id", "stand-in")));
+                new XElement("pns", new XElement("application-id", "stand-in")),
+                new XElement("app-rating-base-url", b + "apprating/"));
             return new XDocument(new XDeclaration("1.0", "utf-8", null), doc).Declaration + "\n" + doc;
         }
 
@@ -777,6 +782,28 @@ namespace Backend
                 new XElement("BrokerResponse", new XElement("Versions",
                     new XElement("VersionedContent", new XElement("Name", "epg"), new XElement("Version", today.ToString("yyyyMMdd"))),
                     new XElement("VersionedContent", new XElement("Name", "channels"), new XElement("Version", _Channels.Count))))).ToString();
+        }
+
+        // ---------------------------------------------------------------- app rating (feedback) and push registration
+
+        readonly ConcurrentQueue<string> _Feedback = new();
+        readonly ConcurrentDictionary<string, string> _PushDevices = new();
+
+        async Task AppRating(HttpContext ctx, string body)
+        {
+            if (string.IsNullOrWhiteSpace(body)) { await Send(ctx, 400, "text/xml; charset=utf-8", "<AppRatingResponse><Status>EMPTY</Status></AppRatingResponse>"); return; }
+            _Feedback.Enqueue(body);
+            Console.WriteLine("feedback received: " + body);
+            await Send(ctx, 200, "text/xml; charset=utf-8", new XElement("AppRatingResponse", new XElement("Status", "OK"), new XElement("Count", _Feedback.Count)).ToString());
+        }
+
+        async Task PushRegistration(HttpContext ctx, string path, string body)
+        {
+            try { JsonDocument.Parse(body); }
+            catch { await Send(ctx, 400, "text/plain", "a JSON body is expected"); return; }
+            var created = _PushDevices.TryAdd(path, body);
+            if (!created) _PushDevices[path] = body;
+            ctx.Response.StatusCode = created ? 201 : 204;
         }
 
         // ---------------------------------------------------------------- TV guide events (JSON)
