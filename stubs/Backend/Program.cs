@@ -2,7 +2,8 @@
 // requests in the formats its parsers read, computed from the request and from data.json beside this file.
 // Served: the boot configuration (config.xml), IAM (client registration, authorization code, token), the BTA
 // broker API (channels, account, line numbers, devices, recordings, VOD catalogue, renting, search, consent,
-// server list), the EPG CDN schedules, the broker CDN versions and the TV-guide events.
+// server list, global data, home hub and swimlanes, concurrent-stream sessions), the EPG CDN schedules, the broker
+// CDN versions, the TV-guide events, app-rating feedback and push registration.
 // Start: dotnet run --project stubs/Backend [-- port]   (or BACKEND_PORT; default 5080)
 using System.Collections.Concurrent;
 using System.Globalization;
