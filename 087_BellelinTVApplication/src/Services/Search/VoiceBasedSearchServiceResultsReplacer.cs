@@ -13,6 +13,12 @@ using Bellelin.TV.Subscription.API;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.Core.DecoratorPattern;
 using System;
+using Bellelin.BTA;
+using Bellelin.BTA.Model;
+using Bellelin.BTA.Bridge.Services.TaskBased;
+using Bellelin.DeviceManagement;
+using Bellelin.Core.Conversion;
+using Bellelin.TV.Model;
 
 namespace Bellelin.TV.Application.Services.Search
 {
@@ -31,8 +37,14 @@ namespace Bellelin.TV.Application.Services.Search
       IRentService rentService,
       ICreditService creditService,
       IPackageService packageService,
-      IValueProvider<ICustomer> customerProvider
-    ) : base(airingService, airingSearchResultItemFactory, vodDataAggregationFactory, rentService, creditService, packageService, customerProvider)
+      IValueProvider<ICustomer> customerProvider,
+      IGlobalDataService btaGlobalDataService,
+      IValueProvider<ISystemInformation> readOnlySystemInformationProvider,
+      IValueProvider<NetworkConnectionType> networkConnectionTypeProvider,
+      IConverter<Tuple<DeviceType, OSType>, DeviceTypeExternalId> deviceTypeAndOSTypeToDeviceTypeExternalIdConverter,
+      IValueProvider<AccountIdentifier> accountIdentifierProvider,
+      IValueProvider<ClientIdentifier> clientIdentifierProvider
+    ) : base(airingService, airingSearchResultItemFactory, vodDataAggregationFactory, rentService, creditService, packageService, customerProvider, btaGlobalDataService, readOnlySystemInformationProvider, networkConnectionTypeProvider, deviceTypeAndOSTypeToDeviceTypeExternalIdConverter, accountIdentifierProvider, clientIdentifierProvider)
     {
       // The wrapped service is required; null fails at construction rather than on the first
       // search.
