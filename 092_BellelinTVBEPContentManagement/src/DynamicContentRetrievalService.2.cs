@@ -136,95 +136,20 @@ namespace Bellelin.TV.BEPContentManagement
 
         #region Tiles
 
-        protected async Task<List<Tile>> GetDynamicTiles(TileGroup tileGroup, T_SwimlaneDef swimlane, UILanguage language, Screen screenType, CancellationToken? cancellationToken)
-        {
-            if (!tileGroup.CanLoadMoreTiles)
-            {
-                return null;
-            }
-
-            bool isProminentCarousels = BEPDesignConfiguration.CurrentValue.DesignedForProminentCarousels;
-            bool isReplayChannelsReadyFlagEnabled = BEPDesignConfiguration.CurrentValue.ReplayOverBroadcastSupportReady;
-
-            if (isProminentCarousels && LocalSwimlaneSemantics.GetItemQueryType(swimlane) == ItemQueryTypeEnum.ReplayOverBroadcastChannels && isReplayChannelsReadyFlagEnabled)
-            {
-                // Unlike the paged branch below, this path takes the top of the stack without an
-                // empty check, so it needs a non-empty stack. Page variables are passed as null,
-                // so memo placeholders and navigation use only the channel data and the swimlane's
-                // parameters.
-                return await GetReplayableChannelsTiles(tileGroup, swimlane, language, screenType, null, tileGroup.Stack.First().Context,cancellationToken);
-            }
-            else if (isProminentCarousels && BEPPageConfiguration.CurrentValue.ReplayTVMastheadButton && LocalSwimlaneSemantics.GetItemQueryType(swimlane) == ItemQueryTypeEnum.ReplayOverBroadcastServices)
-            {
-                return null;
-            }
-            else
-            {
-                // This is the number of pages already fetched. It is used as the index of the next
-                // page, so it is read before the request is built.
-                uint alreadyLoadedTilePagesFromBackend = tileGroup.NumberOfLoadedTilePagesFromBackend;
-
-                // An empty stack means a fresh context, no arguments and empty page variables.
-                // Otherwise the top entry supplies all three.
-                ApplicationAreaSpecificRequestContext context = tileGroup.Stack.Count() == 0 ? this.CreateApplicationAreaSpecificRequestContext() : tileGroup.Stack.First().Context;
-                IEnumerable<Argument> arguments = tileGroup.Stack.Count() == 0 ? null : tileGroup.Stack.First().Arguments;
-                Dictionary<string, string> pageVariables = tileGroup.Stack.Count() == 0 ? new Dictionary<string, string>() : tileGroup.Stack.First().PageVariables;
-                string requestedSegments = await GetRequestedSegments(tileGroup.SegmentsProvider, cancellationToken);
-
-                GetNte2SwimlaneRequestParameters getNte2SwimlaneRequestParameters = CreateGetNte2SwimlaneRequestParameters(context, swimlane, alreadyLoadedTilePagesFromBackend, Fc_ClientType.PortalFactory_Desktop, screenType, language, arguments, pageVariables, requestedSegments);
-                Task<GetNte2SwimlaneResult> task = null;
-                // Resources are used only when the context has an id type, a non-blank ref and the
-                // voter allows expansion. In every other case task stays null and the backend call
-                // below is made.
-                if (HasResourcesService)
-                {
-                    bool willActuallyUseResources = context.IdTypeOfReference != null && !string.IsNullOrWhiteSpace(context.Ref) && new ResourcesContextVoter(this.Resources.ApiInformation).CanExpand(
-                        new ResourcesContextVoter.Request(
-                            new ResourcesContextVoter.Request.ContextModel(context.IdTypeOfReference.ToString().ToLower(), context.Ref.ToCamelCase().ToLower()),
-                            this.BrandContext.ToLower(),
-                            Brand.ToLower().ToLower(),
-                            this.Resources.ApiInformation.Application));
-                    IWriteableCopy<HandlingInfo> handlingInfo = this.CreateOrReuseHandlingInfo();
-                    if (willActuallyUseResources)
-                    {
-                        task = GetSwimlaneUsingResources(swimlane, alreadyLoadedTilePagesFromBackend, screenType, language, context, getNte2SwimlaneRequestParameters);
-                    }
-                    else
-                    {
-                        var access = this.GetAccessToken();
-                        // Key for the statistics counter. A BrandContext "abc" and an id type
-                        // printing as "Page" give "abc:page".
-                        var brandkey = this.BrandContext + ":" + context.IdTypeOfReference.ToString().ToLower();
-                        // These branches only log. Both fall through to the statistics hit and
-                        // then to the backend call.
-                        if (this.Resources.ApiInformation.IgnoreLocalSettingsFor.Any(a => access.Entitlements.Contains(a)))
-                        {
-                            this.LogError(Format("As the user has the entitlement {0} as specified by the configured setting {1} the local count of TVs mode has been ignored", string.Join(",", this.Resources.ApiInformation.IgnoreLocalSettingsFor), this.Resources.ApiInformation.ConfigurationPrefix + ":" + "IgnoreLocalSettingsFor"));
-                        }
-                        else if (!this.Resources.ApiInformation.CrumbsToUse.Value)
-                        {
-                            this.LogError($"Not expanding the brand {brandkey} as this is disabled by settings");
-                        } 
-                        this.Resources.Statistics(brandkey).Hit(context.IdTypeOfReference.ToString().ToLower()+":"+context.Ref);
-                    }
-                }
-                if (task == null)
-                {
-                    task = GetSwimlane(getNte2SwimlaneRequestParameters, cancellationToken);
-                }
-
-                return await HandleGetNte2SwimlaneResponse(task, language, screenType);
-            }
-        }
-
         internal static async Task<string> GetRequestedSegments(IValueProvider<IEnumerable<Segment>> segmentsProvider, CancellationToken? cancellationToken)
         {
-            IEnumerable<Segment> segments = await segmentsProvider.LastKnownSnapshot;
+            IEnumerable<Segment> segments = await segmentsProvider.GetValue();
             // The snapshot is always awaited. The result is null only when a cancellable token has
             // already been cancelled. No token, or a token that cannot be cancelled, always yields
             // the segment ids.
             return !cancellationToken.HasValue || !cancellationToken.Value.CanBeCanceled || !cancellationToken.Value.IsCancellationRequested ? GetIdsFromSegments(segments) : null;
         }
+
+        /// <summary>
+        /// The values of the given segments, comma separated ("nl,fr"); null when there are none.
+        /// </summary>
+        private static string GetIdsFromSegments(IEnumerable<Segment> segments) =>
+            segments == null ? null : string.Join(",", segments.Select(s => s.Value));
 
         #endregion
            
@@ -316,7 +241,7 @@ namespace Bellelin.TV.BEPContentManagement
 
             // Parameters are emitted in SortOrder. Add throws ArgumentException if two parameters
             // share a name.
-            foreach (T_QueryParameter p in swimlane.ItemQueryParameters.OrderBy(x => x.SortOrder).ToList())
+            foreach (T_QueryParameter p in swimlane.ItemQueryParameters.OrderBy(x => x.ListSort).ToList())
             {
                 if (LocalSwimlaneSemantics.IsClientParameter(p))
                 {
@@ -373,39 +298,6 @@ namespace Bellelin.TV.BEPContentManagement
         #endregion
 
         #region Response handling
-
-        internal static async Task<List<Tile>> HandleGetNte2SwimlaneResponse(Task<GetNte2SwimlaneResult> task, UILanguage language, Screen screenType)
-        {
-            GetNte2SwimlaneResult result = await task;
-
-            // TemporaryError and ServiceError raise BTAResponseUnexpectedException, and
-            // RequestError raises RequestException. DataNotFound and any unlisted type end with
-            // null.
-            switch (result.BTAResponseType)
-            {
-                case BTAResponseType.SuccessfulResult:
-                    {
-                        return null;
-                    }
-                case BTAResponseType.DataNotFound:
-                    {
-                        break;
-                    }
-                case BTAResponseType.TemporaryError:
-                    {
-                        throw new BTAResponseUnexpectedException(result.BTAException);
-                    }
-                case BTAResponseType.RequestError:
-                    {
-                        throw new RequestException(BEPContentManagementErrorMessageInvariantStrings.BTAParameterError, result.BTAException);
-                    }
-                case BTAResponseType.ServiceError:
-                    {
-                        throw new BTAResponseUnexpectedException(result.BTAException);
-                    }
-            }
-            return null;
-        }
 
         /// <summary>
         /// Broadcast, channel and VOD content each map to a default action on their own identifier
@@ -539,197 +431,7 @@ namespace Bellelin.TV.BEPContentManagement
 
         #region Replayable channels
 
-        protected async Task<List<Tile>> GetReplayableChannelsTiles(TileGroup tileGroup, T_SwimlaneDef swimlane, UILanguage language, Screen screenType, Dictionary<string, string> pageVariables, IApplicationAreaSpecificRequestContext context, CancellationToken? cancellationToken)
-        {
-            // GetEntitledChannels throws RequestException on any failed response, so a failure
-            // never shows up as an empty list.
-            List<IEntitledChannel> entitledChannels = (await GetEntitledChannels(context.ApplicationArea, cancellationToken)).ToList();
-            List<Tile> tiles = null;
-
-            if (entitledChannels != null && entitledChannels.Count() > 0)
-            {
-                // A channel qualifies only if its replay state is ENABLED or PARTIAL and it has at
-                // least one stream. The lowest channel numbers are kept up to the swimlane
-                // maximum; with 30 qualifying channels and a maximum of 10, channels are kept by
-                // ascending number.
-                var replayableChannels = entitledChannels
-                    .Where(p => p.ReplayServiceState == ReplayableServiceState.ENABLED || p.ReplayServiceState == ReplayableServiceState.PARTIAL)
-                    .Where(s => s.Stream != null || s.StreamRestartable != null || s.Streamtimeshift != null).ToList()
-                    .OrderBy(n => n.ChannelNumber)
-                    .Take(LocalSwimlaneSemantics.GetMaximumResults(swimlane))
-                    .ToList();
-
-                BTAResponseGetChannels_v410 btaResponse = await GetAllChannels(context, cancellationToken);
-
-                tiles = replayableChannels.Select(async r =>
-                {
-                    // Each entitled channel must match a backend channel by ExternalId.
-                    // SingleOrDefault throws if more than one matches, and the next line
-                    // dereferences the result.
-                    T_Channel b = btaResponse.BTAResponse.Channels.Where(qc => qc.ExternalId == r.ExternalChannelId).SingleOrDefault();
-                    string memo = b.ChannelDetailLevel3.Memo;
-                    if (!String.IsNullOrEmpty(memo))
-                    {
-                        Tuple<string, string> result = await ReplaceWithPageTitleAndIconFromReplayableChannel(r.Title, r.LogoUrl, pageVariables, context, cancellationToken);
-                        // Memo placeholders are the literal "%(name)" with no trailing character,
-                        // unlike the regex form used for query names.
-                        memo = memo.Replace($"%({PageVariablesStoreFacade.REPLAYABLE_CHANNEL_TITLE})", result.Item1)
-                              .Replace($"%({PageVariablesStoreFacade.REPLAYABLE_CHANNEL_IMAGE_URL})", result.Item2);
-                    }
-
-                    return new Tile(new DynamicTileIdentifier(Tuple.Create(b, language, screenType)),
-                    new ContextualAction<NavigationActionContext>(
-                            new NavigationActionContext(new NavigationDestination(GetParameters().Item1, null, null, context.Ref, context.IdTypeOfReference, CreateNavigationTileParameters(swimlane, pageVariables), null))),
-                    new TileContent(new ImageContentParameter(userAgent => BEPImagingSemantics.GetMediaAssetImageResources(Kapow_ImageCrop_Identifier.ChannelTile, userAgent, BEPImagingSemantics.CreateMediaAssetImageIdentifier(b.ChannelClassification, b.ChannelDetailLevel3, null))))
-                    {
-                        TopLeftBadge = new IconContentParameter(r.ReplayIcon),
-                        TopRightBadge = new IconContentParameter(r.PublisherIcon),
-                        MinimalRightBadge = new TextContentParameter() { Text = r.GenreTypeCode.ToString() },
-                        Line1 = new TextContentParameter(r.Title),
-                        Line2 = new TextContentParameter(r.LiveAndReplayEpgInfo),
-                        Progress = !String.IsNullOrEmpty(r.LiveAndReplayEpgInfo) ? new ProgressContentParameter(r.LiveAndReplayProgressPercentage) : null,
-                        Description = new TextContentParameter() { Text = memo }
-                    });
-                }).Select(t => t.Result)
-                    .ToList();
-            }
-
-            // Stop loading more tiles
-            tileGroup.CanLoadMoreTiles = false;
-            // This is reached even with no qualifying channels. The group then stops loading, with
-            // LoadedTiles null.
-            tileGroup.LoadedTiles = tiles;
-            tileGroup.NumberOfLoadedTilePagesFromBackend = 1;
-
-            return tiles;
-        }
-
-        private async Task<IEnumerable<IEntitledChannel>> GetEntitledChannels(ApplicationArea applicationArea, CancellationToken? cancellationToken)
-        {
-            GetEntitledChannelsResponse response = await this.GetEntitledChannels(new GetEntitledChannelsRequest(applicationArea), cancellationToken);
-
-            if (!response.Succeed)
-            {
-                var serviceError = response.Error != null ? response.Error.ErrorCode : null;
-
-                // Every error code, including a missing error, ends in the same exception.
-                switch (serviceError)
-                {
-                    default:
-                        {
-                            throw new RequestException("EntitledChannels serviceError error occured, consult logs for details");
-                        }
-                }
-            }
-
-            return response.Response;
-        }
-
-        protected async Task<BTAResponseGetChannels_v410> GetAllChannels(IApplicationAreaSpecificRequestContext context,CancellationToken? cancellation)
-        {
-            if (HasResourcesService)
-            {
-                bool willActuallyUseResources = context.IdTypeOfReference != null && !string.IsNullOrWhiteSpace(context.Ref) && new ResourcesContextVoter(this.Resources.ApiInformation).CanExpand(
-                   new ResourcesContextVoter.Request(
-                       new ResourcesContextVoter.Request.ContextModel(context.IdTypeOfReference.ToString().ToLower(), context.Ref.ToCamelCase().ToLower()),
-                       this.BrandContext.ToLower(),
-                       Brand.ToLower().ToLower(),
-                       this.Resources.ApiInformation.Application));
-                IWriteableCopy<HandlingInfo> handlingInfo = this.CreateOrReuseHandlingInfo();
-
-                if (willActuallyUseResources)
-                {
-                    // Only the first resource under "allChannels" at index 0 is read.
-                    BEPResourceConventions.Resource[] resources = this.AwaitSafely(this.Resources.Catalog.udcs(new BEPResourceConventions.Identifier(context.IdTypeOfReference.ToString().ToLower(), context.Ref.ToCamelCase().ToLower(), "allChannels", (uint)0)));
-                    if (resources != null)
-                    {
-                        if (resources.Length > 0)
-                        {
-                            BTAResponseGetChannels_v410 results;
-                            try
-                            {
-                                GetChannelsResponseConverter converter = this.Observe(new GetChannelsResponseConverter());
-                                results = converter.WriteToObject(resources[0].ItemData, context);
-                            }
-                            catch (Exception)
-                            {
-                                // If the stored resource cannot be converted, the channels are
-                                // fetched from the backend. The result is written back as JSON so
-                                // the next read can convert it.
-                                results = (await GetChannels(new GetChannelRequestParameters(context, TimeSpan.FromSeconds(1)), cancellation)).Response;
-                                this.Resources.Catalog.Udc(new BEPResourceConventions.Identifier(context.IdTypeOfReference.ToString().ToLower(), context.Ref.ToCamelCase().ToLower(), "allChannels", (uint)0)).Value = results.ToJSON();
-                            }
-                            handlingInfo.Set(TileSetHandling.From(true));
-                            return results;
-                        }
-                        else
-                        {
-                            // DefaultIfEmpty gives Aggregate one element, so an empty array logs
-                            // "null" instead of throwing.
-                            this.LogError(Format("Could not find requested resource in requested context: {0}:{1}; availbale resources: {2}", context.IdTypeOfReference, context.Ref, resources.DefaultIfEmpty().Select(r => r == null ? "null" : r.ServiceResourceClassId + ":" + r.ServiceResourceId).Aggregate((c, n) => c + "," + n)));
-                        }
-                    }
-                    else
-                    {
-                        this.LogError(Format("System unable to retrieve requested resource in requested context: {0}:{1}", context.IdTypeOfReference, context.Ref));
-                    }
-                }
-                else
-                {
-                    var access = this.GetAccessToken();
-                    string brandkey = BrandContext + ":" + context.IdTypeOfReference.ToString().ToLower();
-                    if (Resources.ApiInformation.IgnoreLocalSettingsFor.Any(a => access.Entitlements.Contains(a)))
-                    {
-                        this.LogError(Format("As the user has the entitlement {0} as specified by the configured setting {1} the local count of TVs mode has been ignored", string.Join(",", Resources.ApiInformation.IgnoreLocalSettingsFor), Resources.ApiInformation.ConfigurationPrefix + ":" + "IgnoreLocalSettingsFor"));
-                    }
-                    else if (!Resources.ApiInformation.CrumbsToUse.Value)
-                    {
-                        this.LogError($"Not expanding the brand {brandkey} as this is disabled by settings");
-                    }
-                    Resources.Statistics(brandkey).Hit(context.IdTypeOfReference.ToString().ToLower() + ":" + context.Ref);
-                }
-            }
-
-            // This is reached when resources are disabled, not allowed, missing or empty.
-            return (await GetChannels(new TVReplay.API.GetChannelRequestParameters(context, TimeSpan.FromSeconds(1)), cancellation)).Response;
-        }
-
         #region Attributes replacements
-
-        protected async Task<Tuple<string, string>> ReplaceWithPageTitleAndIconFromReplayableChannel(string title, string icon, Dictionary<string, string> pageVariables, IApplicationAreaSpecificRequestContext context, CancellationToken? cancellationToken)
-        {
-            // A lookup happens only when the title or the icon is empty. It then calls the
-            // entitlement service again and resolves the channel from the replayable-channel LCN
-            // page variable; "7" selects channel number 7. A missing variable, an unparsable
-            // number or no matching channel returns the inputs unchanged.
-            if (String.IsNullOrEmpty(icon) || String.IsNullOrEmpty(title))
-            {
-                GetEntitledChannelsResponse channelsResponse = await this.GetEntitledChannels(new GetEntitledChannelsRequest(context.ApplicationArea), cancellationToken);
-
-                if (channelsResponse.Succeed && channelsResponse.Response != null)
-                {
-                    if (pageVariables != null && pageVariables.ContainsKey(Bellelin.TV.BEPContentManagement.PageVariablesStoreFacade.REPLAYABLE_CHANNEL_LCN))
-                    {
-                        string lcn = pageVariables[Bellelin.TV.BEPContentManagement.PageVariablesStoreFacade.REPLAYABLE_CHANNEL_LCN];
-
-                        uint lcnNumber;
-                        if (lcn != null)
-                        {
-                            if (uint.TryParse(lcn, out lcnNumber))
-                            {
-                                IEntitledChannel channel = channelsResponse.Response.Where(c => c.ChannelNumber == lcnNumber).FirstOrDefault();
-                                if (channel != null)
-                                {
-                                    return new Tuple<string, string>(channel.Title, channel.LogoUrl);
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-
-            return new Tuple<string, string>(title, icon);
-        }
 
         protected static Tuple<Tile, Tile> GetStartAndEndTile(BTAResponseGetNte2Hub response, T_SwimlaneDef swimlane, UILanguage language, Screen screenType, Server backgroundImageServer, Dictionary<string, string> pageVariables)
         {

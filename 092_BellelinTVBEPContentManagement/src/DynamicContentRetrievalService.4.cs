@@ -65,13 +65,13 @@ namespace Bellelin.TV.BEPContentManagement
 				List<T_Accesspoint> mainPage = accesspointList.Where(p => p.AccesspointType == AccesspointType.Page).ToList();
 				T_Accesspoint currentPage = mainPage[0];
 
-				var titleAndIcon = await LocalizePageTitleAndIcon(
+				var titleAndIcon = await GetPageTitleAndImages(
 					currentPage,
-					posterServer,
 					language,
 					pageVariables,
 					context,
-					cancellationToken
+					cancellationToken,
+					posterServer
 
 				).ConfigureAwait(false);
 				subpagetitle = titleAndIcon.Item1;
@@ -87,13 +87,13 @@ namespace Bellelin.TV.BEPContentManagement
 				T_Accesspoint currentGroup = pageGroups[0];
 
 				//Set Main page theValue
-				var titleAndIcon = await LocalizePageTitleAndIcon(
+				var titleAndIcon = await GetPageTitleAndImages(
 					currentGroup,
-					posterServer,
 					language,
 					pageVariables,
 					context,
-					cancellationToken).ConfigureAwait(false);
+					cancellationToken,
+					posterServer).ConfigureAwait(false);
 				subpagetitle = titleAndIcon.Item1;
 				filteredLogos = titleAndIcon.Item2;
 

@@ -40,7 +40,7 @@ namespace Bellelin.TV.BEPContentManagement
             // The three lookups start together and are awaited as one, so their waits overlap.
             Task<Fc_ClientType> currentClientTypeTask = _CurrentClientTypeProvider.GetValue(cancellationToken);
             Task<string> segmentsTask = GetRequestedSegments(_SegmentsProvider, cancellationToken);
-            Task<IApplicationAreaSpecificRequestContext> requestContextTask = GetApplicationAreaBTARequestContext(cancellationToken);
+            Task<IApplicationAreaSpecificRequestContext> requestContextTask = CreateContext(cancellationToken);
             // Counted before the fetch; the display limit is measured against the tiles the row
             // already holds.
             int numberOfTilesFound = tileGroup.LoadedTiles?.Count ?? 0;
@@ -55,7 +55,7 @@ namespace Bellelin.TV.BEPContentManagement
             LocalSwimlaneSemantics.ValidateClientTypeAndScreenType(currentClientType, screenType);
 
             GetNte2SwimlaneRequestParameters requestParameters = CreateGetNte2SwimlaneRequestParameters(requestContext, swimlane, numberOfLoadedTilePagesFromBackend, currentClientType, screenType, language, tileGroup.Definition.AppliedArguments, applicationPageTargetSelector, segments);
-            List<Tile> currentBatchOfTiles = await HandleGetNte2SwimlaneResponse(_BtaSwimlaneService.GetNte2Swimlane(requestParameters), language, screenType).ConfigureAwait(false);
+            List<Tile> currentBatchOfTiles = await GetTiles_For_Swimlane(_BtaSwimlaneService.GetNte2Swimlane(requestParameters), language, screenType).ConfigureAwait(false);
             int numberOfTilesFetchedInCurrentBatch = currentBatchOfTiles.Count;
             // The page counter advances even when the page is empty, so the next call asks for the
             // following page.
@@ -94,7 +94,7 @@ namespace Bellelin.TV.BEPContentManagement
                     // Looks ahead at the page after the one just loaded, based on the page count
                     // read before the increment.
                     requestParameters = CreateGetNte2SwimlaneRequestParameters(requestContext, swimlane, numberOfLoadedTilePagesFromBackend + 1, currentClientType, screenType, language, tileGroup.Definition.AppliedArguments, applicationPageTargetSelector, segments);
-                    List<Tile> nextBatch = await HandleGetNte2SwimlaneResponse(_BtaSwimlaneService.GetNte2Swimlane(requestParameters), language, screenType).ConfigureAwait(false);
+                    List<Tile> nextBatch = await GetTiles_For_Swimlane(_BtaSwimlaneService.GetNte2Swimlane(requestParameters), language, screenType).ConfigureAwait(false);
                     // A null next batch counts as no more tiles.
                     tileGroup.CanLoadMoreTiles = nextBatch?.Any() == true;
                 }

@@ -47,7 +47,7 @@ namespace Bellelin.TV.BEPContentManagement
 			{
 				if (swimlaneDef.ItemQueryType == ItemQueryTypeEnum.TA)
 				{
-					tiles = await GetDynamicTiles(tileGroup, swimlaneDef, uiLanguage, screenType, cancellationToken).ConfigureAwait(false);
+					tiles = await GetNextSetOfTilesAsync(tileGroup, swimlaneDef, screenType, uiLanguage, cancellationToken).ConfigureAwait(false);
 				}
 				else if (swimlaneDef.ItemQueryType == ItemQueryTypeEnum.ClientSelector)
 				{
@@ -61,10 +61,10 @@ namespace Bellelin.TV.BEPContentManagement
 							ApplicationArea.STB;
 
 						
-						var requestContext = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
+						var requestContext = await CreateContext(cancellationToken).ConfigureAwait(false);
 
 						// get Server
-						var defaultPosterServer = await GetDefaultPosterServer(requestContext, isRequestingTileInformationFromGCMS, cancellationToken).ConfigureAwait(false);
+						var defaultPosterServer = await GetPosterServer(requestContext, isRequestingTileInformationFromGCMS, cancellationToken).ConfigureAwait(false);
 
 						// create Tiles
 						tiles = GetStaticTiles(tileGroup, btaResponse, swimlaneDef, uiLanguage, screenType, defaultPosterServer, GetPageVariables(tileGroup));
@@ -84,10 +84,10 @@ namespace Bellelin.TV.BEPContentManagement
 									ApplicationArea.IPTV : 
 									ApplicationArea.STB;
 
-								var requestContext = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
+								var requestContext = await CreateContext(cancellationToken).ConfigureAwait(false);
 
 								// get Server
-								var defaultPosterServer = await GetDefaultPosterServer(requestContext, isRequestingTileInformationFromGCMS, cancellationToken).ConfigureAwait(false);
+								var defaultPosterServer = await GetPosterServer(requestContext, isRequestingTileInformationFromGCMS, cancellationToken).ConfigureAwait(false);
 
 								// create Tiles
 								tiles = GetStaticTiles(tileGroup, btaResponse, swimlaneDef, uiLanguage, screenType, defaultPosterServer, GetPageVariables(tileGroup));
@@ -98,9 +98,9 @@ namespace Bellelin.TV.BEPContentManagement
 
 						case var queryName when queryName == T_SwimlaneDef.ClientSwimlaneItemQueryNameEnum.UC11ReplayChannelPageLink:
 						{
-							var requestContext = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
+							var requestContext = await CreateContext(cancellationToken).ConfigureAwait(false);
 
-							tiles = await GetReplayableChannelsTiles(tileGroup, swimlaneDef, uiLanguage, screenType, GetPageVariables(tileGroup), requestContext, cancellationToken).ConfigureAwait(false);
+							tiles = await GetChannelsTileGroupAsync(tileGroup, swimlaneDef, GetPageVariables(tileGroup), uiLanguage, screenType, requestContext, cancellationToken).ConfigureAwait(false);
 							break;
 						}
 
@@ -144,11 +144,11 @@ namespace Bellelin.TV.BEPContentManagement
 			if (screenType == null)
 				throw new ArgumentNullException(nameof(screenType));
 
-			var requestContext = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
+			var requestContext = await CreateContext(cancellationToken).ConfigureAwait(false);
 
 			// The poster server lookup is started without awaiting so it runs alongside the hub
 			// request; it is awaited only after the hub response has been checked.
-			var defaultPosterServerTask = GetDefaultPosterServer(requestContext, ApplicationArea.IPTV, cancellationToken);
+			var defaultPosterServerTask = GetPosterServer(requestContext, ApplicationArea.IPTV, cancellationToken);
 
 			var getPageParameters = CreateNte2HubRequestParameters(requestContext, pageDefinitionId.PredefinedIdentifier, uiLanguage, screenType);
 			var getHubResponse = await _BtaHubService.GetNte2Hub(getPageParameters).ConfigureAwait(false);
@@ -162,7 +162,7 @@ namespace Bellelin.TV.BEPContentManagement
 			var defaultPosterServer = await defaultPosterServerTask.ConfigureAwait(false);
 
 			// The poster server is passed in so the converted page's tile images can point at it.
-			return await ConvertPage(getHubHttpResponse.BTAResponse, pageDefinitionId, defaultPosterServer, uiLanguage, screenType, null, requestContext, cancellationToken).ConfigureAwait(false);
+			return await ConvertBtaResponseToPage(getHubHttpResponse.BTAResponse, pageDefinitionId, screenType, defaultPosterServer, uiLanguage, null, requestContext, cancellationToken).ConfigureAwait(false);
 		}
 	}
 }

@@ -33,10 +33,10 @@ namespace Bellelin.TV.BEPContentManagement
             UILanguage language = ((IContainer<UILanguage>)pageDefinitionId).ContainedItem;
             Screen screenType = ((IContainer<Screen>)pageDefinitionId).ContainedItem;
 
-            IApplicationAreaSpecificRequestContext context = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
+            IApplicationAreaSpecificRequestContext context = await CreateContext(cancellationToken).ConfigureAwait(false);
             // The poster server request starts before the hub call so the two overlap. It is
             // awaited only after the hub response is known not to be an error.
-            Task<Server> posterServerTask = GetDefaultPosterServer(context, ApplicationArea.RED, cancellationToken);
+            Task<Server> posterServerTask = GetPosterServer(context, ApplicationArea.RED, cancellationToken);
 
             GetNte2HubRequestParameters nte2HubRequestParameters = CreateNte2HubRequestParameters(
                 context,
@@ -56,12 +56,12 @@ namespace Bellelin.TV.BEPContentManagement
             }
 
             Server server = await posterServerTask.ConfigureAwait(false);
-            var result = await ConvertPage(
+            var result = await ConvertBtaResponseToPage(
                 response.BTAResponse,
                 pageDefinitionId,
+                screenType,
                 server,
                 language,
-                screenType,
                 pageVariables,
                 context,
                 cancellationToken).ConfigureAwait(false);
@@ -81,7 +81,7 @@ namespace Bellelin.TV.BEPContentManagement
                 ? ApplicationArea.RED
                 : ApplicationArea.BLUE;
 
-            Task<IApplicationAreaSpecificRequestContext> contextTask = GetApplicationAreaBTARequestContext(cancellationToken);
+            Task<IApplicationAreaSpecificRequestContext> contextTask = CreateContext(cancellationToken);
 
             TileGroupIdentifier tileGroupIdentifier = definition.TileGroupIdentifier;
             // The identifier must carry the hub response and the swimlane it was built from. The
@@ -102,7 +102,7 @@ namespace Bellelin.TV.BEPContentManagement
 
             IApplicationAreaSpecificRequestContext context = await contextTask.ConfigureAwait(false);
 
-            Server server = await GetDefaultPosterServer(context, applicationArea, cancellationToken).ConfigureAwait(false);
+            Server server = await GetPosterServer(context, applicationArea, cancellationToken).ConfigureAwait(false);
 
             Tuple<Tile, Tile> tupleStartEnd = GetStartAndEndTile(
                 responseGetNte2,
@@ -142,12 +142,12 @@ namespace Bellelin.TV.BEPContentManagement
                 ? ApplicationArea.RED
                 : ApplicationArea.BLUE;
 
-            Task<BTAResponseGetChannels_v410> getChannelsTask = GetAllChannels(context, cancellationToken);
-            Task<IEnumerable<IEntitledChannel>> getEntitledTask = GetEntitledChannels(applicationArea, cancellationToken);
+            Task<BTAResponseGetChannels_v410> getChannelsTask = FetchAllChannels(context, cancellationToken);
+            Task<IEnumerable<IEntitledChannel>> getEntitledTask = GetCurrentlyReplayableChannels(applicationArea, cancellationToken);
 
-            IApplicationAreaSpecificRequestContext requestContext = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
+            IApplicationAreaSpecificRequestContext requestContext = await CreateContext(cancellationToken).ConfigureAwait(false);
 
-            Task<Server> posterServerTask = GetDefaultPosterServer(requestContext, applicationArea, cancellationToken);
+            Task<Server> posterServerTask = GetPosterServer(requestContext, applicationArea, cancellationToken);
 
             int? swimlaneItemLimit = LocalSwimlaneSemantics.GetMaxItemsForDisplayLimit(swimlane);
 
@@ -167,8 +167,8 @@ namespace Bellelin.TV.BEPContentManagement
             IEnumerable<BEPChannelIdentifier> channelIdentifiers =
                 from subscribedChannel in replayChannels
                 let bepIdentifier = subscribedChannel.ToBEPChannelIdentifier()
-                let channelId = bepIdentifier.GetChannelId()
-                let priority = allChannels.FirstOrDefault(channel => channel.ChannelId.ToString() == channelId)?.Priority
+                let channelId = bepIdentifier.GetBtaId()
+                let priority = allChannels.FirstOrDefault(channel => channel.ChannelExternalReference == channelId)?.ChannelDisplayNumber
                 where priority.HasValue
                 orderby priority ascending // priority ascending
                 select bepIdentifier;

@@ -123,7 +123,7 @@ namespace Bellelin.TV.BEPContentManagement
                 && pageVariables.TryGetValue(_SelectedChannelPageVariable, out btaChannelId)
                 && (titleHasChannelParameter || iconHasChannelParameter))
             {
-                var allChannels = await GetAllChannels(context, cancellationToken).ConfigureAwait(false);
+                var allChannels = await FetchAllChannels(context, cancellationToken).ConfigureAwait(false);
                 // Channels are matched on their external identifier, the same value that GetBtaId
                 // returns for replay channels. If no channel matches, the title and icon are
                 // returned with their placeholders left in.
@@ -192,7 +192,7 @@ namespace Bellelin.TV.BEPContentManagement
         /// <returns>A task that fetches the next set of tiles.</returns>
         protected override Task<GetNextSetOfTilesResponse> GetNextSetOfTiles(TileGroup tileGroup, CancellationToken? cancellationToken)
         {
-            return _BridgedService.GetNextSetOfTiles(tileGroup, cancellationToken);
+            return _BridgedService.GetTileGroupTiles(tileGroup, cancellationToken);
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace Bellelin.TV.BEPContentManagement
         /// <exception cref="ArgumentNullException">Thrown if <paramref name="pageDefinitionId"/> is <c>null</c> or any of the nullable parameters is of a non-<c>null</c> type but a value was not provided for it.</exception>
         protected override Task<PageDefinition> GetPageDefinition(PageDefinition.PredefinedPageDefinitionIdentifier pageDefinitionId, UILanguage uiLanguage, Screen screenType, CancellationToken? cancellationToken)
         {
-            return _BridgedService.GetPageDefinition(pageDefinitionId, uiLanguage, screenType, cancellationToken);
+            return _BridgedService.GetHubPage(pageDefinitionId, uiLanguage, screenType, cancellationToken);
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace Bellelin.TV.BEPContentManagement
         /// <exception cref="ArgumentNullException">Thrown if <paramref name="pageDefintionId"/> is <c>null</c> or any of the nullable parameters is of a non-<c>null</c> type but a value was not provided for it.</exception>
         protected override Task<PageDefinition> GetPageDefinition(PageDefinition.NamedPageDefinitionIdentifier pageDefintionId, CancellationToken? cancellationToken)
         {
-            return _BridgedService.GetPageDefinition(pageDefintionId, cancellationToken);
+            return _BridgedService.GetPageDefinitionAsync(pageDefintionId, cancellationToken);
         }
 
         /// <summary>

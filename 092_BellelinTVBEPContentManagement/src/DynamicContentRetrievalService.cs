@@ -92,58 +92,6 @@ namespace Bellelin.TV.BEPContentManagement
 
 		#endregion
 
-		#region GetPageDefinition
-
-		public virtual Task<PageDefinition> GetPageDefinition(PredefinedPageDefinitionIdentifier pageDefinitionId, UILanguage uiLanguage, Screen screenType, CancellationToken? cancellationToken) =>
-			_BtaHubService.GetAsync(_CurrentClientTypeProvider.GetValue(), c => CreateNte2HubRequestParameters(c, pageDefinitionId.PredefinedIdentifier, uiLanguage, screenType), cancellationToken).ContinueWith(async t =>
-			 {
-				 // The context is fetched after the hub call has completed, and t.Result below
-				 // rethrows a fault from that call wrapped in AggregateException.
-				 var context = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
-
-				 return await ConvertPage(t.Result, pageDefinitionId, await GetDefaultPosterServer(context, default, cancellationToken).ConfigureAwait(false), uiLanguage, screenType, CreateDeepCopyOfParametersFromPageIdentifier(pageDefinitionId), context, cancellationToken).ConfigureAwait(false);
-			 }, cancellationToken ?? CancellationToken.None).FlattenAsyncResultFromTask();
-
-		/// <summary>
-		/// The group id comes from the named identifier itself, and no language or screen is sent.
-		/// </summary>
-		public virtual Task<PageDefinition> GetPageDefinition(NamedPageDefinitionIdentifier pageDefinitionId, CancellationToken? cancellationToken = null) =>
-			_BtaHubService.GetAsync(_CurrentClientTypeProvider.GetValue(), c => CreateNte2HubRequestParameters(c, pageDefinitionId.Parameters, default, default, GetGroupId(pageDefinitionId, default)), cancellationToken).ContinueWith(async t =>
-			 {
-				 var context = await GetApplicationAreaBTARequestContext(cancellationToken).ConfigureAwait(false);
-
-				 return await ConvertPage(t.Result, pageDefinitionId, await GetDefaultPosterServer(context, default, cancellationToken).ConfigureAwait(false), default, default, CreateDeepCopyOfParametersFromPageIdentifier(pageDefinitionId), context, cancellationToken).ConfigureAwait(false);
-			 }, cancellationToken ?? CancellationToken.None).FlattenAsyncResultFromTask();
-
-		internal Task<Server> GetDefaultPosterServer(IApplicationAreaSpecificRequestContext context, ApplicationArea applicationArea, CancellationToken? cancellationToken) =>
-			context.Atomic(async (_, catalogId) =>
-			{
-				var cachedPosterServer = await context.GetCachedPosterServer().ConfigureAwait(false);
-				// The cast to object forces a reference null check, so any equality operator on
-				// Server is not used here.
-				if ((object)cachedPosterServer != null)
-				{
-					// Config is cached
-					return cachedPosterServer;
-				}
-
-				var servers = (await _BtaGlobalDataService.GetAsync(_CurrentClientTypeProvider.GetValue(), d => new Bellelin.BTA.Services.GetServersRequestParameters(context)
-				{
-					ServerType = Fc_ServerType.Poster,
-					ApplicationArea = applicationArea,
-					IsCurrent = true,
-					IsAvailable = true,
-				}, cancellationToken).ConfigureAwait(false)).AllServers;
-
-				// When the server list is null the count falls back to Int32.MaxValue, so the
-				// entitlement lookup is still asked; only an empty list skips it. If that lookup
-				// yields null, the first server is used, and a null or empty list throws.
-				return (((servers?.Count ?? Int32.MaxValue) > 0) ? await _ReplayEntitlementDiscoveryCapability.GetPosterServer(servers, _AccountIdAndDeviceIdProvider?.GetValue()?.Item1 ?? _MacAddressProvider.GetValue(), await _ReplayConsumptionContextProvider.GetValue(), cancellationToken).ConfigureAwait(false) : null)
-				?? (servers?.FirstOrDefault() ?? throw new InvalidOperationException("No poster server found!")).GetServer(applicationArea);
-			});
-
-		#endregion
-
 		#region PageDefinition <-> Nte2Hub conversions
 
 		private static Dictionary<string, string> CreateDeepCopyOfParametersFromPageIdentifier(IPageDefinitionIdentifier id)
@@ -168,80 +116,6 @@ namespace Bellelin.TV.BEPContentManagement
 			}
 
 			return parameters;
-		}
-
-		/// <summary>
-		/// Converts the <see cref="BTAResponseGetNte2Hub"/> to the BEP <see cref="Model.PageDefinition"/>.
-		/// </summary>
-		/// <returns>A new <see cref="Model.PageDefinition"/>.</returns>
-		internal async Task<PageDefinition> ConvertPage(BTAResponseGetNte2Hub response, IPageDefinitionIdentifier id, Server posterServer, UILanguage language, Screen screenType, Dictionary<string, string> pageVariables, IApplicationAreaSpecificRequestContext context, CancellationToken? cancellationToken)
-		{
-			ValidateBTAResponseOnAccessPointType(response);
-
-			// The validation above ensures exactly one PageGroup or exactly one Page, so First
-			// always finds one.
-			var accessPoint = response.Accesspoints.First(ap => ap.AccesspointType == AccesspointType.PageGroup || ap.AccesspointType == AccesspointType.Page);
-
-			var datePlot = DateTimeOffset.UtcNow;
-
-			var groupId = GetGroupId(id, screenType);
-			// The access point chosen above becomes the default tab; sibling tabs below take only
-			// SubPage entries, so a HiddenDefault entry never becomes a sibling.
-			var accessPointTab = ConvertAccessPointToTab(response, accessPoint, language, screenType, groupId, pageVariables); // the default sub tab of the page group
-			var siblingTabs = response.Accesspoints.ValueOrDefault(aps => aps.Where(ap => ap.AccesspointType == AccesspointType.SubPage && ap != accessPoint).Select(ap => ConvertAccessPointToTab(response, ap, language, screenType, groupId, pageVariables)));
-
-			// Localize text
-			var text = await LocalizePageTitleAndIcon(accessPoint, posterServer, language, pageVariables, context, cancellationToken).ConfigureAwait(false);
-
-			var pageDefinition = new PageDefinition(id, text.Item1, text.Item2, accessPointTab, siblingTabs, datePlot);
-
-			// Only a PageGroup gets tile groups filled in for every tab; a single Page is returned
-			// with the tabs as they were built.
-			return (accessPoint.AccesspointType == AccesspointType.PageGroup) ? pageDefinition.GetPageDefinitionWithTileGroupDefinitionsForAllTabs(siblingTab => ConvertTileGroupDescriptions(response, siblingTab.Accesspoint, language, screenType, groupId, pageVariables)) : pageDefinition;
-		}
-
-		/// <summary>
-		/// Localizes the title with (poster optional) icon.
-		/// </summary>
-		/// <param name="accessPoint">The access point that contains the default title; if there is no title, will be determined by <paramref name="pageVariables" />.</param>
-		/// <param name="posterServer">The poster server to be used for localized image references.</param>
-		/// <param name="language">The language.</param>
-		/// <param name="pageVariables">The page variables will be used to override (and translate) the access point title AND all localized (poster) images; might be empty.</param>
-		/// <returns>A tuple containing title and image source.</returns>
-		/// <exception cref="BTADataException">Cannot retrieve page name for the given variable parameters.</exception>
-		protected async Task<Tuple<string, IEnumerable<IImageSource>>> LocalizePageTitleAndIcon(T_Accesspoint accessPoint, Server posterServer, UILanguage language, Dictionary<string, string> pageVariables, IApplicationAreaSpecificRequestContext context, CancellationToken? cancellationToken)
-		{
-			string title = accessPoint.ValueOrDefault(ap => LocalSwimlaneSemantics.GetLocalizedDisplayName(ap.DisplayNames, language));
-
-			// The channel is only fetched when both the channel id and the title placeholder are
-			// present; it stores the channel name for title localization.
-			if (pageVariables != null && pageVariables.TryGetValue(_ChannelParameterName, out var channelExtId) && pageVariables.TryGetValue(_PageTitleChannelParameterName, out var channelNameVariable))
-			{
-				Channel channel = await context.GetChannelById(channelExtId, async (r, _) => await _BtaGlobalDataService.GetChannelAsync(r, _CurrentClientTypeProvider.GetValue(), cancellationToken).ConfigureAwait(false), cancellationToken).ConfigureAwait(false);
-
-				// This writes into the caller's dictionary. ConvertPage passes a copy, but
-				// GetNextSetOfTiles passes the identifier's own parameters, which then keep this
-				// entry.
-				pageVariables[_SelectedChannelPageVariable] = channel.ChannelName;
-			}
-
-			// A null pageVariables reaches PageTitle here, since the checks above only skip the
-			// channel lookup.
-			if (!new PageTitle(pageVariables, title).TryLocalize(out title, out Fault fault))
-			{
-				throw fault.Title.ToBTADataException(new BTAResponse(BTAErrorDomainEnumeration.LogicError, Fc_RetCode.RETCODE_INVALID_VALUE, fault.DetailsText)); // "Cannot retrieve page name for the given variable parameters."
-			}
-
-			// This runs after the title is localized, so the logo value replaces the channel name
-			// under the same key only for icon lookup.
-			if (pageVariables != null && pageVariables.TryGetValue(_PageIconChannelParameterName, out var channelLogoVariable))
-			{
-				pageVariables[_SelectedChannelPageVariable] = channelLogoVariable;
-			}
-			var pageTitle = new PageIcon(pageVariables, accessPoint);
-			// A button icon definition from the page variables wins; otherwise the access point's
-			// localized background image is used with the current image quality.
-			return new Tuple<string, IEnumerable<IImageSource>>(title, new[] { pageTitle.TryGetImageSource<ButtonIconDefinition>(posterServer, out ButtonIconDefinition buttonIconDefinition) ? new ButtonIconImageSource(buttonIconDefinition.Width, buttonIconDefinition.Height, buttonIconDefinition.ImageQuality, pageTitle.PosterServer) : SwimlaneSemantics.GetLocalizedBackgroundImageSource(accessPoint, language, _ImageQualitySelectionProvider.GetValue(), posterServer) });
 		}
 
 		private static Fc_ApGroupId GetGroupId(IPageDefinitionIdentifier pageIdentifier, Screen screenType)
@@ -382,13 +256,6 @@ namespace Bellelin.TV.BEPContentManagement
 			};
 		}
 
-		/// <summary>
-		/// The account id and device id pair is preferred; the mac address is used only when that
-		/// provider is absent or gives null.
-		/// </summary>
-		private Task<IApplicationAreaSpecificRequestContext> GetApplicationAreaBTARequestContext(CancellationToken? cancellationToken) =>
-			_AccountIdAndDeviceIdProvider?.GetValue() is Tuple<string, string> value ? _BtaHubService.GetApplicationAreaBTARequestContext(value.Item1, value.Item2, cancellationToken) : _BtaHubService.GetApplicationAreaBTARequestContext(_MacAddressProvider.GetValue(), cancellationToken);
-
 		#endregion
 
 		#region TileGroup handling
@@ -431,45 +298,6 @@ namespace Bellelin.TV.BEPContentManagement
 		#endregion
 
 		#region GetNextSetOfTiles
-
-		/// <summary>
-		/// Gets the next set of tiles with regard to the given <paramref name="tileGroup"/>.
-		/// </summary>
-		public virtual async Task<GetNextSetOfTilesResponse> GetNextSetOfTiles(TileGroup tileGroup, CancellationToken? cancellationToken = null)
-		{
-			var apExtId = tileGroup.Definition.TileGroupIdentifier.ApExtId;
-
-			// Entry id bounds are sent only when a linear metadata period is active now and has a
-			// non-zero filter length; otherwise both stay null.
-			bool hasEpg24Filter = tileGroup.TryGetLinearMetaDataPeriodAt(DateTime.Now, out LinearMetaDataPeriod linearMetaDataPeriod) && linearMetaDataPeriod.Definition.NonRunningEventsFilterMaximumPeriodLength != default(TimeSpan);
-			int? firstFilterEntryId = !hasEpg24Filter ? (int?)null : tileGroup.FirstEntryId;
-			int? lastFilterEntryId = !hasEpg24Filter ? (int?)null : tileGroup.LastEntryId;
-			// A missing billing rule defaults to BillingDependentServices.On.
-			var localTask = _BtaHubService.GetAsync(_CurrentClientTypeProvider.GetValue(), c => new GetNte2HubRequestParameters(c)
-			{
-				ApExtId = apExtId,
-				ApGroupId = GetGroupId(tileGroup),
-				BillingDependentServices = tileGroup.ContentAssociationRules.ValueOrDefault(r => r.BillingDependentContent, BillingDependentServices.On),
-				FirstEntryId = firstFilterEntryId,
-				LastEntryId = lastFilterEntryId
-			}, cancellationToken)
-				.ContinueWith(async t => (await ConvertPage(t.Result, tileGroup.Definition.ParentPage.Identifier, await GetDefaultPosterServer(t.Result.RequestContext, default, cancellationToken).ConfigureAwait(false), t.Result.RequestParameters.LanguageOfUI, t.Result.RequestParameters.Screen ?? Screen.Phone, GetPageVariables(tileGroup), t.Result.RequestContext, cancellationToken).ConfigureAwait(false)).HubTabs.Single().TileGroups.Single(), cancellationToken ?? CancellationToken.None)
-				.FlattenAsyncResultFromTask();
-
-			// Task.WhenAny on the single task waits for completion without rethrowing, so a fault
-			// can be checked below and returned inside the response instead of escaping to the
-			// caller.
-			await Task.WhenAny(localTask).ConfigureAwait(false);
-
-			if (localTask.IsFaulted)
-			{
-				return new GetNextSetOfTilesResponse(tileGroup, localTask.Exception);
-			}
-
-			var local = localTask.Result;
-
-			return new GetNextSetOfTilesResponse(local);
-		}
 
 		/// <summary>
 		/// Returns null for predefined parent pages; localization then runs without page variables.

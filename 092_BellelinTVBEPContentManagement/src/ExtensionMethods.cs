@@ -2,6 +2,7 @@ using Bellelin.BTA.Model;
 using Bellelin.Core.Container;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TVCDN.SDK.Model;
+using Bellelin.TVReplay.API.InformationModel;
 using System;
 
 namespace Bellelin.TV.BEPContentManagement
@@ -39,6 +40,17 @@ namespace Bellelin.TV.BEPContentManagement
                     // before they can be used.
                     throw new NotSupportedException();
             }
+        }
+
+        /// <summary>
+        /// Gets the BEP identifier of the specified entitled channel: the replay service identifies
+        /// its channels by the BEP identifier of their BTA channel.
+        /// </summary>
+        /// <param name="channel">The entitled channel.</param>
+        /// <returns>The channel's identifier as a <see cref="BEPChannelIdentifier"/>.</returns>
+        public static BEPChannelIdentifier ToBEPChannelIdentifier(this IEntitledChannel channel)
+        {
+            return (BEPChannelIdentifier)channel.Id;
         }
     }
 }

@@ -4,7 +4,6 @@ using Bellelin.Core.InversionOfControl;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.BEPContentManagement;
 using Bellelin.TV.Model;
-using Bellelin.Core.Naming;
 using Bellelin.TV.VODCatalog.API;
 using Bellelin.TVReplay.API;
 using Bellelin.TVReplay.API.InformationModel;
