@@ -146,7 +146,7 @@ namespace Bellelin.TV.BEPContentManagement
         }
 
         /// <summary>
-        /// The values of the given segments, comma separated ("nl,fr"); null when there are none.
+        /// The values of the given segments, comma separated ("nl,fr"); null for a null segment list.
         /// </summary>
         private static string GetIdsFromSegments(IEnumerable<Segment> segments) =>
             segments == null ? null : string.Join(",", segments.Select(s => s.Value));
