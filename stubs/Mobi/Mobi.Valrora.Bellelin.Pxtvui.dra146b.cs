@@ -3,23 +3,6 @@
 // (constructor arguments and set properties) for them to be read back.
 using Android.OS;
 
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel
-{
-	public partial class Channel
-	{
-		public Channel () { }
-
-		public virtual string? Id { get; set; }
-		public virtual string? Name { get; set; }
-		public virtual string? SmallLogoUrl { get; set; }
-		public virtual int TvDisplayNumber { get; set; }
-		public virtual bool BroadcastEnabled { get; set; }
-		public virtual bool HdAvailable { get; set; }
-		public virtual bool Radio { get; set; }
-		public virtual bool ReplayAvailable { get; set; }
-	}
-}
-
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models
 {
 	public partial class UiCastDevice

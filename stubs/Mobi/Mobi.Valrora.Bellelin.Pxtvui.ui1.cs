@@ -52,41 +52,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Recording
 			[Register ("getTrackingProgramTitle", "()Ljava/lang/String;", "GetGetTrackingProgramTitleHandler")] get;
 		}
 	}
-
-	[Register ("mobi/valrora/bellelin/pxtvui/models/recording/Recording", DoNotGenerateAcw = true)]
-	public partial class Recording : Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.BaseRecording
-	{
-		protected Recording (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register (".ctor", "()V", "")]
-		public Recording () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
-
-		public override string? TrackingChannelName {
-			[Register ("getTrackingChannelName", "()Ljava/lang/String;", "GetGetTrackingChannelNameHandler")] get => null;
-		}
-
-		public override string? TrackingProgramTitle {
-			[Register ("getTrackingProgramTitle", "()Ljava/lang/String;", "GetGetTrackingProgramTitleHandler")] get => null;
-		}
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Swimlanes
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/swimlanes/SwimlaneObject", DoNotGenerateAcw = true)]
-	public partial class SwimlaneObject : Java.Lang.Object
-	{
-		protected SwimlaneObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/channel/Channel", DoNotGenerateAcw = true)]
-	public partial class Channel : Java.Lang.Object
-	{
-		protected Channel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Digitalcontent

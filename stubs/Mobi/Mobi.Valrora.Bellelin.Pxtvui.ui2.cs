@@ -60,14 +60,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Search
 	}
 }
 
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Recording
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/recording/SeriesDetailsRecording", DoNotGenerateAcw = true)]
-	public partial class SeriesDetailsRecording : Java.Lang.Object
-	{
-	}
-}
-
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Vod
 {
 	[Register ("mobi/valrora/bellelin/pxtvui/models/vod/VodCategory", DoNotGenerateAcw = true)]

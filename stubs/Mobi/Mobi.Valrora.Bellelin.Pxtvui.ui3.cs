@@ -43,18 +43,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Recording
 	public partial class BaseRecording : Java.Lang.Object
 	{
 	}
-
-	public partial class Recording : Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.BaseRecording
-	{
-	}
 }
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel
 {
-	public partial class Channel : Java.Lang.Object
-	{
-	}
-
 	[Register ("mobi/valrora/bellelin/pxtvui/models/channel/EpgChannel", DoNotGenerateAcw = true)]
 	public partial class EpgChannel : Java.Lang.Object
 	{
@@ -98,24 +90,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Filter
 	public partial class RecordingsFilter : Java.Lang.Object
 	{
 		protected RecordingsFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Continuewatching
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/continuewatching/ContinueWatchingItem", DoNotGenerateAcw = true)]
-	public partial class ContinueWatchingItem : Java.Lang.Object
-	{
-		protected ContinueWatchingItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/dtg/DownloadInfo", DoNotGenerateAcw = true)]
-	public partial class DownloadInfo : Java.Lang.Object
-	{
-		protected DownloadInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 

@@ -11,6 +11,7 @@ using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.Recordings;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
+using RecordingStatus = Bellelin.TV.DrabeTec.ViewModels.API.RecordingStatus;
 
 namespace DrabeTec.Droid.Adapters
 {

@@ -14,7 +14,7 @@ namespace DrabeTec.Droid.Adapters
         /// For example, with defaultVisibility true and ShowActors null, actors are shown; with
         /// ShowActors false they are hidden either way.
         /// </summary>
-        public DomainProgramMetaVisibilityToUIProgramMetaVisibilityAdapter(ProgramMetadataVisibility containedItem, bool defaultVisibility) 
+        public DomainProgramMetaVisibilityToUIProgramMetaVisibilityAdapter(ProgramMetadataVisibility containedItem, bool defaultVisibility = true) 
         {
             ContainedItem = containedItem ?? throw new ArgumentNullException(nameof(containedItem));
             

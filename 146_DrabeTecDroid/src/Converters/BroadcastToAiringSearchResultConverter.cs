@@ -12,6 +12,7 @@ using DrabeTec.Droid.Adapters;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
 using Uri = Android.Net.Uri;
+using RecordingStatus = Bellelin.TV.DrabeTec.ViewModels.API.RecordingStatus;
 
 namespace DrabeTec.Droid.Converters
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Android.Content;
-using Mobi.Valrora.Android.Extensions;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Recording;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;

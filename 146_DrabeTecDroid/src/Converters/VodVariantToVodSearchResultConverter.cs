@@ -10,6 +10,7 @@ using Bellelin.TV.DrabeTec.ViewModels.API.VOD;
 using DrabeTec.Droid.Adapters;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
+using Uri = Android.Net.Uri;
 
 namespace DrabeTec.Droid.Converters
 {

@@ -11,6 +11,7 @@ namespace DrabeTec.Host.Common.Enums
         CommonHost,
         Internal,
         App,
-        NavigationService
+        NavigationService,
+        Android
     }
 }

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Airing {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.airing']/class[@name='Airing']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/models/airing/Airing", DoNotGenerateAcw=true)]
-	public class Airing : global::Java.Lang.Object, global::Android.OS.IParcelable {
+	public partial class Airing : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
 		/// <summary>
 		/// Every method, field and constructor id in this class is resolved against this Java class

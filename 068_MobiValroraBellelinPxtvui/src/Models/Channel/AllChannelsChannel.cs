@@ -10,7 +10,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel {
 	/// mobi/valrora/bellelin/pxtvui/models/channel/AllChannelsChannel
 	/// </java-name>
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/models/channel/AllChannelsChannel", DoNotGenerateAcw=true)]
-	public class AllChannelsChannel : global::Mobi.Valrora.Bellelin.Pxtvui.Models.Channel.BaseChannel {
+	public partial class AllChannelsChannel : global::Mobi.Valrora.Bellelin.Pxtvui.Models.Channel.BaseChannel {
 
 		/// <summary>
 		/// This hides BaseChannel.class_ref so that code in this assembly gets the Java class of

@@ -10,7 +10,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Program {
 	/// exist in the app.
 	/// </summary>
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/models/program/Program", DoNotGenerateAcw=true)]
-	public class UiProgram : global::Java.Lang.Object, global::Android.OS.IParcelable {
+	public partial class UiProgram : global::Java.Lang.Object, global::Android.OS.IParcelable {
 		public static global::Android.OS.IParcelableCreator Creator {
 			[global::Android.Runtime.Register ("CREATOR")]
 			get { return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator>(_members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;").Handle, JniHandleOwnership.TransferLocalRef); }

@@ -12,7 +12,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Vod
 	///                         
 	/// </summary>
 	[global::Android.Runtime.Register("mobi/valrora/bellelin/pxtvui/models/vod/VodEpisode", DoNotGenerateAcw=true)]
-	public class VodEpisode : global::Java.Lang.Object {
+	public partial class VodEpisode : global::Java.Lang.Object {
 		/// <summary>
 		/// Each field caches the marshaling delegate for one Java method and is filled only by the
 		/// matching Get...Handler. The stored delegate stays reachable for as long as Java holds

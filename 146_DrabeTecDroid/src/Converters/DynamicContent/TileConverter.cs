@@ -19,6 +19,7 @@ using System.Linq;
 using DomainProgramMetadataVisibility = Bellelin.TV.DomainModel.ProgramMetadataVisibility;
 using UiProgramMetaVisibility = Mobi.Valrora.Bellelin.Pxtvui.Models.ProgramMetaVisibility;
 using ViewModelPath = Bellelin.TV.DrabeTec.ViewModels.API.ContentPages.Tiles.ITile;
+using RecordingStatus = Bellelin.TV.DrabeTec.ViewModels.API.RecordingStatus;
 
 namespace DrabeTec.Droid.Converters.DynamicContent;
 

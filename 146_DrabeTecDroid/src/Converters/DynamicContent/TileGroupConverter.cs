@@ -2,7 +2,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent.Tiles;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.BEPContentManagement.Model.TileGroup;
+using static Bellelin.TV.BEPContentManagement.Model.TileGroup;
 using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages;
 using Bellelin.TV.DrabeTec.ViewModels.API.ContentPages.Tiles;

@@ -4,11 +4,9 @@ using Bellelin.Core.Conversion;
 using Bellelin.Core.Identification;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DrabeTec.ViewModels.API.Extensions;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
 using DrabeTec.Droid.Models.Extended;
-using DrabeTec.UI.Bindings;
 using FirebaseRemoteConfigExtensions = DrabeTec.Droid.Extensions.FirebaseRemoteConfigExtensions;
 
 namespace DrabeTec.Droid.Converters.Programs

@@ -7,6 +7,7 @@ using Bellelin.TV.Application.Models;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Models.Extended;
+using Airing = Mobi.Valrora.Bellelin.Pxtvui.Models.Airing.Airing;
 
 namespace DrabeTec.Droid.Converters.Recordings
 {

@@ -13,6 +13,8 @@ using Bellelin.TV.DrabeTec.ViewModels.API;
 using Bellelin.TV.VODCatalog.API;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
+using VODVariantRetailState = Bellelin.TV.Application.Services.VODCatalog.VODVariantRetailState;
+using DRMProfile = Bellelin.TV.VODCatalog.API.DRMProfile;
 
 namespace DrabeTec.Droid.Converters.Vod
 {

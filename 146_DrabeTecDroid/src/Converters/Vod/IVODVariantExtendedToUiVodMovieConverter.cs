@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Android.OS;
 using Firebase.RemoteConfig;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Vod;
-using Bellelin.API.Vod;
 using Bellelin.API.VODCatalog;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Application.Services.VODCatalog;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Firebase.RemoteConfig;
-using Bellelin.API.Vod;
 using Bellelin.Core.Conversion;
 using DrabeTec.Droid.Mappers;
 using DrabeTec.Droid.Extensions;
