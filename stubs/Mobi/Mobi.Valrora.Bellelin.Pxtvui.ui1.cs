@@ -72,15 +72,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Series
 	}
 }
 
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Vod
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/vod/VodSearchResult", DoNotGenerateAcw = true)]
-	public partial class VodSearchResult : Java.Lang.Object
-	{
-		protected VodSearchResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
 namespace Mobi.Valrora.Bellelin.Pxtvui.Enums
 {
 	[Register ("mobi/valrora/bellelin/pxtvui/enums/RecordingOptions", DoNotGenerateAcw = true)]

@@ -44,14 +44,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles
 	}
 }
 
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Airing
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/airing/AiringSearchResult", DoNotGenerateAcw = true)]
-	public partial class AiringSearchResult : Java.Lang.Object
-	{
-	}
-}
-
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Search
 {
 	[Register ("mobi/valrora/bellelin/pxtvui/models/search/SearchSuggestion", DoNotGenerateAcw = true)]
