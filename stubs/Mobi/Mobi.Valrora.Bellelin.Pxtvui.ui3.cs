@@ -1,5 +1,5 @@
 // Stand-in for classes of the Kotlin UI library (mobi.valrora.bellelin.pxtvui / .beldatra; host Java library) that the bindings name but neither binding part binds: no Java VM runs here, so every call into Java returns its type's default.
-// Types another slice's stand-in file also declares (Recording, BaseRecording, Channel, ProgramMetaVisibility, FullScreenInformationView) are only named here, bare, so the partial declarations merge.
+// Types another slice's stand-in file also declares (BaseRecording, ProgramMetaVisibility, FullScreenInformationView) are only named here, bare, so the partial declarations merge.
 using System;
 using Android.Runtime;
 using Java.Interop;

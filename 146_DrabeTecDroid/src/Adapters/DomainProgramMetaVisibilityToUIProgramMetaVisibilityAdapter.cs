@@ -12,7 +12,8 @@ namespace DrabeTec.Droid.Adapters
     {
         /// <summary>
         /// For example, with defaultVisibility true and ShowActors null, actors are shown; with
-        /// ShowActors false they are hidden either way.
+        /// ShowActors false they are hidden either way. Callers that pass no default get true
+        /// (shown), as ProgramVisibilityToUiProgramVisibilityConverter does.
         /// </summary>
         public DomainProgramMetaVisibilityToUIProgramMetaVisibilityAdapter(ProgramMetadataVisibility containedItem, bool defaultVisibility = true) 
         {
