@@ -44,26 +44,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles
 	}
 }
 
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Airing
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/airing/AiringSearchResult", DoNotGenerateAcw = true)]
-	public partial class AiringSearchResult : Java.Lang.Object
-	{
-	}
-}
-
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Search
 {
 	[Register ("mobi/valrora/bellelin/pxtvui/models/search/SearchSuggestion", DoNotGenerateAcw = true)]
 	public partial class SearchSuggestion : Java.Lang.Object
-	{
-	}
-}
-
-namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Recording
-{
-	[Register ("mobi/valrora/bellelin/pxtvui/models/recording/SeriesDetailsRecording", DoNotGenerateAcw = true)]
-	public partial class SeriesDetailsRecording : Java.Lang.Object
 	{
 	}
 }
