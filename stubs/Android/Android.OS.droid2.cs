@@ -58,8 +58,10 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		Base = 1,
+		N = 24,
 		O = 26,
 		R = 30,
+		UpsideDownCake = 34,
 	}
 
 	public partial class Build

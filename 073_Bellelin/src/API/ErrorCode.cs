@@ -131,6 +131,15 @@ namespace Bellelin.API
         ErrorDeviceIneligibleForReplaceConnectionLimit = DeviceRegistrationRestrictedDuringGracePeriod,
         ErrorItemParentalControl = ParentalBlock,
 
+        // Names 146's DomainErrorToDisplayErrorMapper reads.
+        LocationViolation = ContentIsNotAllowedAtThisLocation,
+        LocationFraud = GeolocationFraud,
+        LocationMissing = GeolocationLocationMissing,
+        Network = CommunicationError,
+        OperationNotAllowed = ActionNotAllowed,
+        MaximumConsumptionsReached = MaximumNumberOfStreamInstancesReached,
+        DeviceRegisteredTooSoon = DeviceRegistrationRestrictedDuringGracePeriod,
+
         /// <summary>
         /// Renting a VOD variant failed (no rent offer found); read by 087 PlayerStreamingSessionService.
         /// </summary>

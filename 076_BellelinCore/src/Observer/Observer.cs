@@ -7,7 +7,7 @@ namespace Bellelin.Core.Observer
 	/// </summary>
 	public class Observer<TData> : IObserver<TData>
 	{
-		public Observer(Action<TData> onNext, Action onCompleted, Action<Exception> onError)
+		public Observer(Action<TData> onNext, Action onCompleted = null, Action<Exception> onError = null)
 		{
 			NextAction = onNext;
 			CompletedAction = onCompleted;

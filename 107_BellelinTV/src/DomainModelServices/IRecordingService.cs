@@ -91,7 +91,11 @@ namespace Bellelin.TV.DomainModelServices
         AllRecordings = All,
         ScheduledPlanned = Planned,
         // Related recordings by series name on the same channel, in any state (the relation is the service's).
-        BySeriesNameOfSameChannel = All
+        BySeriesNameOfSameChannel = All,
+        // Names 146's player view models pass: the recordings of the same series or title in any state,
+        // and those not in the future (already started or recorded).
+        ForSeriesOrTitle = All,
+        AllNotFutureRecordings = Executed
     }
 
     public enum SortDirection

@@ -8,6 +8,9 @@ namespace DrabeTec.Droid.Enums
         Connecting,
         Connected,
         Disconnecting,
-        Disconnected
+        Disconnected,
+        Unknown,
+        None,
+        NotConnected
     }
 }

@@ -22,10 +22,12 @@ using DrabeTec.Droid.Player.Interfaces.UIPlayer;
 using DrabeTec.Droid.Mappers.Player;
 using MarkerEventArgs = Bellelin.TV.Application.Player.Players.MarkerEventArgs;
 using MarkerEventHandler = Bellelin.TV.Application.Player.Players.MarkerEventHandler;
+using IResult = Bellelin.Player.API.IResult;
+using StreamingConfiguration = Bellelin.Player.API.Player.StreamingConfiguration;
 
 namespace DrabeTec.Droid.Player
 {
-    public class UIPlayerWrapper : Java.Lang.Object, IUIPlayer<IBasePlayerInterface>
+    public class UIPlayerWrapper : Java.Lang.Object, IUIPlayer<IBasePlayerInterface>, IPlayerEventListener
     {
         #region Const
         
@@ -113,8 +115,8 @@ namespace DrabeTec.Droid.Player
         #region Constructor
 
         public UIPlayerWrapper(IValueProvider<string> drmIdProvider,
-                               IConverter<IPlayableItem, Uri> playableItemToUriConverter,
-                               IConverter<IPlayableItem, IStreamingSession> playableItemToStreamingSessionConverter,
+                               Bellelin.Core.Conversion.IConverter<IPlayableItem, Uri> playableItemToUriConverter,
+                               Bellelin.Core.Conversion.IConverter<IPlayableItem, IStreamingSession> playableItemToStreamingSessionConverter,
                                bool shouldUseHDCPFallbackStream)
         {
             DrmIdProvider = drmIdProvider ?? throw new ArgumentNullException(nameof(drmIdProvider));
@@ -127,8 +129,8 @@ namespace DrabeTec.Droid.Player
 
         #region Protected properties
 
-        protected IConverter<IPlayableItem, Uri> PlayableItemToUriConverter { get; }
-        protected IConverter<IPlayableItem, IStreamingSession> PlayableItemToStreamingSessionConverter { get; }
+        protected Bellelin.Core.Conversion.IConverter<IPlayableItem, Uri> PlayableItemToUriConverter { get; }
+        protected Bellelin.Core.Conversion.IConverter<IPlayableItem, IStreamingSession> PlayableItemToStreamingSessionConverter { get; }
 
         protected IValueProvider<string> DrmIdProvider { get; }
 

@@ -6,6 +6,10 @@ namespace DrabeTec.Host.Common.Enums
     public enum ReportingOrigin
     {
         UI,
+        UserInterface,
+        Library,
+        Player,
+        CURRENT,
         Host,
         CC,
         CommonHost,

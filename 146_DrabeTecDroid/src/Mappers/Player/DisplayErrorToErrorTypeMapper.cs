@@ -6,7 +6,7 @@ namespace DrabeTec.Droid.Mappers.Player
 {
     public static class DisplayErrorToErrorTypeMapper
     {
-        public static ErrorType Map(DisplayError displayError)
+        public static ErrorType Map(this DisplayError displayError)
         {
             // Several player failures share one screen: audio codec and general errors both show
             // StreamGeneral, while DRM init failure shows StreamUnsupported. HDCP failure uses a
@@ -21,6 +21,7 @@ namespace DrabeTec.Droid.Mappers.Player
                 DisplayError.HDCPFailed => ErrorType.StreamUnsupportedPlayerReload,
                 DisplayError.General => ErrorType.StreamGeneral,
                 DisplayError.Network => ErrorType.NetworkError,
+                DisplayError.ForbiddenToPlay => ErrorType.NetworkError,
                 DisplayError.StreamDataRestricted => ErrorType.StreamDataRestricted,
                 DisplayError.LocationViolation => ErrorType.LocationViolation,
                 DisplayError.LocationFraud => ErrorType.LocationFraud,

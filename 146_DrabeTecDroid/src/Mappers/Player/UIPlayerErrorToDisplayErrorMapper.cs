@@ -5,7 +5,7 @@ namespace DrabeTec.Droid.Mappers.Player
 {
     public static class UIPlayerErrorToDisplayErrorMapper
     {
-        public static DisplayError Map(UIPlayerError error)
+        public static DisplayError Map(this UIPlayerError error)
         {
             // Inverse of the player-error mapping for the five UI errors; any other value throws.
             return error switch

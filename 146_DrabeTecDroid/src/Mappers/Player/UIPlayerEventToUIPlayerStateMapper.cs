@@ -5,7 +5,7 @@ namespace DrabeTec.Droid.Mappers.Player
 {
     public static class UIPlayerEventToUIPlayerStateMapper
     {
-        public static UIPlayerState Map(UIPlayerEvent playerEvent)
+        public static UIPlayerState Map(this UIPlayerEvent playerEvent)
         {
             // An ended video shows its thumbnail rather than a spinner. Every transitional or
             // unknown event shows Loading, and an unlisted event throws.

@@ -14,7 +14,7 @@ namespace DrabeTec.Droid.Mappers.Player
         /// Any state without a case here throws, so a new UIPlayerState member needs a matching
         /// case before it reaches this method.
         /// </summary>
-        public static PlayerViewState Map(UIPlayerState playerState)
+        public static PlayerViewState Map(this UIPlayerState playerState)
         {
             switch (playerState)
             {

@@ -102,31 +102,31 @@ namespace DrabeTec.Droid.Player.Cast
             {
                 UpdateNotification();
             });
-            _CastPlayerStateHolder.PlayerState.ObserveForever(_PlayerStateObserver);
+            _CastPlayerStateHolder.PlayerState().ObserveForever(_PlayerStateObserver);
 
             _PlayingItemObserver = new LiveDataObserver<CastItem>(playingItem =>
             {
                 UpdateNotification();
             });
-            _CastPlayerStateHolder.PlayingItem.ObserveForever(_PlayingItemObserver);
+            _CastPlayerStateHolder.PlayingItem().ObserveForever(_PlayingItemObserver);
 
             _WaitingForStreamToStartObserver = new LiveDataObserver<Java.Lang.Boolean>(b =>
             {
                 UpdateNotification();
             });
-            _CastPlayerStateHolder.WaitingForStreamToStart.ObserveForever(_WaitingForStreamToStartObserver);
+            _CastPlayerStateHolder.WaitingForStreamToStart().ObserveForever(_WaitingForStreamToStartObserver);
 
             _SeekingObserver = new LiveDataObserver<Java.Lang.Boolean>(b =>
             {
                 UpdateNotification();
             });
-            _CastPlayerStateHolder.Seeking.ObserveForever(_SeekingObserver);
+            _CastPlayerStateHolder.Seeking().ObserveForever(_SeekingObserver);
 
             _ReplayEnabledObserver = new LiveDataObserver<Java.Lang.Boolean>(b =>
             {
                 UpdateNotification();
             });
-            _CastPlayerStateHolder.ReplayEnabled.ObserveForever(_ReplayEnabledObserver);
+            _CastPlayerStateHolder.ReplayEnabled().ObserveForever(_ReplayEnabledObserver);
         }
 
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
@@ -256,7 +256,7 @@ namespace DrabeTec.Droid.Player.Cast
 
         private void SetPendingIntent(NotificationCompat.Builder notificationBuilder)
         {
-            if (_CastPlayerStateHolder.PlayingItem.Value is CastItem playingItem
+            if (_CastPlayerStateHolder.PlayingItem().Value is CastItem playingItem
                 && HasActiveStream())
             {
                 var intent = CreatePlayerIntent(this, playingItem.Id, playingItem.PlayerDataType);
@@ -277,7 +277,7 @@ namespace DrabeTec.Droid.Player.Cast
 
         private void SetProgramInfo(NotificationCompat.Builder notificationBuilder)
         {
-            if (_CastPlayerStateHolder.PlayingItem.Value is not CastItem playingItem) return;
+            if (_CastPlayerStateHolder.PlayingItem().Value is not CastItem playingItem) return;
 
             notificationBuilder.SetTicker(playingItem.Title);
             notificationBuilder.SetContentTitle(playingItem.Title);
@@ -289,7 +289,7 @@ namespace DrabeTec.Droid.Player.Cast
             // The thumbnail cache is keyed by URL. A changed URL clears the bitmap and starts a
             // download, and the icon stays empty until that download finishes and calls
             // UpdateNotification again.
-            var currentThumbnailUrl = (_CastPlayerStateHolder.PlayingItem.Value as CastItem)?.Thumbnail;
+            var currentThumbnailUrl = (_CastPlayerStateHolder.PlayingItem().Value as CastItem)?.Thumbnail;
 
             // If the thumbnail has not changed but we do have a thumbnail available, just set it directly
             if (currentThumbnailUrl == _LastThumbnailUrl)
@@ -349,7 +349,7 @@ namespace DrabeTec.Droid.Player.Cast
                 // A null action yields a button without a pending intent, which shows as inactive.
                 // This happens while waiting for the stream to start, while seeking, or, for
                 // pause, when replay is disabled or the account has no replay subscription.
-                var playOrPauseIntent = (_CastPlayerStateHolder.PlayerState.Value as PlayerState) == PlayerState.Playing
+                var playOrPauseIntent = (_CastPlayerStateHolder.PlayerState().Value as PlayerState) == PlayerState.Playing
                     ? GenerateAction(GetPauseIcon(), Resource.String.casting_pause, GetPauseAction())
                     : GenerateAction(GetPlayIcon(), Resource.String.casting_play, GetPlayAction());
 
@@ -387,9 +387,9 @@ namespace DrabeTec.Droid.Player.Cast
 
         private bool GetPauseEnabled()
         {
-            var waitingForStreamToStart = _CastPlayerStateHolder.WaitingForStreamToStart.Value is Java.Lang.Boolean b1 && BooleanUtils.IsTrue(b1);
-            var seeking = _CastPlayerStateHolder.Seeking.Value is Java.Lang.Boolean b2 && BooleanUtils.IsTrue(b2);
-            var replayEnabled = _CastPlayerStateHolder.ReplayEnabled.Value is Java.Lang.Boolean b3 && BooleanUtils.IsTrue(b3);
+            var waitingForStreamToStart = _CastPlayerStateHolder.WaitingForStreamToStart().Value is Java.Lang.Boolean b1 && BooleanUtils.IsTrue(b1);
+            var seeking = _CastPlayerStateHolder.Seeking().Value is Java.Lang.Boolean b2 && BooleanUtils.IsTrue(b2);
+            var replayEnabled = _CastPlayerStateHolder.ReplayEnabled().Value is Java.Lang.Boolean b3 && BooleanUtils.IsTrue(b3);
             return !waitingForStreamToStart && !seeking && replayEnabled && _HasReplaySubscription;
         }
 
@@ -407,8 +407,8 @@ namespace DrabeTec.Droid.Player.Cast
 
         private bool GetPlayEnabled()
         {
-            var waitingForStreamToStart = _CastPlayerStateHolder.WaitingForStreamToStart.Value is Java.Lang.Boolean b1 && BooleanUtils.IsTrue(b1);
-            var seeking = _CastPlayerStateHolder.Seeking.Value is Java.Lang.Boolean b2 && BooleanUtils.IsTrue(b2);
+            var waitingForStreamToStart = _CastPlayerStateHolder.WaitingForStreamToStart().Value is Java.Lang.Boolean b1 && BooleanUtils.IsTrue(b1);
+            var seeking = _CastPlayerStateHolder.Seeking().Value is Java.Lang.Boolean b2 && BooleanUtils.IsTrue(b2);
             return !waitingForStreamToStart && !seeking;
         }
 
@@ -431,7 +431,7 @@ namespace DrabeTec.Droid.Player.Cast
 
         private bool HasActiveStream()
         {
-            var playerState = _CastPlayerStateHolder.PlayerState.Value as PlayerState;
+            var playerState = _CastPlayerStateHolder.PlayerState().Value as PlayerState;
             // Only Playing and Paused count as an active stream. Any other state, or a null value,
             // shows the disconnect-only layout.
             return playerState == PlayerState.Playing || playerState == PlayerState.Paused;
@@ -463,11 +463,11 @@ namespace DrabeTec.Droid.Player.Cast
             // Removing the same observer instances unregisters them from the forever-observed live
             // data.
             _CurrentConnectionStateSubscription?.Dispose();
-            _CastPlayerStateHolder.PlayerState.RemoveObserver(_PlayerStateObserver);
-            _CastPlayerStateHolder.PlayingItem.RemoveObserver(_PlayingItemObserver);
-            _CastPlayerStateHolder.WaitingForStreamToStart.RemoveObserver(_WaitingForStreamToStartObserver);
-            _CastPlayerStateHolder.Seeking.RemoveObserver(_SeekingObserver);
-            _CastPlayerStateHolder.ReplayEnabled.RemoveObserver(_ReplayEnabledObserver);
+            _CastPlayerStateHolder.PlayerState().RemoveObserver(_PlayerStateObserver);
+            _CastPlayerStateHolder.PlayingItem().RemoveObserver(_PlayingItemObserver);
+            _CastPlayerStateHolder.WaitingForStreamToStart().RemoveObserver(_WaitingForStreamToStartObserver);
+            _CastPlayerStateHolder.Seeking().RemoveObserver(_SeekingObserver);
+            _CastPlayerStateHolder.ReplayEnabled().RemoveObserver(_ReplayEnabledObserver);
 
             base.OnDestroy();
         }

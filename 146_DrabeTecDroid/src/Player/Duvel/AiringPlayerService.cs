@@ -1,5 +1,4 @@
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.Player;
@@ -29,18 +28,18 @@ namespace DrabeTec.Droid.Player.Duvel
 
 		public AiringPlayerService(IPlayer player,
 		                           IExecutionCapable<PlayAiringCommandOptions> playCommandExecutionCapable,
-		                           IContextualCommand<PlayAiringCommandOptions, IResult> playCommand,
+		                           Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, IResult> playCommand,
 		                           IConverter<IAiring, IPlayableItem> airingToPlayableItemConverter,
 		                           IExceptionReportingService exceptionReportingService,
-		                           IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
+		                           Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
 		                           IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,
-		                           IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
+		                           Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
 		                           IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,
-		                           IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
+		                           Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
 		                           IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,
-		                           IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
+		                           Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
 		                           IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,
-		                           IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
+		                           Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
 		                           IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable,
 		                           ICastService castService,
 		                           INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,
@@ -61,7 +60,7 @@ namespace DrabeTec.Droid.Player.Duvel
 
 		protected virtual IConverter<IAiring, IPlayableItem> AiringToPlayableItemConverter { get; private set; }
 		protected virtual IExecutionCapable<PlayAiringCommandOptions> PlayCommandExecutionCapable { get; private set; }
-		protected virtual IContextualCommand<PlayAiringCommandOptions, IResult> PlayCommand { get; private set; }
+		protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, IResult> PlayCommand { get; private set; }
 
 		private AiringPlayableItem _PlayableItem;
 

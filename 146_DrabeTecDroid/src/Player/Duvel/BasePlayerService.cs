@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.Commands;
 using DrabeTec.Droid.Enums;
@@ -22,6 +21,7 @@ using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
 using DrabeTec.Droid.Player.Duvel.ViewModels;
 using DrabeTec.Host.Common.Enums;
 using Bellelin.TV.NetworkInformation;
+using IExceptionReportingService = DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService;
 
 namespace DrabeTec.Droid.Player.Duvel
 {
@@ -48,15 +48,15 @@ namespace DrabeTec.Droid.Player.Duvel
         protected IPlayerEventReporter PlayerEventReporter { get; }
         protected virtual IExceptionReportingService ExceptionReportingService { get; private set; }
         protected virtual ICastService CastService { get; private set; }
-        protected virtual IContextualCommand<PausePlayingCommandOptions, IResult> PausePlayingCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> PausePlayingCommand { get; private set; }
         protected virtual IExecutionCapable<PausePlayingCommandOptions> PausePlayingExecutionCapable { get; private set; }
-        protected virtual IContextualCommand<StopPlayingCommandOptions, IResult> StopPlayingCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> StopPlayingCommand { get; private set; }
         protected virtual IExecutionCapable<StopPlayingCommandOptions> StopPlayingExecutionCapable { get; private set; }
-        protected virtual IContextualCommand<ResumePlayingCommandOptions, IResult> ResumePlayingCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> ResumePlayingCommand { get; private set; }
         protected virtual IExecutionCapable<ResumePlayingCommandOptions> ResumePlayingExecutionCapable { get; private set; }
-        protected virtual IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> SeekForwardPlayingPositionCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> SeekForwardPlayingPositionCommand { get; private set; }
         protected virtual IExecutionCapable<SeekForwardPlayingPositionCommandOptions> SeekForwardPlayingPositionExecutionCapable { get; private set; }
-        protected virtual IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> SeekBackwardPlayingPositionCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> SeekBackwardPlayingPositionCommand { get; private set; }
         protected virtual IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> SeekBackwardPlayingPositionExecutionCapable { get; private set; }
         protected virtual IUIPlayer<TUIPlayer> UIPlayer { get; set; }
         protected virtual IPlayer CCPlayer { get; set; }
@@ -90,15 +90,15 @@ namespace DrabeTec.Droid.Player.Duvel
         protected BasePlayerService(
             IPlayer player,
             IExceptionReportingService exceptionReportingService,
-            IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
             IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,
-            IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
             IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,
-            IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
             IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,
-            IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
             IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,
-            IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
             IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable,
             ICastService castService,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,

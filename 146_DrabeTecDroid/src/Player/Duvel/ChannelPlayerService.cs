@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.ObserverPattern;
 using Bellelin.Core.Time;
@@ -38,7 +37,7 @@ namespace DrabeTec.Droid.Player.Duvel
 
         protected virtual IExecutionCapable<PlayChannelCommandOptions> PlayCommandExecutionCapable { get; private set; }
 
-        protected virtual IContextualCommand<PlayChannelCommandOptions, IResult> PlayCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayChannelCommandOptions, IResult> PlayCommand { get; private set; }
 
         private ChannelPlayableItem _PlayableItem;
 
@@ -88,18 +87,18 @@ namespace DrabeTec.Droid.Player.Duvel
 
         public ChannelPlayerService(IPlayer player,
             IExecutionCapable<PlayChannelCommandOptions> playCommandExecutionCapable,
-            IContextualCommand<PlayChannelCommandOptions, IResult> playCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayChannelCommandOptions, IResult> playCommand,
             IConverter<IChannel, IPlayableItem> channelToPlayableItemConverter,
             IExceptionReportingService exceptionReportingService,
-            IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
             IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,
-            IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
             IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,
-            IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
             IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,
-            IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
             IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,
-            IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
             IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable,
             ICastService castService,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,

@@ -7,7 +7,6 @@ using DrabeTec.Droid.Player.Duvel.Enums;
 using DrabeTec.Droid.Player.Duvel.Interfaces;
 using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.Commands;
@@ -16,7 +15,6 @@ using Bellelin.TV.NetworkInformation;
 using System.Reactive.Linq;
 using DrabeTec.Droid.Services.Cast;
 using DrabeTec.Droid.Player.Interfaces.UIPlayer;
-using Bellelin.Player.Shared.Models;
 
 namespace DrabeTec.Droid.Player.Duvel
 {
@@ -25,24 +23,25 @@ namespace DrabeTec.Droid.Player.Duvel
     /// moving ahead sets the UI player position directly.
     /// </summary>
     public class InteractiveAiringPlayerService<TUIPlayer> : AiringPlayerService<TUIPlayer>, IInteractiveAiringPlayerService<TUIPlayer>
+        where TUIPlayer : class
     {
         private const string _ServiceNameString = "InteractiveAiringPlayerService";
 
         public InteractiveAiringPlayerService(
             IPlayer player,
             IExecutionCapable<PlayAiringCommandOptions> playCommandExecutionCapable,
-            IContextualCommand<PlayAiringCommandOptions, IResult> playCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayAiringCommandOptions, IResult> playCommand,
             IConverter<IAiring, IPlayableItem> airingToPlayableItemConverter,
             IExceptionReportingService exceptionReportingService,
-            IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
             IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,
-            IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
             IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,
-            IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
             IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,
-            IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
             IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,
-            IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
             IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable,
             ICastService castService,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,

@@ -7,7 +7,6 @@ using DrabeTec.Droid.Player.Duvel.Enums;
 using DrabeTec.Droid.Player.Duvel.Interfaces;
 using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.Time;
 using Bellelin.TV.Application.Player;
@@ -19,7 +18,6 @@ using DrabeTec.Droid.Services.Cast;
 using System.Reactive.Linq;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation;
 using DrabeTec.Droid.Player.Interfaces.UIPlayer;
-using Bellelin.Player.Shared.Models;
 
 namespace DrabeTec.Droid.Player.Duvel
 {
@@ -34,18 +32,18 @@ namespace DrabeTec.Droid.Player.Duvel
         public InteractiveChannelPlayerService(
             IPlayer player,
             IExecutionCapable<PlayChannelCommandOptions> playCommandExecutionCapable,
-            IContextualCommand<PlayChannelCommandOptions, IResult> playCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayChannelCommandOptions, IResult> playCommand,
             IConverter<IChannel, IPlayableItem> channelToPlayableItemConverter,
             IExceptionReportingService exceptionReportingService,
-            IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
             IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,
-            IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
             IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,
-            IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
             IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,
-            IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
             IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,
-            IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
             IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable,
             ICastService castService,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,

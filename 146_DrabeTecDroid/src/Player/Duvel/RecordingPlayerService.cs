@@ -6,7 +6,6 @@ using DrabeTec.Droid.Player.Duvel.Enums;
 using DrabeTec.Droid.Player.Duvel.Interfaces;
 using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.Application.Player;
 using Bellelin.Player.API;
@@ -39,23 +38,23 @@ namespace DrabeTec.Droid.Player.Duvel
 
         protected virtual IConverter<IRecording, IPlayableItem> RecordingToPlayableItemConverter { get; private set; }
         protected virtual IExecutionCapable<PlayRecordingCommandOptions> PlayCommandExecutionCapable { get; private set; }
-        protected virtual IContextualCommand<PlayRecordingCommandOptions, IResult> PlayCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayRecordingCommandOptions, IResult> PlayCommand { get; private set; }
 
         public RecordingPlayerService(
             IPlayer player,
             IExecutionCapable<PlayRecordingCommandOptions> playCommandExecutionCapable,
-            IContextualCommand<PlayRecordingCommandOptions, IResult> playCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayRecordingCommandOptions, IResult> playCommand,
             IConverter<IRecording, IPlayableItem> recordingToPlayableItemConverter,
             IExceptionReportingService exceptionReportingService,
-            IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,
             IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,
-            IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,
             IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,
-            IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,
             IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,
-            IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,
             IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,
-            IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
+            Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,
             IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable,
             ICastService castService,
             INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider,

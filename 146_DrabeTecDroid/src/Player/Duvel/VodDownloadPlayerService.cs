@@ -1,13 +1,9 @@
-using Zenvevo.Droid.MVVM;
 using Bellelin.API;
 using Bellelin.Core.CommandPattern.TaskBased;
-using Bellelin.Core.Models;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.Commands;
-using Bellelin.TV.Application.Extensions;
 using Bellelin.TV.Application.Models.PersistentLastViewedPosition;
 using Bellelin.TV.Application.Player.Models;
-using Bellelin.TV.Common.Definition;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Bellelin.TV.DrabeTec.ViewModels.API.VOD;
 using DrabeTec.Droid.Enums;
@@ -27,7 +23,6 @@ using Bellelin.TV.DataModel.EnumTypes;
 
 using DrabeTec.Droid.Player.Duvel.Enums;
 using DrabeTec.Droid.Player.Duvel.Interfaces;
-using Bellelin.TV.ConsentManagement.API.Repositories;
 using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.DrabeTec.ViewModels.VOD;
 using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
@@ -35,6 +30,8 @@ using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
 using DrabeTec.Droid.Player.Duvel.ViewModels;
 using System;
 using System.Threading.Tasks;
+using IResult = Bellelin.Player.API.IResult;
+using IExceptionReportingService = DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService;
 
 namespace DrabeTec.Droid.Player.Duvel {
     public class VodDownloadPlayerService<TUIPlayer> : BasePlayerService<TUIPlayer, IDownloadPlayerServiceEventListener>, IDownloadPlayerService<TUIPlayer> {
@@ -45,7 +42,7 @@ namespace DrabeTec.Droid.Player.Duvel {
 
         private const string ServiceNameString = nameof(VodDownloadPlayerService<TUIPlayer>);
 
-        public VodDownloadPlayerService(IPlayer player, IExceptionReportingService exceptionReportingService,  IContextualCommand<PlayVODVariantCommandOptions, IResult> playVodVariantCommand,  IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,  IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,  IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,  IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,  IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,  IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,  IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,  IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,  IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,  IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable, ICastService castService, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider, IPlayerEventReporter playerEventReporter, Bellelin.TV.DrabeTec.ViewModels.VOD.IVodDownloadRequestDetailViewModel vodDownloadRequestDetailViewModel) : base(player, exceptionReportingService, pausePlayingCommand, pausePlayingExecutionCapable, stopPlayingCommand, stopPlayingExecutionCapable, resumePlayingCommand, resumePlayingExecutionCapable, seekForwardPlayingPositionCommand, seekForwardPlayingPositionExecutionCapable, seekBackwardPlayingPositionCommand, seekBackwardPlayingPositionExecutionCapable, castService, networkInformationReadOnlyProvider, playerEventReporter) {
+        public VodDownloadPlayerService(IPlayer player, IExceptionReportingService exceptionReportingService,  IContextualCommand<PlayVODVariantCommandOptions, IResult> playVodVariantCommand,  IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand,  Bellelin.Core.CommandPattern.IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable,  IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand,  Bellelin.Core.CommandPattern.IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable,  IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand,  Bellelin.Core.CommandPattern.IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable,  IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand,  Bellelin.Core.CommandPattern.IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable,  IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand,  Bellelin.Core.CommandPattern.IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable, ICastService castService, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider, IPlayerEventReporter playerEventReporter, Bellelin.TV.DrabeTec.ViewModels.VOD.IVodDownloadRequestDetailViewModel vodDownloadRequestDetailViewModel) : base(player, exceptionReportingService, pausePlayingCommand, pausePlayingExecutionCapable, stopPlayingCommand, stopPlayingExecutionCapable, resumePlayingCommand, resumePlayingExecutionCapable, seekForwardPlayingPositionCommand, seekForwardPlayingPositionExecutionCapable, seekBackwardPlayingPositionCommand, seekBackwardPlayingPositionExecutionCapable, castService, networkInformationReadOnlyProvider, playerEventReporter) {
             PlayVODVariantCommand = playVodVariantCommand ?? throw new ArgumentNullException(nameof(playVodVariantCommand));
             CCVodDownloadRequestDetailViewModel = vodDownloadRequestDetailViewModel ?? throw new ArgumentNullException(nameof(vodDownloadRequestDetailViewModel));
         }

@@ -1,25 +1,12 @@
-using Zenvevo.Droid.MVVM;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.Globalization;
 using Bellelin.Core.InversionOfControl;
-using Bellelin.Core.Models;
 using Bellelin.Player.API;
 using Bellelin.TV.Application.Commands;
-using Bellelin.TV.Application.Extensions;
 using Bellelin.TV.Application.Models.PersistentLastViewedPosition;
 using Bellelin.TV.Application.Player.Models;
-using Bellelin.TV.Client.Mappers.Utils;
-using Bellelin.TV.Common.Definition;
-using Bellelin.TV.Common.Mappers;
-using Bellelin.TV.Common.Utils;
 using Bellelin.TV.DataModel;
 using Bellelin.TV.DataModel.EnumTypes;
-using Bellelin.TV.DrabeTec.ViewModels.API.Entitlement;
-using Bellelin.TV.DrabeTec.ViewModels.API.StreamSubscription;
 using Bellelin.TV.DrabeTec.ViewModels.API.VOD;
-using Bellelin.TV.DrabeTec.ViewModels.EventArgs;
-using Bellelin.TV.DrabeTec.ViewModels.Interfaces;
 using DrabeTec.Droid.Player.Duvel.Enums;
 using DrabeTec.Droid.Player.Duvel.Mappers;
 using DrabeTec.Droid.Player.Duvel.ViewModels;
@@ -31,7 +18,6 @@ using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 
 using System;
 using System.Threading.Tasks;
-using Bellelin.TV.ConsentManagement.API.Repositories;
 using Bellelin.TV.NetworkInformation;
 using DrabeTec.Droid.Player.Duvel.Interfaces;
 using Bellelin.Core.CommandPattern;
@@ -46,11 +32,11 @@ namespace DrabeTec.Droid.Player.Duvel {
         private const string ServiceNameString = nameof(VodPlayerService<TUIPlayer>);
         protected virtual IConverter<Bellelin.TV.VODCatalog.API.IVODVariant, IPlayableItem> VodVariantToPlayableItemConverter { get; private set; }
         protected virtual IIoCService IocService { get; private set; }
-        protected virtual IContextualCommand<PlayVODVariantCommandOptions, IResult> PlayVODVariantCommand { get; private set; }
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, IResult> PlayVODVariantCommand { get; private set; }
 
-        public VodPlayerService(IIoCService iocService, IPlayer player, IConverter<Bellelin.TV.VODCatalog.API.IVODVariant, IPlayableItem> vodVariantToPlayableItemConverter, IExceptionReportingService exceptionReportingService, IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand, IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable, IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand, IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable, IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand, IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable, IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand, IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable, IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand, IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable, ICastService castService, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider, IPlayerEventReporter playerEventReporter) : base(player, exceptionReportingService, pausePlayingCommand, pausePlayingExecutionCapable, stopPlayingCommand, stopPlayingExecutionCapable, resumePlayingCommand, resumePlayingExecutionCapable, seekForwardPlayingPositionCommand, seekForwardPlayingPositionExecutionCapable, seekBackwardPlayingPositionCommand, seekBackwardPlayingPositionExecutionCapable, castService, networkInformationReadOnlyProvider, playerEventReporter) {
+        public VodPlayerService(IIoCService iocService, IPlayer player, IConverter<Bellelin.TV.VODCatalog.API.IVODVariant, IPlayableItem> vodVariantToPlayableItemConverter, IExceptionReportingService exceptionReportingService, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PausePlayingCommandOptions, IResult> pausePlayingCommand, IExecutionCapable<PausePlayingCommandOptions> pausePlayingExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<StopPlayingCommandOptions, IResult> stopPlayingCommand, IExecutionCapable<StopPlayingCommandOptions> stopPlayingExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<ResumePlayingCommandOptions, IResult> resumePlayingCommand, IExecutionCapable<ResumePlayingCommandOptions> resumePlayingExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekForwardPlayingPositionCommandOptions, IResult> seekForwardPlayingPositionCommand, IExecutionCapable<SeekForwardPlayingPositionCommandOptions> seekForwardPlayingPositionExecutionCapable, Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<SeekBackwardPlayingPositionCommandOptions, IResult> seekBackwardPlayingPositionCommand, IExecutionCapable<SeekBackwardPlayingPositionCommandOptions> seekBackwardPlayingPositionExecutionCapable, ICastService castService, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider, IPlayerEventReporter playerEventReporter) : base(player, exceptionReportingService, pausePlayingCommand, pausePlayingExecutionCapable, stopPlayingCommand, stopPlayingExecutionCapable, resumePlayingCommand, resumePlayingExecutionCapable, seekForwardPlayingPositionCommand, seekForwardPlayingPositionExecutionCapable, seekBackwardPlayingPositionCommand, seekBackwardPlayingPositionExecutionCapable, castService, networkInformationReadOnlyProvider, playerEventReporter) {
             IocService = iocService ?? throw new ArgumentNullException(nameof(iocService));
-            PlayVODVariantCommand = iocService.ResolveToInstance<IContextualCommand<PlayVODVariantCommandOptions, IResult>>(nameof(PlayVODVariantCommand)); ;
+            PlayVODVariantCommand = iocService.ResolveToInstance<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<PlayVODVariantCommandOptions, IResult>>(nameof(PlayVODVariantCommand)); ;
             VodVariantToPlayableItemConverter = vodVariantToPlayableItemConverter ?? throw new ArgumentNullException(nameof(vodVariantToPlayableItemConverter));
         }
 

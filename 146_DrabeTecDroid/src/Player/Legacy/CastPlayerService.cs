@@ -26,6 +26,7 @@ using DrabeTec.Droid.Player.Cast;
 using DrabeTec.Droid.Services.Cast;
 using DrabeTec.Host.Common.Enums;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
+using IResult = Bellelin.Player.API.IResult;
 
 namespace DrabeTec.Droid.Player.Legacy
 {
@@ -40,8 +41,8 @@ namespace DrabeTec.Droid.Player.Legacy
 
 		private readonly ICastService _CastService;
 		private readonly ICastPlayerStateHolderSettable _CastPlayerStateHolder;
-		private readonly IConverter<IPlayableItem, IBaseDomainModel> _PlayableItemToDomainModelConverter;
-		private readonly IConverter<IBaseDomainModel, IPlayableItem> _DomainModelToPlayableItemConverter;
+		private readonly Bellelin.Core.Conversion.IConverter<IPlayableItem, IBaseDomainModel> _PlayableItemToDomainModelConverter;
+		private readonly Bellelin.Core.Conversion.IConverter<IBaseDomainModel, IPlayableItem> _DomainModelToPlayableItemConverter;
 		private readonly ICommand<PlayChannelCommandOptions, Task<IResult>> _PlayChannelCommand;
 		private readonly ICommand<PlayAiringCommandOptions, Task<IResult>> _PlayAiringCommand;
 		private readonly ICommand<PlayRecordingCommandOptions, Task<IResult>> _PlayRecordingCommand;
@@ -100,8 +101,8 @@ namespace DrabeTec.Droid.Player.Legacy
 		public CastPlayerService(
 			ICastService castService,
 			ICastPlayerStateHolderSettable castPlayerStateHolder,
-			IConverter<IPlayableItem, IBaseDomainModel> playableItemToDomainModelConverter,
-			IConverter<IBaseDomainModel, IPlayableItem> domainModelToPlayableItemConverter,
+			Bellelin.Core.Conversion.IConverter<IPlayableItem, IBaseDomainModel> playableItemToDomainModelConverter,
+			Bellelin.Core.Conversion.IConverter<IBaseDomainModel, IPlayableItem> domainModelToPlayableItemConverter,
 			ICommand<PlayChannelCommandOptions, Task<IResult>> playChannelCommand,
 			ICommand<PlayAiringCommandOptions, Task<IResult>> playAiringCommand,
 			ICommand<PlayRecordingCommandOptions, Task<IResult>> playRecordingCommand,
@@ -457,7 +458,7 @@ namespace DrabeTec.Droid.Player.Legacy
 						Subtitle = vodVariant.GroupTitle,
 						Thumbnail = vodVariant.Posters?.FirstOrDefault()?.Url?.AbsoluteUri,
 						PlayerDataType = _CurrentPlayerDataType,
-						Id = vodVariant.Id,
+						Id = vodVariant.Id?.Id,
 					});
 
 					break;
@@ -485,7 +486,7 @@ namespace DrabeTec.Droid.Player.Legacy
 						Subtitle = vodStreamingSessionVodVariant.GroupTitle,
 						Thumbnail = vodStreamingSessionVodVariant.Posters?.FirstOrDefault()?.Url?.AbsoluteUri,
 						PlayerDataType = _CurrentPlayerDataType,
-						Id = vodStreamingSessionVodVariant.Id,
+						Id = vodStreamingSessionVodVariant.Id?.Id,
 					});
 					break;
 			}

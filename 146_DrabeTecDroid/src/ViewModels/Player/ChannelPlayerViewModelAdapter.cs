@@ -32,6 +32,7 @@ using DrabeTec.Droid.Services.Recordings;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 using DrabeTec.Host.Common.ViewModels.Base;
 using Mobi.Valrora.Bellelin.Pxtvui.Extensions;
+using IRecordableViewModel = DrabeTec.Droid.Player.Duvel.Interfaces.IRecordableViewModel;
 using Bellelin.TV.DomainModel;
 
 namespace DrabeTec.Droid.ViewModels.Player
@@ -381,7 +382,7 @@ namespace DrabeTec.Droid.ViewModels.Player
             // The event service is created once on first use and shared by later loads; a failure
             // while creating it is not caught here.
             var eventService = await LazyEventService.Value.ConfigureAwait(false);
-            var request = new Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model.GetEvent.RequestModel(committedOnly: true);
+            var request = new Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model.GetEvent.RequestModel(velreViaable: true);
 
             try
             {

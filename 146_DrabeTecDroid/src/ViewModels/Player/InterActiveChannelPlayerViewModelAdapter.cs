@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Android.Content;
 using AndroidX.Lifecycle;
 using DrabeTec.Droid.Converters;
 using DrabeTec.Droid.Extensions;
@@ -249,7 +250,7 @@ namespace DrabeTec.Droid.ViewModels.Player
 					// which is why the channel is sent with PostValue rather than a
 					// main-thread-only setter.
 					var eventService = await eventServiceTask.ConfigureAwait(false);
-					var eventRequest = new RequestModel(startIndex: null, getPlayerParameters: true, numberOfLiveReplayChannels: null);
+					var eventRequest = new RequestModel(null, true, null);
 					// The catch is empty, so when the guide lookup fails the channel is still
 					// posted, with interactive player parameters left as the airing already had
 					// them.

@@ -46,7 +46,6 @@ using System.Reactive.Subjects;
 using System.Reactive.Linq;
 
 using DrabeTec.Droid.Player.Duvel.ViewModels.Player.Base;
-using DrabeTec.Droid.Player.Duvel.ViewModels.Player.Vod.ViewState;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
 using Exception = System.Exception;
 
@@ -314,7 +313,7 @@ namespace DrabeTec.Droid.ViewModels.Player
             // A variant that is missing or whose flag is false or null counts as not downloadable;
             // this is checked first, so before OnVodLoaded every request state shows as
             // unavailable.
-            if (_VodVariantExtended?.IsDownloadableForSuppliedAccountAndDevice != true)
+            if (_VodVariantExtended?.IsDownloadableForSuppliedAccountAndDevice() != true)
             {
                 return Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState.Unavailable;
             }

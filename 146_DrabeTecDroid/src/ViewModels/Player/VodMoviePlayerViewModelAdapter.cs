@@ -302,7 +302,7 @@ public class VodMoviePlayerViewModelAdapter : global::Mobi.Valrora.Bellelin.Pxtv
     /// </summary>
     private global::Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState DetermineDownloadState()
     {
-        if (_VodVariantExtended?.IsDownloadableForSuppliedAccountAndDevice != true) { return global::Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState.Unavailable; }
+        if (_VodVariantExtended?.IsDownloadableForSuppliedAccountAndDevice() != true) { return global::Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState.Unavailable; }
         if (DownloadRequest == null) { return global::Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState.ReadyForDownload; }
         if (DownloadRequest.Download?.DownloadedMediaContent != null) { return global::Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState.Completed; }
         var requestAndTransferStatus = new System.Tuple<global::Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadRequestStatus, global::Bellelin.Core.BLOBTransfer.TransferStatus>(

@@ -33,6 +33,7 @@ namespace DrabeTec.Droid.Player.Duvel.Enums
         DTGStorageFailure,
         DTGUndefined,
         DRMInitFailed,
-        HDCPFailed
+        HDCPFailed,
+        ForbiddenToPlay
     }
 }

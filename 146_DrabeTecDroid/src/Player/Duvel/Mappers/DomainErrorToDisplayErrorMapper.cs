@@ -38,7 +38,7 @@ namespace DrabeTec.Droid.Player.Duvel.Mappers
 
     public static class DomainIErrorToDisplayErrorMapper
     {
-        public static DisplayError Map(Bellelin.Core.IError error)
+        public static DisplayError Map(this Bellelin.Core.IError error)
         {
             switch (error)
             {

@@ -8,7 +8,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Vod
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.player.vod']/class[@name='VodEpisodePlayerViewModel']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/player/vod/VodEpisodePlayerViewModel", DoNotGenerateAcw=true)]
-	public abstract class VodEpisodePlayerViewModel : BasePlayerViewModel {
+	public abstract partial class VodEpisodePlayerViewModel : BasePlayerViewModel {
 		/// <summary>
 		/// Abstract binding: managed subclasses supply VodEpisodeDetailsLiveData, and Java reaches
 		/// that code through the callback registered below.

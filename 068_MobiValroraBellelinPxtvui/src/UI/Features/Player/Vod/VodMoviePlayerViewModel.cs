@@ -6,7 +6,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Vod
 {
 	/// <java-name>mobi/valrora/bellelin/pxtvui/ui/features/player/vod/VodMoviePlayerViewModel</java-name>
 	[global::Android.Runtime.Register("mobi/valrora/bellelin/pxtvui/ui/features/player/vod/VodMoviePlayerViewModel", DoNotGenerateAcw=true)]
-	public abstract class VodMoviePlayerViewModel : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerViewModel {
+	public abstract partial class VodMoviePlayerViewModel : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerViewModel {
 		/// <summary>
 		/// JNI member cache for the abstract movie player view model; managed subclasses supply
 		/// VodMovieDetailsLiveData.

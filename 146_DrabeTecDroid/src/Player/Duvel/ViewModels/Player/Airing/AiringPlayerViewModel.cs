@@ -27,7 +27,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
 {
     public class AiringPlayerViewModel<TUIPlayer> :
         BasePlayerViewModel<IAiringPlayerViewInteractor, TUIPlayer, IAiringPlayerService<TUIPlayer>,
-            IAiringPlayerServiceEventListener>, IAiringPlayerViewModel<TUIPlayer>
+            IAiringPlayerServiceEventListener>, IAiringPlayerViewModel<TUIPlayer>, IAiringPlayerServiceEventListener
     {
         private static readonly object _LoadedAiringLock = new object();
         private bool _ShouldPlayAutomatically = false;
@@ -621,7 +621,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
                     if (reference != null)
                     {
                         IDomainModelResult<ICollection<IRecording>> allDomainModelResult = await RecordingService
-                            .GetRelatedRecordings(RecordingsFilter.All, reference).ConfigureAwait(false);
+                            .GetRelatedRecordings(RecordingsFilter.All, reference, SortDirection.None).ConfigureAwait(false);
                         if (allDomainModelResult != null && allDomainModelResult.IsSuccessful)
                         {
                             // Only finished recordings are deleted. Planned and in-progress ones

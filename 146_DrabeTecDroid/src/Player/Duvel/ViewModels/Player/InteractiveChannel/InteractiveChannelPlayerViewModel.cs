@@ -4,7 +4,7 @@ using Bellelin.Core.Commands;
 using Bellelin.Core.Serialization;
 using Bellelin.Core.Time;
 using Bellelin.TV.Application.Commands;
-using Bellelin.TV.Application.UseCases.UnscheduleRecording;
+using static Bellelin.TV.Application.UseCases.UnscheduleRecording;
 using Bellelin.TV.BEPContentManagement;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
@@ -14,7 +14,6 @@ using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.DrabeTec.ViewModels.Implementation;
 using DrabeTec.Droid.Enums;
 using DrabeTec.Droid.Player.Duvel.Enums;
-using DrabeTec.Droid.Player.Duvel.Extensions;
 using DrabeTec.Droid.Player.Duvel.Interfaces.Services;
 using DrabeTec.Droid.Player.Duvel.ViewModels.Player.Channel;
 using DrabeTec.Droid.Services.Cast;
@@ -30,6 +29,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.InteractiveChannel
 	/// </summary>
 	public class InteractiveChannelPlayerViewModel<TUIPlayer> : ChannelPlayerViewModel<TUIPlayer>, IInteractiveChannelPlayerViewModel<TUIPlayer>,
 		IInteractiveChannelPlayerServiceEventListener
+		where TUIPlayer : class
 	{
 		public InteractiveChannelPlayerViewModel(
 			IInteractiveChannelPlayerService<TUIPlayer> channelPlayerService,

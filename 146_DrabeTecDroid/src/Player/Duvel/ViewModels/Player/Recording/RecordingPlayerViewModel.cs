@@ -12,10 +12,6 @@ using Bellelin.Core.Exceptions;
 using Bellelin.Player.API;
 
 using Bellelin.TV.Application.Commands;
-using Bellelin.TV.Application.Queries;
-using Bellelin.TV.Application.UseCases.ScheduleRecordingForUser;
-using Bellelin.TV.Application.UseCases.UnscheduleRecording;
-using Bellelin.TV.Application.UseCases.UnscheduleSeriesRecording;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using DrabeTec.Droid.Enums;
@@ -504,7 +500,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Recording
                     var recording = resultOfIsRecordingEpisodeUseCase.Item2;
                     if (recordingIsEpisode)
                     {
-                        _ = await UnscheduleRecordingUseCase.Execute(recording).ConfigureAwait(false);
+                        await UnscheduleRecordingUseCase.Execute(recording).ConfigureAwait(false);
                     }
                 }
 

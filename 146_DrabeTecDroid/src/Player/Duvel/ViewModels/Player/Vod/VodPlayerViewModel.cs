@@ -29,6 +29,8 @@ using DrabeTec.Droid.Services.Notifications;
 using DrabeTec.Droid.Services.Reporting;
 using DrabeTec.Host.Common.Models.Vod;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
+using IVODVariant = Bellelin.TV.VODCatalog.API.IVODVariant;
+using IExceptionReportingService = DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService;
 using IDownloadRequest = Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.IDownloadRequest<Bellelin.TV.Model.VodIdentifier, Bellelin.TV.VodService.Api.Model.VodDownloadRequestIdentifier>;
 
 namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Vod
@@ -379,7 +381,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Vod
 				PlayerViewInteractor.OnDownloadRequestInfoLoaded(vodDownloadRequest);
 
 				_DownloadRequestStatusObserver = new Observer<DownloadRequestStatus>(
-						onNextVal: status =>
+						onNext: status =>
 						{
 							// Only the Accepted status attaches notification metadata; every other
 							// status is ignored here, and completion ends the subscription through
