@@ -54,16 +54,16 @@ using Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service;
 using Bellelin.TV.Application;
 using Bellelin.TV.Application.Commands;
 using Bellelin.TV.Application.Providers;
-using Bellelin.TV.Application.UseCases.CancelSeriesForUser;
-using Bellelin.TV.Application.UseCases.DeleteRecordingForUser;
-using Bellelin.TV.Application.UseCases.DeleteRecordingsForUser;
+using static Bellelin.TV.Application.UseCases.CancelSeriesForUser;
+using static Bellelin.TV.Application.UseCases.DeleteRecordingForUser;
+using static Bellelin.TV.Application.UseCases.DeleteRecordingsForUser;
 using Bellelin.TV.Application.UseCases;
-using Bellelin.TV.Application.UseCases.LogOffUser;
+using static Bellelin.TV.Application.UseCases.LogOffUser;
 using Bellelin.TV.Application.UseCases.Models;
-using Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
-using Bellelin.TV.Application.UseCases.RetrieveRecordingForAuthenticatedUser;
-using Bellelin.TV.Application.UseCases.ScheduleSeriesRecordingForUser;
-using Bellelin.TV.Application.UseCases.UnscheduleRecording;
+using static Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
+using static Bellelin.TV.Application.UseCases.RetrieveRecordingForAuthenticatedUser;
+using static Bellelin.TV.Application.UseCases.ScheduleSeriesRecordingForUser;
+using static Bellelin.TV.Application.UseCases.UnscheduleRecording;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModelServices.TaskBased;
@@ -117,6 +117,13 @@ using Bellelin.Sylatro.TVGuide.EPG.SDK;
 using System.Collections.Generic;
 using Android.App;
 using System.Threading.Tasks;
+using VodCategoriesViewModel = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod.VodCategoriesViewModel;
+using VodEpisodesViewModel = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod.VodEpisodesViewModel;
+using IAppRatingService = DrabeTec.Droid.Services.AppRating.IAppRatingService;
+using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
+using GetAiringsParameters = Bellelin.TV.Application.Commands.GetAiringsParameters;
+using SearchService = Bellelin.TV.Search.Implementation.BEP.SearchService;
+using ISearchService = Bellelin.TV.Search.API.ISearchService;
 
 namespace DrabeTec.Droid
 {
@@ -248,7 +255,7 @@ namespace DrabeTec.Droid
             var lineNumberSelectionViewModel = ioCService.ResolveToInstance<ILineNumberSelectionViewModel>();
             var uiNavigationService = ioCService.ResolveToInstance<IUINavigationService>();
             var lineNumberConverter = ioCService.ResolveToInstance<IConverter<LineNumber, Mobi.Valrora.Bellelin.Pxtvui.Models.UiLineNumber>>();
-            var exceptionReportingService = ioCService.ResolveToInstance<IExceptionReportingService>();
+            var exceptionReportingService = ioCService.ResolveToInstance<DrabeTec.Droid.Services.Reporting.IExceptionReportingService>();
             var logOffUserCommand = ioCService.ResolveToInstance<ICommand<Bellelin.TV.Application.UseCases.LogOffUser.ResponseModel>>();
             var networkInformationProvider = ioCService.ResolveToInstance<INetworkInformationReadOnlyProvider>();
 

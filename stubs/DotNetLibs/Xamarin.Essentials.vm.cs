@@ -22,3 +22,15 @@ namespace Xamarin.Essentials
         public static void RemoveAll() => _Values.Clear();
     }
 }
+
+namespace Xamarin.Essentials
+{
+    /// <summary>
+    /// Stand-in for Xamarin.Essentials.Preferences (the app's shared preferences): nothing is stored here, so a read
+    /// returns the default it is given.
+    /// </summary>
+    public static partial class Preferences
+    {
+        public static int Get(string key, int defaultValue) => defaultValue;
+    }
+}

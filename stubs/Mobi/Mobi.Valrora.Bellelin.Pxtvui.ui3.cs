@@ -31,11 +31,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models
 		protected UiDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("mobi/valrora/bellelin/pxtvui/models/TabBarItem", DoNotGenerateAcw = true)]
-	public partial class TabBarItem : Java.Lang.Object
-	{
-		protected TabBarItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Recording

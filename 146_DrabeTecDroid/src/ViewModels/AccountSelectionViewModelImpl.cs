@@ -4,6 +4,7 @@ using Android.Util;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Accountselection;
 using Bellelin.Core.CommandPattern.TaskBased;
+using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
 using Bellelin.Core.TaskBased;
 using Bellelin.TV.Application.Commands;
 using Bellelin.TV.Application.ResponseModels;
@@ -12,7 +13,6 @@ using Bellelin.TV.DomainModel;
 using System;
 using System.Collections.Generic;
 using AndroidX.Lifecycle;
-using Bellelin.Core.CommandPattern;
 using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.DomainModel.EnumTypes;
 using DrabeTec.Droid.Converters;
@@ -23,7 +23,6 @@ using DrabeTec.Host.Common.Enums;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 using DrabeTec.Host.Common.Utils;
 using Xamarin.Essentials;
-using AndroidAccountType = Mobi.Valrora.Bellelin.Pxtvui.Models.UiAccount.AccountType;
 using UiUserType = Mobi.Valrora.Bellelin.Pxtvui.Enums.UserType;
 using HostUserType = DrabeTec.Host.Common.Enums.UserType;
 using Java.Util;
@@ -102,7 +101,7 @@ namespace DrabeTec.Droid.ViewModels
             return _NewEncrypedLineNumber;
         }
 
-        protected override void ResetNavigationHandler()
+        public override void ResetNavigationHandler()
         {
             this.InitNavigationHandler(_NavigationService);
         }

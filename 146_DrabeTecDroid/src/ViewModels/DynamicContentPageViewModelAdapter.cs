@@ -8,7 +8,7 @@ using Bellelin.Core.Container;
 using Bellelin.Core.Conversion;
 using Bellelin.Core.ObserverPattern;
 using Bellelin.TV.BEPContentManagement.Model;
-using Bellelin.TV.BEPContentManagement.Model.PageDefinition;
+using static Bellelin.TV.BEPContentManagement.Model.PageDefinition;
 using Bellelin.TV.BEPContentManagement.Serializers;
 using Bellelin.TV.Model;
 using Bellelin.TV.NetworkInformation;
@@ -21,9 +21,13 @@ using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
 using DrabeTec.Droid.Utils;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace DrabeTec.Droid.ViewModels
 {

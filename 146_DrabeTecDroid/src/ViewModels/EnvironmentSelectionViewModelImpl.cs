@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using AndroidX.Lifecycle;
 using Selberio.Core;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;

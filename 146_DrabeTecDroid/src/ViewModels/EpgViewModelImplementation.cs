@@ -10,7 +10,6 @@ using Android.OS;
 using Android.Runtime;
 using AndroidX.Lifecycle;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
-using Mobi.Valrora.Bellelin.Pxtvui.Features.Profiles;
 using Mobi.Valrora.Bellelin.Pxtvui.Models;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Airing;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Channel;
@@ -18,9 +17,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Epg;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Datetime;
 using Bellelin.API;
-using Bellelin.Core;
 using Bellelin.Core.CommandPattern;
-using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Collections;
 using Bellelin.Core.Container;
 using Bellelin.Core.Conversion;
@@ -29,7 +26,7 @@ using Bellelin.Core.Range;
 using Bellelin.Core.Time;
 using Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model;
 using Bellelin.TV.Application.Commands;
-using Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
+using static Bellelin.TV.Application.UseCases.RetrieveEPGWindowForUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModel.Identifiers;
 using Bellelin.TV.DomainModelServices.TaskBased;
@@ -43,6 +40,7 @@ using DrabeTec.Host.Common.Enums;
 using DrabeTec.Host.Common.Services.InteractiveEvents;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
+using Timer = System.Threading.Timer;
 
 namespace DrabeTec.Droid.ViewModels
 {
@@ -60,7 +58,7 @@ namespace DrabeTec.Droid.ViewModels
         /// lifecycle registration takes place.
         /// </summary>
         public EpgViewModelImplementation(
-            ICommand<ResponseModel> epgWindowCommand,
+            Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel> epgWindowCommand,
             IExecutionCapable epgWindowCommandCapable,
             IContextualCommand<GetAiringsParameters,IObservable<IResult<ICollection<IAiring>>>> getAiringsCommand,
             IExecutionCapable<GetAiringsParameters> getAiringsExecutionCapable,
@@ -193,7 +191,7 @@ namespace DrabeTec.Droid.ViewModels
 
         #region Properties
 
-        protected ICommand<ResponseModel> EpgWindowCommand { get; }
+        protected Bellelin.Core.CommandPattern.TaskBased.ICommand<ResponseModel> EpgWindowCommand { get; }
         protected IExecutionCapable EpgWindowCommandCapable { get; }
         protected IContextualCommand<GetAiringsParameters, IObservable<IResult<ICollection<IAiring>>>> GetAiringsCommand { get; }
         protected IExecutionCapable<GetAiringsParameters> GetAiringsExecutionCapable { get; }

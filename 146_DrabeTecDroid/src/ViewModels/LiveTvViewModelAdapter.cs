@@ -393,7 +393,7 @@ namespace DrabeTec.Droid.ViewModels
                 _ChannelsList = _ChannelsList.OrderBy(o => o.UsersTVDisplayNumber).ToList();
 
                 var filterIsAll = _ActiveFilter.Id == _AllCategoryFilter;
-                var filterLabel = FilterCategoryMapper.Map(_ActiveFilter.Id);
+                var filterLabel = FilterCategoryMapper.Map(_ActiveFilter.Id, false);
 
                 var convertedChannels = _ChannelsList
                                             .Where(channel => channel is not null)
@@ -567,7 +567,7 @@ namespace DrabeTec.Droid.ViewModels
             var filter = _ActiveFilter;
 
             var filterIsAll = filter.Id == _AllCategoryFilter;
-            var mappedFilter = FilterCategoryMapper.Map(filter.Id);
+            var mappedFilter = FilterCategoryMapper.Map(filter.Id, false);
 
             var channelsFiltered = channels
                 .Where(channel => filterIsAll || channel.CategoryLabel == mappedFilter)
@@ -831,7 +831,7 @@ namespace DrabeTec.Droid.ViewModels
                         .Where(channel => channel is not null)
                         .Select(async channel =>
                         {
-                            var currentAiring = channel?.ContainedItem?.CurrentAiring;
+                            var currentAiring = (channel as global::Bellelin.Core.Container.IContainer<IChannel>)?.ContainedItem?.CurrentAiring;
                             // Only replayable airings are looked up; a null CanReplay counts as
                             // not replayable, and those channels keep whatever flag they already
                             // had.
@@ -863,8 +863,8 @@ namespace DrabeTec.Droid.ViewModels
             var fillTasks = new List<Task>();
             foreach (var channel in channels)
             {
-                fillTasks.Add(FillInProgramMetadataVisibility(channel?.ContainedItem, channel));
-                fillTasks.Add(FillInLastViewedPositionOfChannel(channel?.ContainedItem, channel));
+                fillTasks.Add(FillInProgramMetadataVisibility((channel as global::Bellelin.Core.Container.IContainer<IChannel>)?.ContainedItem, channel));
+                fillTasks.Add(FillInLastViewedPositionOfChannel((channel as global::Bellelin.Core.Container.IContainer<IChannel>)?.ContainedItem, channel));
             }
 
             await Task

@@ -6,7 +6,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Utils;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Application;
-using Bellelin.TV.Application.UseCases.LogOffUser;
+using static Bellelin.TV.Application.UseCases.LogOffUser;
 using Bellelin.TV.Application.Providers;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Services.Navigation;
@@ -35,7 +35,7 @@ namespace DrabeTec.Droid.ViewModels
             _logOffUserCommand = logOffUserCommand;
             _LineNumberProvider = lineNumberProvider ?? throw new ArgumentNullException(nameof(lineNumberProvider));
             // Every new login view model starts with cleared account and subscription info.
-            Preferences.PreferencesHelper.ResetAccountAndSubscriptionInfo(Android.App.Application.Context);
+            Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences.PreferencesHelper.ResetAccountAndSubscriptionInfo(Android.App.Application.Context);
         }
 
         public override void ResetNavigationHandler()

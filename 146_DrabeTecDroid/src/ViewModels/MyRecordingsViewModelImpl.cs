@@ -20,6 +20,11 @@ using DrabeTec.Droid.Converters;
 using DrabeTec.Droid.Models.Exceptions;
 using DrabeTec.Droid.Models.Extended;
 using Bellelin.TV.Client.Utilities;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using BaseRecording = Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.BaseRecording;
 
 namespace DrabeTec.Droid.ViewModels
 {

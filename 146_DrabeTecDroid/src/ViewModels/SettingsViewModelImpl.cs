@@ -14,7 +14,6 @@ using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Application;
 using Bellelin.TV.NetworkInformation;
 using Bellelin.TV.DomainModel;
-using Bellelin.TV.DomainModelDefinition;
 using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Services.Navigation;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;

@@ -1,4 +1,3 @@
-using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Signin;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Terms;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences;
 using DrabeTec.Droid.Services.Navigation;

@@ -1,7 +1,6 @@
 using AndroidX.Lifecycle;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Update;
 using DrabeTec.Droid.Services.MemoryCache;
-using Bellelin.Core.Diagnostics.Logger;
 using Bellelin.TV.Application.Services;
 
 namespace DrabeTec.Droid.ViewModels

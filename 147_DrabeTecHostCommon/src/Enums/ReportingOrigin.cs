@@ -11,6 +11,9 @@ namespace DrabeTec.Host.Common.Enums
         CommonHost,
         Internal,
         App,
-        NavigationService
+        NavigationService,
+        Client,
+        CCAPI,
+        Droid
     }
 }

@@ -11,5 +11,7 @@ public enum UserType
     Epic,
     Basic,
     Nvpr,
-    Guest
+    Guest,
+    // The user type with the recordings and my videos tabs (146's bottom navigation).
+    UAot
 }

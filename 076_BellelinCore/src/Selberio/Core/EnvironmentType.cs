@@ -26,6 +26,10 @@ namespace Selberio.Core
         Development = DEV,
         UserAcceptanceTesting = UAT,
         // Name 087's AccountPersistentStorage compares with.
-        Prod = PROD
+        Prod = PROD,
+        // Names 146's environment selection screen lists (the names are shown).
+        StageA,
+        StageB,
+        StageC
     }
 }

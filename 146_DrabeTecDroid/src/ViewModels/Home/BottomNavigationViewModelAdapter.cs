@@ -10,7 +10,6 @@ using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences;
 using Bellelin.Core;
-using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.PushNotification.SDK;
@@ -34,6 +33,8 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
+using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
+using IResult = Bellelin.PushNotification.SDK.IResult;
 
 namespace DrabeTec.Droid.ViewModels.Home
 {

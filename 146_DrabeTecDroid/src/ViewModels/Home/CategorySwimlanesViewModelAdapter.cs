@@ -10,7 +10,6 @@ using Firebase.RemoteConfig;
 using Java.Lang;
 using Java.Util;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
-using Mobi.Valrora.Bellelin.Pxtvui.Logging;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Filter;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Swimlanes;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation;

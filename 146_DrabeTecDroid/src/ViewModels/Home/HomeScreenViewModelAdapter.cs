@@ -17,15 +17,12 @@ using Mobi.Valrora.Bellelin.Pxtvui.Utils.Device;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Zenrotra;
-using Bellelin.Core.CommandPattern;
 using Bellelin.Core.CommandPattern.TaskBased;
-using Bellelin.Core.Commands;
 using Bellelin.Core.Exceptions;
 using Bellelin.Core.Identification;
 using Bellelin.Core.Providers.TaskBased;
 using Bellelin.TV.Application.ResponseModels;
-using Bellelin.TV.Application.UseCases.LogOffUser;
-using Bellelin.TV.BEPContentManagement.SwimlaneContent;
+using static Bellelin.TV.Application.UseCases.LogOffUser;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus;
 using Bellelin.TV.NetworkInformation;
@@ -40,6 +37,7 @@ using DrabeTec.Host.Common.Providers.Interfaces;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
 using DrabeTec.Host.Common.ViewModels.SwimLanes;
+using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
 
 namespace DrabeTec.Droid.ViewModels.Home
 {
@@ -64,7 +62,7 @@ namespace DrabeTec.Droid.ViewModels.Home
         private bool _InternetIsAvailable;
         private bool _IsActive = true;
 
-        public HomeScreenViewModelAdapter(ICommand<GetAccountsResponseModel> getAccountsCommand, IAppRatingService appRatingService, IParentalControlManagingService parentalControlService, IValueProvider<IParentalControlStatus> parentalControlStatusProvider, ICommand<ResponseModel> logOffUserCommand, ICommand<IAccount, Task<ICollection<ISubscription>>> getSubscriptionsCommand, IAccountInformationProvider accountInformationProvider, IExceptionReportingService reportingService, INavigationService navigationService, IAccessPointSwimlanesViewModel accessPointSwimlanesViewModel, IExecutionCapable executionCapableGetAccountsCommand, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider)
+        public HomeScreenViewModelAdapter(ICommand<GetAccountsResponseModel> getAccountsCommand, IAppRatingService appRatingService, IParentalControlManagingService parentalControlService, IValueProvider<IParentalControlStatus> parentalControlStatusProvider, ICommand<ResponseModel> logOffUserCommand, Bellelin.Core.Commands.ICommand<IAccount, Task<ICollection<ISubscription>>> getSubscriptionsCommand, IAccountInformationProvider accountInformationProvider, IExceptionReportingService reportingService, INavigationService navigationService, IAccessPointSwimlanesViewModel accessPointSwimlanesViewModel, IExecutionCapable executionCapableGetAccountsCommand, INetworkInformationReadOnlyProvider networkInformationReadOnlyProvider)
         {
             AppRatingService = appRatingService ?? throw new ArgumentNullException(nameof(appRatingService));
             ParentalControlManagingService = parentalControlService ?? throw new ArgumentNullException(nameof(parentalControlService));
@@ -139,7 +137,7 @@ namespace DrabeTec.Droid.ViewModels.Home
         protected INavigationService NavigationService { get; }
         protected ICommand<GetAccountsResponseModel> GetAccountsCommand { get; }
         protected IExecutionCapable ExecutionCapableGetAccountsCommand { get; }
-        protected ICommand<IAccount, Task<ICollection<ISubscription>>> GetSubscriptionsCommand { get; }
+        protected Bellelin.Core.Commands.ICommand<IAccount, Task<ICollection<ISubscription>>> GetSubscriptionsCommand { get; }
         protected ICommand<ResponseModel> LogOffUserCommand { get; }
         protected IAppRatingService AppRatingService { get; }
         protected IParentalControlManagingService ParentalControlManagingService { get; }

@@ -8,9 +8,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Models.Vod;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Bellelin.Core.Conversion;
-using Bellelin.Core.Diagnostics.Logger;
 using Bellelin.TV.Application;
-using Bellelin.TV.Application.Code.ExceptionHandling;
 using Bellelin.TV.Client;
 using Bellelin.TV.Model.BEP;
 using Bellelin.TV.NetworkInformation;
@@ -19,7 +17,7 @@ using DrabeTec.Droid.Extensions;
 using DrabeTec.Droid.Mappers;
 using DrabeTec.Host.Common.ViewModels.Base;
 using DrabeTec.Host.Common.ViewModels.Vod;
-using Logger = Bellelin.Core.Diagnostics.Logger.Logger;
+using VodCategoriesViewModel = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod.VodCategoriesViewModel;
 
 namespace DrabeTec.Droid.ViewModels.Vod
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Android.Icu.Util;
 using AndroidX.Lifecycle;
 using Java.Util;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;

@@ -7,7 +7,6 @@ using Java.Util;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Vod;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod;
-using Mobi.Valrora.Bellelin.Pxtvui.UI.Main.Components;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Bellelin.API;
 using Bellelin.Core.Conversion;
@@ -18,6 +17,7 @@ using DrabeTec.Droid.Mappers;
 using DrabeTec.Droid.Services.Navigation;
 using DrabeTec.Host.Common.ViewModels.Base;
 using DrabeTec.Host.Common.ViewModels.Vod;
+using VodEpisodesViewModel = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod.VodEpisodesViewModel;
 
 namespace DrabeTec.Droid.ViewModels.Vod
 {

@@ -7,7 +7,6 @@ using Java.Util;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Vod;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod;
-using Mobi.Valrora.Bellelin.Pxtvui.UI.Main.Components;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Bellelin.API;
 using Bellelin.Core.Conversion;

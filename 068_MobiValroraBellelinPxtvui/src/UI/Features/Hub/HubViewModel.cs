@@ -8,7 +8,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Hub
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.hub']/class[@name='HubViewModel']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/hub/HubViewModel", DoNotGenerateAcw=true)]
-	public abstract class HubViewModel : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Viewmodel.BaseViewModel, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Parentalcontrol.IParentalBlockUnlocker {
+	public abstract partial class HubViewModel : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Viewmodel.BaseViewModel, global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Parentalcontrol.IParentalBlockUnlocker {
 		// AndroidX.Lifecycle.LiveData doesn't implement IList
 		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.hub']/class[@name='HubViewModel']/method[@name='appRatingVisible' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("appRatingVisible", "()Landroidx/lifecycle/LiveData;", "GetAppRatingVisibleHandler")]

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Hub {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.ui.features.hub']/class[@name='HubViewModel']"
 	[global::Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/ui/features/hub/HubViewModel", DoNotGenerateAcw=true)]
-	internal class HubViewModelInvoker : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Hub.HubViewModel {
+	internal partial class HubViewModelInvoker : global::Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Hub.HubViewModel {
 
 		/// <summary>
 		/// Builds the managed peer around a Java reference that already exists; transfer decides

@@ -13,6 +13,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Terms
     /// </summary>
     public abstract class TermsAndConditionsViewModel : BaseViewModel
     {
+        protected TermsAndConditionsViewModel()
+        {
+        }
+
         protected TermsAndConditionsViewModel(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
