@@ -29,3 +29,31 @@ namespace Java.Util
 		public virtual int Size () => items.Count;
 	}
 }
+
+namespace Java.Util
+{
+	// Stand-in for java.util.Date.getTime()/setTime(): the milliseconds since the epoch it is given.
+	public partial class Date
+	{
+		public virtual long Time { get; set; }
+	}
+
+	// Stand-in for java.util.HashMap (host) as the app fills one to post to the UI: it keeps what it is given.
+	[Android.Runtime.Register ("java/util/HashMap", DoNotGenerateAcw = true)]
+	public partial class HashMap : Java.Lang.Object
+	{
+		readonly System.Collections.Generic.Dictionary<object, Java.Lang.Object?> entries = new System.Collections.Generic.Dictionary<object, Java.Lang.Object?> ();
+
+		public HashMap () { }
+
+		// The key is taken as object: Xamarin's string-to-Java.Lang.Object conversion has no stand-in.
+		public virtual Java.Lang.Object? Put (object? key, Java.Lang.Object? value)
+		{
+			if (key is null)
+				return null;
+			entries.TryGetValue (key, out var previous);
+			entries [key] = value;
+			return previous;
+		}
+	}
+}

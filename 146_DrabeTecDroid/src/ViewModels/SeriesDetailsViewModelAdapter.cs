@@ -24,6 +24,8 @@ using DrabeTec.Droid.Services.Navigation;
 using DrabeTec.Droid.Utils;
 using DrabeTec.Host.Common.Services.ParentalControl.Interfaces;
 using DrabeTec.Host.Common.Services.Reporting.Interfaces;
+using ErrorType = Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType;
+using RecordingStatus = Bellelin.TV.DrabeTec.ViewModels.API.RecordingStatus;
 
 namespace DrabeTec.Droid.ViewModels
 {

@@ -14,6 +14,8 @@ namespace Bellelin.TV.Client.Utilities
         LongTerm = 1 << 2,
         // No availability restriction: every recording, whatever its conservation (GetFilters adds no filter).
         All = None,
-        NoFilter = None
+        NoFilter = None,
+        // Every recording that can still be watched, whatever its availability class (146's recordings screen).
+        Available = LastChance | ShortTerm | LongTerm
     }
 }

@@ -25,6 +25,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using RecordingStatus = Bellelin.TV.DrabeTec.ViewModels.API.RecordingStatus;
+using ErrorType = Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType;
 
 namespace DrabeTec.Droid.ViewModels.MyVideos;
 
