@@ -178,3 +178,37 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Enums
 		}
 	}
 }
+
+// Stand-in for the Kotlin UI library's dynamic content page models (mobi.valrora.bellelin.pxtvui.models.dynamiccontent.
+// DynamicContentTab / DynamicContentPage; host): data classes built with their tile groups (or tabs) and title, which
+// they keep for the screen to show.
+namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent
+{
+	[Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/models/dynamiccontent/DynamicContentTab", DoNotGenerateAcw = true)]
+	public partial class DynamicContentTab : Java.Lang.Object
+	{
+		public DynamicContentTab (System.Collections.Generic.IList<DynamicContentTileGroup> tileGroups, string? title)
+		{
+			TileGroups = tileGroups;
+			Title = title;
+		}
+
+		public System.Collections.Generic.IList<DynamicContentTileGroup> TileGroups { get; }
+
+		public string? Title { get; }
+	}
+
+	[Android.Runtime.Register ("mobi/valrora/bellelin/pxtvui/models/dynamiccontent/DynamicContentPage", DoNotGenerateAcw = true)]
+	public partial class DynamicContentPage : Java.Lang.Object
+	{
+		public DynamicContentPage (System.Collections.Generic.IList<DynamicContentTab> tabs, string? title)
+		{
+			Tabs = tabs;
+			Title = title;
+		}
+
+		public System.Collections.Generic.IList<DynamicContentTab> Tabs { get; }
+
+		public string? Title { get; }
+	}
+}

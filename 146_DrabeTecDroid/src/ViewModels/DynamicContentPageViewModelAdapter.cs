@@ -26,8 +26,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using ErrorType = Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType;
 
 namespace DrabeTec.Droid.ViewModels
 {
@@ -317,7 +319,7 @@ namespace DrabeTec.Droid.ViewModels
 
         private async Task LoadAndPostTiles(IIncrementalLoadableObservableCollection<ITile> tiles)
         {
-            await tiles.PerformIncrementalLoad().ConfigureAwait(false);
+            await tiles.PerformIncrementalLoad(null).ConfigureAwait(false);
             PostContent();
         }
 
