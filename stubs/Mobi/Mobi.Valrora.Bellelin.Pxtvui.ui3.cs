@@ -88,12 +88,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Filter
 	{
 		protected CategoryFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
-
-	[Register ("mobi/valrora/bellelin/pxtvui/models/filter/RecordingsFilter", DoNotGenerateAcw = true)]
-	public partial class RecordingsFilter : Java.Lang.Object
-	{
-		protected RecordingsFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
 
 namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Continuewatching
