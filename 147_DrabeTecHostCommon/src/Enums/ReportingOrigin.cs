@@ -16,6 +16,9 @@ namespace DrabeTec.Host.Common.Enums
         Internal,
         App,
         NavigationService,
-        Android
+        Android,
+        Client,
+        CCAPI,
+        Droid
     }
 }

@@ -7,7 +7,6 @@ using Java.Util;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Vod;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod;
-using Mobi.Valrora.Bellelin.Pxtvui.UI.Main.Components;
 using Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata;
 using Bellelin.API;
 using Bellelin.Core.Conversion;
@@ -19,6 +18,7 @@ using DrabeTec.Droid.Services.Navigation;
 using DrabeTec.Host.Common.Models.Vod;
 using DrabeTec.Host.Common.ViewModels.Base;
 using DrabeTec.Host.Common.ViewModels.Vod;
+using VodMoviesViewModel = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod.VodMoviesViewModel;
 
 namespace DrabeTec.Droid.ViewModels.Vod
 {
