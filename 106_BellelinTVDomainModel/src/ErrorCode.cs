@@ -98,6 +98,22 @@ namespace Bellelin.TV.DomainModel
         // 146 DeviceRegistrationService: the device name is taken by another user, or the user
         // has reached the device limit.
         UserNotOwnerOfDevice = DuplicateDeviceName,
-        DeviceLimitExceeded = MaximumNumberOfDevicesReached
+        DeviceLimitExceeded = MaximumNumberOfDevicesReached,
+        // 146 ExceptionReportingService: the back-end outcomes it expects and does not report,
+        // and Unknown, which it does; numbered past the codes above.
+        BadParameter = 130,
+        Request_duplicated = 131,
+        Password_Change_Required = 132,
+        Request_Refused = 133,
+        Policy_Error = 134,
+        Credential_Mismatch = 135,
+        Backend_Down = 136,
+        ProgramNoMatch = 137,
+        InvalidEventRights = 138,
+        Blackout = 139,
+        OCUIDNOTASIDEEMED = 140,
+        NoLocationData = 141,
+        OperatorNotInUserCircle = 142,
+        Unknown = 143
     }
 }

@@ -15,6 +15,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Recording = Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.Recording;
+using Airing = Mobi.Valrora.Bellelin.Pxtvui.Models.Airing.Airing;
+using Channel = Mobi.Valrora.Bellelin.Pxtvui.Models.Channel.Channel;
 
 namespace DrabeTec.Droid.Utils
 {

@@ -66,5 +66,19 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Files {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.utils.files']/class[@name='FileUtils']/method[@name='deleteSavedStream' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("deleteSavedStream", "(Ljava/lang/String;)V", "")]
+		public static unsafe void DeleteSavedStream (string filename)
+		{
+			IntPtr native_filename = JNIEnv.NewString (filename);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_filename);
+				_members.StaticMethods.InvokeVoidMethod ("deleteSavedStream.(Ljava/lang/String;)V", __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_filename);
+			}
+		}
+
 	}
 }

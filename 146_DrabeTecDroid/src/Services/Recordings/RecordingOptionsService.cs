@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Mobi.Valrora.Bellelin.Pxtvui.Enums;
-using Mobi.Valrora.Bellelin.Pxtvui.Utilities.Extensions;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 
@@ -204,13 +203,13 @@ namespace DrabeTec.Droid.Services.Recordings
         /// </summary>
         private async Task<int> GetNumberOfRecordingsForSeries(IAiring airing)
         {
-            var seriesResult = await SeriesService.GetSeries(airing?.Program).ConfigureAwait(false);
+            var seriesResult = await SeriesService.GetSeries(airing?.Program, null).ConfigureAwait(false);
 
             if (seriesResult.IsSuccessful)
             {
                 var episodes = seriesResult?.Result.Episodes;
                 var channelId = airing.Channel?.Id;
-                var taskOfAirings = episodes?.Select(e => ProgramService.GetAirings(e));
+                var taskOfAirings = episodes?.Select(e => ProgramService.GetAirings(e, null));
 
                 // All airing lookups run at the same time, and after that all recording lookups
                 // run at the same time, so the work grows with the number of episodes times their
