@@ -71,6 +71,8 @@ namespace AndroidX.Work
 
 		public Data Progress { [Register ("getProgress", "()Landroidx/work/Data;", "")] get => default; }
 
+		public System.Collections.Generic.ICollection<string> Tags { [Register ("getTags", "()Ljava/util/Set;", "")] get => default; }
+
 		[Register ("getState", "()Landroidx/work/WorkInfo$State;", "")]
 		public State GetState () => default;
 

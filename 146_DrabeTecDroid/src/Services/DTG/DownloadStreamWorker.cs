@@ -110,7 +110,7 @@ namespace DrabeTec.Droid.Services.DTG
         public void OnDownloaderError(Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType error)
         {
             Log.Error(TAG, "InvokeFailure on worker: " + error);
-            var data = new Data.Builder()
+            var data = new AndroidX.Work.Data.Builder()
                 .Put(KEY_ERROR, UIErrorTypeToStringBiDirectionalConverter.Instance.Convert(error))
                 .Put(KEY_STREAMURL, _StreamUrl)
                 .Build();
@@ -123,7 +123,7 @@ namespace DrabeTec.Droid.Services.DTG
 
         public void OnDownloaderProgress(int progress)
         {
-            var progressData = new Data.Builder()
+            var progressData = new AndroidX.Work.Data.Builder()
                 .Put(KEY_TRANSFER_ID, _TransferId)
                 .Put(KEY_PROGRESS, progress)
                 .Put(KEY_SAVELOCATION, _SaveLocation)
