@@ -79,6 +79,10 @@ namespace DrabeTec.Droid
             PerformanceTracker.StartAppStartupTraces();
 
             _TvApplication = new TvApplication(this, new ApplicationInitializer(this));
+
+            // The container is filled here, before the first screen asks Create(Class) for its view
+            // model; InitializeApplication later finds it initialized and only starts the UI.
+            _TvApplication.Initialize();
         }
 
         /// <summary>

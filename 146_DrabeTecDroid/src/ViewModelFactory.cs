@@ -124,6 +124,7 @@ using IError = Bellelin.TV.DrabeTec.ViewModels.API.Error.IError;
 using GetAiringsParameters = Bellelin.TV.Application.Commands.GetAiringsParameters;
 using SearchService = Bellelin.TV.Search.Implementation.BEP.SearchService;
 using ISearchService = Bellelin.TV.Search.API.ISearchService;
+using VodMoviesViewModel = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Vod.VodMoviesViewModel;
 
 namespace DrabeTec.Droid
 {
@@ -255,7 +256,7 @@ namespace DrabeTec.Droid
             var lineNumberSelectionViewModel = ioCService.ResolveToInstance<ILineNumberSelectionViewModel>();
             var uiNavigationService = ioCService.ResolveToInstance<IUINavigationService>();
             var lineNumberConverter = ioCService.ResolveToInstance<IConverter<LineNumber, Mobi.Valrora.Bellelin.Pxtvui.Models.UiLineNumber>>();
-            var exceptionReportingService = ioCService.ResolveToInstance<DrabeTec.Droid.Services.Reporting.IExceptionReportingService>();
+            var exceptionReportingService = ioCService.ResolveToInstance<IExceptionReportingService>();
             var logOffUserCommand = ioCService.ResolveToInstance<ICommand<Bellelin.TV.Application.UseCases.LogOffUser.ResponseModel>>();
             var networkInformationProvider = ioCService.ResolveToInstance<INetworkInformationReadOnlyProvider>();
 

@@ -7,6 +7,6 @@ namespace Android.App
 {
 	public partial class Application : global::Android.Content.Context
 	{
-		protected Application (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Application (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { Context = this; }
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Android's android.net connectivity API (ConnectivityManager, NetworkRequest, NetworkCapabilities; host):
-// no Java VM runs here, so every call into Java returns its type's default and no network callback is ever raised.
+// no Java VM runs here: the default network is this machine's (connected); no network callback is ever raised.
 namespace Android.Net
 {
 	public enum ConnectivityType
@@ -30,11 +30,12 @@ namespace Android.Net
 	{
 	}
 
+	// This machine's network: connected to the internet, reported as Wi-Fi (the app tells only Wi-Fi and mobile apart).
 	public partial class NetworkCapabilities : Java.Lang.Object
 	{
-		public virtual bool HasCapability (NetCapability capability) => false;
+		public virtual bool HasCapability (NetCapability capability) => capability == NetCapability.Internet || capability == NetCapability.Validated;
 
-		public virtual bool HasTransport (TransportType transportType) => false;
+		public virtual bool HasTransport (TransportType transportType) => transportType == TransportType.Wifi;
 	}
 
 	public partial class NetworkRequest : Java.Lang.Object
@@ -61,7 +62,9 @@ namespace Android.Net
 
 		public virtual NetworkInfo? GetNetworkInfo (ConnectivityType networkType) => null;
 
-		public virtual NetworkCapabilities? GetNetworkCapabilities (Network? network) => null;
+		public virtual NetworkCapabilities? GetNetworkCapabilities (Network? network) => new NetworkCapabilities ();
+
+		internal static readonly ConnectivityManager Instance = new ConnectivityManager (System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 
 		public partial class NetworkCallback : Java.Lang.Object
 		{

@@ -21,6 +21,6 @@ namespace Android.App
 {
 	public partial class Application
 	{
-		public static global::Android.Content.Context Context => default;
+		public static global::Android.Content.Context Context { get; private set; }
 	}
 }

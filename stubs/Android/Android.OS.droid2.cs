@@ -103,7 +103,7 @@ namespace Android.Content
 	{
 		public const string NotificationService = "notification";
 
-		public virtual Java.Lang.Object? GetSystemService (string? name) => null;
+		public virtual Java.Lang.Object? GetSystemService (string? name) => name == "connectivity" ? Android.Net.ConnectivityManager.Instance : null;
 	}
 }
 

@@ -8,7 +8,8 @@ namespace Android.App
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : Android.Content.Context
 	{
-		public Application () { }
+		// Android's application context is the application object itself.
+		public Application () { Context = this; }
 	}
 
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]

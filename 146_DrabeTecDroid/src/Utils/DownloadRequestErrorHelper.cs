@@ -1,6 +1,7 @@
 using Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg;
 using Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model;
 using Bellelin.TV.DrabeTec.ViewModels.API.Error;
+using DownloadState = Mobi.Valrora.Bellelin.Pxtvui.Models.Dtg.DownloadState;
 
 namespace DrabeTec.Droid.Utils
 {

@@ -29,7 +29,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using IExecutionCapable = Bellelin.Core.CommandPattern.IExecutionCapable;
 using ErrorType = Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType;
-using IExceptionReportingService = DrabeTec.Droid.Services.Reporting.IExceptionReportingService;
+using IExceptionReportingService = DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService;
 
 namespace DrabeTec.Droid.ViewModels
 {

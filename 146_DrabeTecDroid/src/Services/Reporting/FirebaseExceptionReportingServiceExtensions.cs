@@ -14,7 +14,7 @@ namespace DrabeTec.Droid.Services.Reporting
         /// Reports a view-model error directly through Crashlytics. The service argument is only
         /// there to provide the extension syntax. The message keeps the "LogCcError" prefix.
         /// </summary>
-        public static void LogViewModelError<T>(this IExceptionReportingService service,
+        public static void LogViewModelError<T>(this DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService service,
             IError<T> error, string screen, string call, string context)
         {
             // A null error or ErrorInfo leaves blanks in the text rather than throwing.
@@ -40,7 +40,7 @@ namespace DrabeTec.Droid.Services.Reporting
         /// Adds a log line that is attached to the next recorded report. No report is sent on its
         /// own.
         /// </summary>
-        public static void LeaveBreadcrumb(this IExceptionReportingService service, string breadcrumb)
+        public static void LeaveBreadcrumb(this DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService service, string breadcrumb)
         {
             FirebaseCrashlytics.Instance.Log(breadcrumb);
         }
