@@ -143,7 +143,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Search
             }
             finally
             {
-                if (!token.IsCancellationRequested)
+                // A newer input has taken over the flag; a cancelled last one clears it.
+                if (IsCurrent(ref _SuggestionsCancellationTokenSource, cancellationTokenSource))
                     IsLoadingSuggestions = false;
             }
         }
@@ -220,7 +221,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Search
             }
             finally
             {
-                if (!token.IsCancellationRequested)
+                // A newer search has taken over the flag; a cancelled last one clears it.
+                if (IsCurrent(ref _SearchCancellationTokenSource, cancellationTokenSource))
                     IsSearching = false;
             }
         }
@@ -310,6 +312,12 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Search
             }
             previous?.Cancel();
             return fresh;
+        }
+
+        private bool IsCurrent(ref CancellationTokenSource field, CancellationTokenSource source)
+        {
+            lock (_Lock)
+                return ReferenceEquals(field, source);
         }
 
         public void Dispose()
