@@ -1,5 +1,5 @@
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupContentCard;
+using static Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupContentCard;
 using Bellelin.TV.DomainModel;
 using System.Threading.Tasks;
 

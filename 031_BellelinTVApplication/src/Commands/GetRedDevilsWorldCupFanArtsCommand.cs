@@ -1,6 +1,6 @@
 using Bellelin.Core.Commands;
 using Bellelin.Core.Conversion;
-using Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupFanArts;
+using static Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupFanArts;
 using Bellelin.TV.DomainModel;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,5 @@
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupMatches;
+using static Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupMatches;
 using Bellelin.TV.DomainModel;
 using System.Collections.Generic;
 using System.Threading.Tasks;

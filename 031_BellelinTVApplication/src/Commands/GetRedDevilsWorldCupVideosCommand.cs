@@ -1,5 +1,5 @@
 using Bellelin.Core.Commands;
-using Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupVideos;
+using static Bellelin.TV.Application.UseCases.RetrieveRedDevilsWorldCupVideos;
 using Bellelin.TV.DomainModel;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -10,7 +10,7 @@ using Bellelin.TV.DomainModelServices;
 using Bellelin.TV.TVBootIntegration.Service;
 using Bellelin.TV.Application.Providers;
 using Bellelin.TV.Application.ResponseModels;
-using Match = global::Bellelin.Sports.SDK.Model.FootballEPGRetriever.Match;
+using Bellelin.Sports.Application.Models;
 
 namespace Bellelin.TV.Application.UseCases
 {

@@ -34,7 +34,7 @@ namespace DrabeTec.Droid.Converters
 		{
 			return new UiMatch()
 			{
-				Channel = (PlayerChannel) _channelConverter.Convert(source?.Channel),
+				Channel = (PlayerChannel) ((global::Bellelin.Core.Conversion.IConverter<global::Bellelin.TV.DomainModel.IChannel, global::DrabeTec.Droid.Models.Extended.ExtendedPlayerChannel>) _channelConverter).Convert(source?.Channel),
 				HomeTeam = _teamConverter.Convert(source?.HomeTeam),
 				VisitorTeam = _teamConverter.Convert(source?.VisitorTeam),
 				Schedule = source?.Schedule.ToJavaDate(true),

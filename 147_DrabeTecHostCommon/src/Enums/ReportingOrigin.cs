@@ -19,6 +19,7 @@ namespace DrabeTec.Host.Common.Enums
         Android,
         Client,
         CCAPI,
-        Droid
+        Droid,
+        Customer
     }
 }
