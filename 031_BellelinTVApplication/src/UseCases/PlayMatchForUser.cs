@@ -4,7 +4,7 @@ using Bellelin.Core;
 using Bellelin.Player;
 using Bellelin.TV.Application.ResponseModels;
 using Bellelin.TV.DomainModel;
-using Match = global::Bellelin.Sports.SDK.Model.FootballEPGRetriever.Match;
+using Bellelin.Sports.Application.Models;
 
 namespace Bellelin.TV.Application.UseCases
 {

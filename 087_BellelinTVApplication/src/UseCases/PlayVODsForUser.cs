@@ -39,7 +39,7 @@ namespace Bellelin.TV.Application.UseCases
             public IAccount Account;
         }
 
-        public class Parameters
+        public class Parameters : IParameters
         {
             public Bellelin.Player.Player Player { get; set; }
             public IList<IVOD> VODs { get; set; }

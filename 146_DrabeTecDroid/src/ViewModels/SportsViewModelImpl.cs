@@ -4,13 +4,12 @@ using Mobi.Valrora.Bellelin.Pxtvui.Models;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Viewmodel;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Worldcup;
-using Microsoft.Practices.ObjectBuilder2;
 using Bellelin.Core.Conversion;
 using Bellelin.Player;
 using Bellelin.Player.API;
 using Bellelin.Sports.Application.Models;
-using Bellelin.TV.Application.UseCases.PlayMatchForUser;
-using Bellelin.TV.Application.UseCases.PlayVODsForUser;
+using static Bellelin.TV.Application.UseCases.PlayMatchForUser;
+using static Bellelin.TV.Application.UseCases.PlayVODsForUser;
 using Bellelin.TV.DomainModel;
 using DrabeTec.Droid.Converters;
 using DrabeTec.Droid.Mappers;
@@ -343,7 +342,7 @@ namespace DrabeTec.Droid.ViewModels
         {
             // Every fresh load subscribes to the new Match instances. Handlers added to earlier
             // lists remain attached to those objects.
-            matches?.ForEach(match => match.PropertyChanged += HandlePropertyChangedEvent);
+            foreach (var match in matches ?? Enumerable.Empty<Match>()) match.PropertyChanged += HandlePropertyChangedEvent;
         }
 
         private async void HandlePropertyChangedEvent(object send, PropertyChangedEventArgs eventArgs)

@@ -89,6 +89,14 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Enums {
 			}
 		}
 
+		[Register ("SPORTVIDEO")]
+		public static PlayerDataType Sportvideo {
+			get {
+				var fieldRef = _members.StaticFields.GetObjectValue ("SPORTVIDEO.Lmobi/valrora/bellelin/pxtvui/enums/PlayerDataType;");
+				return Java.Lang.Object.GetObject<PlayerDataType> (fieldRef.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		/// <summary>
 		/// UNKNOWN is an ordinary constant, not null. A missing value on the Java side is still
 		/// returned as null.
