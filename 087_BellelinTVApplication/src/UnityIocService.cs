@@ -415,7 +415,6 @@ namespace Bellelin.TV.Application
 							else
 								IocContainer.RegisterType(
 									abstractTypes[0],
-									types[0],
 									key,
 									new ContainerControlledLifetimeManager(),
 									new InjectionFactory(container => container.Resolve(types[0])));

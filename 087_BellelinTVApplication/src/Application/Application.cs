@@ -48,7 +48,7 @@ namespace Bellelin.TV.Application.Application
                 
             _ApplicationInitializer = applicationInitializer ?? throw new ArgumentNullException("applicationInitializer");
 
-            IoCService = ioc ?? new IoCService();
+            IoCService = ioc ?? new UnityIocService();
 
             // The value provider builds a new combined task on each call; OnHomeScreenReady routes
             // it through a synchronizer keyed by name so overlapping calls can share one in-flight

@@ -468,6 +468,10 @@ namespace DrabeTec.Droid.Initializers
             iocService.RegisterSingleton<Bellelin.Core.Providers.IValueProvider<string>>(() =>
                 this.CreateDrmIdProvider(iocService), DrmIdProviderKey);
 
+            // The older BTA and device code asks for the device description in this form.
+            iocService.RegisterSingleton<IReadOnlySystemInformationProvider>(() =>
+                (ReadOnlySystemInformationProvider)this.CurrentlyUsedDeviceInformationProvider);
+
             // The same factory backs both the provider and the storage interface, so reads and
             // writes go to one instance (see CreateLastAudioDescriptionValueStorageProvider).
             iocService.RegisterSingleton<Bellelin.Core.Providers.IValueProvider<AudioOption>>(

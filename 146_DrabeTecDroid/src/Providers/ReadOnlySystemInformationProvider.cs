@@ -18,7 +18,7 @@ namespace DrabeTec.Droid.Providers
 	/// Builds the device description sent with requests: version, identifiers, OS, device type and
 	/// screen size.
 	/// </summary>
-	public class ReadOnlySystemInformationProvider : Bellelin.Core.Providers.TaskBased.IValueProvider<ISystemInformation>, IValueProvider<Task<ISystemInformation>>
+	public class ReadOnlySystemInformationProvider : Bellelin.Core.Providers.TaskBased.IValueProvider<ISystemInformation>, IValueProvider<Task<ISystemInformation>>, IReadOnlySystemInformationProvider
 	{
 		/// <summary>
 		/// Used when the OS release string does not parse as a Version, for example a release like
