@@ -181,8 +181,8 @@ namespace Android.Content
 	{
 		public const string WifiService = "wifi";
 
-		public virtual Android.Content.PM.PackageManager? PackageManager => null;
+		public virtual Android.Content.PM.PackageManager? PackageManager => Android.Content.PM.PackageManager.Installed;
 
-		public virtual string? PackageName => null;
+		public virtual string? PackageName => Android.Content.PM.PackageManager.Installed?.PackageName;
 	}
 }

@@ -39,6 +39,8 @@ namespace Launcher
 				return 1;
 			}
 			Console.WriteLine ($"application: {applicationType.FullName}");
+			// The installed package, as Android reads it from the manifest: here the app assembly's name and version.
+			Android.Content.PM.PackageManager.Installed = new Android.Content.PM.InstalledPackageManager (app.GetName ().Name!, app.GetName ().Version!.ToString ());
 			application = (Android.App.Application) Activator.CreateInstance (applicationType)!;
 			Run ("OnCreate", () => application.OnCreate ());
 
