@@ -1753,6 +1753,8 @@ namespace Bellelin.TV.Application.Application
         protected virtual void RegisterSystemInformationProvider(IIoCService iocService)
         {
             iocService.RegisterSingleton(() => { return CreateSystemInformationProvider(iocService, this.CachingAndSynchronizingSystemInformationProvider, this.TracingTargets); });
+            // The device facts the user profile and download-to-go user agents send, read from the system information.
+            iocService.RegisterSingleton(() => new Models.ClientVersionProfile(iocService.ResolveToInstance<IValueProvider<DeviceManagement.ISystemInformation>>()));
         }
 
         private static IValueProvider<DeviceManagement.ISystemInformation> CreateSystemInformationProvider(IIoCService iocService, IValueProvider<DeviceManagement.ISystemInformation> systemInformationValueProvider, IReadOnlyList<TracingTarget> tracingTargets)
