@@ -9,9 +9,9 @@ using Bellelin.TV.Application.Player;
 
 namespace Bellelin.TV.Application
 {
-    public class MatchPlayableItemConverter : IConverter<Match, IPlayableItem>, IConverter<IPlayableItem, Match>
+    public class MatchPlayableItemConverter : global::Bellelin.Core.Conversion.IConverter<Match, IPlayableItem>, global::Bellelin.Core.Conversion.IConverter<IPlayableItem, Match>
     {
-        IPlayableItem IConverter<Match, IPlayableItem>.Convert(Match source) => this.Convert(source);
+        IPlayableItem global::Bellelin.Core.Conversion.IConverter<Match, IPlayableItem>.Convert(Match source) => this.Convert(source);
 
         /// <summary>
         /// Wraps the match in a new playable item; the reverse conversion unwraps it again.
@@ -21,7 +21,7 @@ namespace Bellelin.TV.Application
             return new MatchPlayableItem(source);
         }
 
-        Match IConverter<IPlayableItem, Match>.Convert(IPlayableItem source) => this.Convert(source);
+        Match global::Bellelin.Core.Conversion.IConverter<IPlayableItem, Match>.Convert(IPlayableItem source) => this.Convert(source);
 
 
         /// <summary>
