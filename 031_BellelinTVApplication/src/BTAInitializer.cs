@@ -910,6 +910,13 @@ namespace Bellelin.TV.Application
                 null,
                 false
             );
+
+            // The current account's info, which the account identifier and data collection providers read;
+            // nothing else registers 095's provider of it.
+            iocService.RegisterSingleton<Bellelin.Core.Providers.TaskBased.IValueProvider<T_AccountInfo>>(() =>
+                new Bellelin.TV.BTAIntegration.Providers.BTAAccountInfoProvider(
+                    iocService.ResolveToInstance<Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.Core.FactoryPattern.TaskBased.IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>>>(),
+                    iocService.ResolveToInstance<IAccountInfoService>()));
         }
 
         /// <summary>
