@@ -917,6 +917,27 @@ namespace Bellelin.TV.Application
                 new Bellelin.TV.BTAIntegration.Providers.BTAAccountInfoProvider(
                     iocService.ResolveToInstance<Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.Core.FactoryPattern.TaskBased.IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>>>(),
                     iocService.ResolveToInstance<IAccountInfoService>()));
+
+            // This device's registration, which 087's BEP client identifier provider reads; nothing else
+            // registers 095's provider of it.
+            iocService.RegisterSingleton<Bellelin.Core.Providers.TaskBased.IValueProvider<T_RegisteredDevice2>>(() =>
+                new Bellelin.TV.BTAIntegration.Providers.BTARegisteredDeviceProvider(
+                    iocService.ResolveToInstance<Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.Core.FactoryPattern.TaskBased.IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>>>(),
+                    iocService.ResolveToInstance<IAccountInfoService>(),
+                    iocService.ResolveToInstance<Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.DeviceManagement.ISystemInformation>>()));
+
+            // The streaming resource policy that the channel, browse and subscription services filter by; one
+            // 087 adapter serves both forms, and nothing else registers it.
+            iocService.RegisterSingleton(() =>
+                new Bellelin.TV.Application.Providers.Subscription.StreamingResourcePolicyProviderAdapter(
+                    iocService.ResolveToInstance<IValueProvider<NetworkConnectionType>>(),
+                    iocService.ResolveToInstance<IValueProvider<string>>("MacAddressProvider"),
+                    iocService.ResolveToInstance<Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.Core.FactoryPattern.TaskBased.IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>>>(),
+                    iocService.ResolveToInstance<IAccountInfoService>()));
+            iocService.RegisterSingleton<Bellelin.TV.BTAIntegration.Model.IReadOnlyStreamingResourcePolicyProvider>(() =>
+                iocService.ResolveToInstance<Bellelin.TV.Application.Providers.Subscription.StreamingResourcePolicyProviderAdapter>());
+            iocService.RegisterSingleton<Bellelin.TV.Subscription.API.Model.IStreamingResourcePolicyProvider>(() =>
+                iocService.ResolveToInstance<Bellelin.TV.Application.Providers.Subscription.StreamingResourcePolicyProviderAdapter>());
         }
 
         /// <summary>
@@ -1965,6 +1986,9 @@ namespace Bellelin.TV.Application
         protected virtual void RegisterTaskBasedNetworkSpecificRequestParametersFactorySelector(IIocService iocService)
         {
             this.RegisterTaskBasedNetworkSpecificRequestParametersFactorySelector(iocService, null, this.GetConcreteInstanceOfTaskBasedNetworkSpecificRequestParametersFactorySelector());
+            // 087's PVR service and broker URL provider take the factory itself: the one this selector picks
+            // for the network the device is on.
+            iocService.RegisterSingleton(() => iocService.ResolveToInstance<IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>>>().SelectComponent(null).GetAwaiter().GetResult());
         }
 
         /// <summary>

@@ -61,6 +61,8 @@ namespace Bellelin.TV.Application
 			this.RegisterBTAAccountProvider(ioc);
 			this.RegisterAccountProfileRetrievalCapability(ioc);
 			this.RegisterAccountInformationRetrievalService(ioc);
+			// The active account's id, which the BTA request parameters are built from under this name.
+			ioc.RegisterSingleton<IValueProvider<string>>(() => new AccountIdProvider(ioc.ResolveToInstance<DomainModel.IReadOnlyAccountProvider>()), "AccountIdProvider");
 		}
 
 		protected virtual void RegisterBTAAccountProvider(IIoCService iocService)

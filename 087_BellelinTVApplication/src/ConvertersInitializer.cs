@@ -292,6 +292,9 @@ namespace Bellelin.TV.Application
 
             RegisterSessionBasedDeviceToBTADeviceInfoConverter(iocService);
             RegisterSessionBasedDeviceToDocRegisterDeviceConverter(iocService);
+            // The MIME type and DRM system converters the session based device service resolves.
+            iocService.RegisterSingleton<IBidirectionalConverter<List<MIMEType>, ICollection<Bellelin.TV.DataModel.MimeType>>>(() => Bellelin.TV.BTAIntegration.Converters.ConverterFactory.MimeTypeConverter);
+            iocService.RegisterSingleton<IBidirectionalConverter<Bellelin.TV.DataModel.DrmSystemExternalInstanceType, DRMSystemExternalId>>(() => Bellelin.TV.BTAIntegration.Converters.ConverterFactory.DrmSystemExternalTypeConverter);
             RegisterDeviceToSessionBasedDeviceConverter(iocService);
 
             RegisterContentItemConverters(iocService);

@@ -112,6 +112,10 @@ namespace Bellelin.TV.Application
         /// </summary>
         protected virtual void RegisterBTAConverters( IIoCService ioc )
         {
+            // The access point type, query type and screen converters that the converters and services below resolve.
+            ioc.RegisterSingleton<IConverter<Bellelin.BTA.Model.AccesspointType, Bellelin.TV.BTAIntegration.Model.AccesspointType>>( () => new AccesspointTypeConverter() );
+            ioc.RegisterSingleton<IBidirectionalConverter<ItemQueryTypeEnum, QueryType>>( () => QueryTypeConverter.Instance );
+            ioc.RegisterSingleton<IConverter<ScreenType, Screen>>( () => new ScreenTypeConverter() );
             ioc.Register<IConverter<Query, ISwimLaneItem>>( () => new StartEndTileQueryConverter() );
             ioc.Register<IConverter<T_BTABanner, BannerDataModel>>( () => new BannerConverter() );
             ioc.Register<IConverter<T_Accesspoint, AccessPointData>>( () => new AccessPointConverter( ioc.ResolveToInstance<IConverter<Bellelin.BTA.Model.AccesspointType, Bellelin.TV.BTAIntegration.Model.AccesspointType>>() ) );

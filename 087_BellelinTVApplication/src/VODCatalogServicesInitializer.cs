@@ -85,6 +85,9 @@ namespace Bellelin.TV.Application
             RegisterBTAVODConverter(iocService);
             RegisterBTAVODVariantWithPricingDataConverter(iocService);
             RegisterBTAVODWithVariantsIdsConverter(iocService);
+            // The sorting option converters that the category converter and browse service resolve.
+            iocService.RegisterSingleton<Bellelin.Core.Conversion.IConverter<Bellelin.BTA.Model.T_SortingOptions, Bellelin.API.VODCatalog.VODSortingOption>>(() => new Bellelin.TV.BTAIntegration.Converters.T_SortingOptionToVODSortingOptionConverter());
+            iocService.RegisterSingleton<Bellelin.Core.Conversion.IConverter<Bellelin.API.VODCatalog.VODSortingOption, Bellelin.BTA.Model.Fc_Sort>>(() => new Bellelin.TV.BTAIntegration.Converters.VODSortingOptionToFcSortConverter());
         }
 
         /// <summary>

@@ -83,6 +83,9 @@ namespace DrabeTec.Droid
             // The container is filled here, before the first screen asks Create(Class) for its view
             // model; InitializeApplication later finds it initialized and only starts the UI.
             _TvApplication.Initialize();
+
+            // The navigation service follows the current activity, from the first screen on, to start the next screens.
+            RegisterActivityLifecycleCallbacks(IocService.ResolveToInstance<INavigationService>());
         }
 
         /// <summary>
@@ -96,9 +99,6 @@ namespace DrabeTec.Droid
                     return;
 
                 _TvApplication.Initialize();
-
-                // The navigation service follows the current activity to start the next screens.
-                RegisterActivityLifecycleCallbacks(IocService.ResolveToInstance<INavigationService>());
 
                 SetAppInitialized(true);
             }

@@ -57,7 +57,7 @@ namespace Android.OS
 
 	public sealed partial class Looper
 	{
-		public static Looper? MainLooper => null;
+		public static Looper? MainLooper => main;
 	}
 }
 

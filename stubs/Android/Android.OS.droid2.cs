@@ -1,5 +1,6 @@
 // Stand-in for Android's android.os.Build, android.provider.Settings and the display metrics of
-// android.content.res.Resources (host): no Java VM runs here, so every read returns its type's default.
+// android.content.res.Resources (host): no Java VM runs here, so every read returns its type's default, but for
+// the resources' display metrics: those of a 1080p TV screen, which the device id and description are made from.
 namespace Android.OS
 {
 	public partial class Build : Java.Lang.Object
@@ -26,7 +27,7 @@ namespace Android.Content
 {
 	public abstract partial class Context
 	{
-		public virtual Android.Content.Res.Resources? Resources => null;
+		public virtual Android.Content.Res.Resources? Resources => Android.Content.Res.Resources.Device;
 	}
 }
 
@@ -34,7 +35,11 @@ namespace Android.Content.Res
 {
 	public partial class Resources
 	{
-		public virtual Android.Util.DisplayMetrics? DisplayMetrics => null;
+		internal static readonly Resources Device = new Resources ();
+
+		public virtual Android.Util.DisplayMetrics? DisplayMetrics { get; } = new Android.Util.DisplayMetrics {
+			WidthPixels = 1920, HeightPixels = 1080, DensityDpi = (Android.Util.DisplayMetricsDensity) 320, Density = 2,
+		};
 	}
 }
 

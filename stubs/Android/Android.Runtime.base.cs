@@ -150,12 +150,12 @@ namespace Android.Runtime
 		}
 	}
 
-	/// <summary>Static JNI entry points as Mono.Android exposes them; no VM, so they return defaults.</summary>
+	/// <summary>Static JNI entry points as Mono.Android exposes them; no VM, so they return defaults, but for the strings handed across (Java.Interop.held.cs).</summary>
 	public static partial class JNIEnv
 	{
 		public static IntPtr Handle => IntPtr.Zero;
 
-		public static void DeleteLocalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) => heldStrings.TryRemove (jobject, out _);
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 		public static void DeleteRef (IntPtr handle, JniHandleOwnership transfer) { }
@@ -166,9 +166,9 @@ namespace Android.Runtime
 		public static IntPtr ToJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
 
-		public static IntPtr NewString (string? text) => IntPtr.Zero;
+		public static IntPtr NewString (string? text) => HoldString (text);
 		public static IntPtr NewString (char[]? text, int length) => IntPtr.Zero;
-		public static string? GetString (IntPtr value, JniHandleOwnership transfer) => null;
+		public static string? GetString (IntPtr value, JniHandleOwnership transfer) => HeldString (value, transfer);
 		public static string?[]? GetStringArray (IntPtr array_ptr, JniHandleOwnership transfer) => null;
 
 		public static IntPtr FindClass (string classname) => IntPtr.Zero;

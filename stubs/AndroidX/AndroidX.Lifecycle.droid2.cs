@@ -8,8 +8,11 @@ namespace AndroidX.Lifecycle
 
 		public virtual Java.Lang.Object? Value {
 			get => heldValue;
-			set => heldValue = value;
+			set { heldValue = value; Posted++; }
 		}
+
+		// How many times a value was set or posted, so that a post of the same value (an event's call) is seen.
+		public int Posted { get; private set; }
 	}
 
 	public partial class MutableLiveData

@@ -1,6 +1,7 @@
 // Stand-in for AndroidX MediaRouter (host: Xamarin.AndroidX.MediaRouter, androidx.mediarouter.media):
 // MediaRouter with its Callback and RouteInfo, and MediaRouteSelector. No Java VM runs here: every call into
-// Java returns its type's default.
+// Java returns its type's default, but for the one media router and the selectors built, which the cast device
+// discovery needs to start; no routes are found on this machine.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -12,8 +13,10 @@ namespace AndroidX.MediaRouter.Media
 	{
 		public const int CallbackFlagRequestDiscovery = 4;
 
-		public static MediaRouter GetInstance (global::Android.Content.Context context) => default;
-		public IList<RouteInfo> Routes => default;
+		static readonly MediaRouter instance = new MediaRouter ();
+
+		public static MediaRouter GetInstance (global::Android.Content.Context context) => instance;
+		public IList<RouteInfo> Routes => new List<RouteInfo> ();
 		public RouteInfo SelectedRoute => default;
 		public void AddCallback (MediaRouteSelector selector, Callback callback, int flags) { }
 		public void RemoveCallback (Callback callback) { }
@@ -46,8 +49,8 @@ namespace AndroidX.MediaRouter.Media
 		public sealed partial class Builder : Java.Lang.Object
 		{
 			public Builder () { }
-			public Builder AddControlCategory (string category) => default;
-			public MediaRouteSelector Build () => default;
+			public Builder AddControlCategory (string category) => this;
+			public MediaRouteSelector Build () => new MediaRouteSelector ();
 		}
 	}
 }

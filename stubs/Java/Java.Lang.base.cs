@@ -50,7 +50,7 @@ namespace Java.Lang
 			handleType = value == IntPtr.Zero ? JniObjectReferenceType.Invalid : JniObjectReferenceType.Global;
 		}
 
-		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => Held<T> (handle);
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
 		public static IJavaObject? GetObject (IntPtr handle, JniHandleOwnership transfer, Type? type = null) => null;
 		public static IJavaObject? GetObject (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) => null;

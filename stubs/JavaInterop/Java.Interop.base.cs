@@ -192,7 +192,7 @@ namespace Java.Interop
 		public override string ToString () => "JniType(Name='" + Name + "')";
 	}
 
-	/// <summary>Per-class cache of JNI members used by generated bindings. Every invoke returns default.</summary>
+	/// <summary>Per-class cache of JNI members used by generated bindings. Every invoke returns default, but for the LiveData getters of view models (Java.Interop.held.cs).</summary>
 	public partial class JniPeerMembers
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
@@ -256,7 +256,7 @@ namespace Java.Interop
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldLiveData (encodedMember, self);
 
 			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
 			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -267,7 +267,7 @@ namespace Java.Interop
 			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldLiveData (encodedMember, self);
 		}
 
 		public sealed partial class JniStaticMethods
@@ -279,8 +279,8 @@ namespace Java.Interop
 			public JniMethodInfo GetMethodInfo (string encodedMember) => new JniMethodInfo (encodedMember, string.Empty, IntPtr.Zero, true);
 			public JniMethodInfo GetMethodInfo (string method, string signature) => new JniMethodInfo (method, signature, IntPtr.Zero, true);
 
-			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValuePtr? parameters) { }
-			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValuePtr? parameters) => default;
+			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValuePtr? parameters) => Host (encodedMember, parameters);
+			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValuePtr? parameters) => Host (encodedMember, parameters) is true;
 			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValuePtr? parameters) => default;
 			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValuePtr? parameters) => default;
@@ -288,7 +288,7 @@ namespace Java.Interop
 			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValuePtr? parameters) => default;
 			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValuePtr? parameters) => default;
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValuePtr? parameters) => ToReference (Host (encodedMember, parameters));
 		}
 
 		public sealed partial class JniInstanceFields

@@ -151,8 +151,10 @@ namespace Launcher
 
 		static void Call (object viewModel, string methodName, List<string> arguments)
 		{
-			var method = viewModel.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance)
+			// The screens also call the view model's protected overrides (startUi, ...) from the Java side.
+			var method = viewModel.GetType ().GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
 				.Where (m => string.Equals (m.Name, methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters ().Length == arguments.Count)
+				.OrderBy (m => !m.IsPublic)
 				.FirstOrDefault ();
 			if (method == null) {
 				Console.WriteLine ($"no method {methodName} with {arguments.Count} argument(s) on {viewModel.GetType ().Name}");
@@ -206,9 +208,12 @@ namespace Launcher
 							continue;
 						var key = $"{name}.{member.Name.TrimStart ('_')}";
 						var text = Format (value);
-						if (printed.TryGetValue (key, out var before) && before == text)
+						// An event's call posts null again: the number of posts tells it apart.
+						var posted = holder is AndroidX.Lifecycle.LiveData liveData ? liveData.Posted : 0;
+						var seen = printed.TryGetValue (key, out var before);
+						printed[key] = $"{posted}:{text}";
+						if (seen ? before == printed[key] : value == null && posted == 0)
 							continue;
-						printed[key] = text;
 						Console.WriteLine ($"  {key} = {text}");
 					}
 				}

@@ -204,14 +204,12 @@ namespace Bellelin.TV.Application.Commands
             iocService.Register<ICommand<GetChannelOptions, Task<ICollection<DomainModel.IChannel>>>>(GetConcreteInstanceOfGetFilteredChannelsCommand);
             iocService.Register<CommandPattern.TaskBased.IContextualCommand<GetChannelOptions, ICollection<DomainModel.IChannel>>>(GetConcreteInstanceOfGetFilteredChannelsCommand);
             iocService.Register<CommandPattern.IExecutionCapable<GetChannelOptions>>(GetConcreteInstanceOfGetFilteredChannelsCommand);
-            iocService.Register<ICommand<GetChannelOptions, Task<ICollection<DomainModel.IChannel>>>>(GetConcreteInstanceOfGetFilteredChannelsCommand);
 
             // Register command with name
             iocService.Register<IGetFilteredChannelsCommand>(GetConcreteInstanceOfGetFilteredChannelsCommand, GetFilteredChannelsCommand);
             iocService.Register<ICommand<GetChannelOptions, Task<ICollection<DomainModel.IChannel>>>>(GetConcreteInstanceOfGetFilteredChannelsCommand, GetFilteredChannelsCommand);
             iocService.Register<CommandPattern.TaskBased.IContextualCommand<GetChannelOptions, ICollection<DomainModel.IChannel>>>(GetConcreteInstanceOfGetFilteredChannelsCommand, GetFilteredChannelsCommand);
             iocService.Register<CommandPattern.IExecutionCapable<GetChannelOptions>>(GetConcreteInstanceOfGetFilteredChannelsCommand, GetFilteredChannelsCommand);
-            iocService.Register<ICommand<GetChannelOptions, Task<ICollection<DomainModel.IChannel>>>>(GetConcreteInstanceOfGetFilteredChannelsCommand, GetFilteredChannelsCommand);
         }
 
         private GetFilteredChannelsCommand GetConcreteInstanceOfGetFilteredChannelsCommand()
