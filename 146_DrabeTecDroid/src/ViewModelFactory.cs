@@ -894,8 +894,9 @@ namespace DrabeTec.Droid
         {
             var vodEpisodeDetailViewModel = ioCService
                 .ResolveToInstance<IVodEpisodeDetailViewModel>();
-            var vODVariantExtendedToUiVodEpisodeDetailsConverter = ioCService
-                .ResolveToInstance<IVODVariantExtendedToUiVodEpisodeDetailsConverter>();
+            // The initializer registers this converter under its IConverter interface, not its class.
+            var vODVariantExtendedToUiVodEpisodeDetailsConverter = (IVODVariantExtendedToUiVodEpisodeDetailsConverter)ioCService
+                .ResolveToInstance<Bellelin.Core.Conversion.IConverter<DrabeTec.Host.Common.Models.Vod.IVODVariantExtended, Mobi.Valrora.Bellelin.Pxtvui.Models.Vod.VodEpisodeDetails>>();
             var networkInformationProvider = ioCService.ResolveToInstance<INetworkInformationReadOnlyProvider>();
 
             return new VodEpisodeDetailsViewModelAdapter(

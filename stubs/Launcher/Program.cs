@@ -39,6 +39,10 @@ namespace Launcher
 				return 1;
 			}
 			Console.WriteLine ($"application: {applicationType.FullName}");
+			// The app's private files folder, which Android gives every app and .NET reads as the Personal folder
+			// (on Linux the XDG documents folder): one under the temp folder unless one is set.
+			if (Environment.GetEnvironmentVariable ("XDG_DOCUMENTS_DIR") == null)
+				Environment.SetEnvironmentVariable ("XDG_DOCUMENTS_DIR", System.IO.Directory.CreateDirectory (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "bellelin-files")).FullName);
 			// The installed package, as Android reads it from the manifest: here the app assembly's name and version.
 			Android.Content.PM.PackageManager.Installed = new Android.Content.PM.InstalledPackageManager (app.GetName ().Name!, app.GetName ().Version!.ToString ());
 			application = (Android.App.Application) Activator.CreateInstance (applicationType)!;
