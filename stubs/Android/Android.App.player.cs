@@ -1,6 +1,8 @@
 // Stand-in for Android's android.app Service/PendingIntent, android.content Context service calls,
 // android.graphics Color/BitmapFactory and android.text spans (host) as the cast notification service
-// and the cast service call them: no Java VM runs here, so every call into Java returns its type's default.
+// and the cast service call them: no Java VM runs here, so every call into Java returns its type's default, but a
+// service started is kept for the launcher to start (Context.StartedServices), a foreground service's notification
+// is shown (Notification.Shown), StopSelf is kept for the launcher, and a spannable keeps its text.
 using System;
 using Android.Runtime;
 
@@ -45,13 +47,13 @@ namespace Android.App
 
 		public virtual StartCommandResult OnStartCommand (Android.Content.Intent? intent, StartCommandFlags flags, int startId) => default;
 
-		public void StartForeground (int id, Notification? notification) { }
+		public void StartForeground (int id, Notification? notification) => Notification.Show (id, notification);
 
-		public void StartForeground (int id, Notification? notification, Android.Content.PM.ForegroundService foregroundServiceType) { }
+		public void StartForeground (int id, Notification? notification, Android.Content.PM.ForegroundService foregroundServiceType) => Notification.Show (id, notification);
 
 		public void StopForeground (StopForegroundFlags flags) { }
 
-		public void StopSelf () { }
+		public void StopSelf () => IsStopRequested = true;
 	}
 
 	public sealed partial class PendingIntent
@@ -72,9 +74,17 @@ namespace Android.Content
 	{
 		public string GetString (int resId) => default;
 
-		public virtual ComponentName? StartService (Intent? service) => default;
+		// The services asked for, kept for the launcher, which starts each as Android does.
+		public static System.Collections.Concurrent.ConcurrentQueue<Intent> StartedServices { get; } = new ();
 
-		public virtual ComponentName? StartForegroundService (Intent? service) => default;
+		public virtual ComponentName? StartService (Intent? service)
+		{
+			if (service != null)
+				StartedServices.Enqueue (service);
+			return default;
+		}
+
+		public virtual ComponentName? StartForegroundService (Intent? service) => StartService (service);
 	}
 }
 
@@ -124,7 +134,11 @@ namespace Android.Text
 
 	public partial class SpannableStringBuilder
 	{
-		public SpannableStringBuilder (string? text) { }
+		readonly string? text;
+
+		public SpannableStringBuilder (string? text) => this.text = text;
+
+		public override string? ToString () => text;
 
 		public virtual void SetSpan (Java.Lang.Object? what, int start, int end, SpanTypes flags) { }
 	}

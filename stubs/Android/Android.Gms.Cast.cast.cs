@@ -3,9 +3,14 @@
 // Cast.MessageReceivedCallback, CastMediaControlIntent), com.google.android.gms.cast.framework (CastContext,
 // SessionManager, Session, CastSession, SessionManagerListener, OptionsProvider, SessionProvider, CastOptions)
 // and com.google.android.gms.common.api (Status, PendingResult, ResultCallback). No Java VM runs here: every call
-// into Java returns its type's default.
+// into Java returns its type's default, but for the one Cast receiver found on this machine (the cast route of the
+// MediaRouter stand-in; named after this machine, at its loopback address) and the framework's one session manager:
+// selecting that route starts a session on it (its listeners hear of it on the main looper), ending the session
+// selects the default route again, and the session takes every message sent to it (kept on the device, in order, in
+// Received), answering each send with a successful status.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace Android.Gms.Cast
@@ -13,12 +18,18 @@ namespace Android.Gms.Cast
 	[Register ("com/google/android/gms/cast/CastDevice", DoNotGenerateAcw = true)]
 	public partial class CastDevice : Java.Lang.Object
 	{
-		public static CastDevice GetFromBundle (global::Android.OS.Bundle bundle) => default;
-		public virtual string DeviceId => default;
-		public virtual string FriendlyName => default;
-		public virtual string DeviceVersion => default;
-		public virtual Java.Net.InetAddress IpAddress => default;
-		public virtual int ServicePort => default;
+		// The one receiver on this machine: its id and name come from the machine's name.
+		public static CastDevice OnThisMachine { get; } = new CastDevice ();
+
+		public static CastDevice GetFromBundle (global::Android.OS.Bundle bundle) => bundle?.CastDevice!;
+		public virtual string DeviceId => "cast-" + global::System.Environment.MachineName.ToLowerInvariant ();
+		public virtual string FriendlyName => global::System.Environment.MachineName;
+		public virtual string DeviceVersion => "1.0";
+		public virtual Java.Net.InetAddress IpAddress => new Java.Net.InetAddress (global::System.Net.IPAddress.Loopback);
+		public virtual int ServicePort => 8009;
+
+		// What was sent to the receiver: (namespace, message), in order.
+		public global::System.Collections.Concurrent.ConcurrentQueue<(string Namespace, string Message)> Received { get; } = new ();
 	}
 
 	[Register ("com/google/android/gms/cast/Cast", DoNotGenerateAcw = true)]
@@ -34,7 +45,9 @@ namespace Android.Gms.Cast
 	[Register ("com/google/android/gms/cast/CastMediaControlIntent", DoNotGenerateAcw = true)]
 	public sealed partial class CastMediaControlIntent : Java.Lang.Object
 	{
-		public static string CategoryForCast (string applicationId) => default;
+		internal const string CategoryCast = "com.google.android.gms.cast.CATEGORY_CAST";
+
+		public static string CategoryForCast (string applicationId) => CategoryCast + "/" + applicationId;
 	}
 }
 
@@ -43,23 +56,71 @@ namespace Android.Gms.Cast.Framework
 	[Register ("com/google/android/gms/cast/framework/CastContext", DoNotGenerateAcw = true)]
 	public partial class CastContext : Java.Lang.Object
 	{
-		public static CastContext GetSharedInstance (global::Android.Content.Context context) => default;
-		public virtual SessionManager SessionManager => default;
+		static readonly CastContext shared = new CastContext ();
+
+		public static CastContext GetSharedInstance (global::Android.Content.Context context) => shared;
+		public virtual SessionManager SessionManager => SessionManager.Shared;
 	}
 
 	[Register ("com/google/android/gms/cast/framework/SessionManager", DoNotGenerateAcw = true)]
 	public partial class SessionManager : Java.Lang.Object
 	{
-		public virtual Session CurrentSession => default;
-		public virtual CastSession CurrentCastSession => default;
-		public virtual void AddSessionManagerListener (ISessionManagerListener listener) { }
-		public virtual void EndCurrentSession (bool stopCasting) { }
+		internal static SessionManager Shared { get; } = new SessionManager ();
+
+		readonly List<ISessionManagerListener> listeners = new List<ISessionManagerListener> ();
+		CastSession? current;
+		int sessions;
+
+		public virtual Session CurrentSession => current!;
+		public virtual CastSession CurrentCastSession => current!;
+
+		public virtual void AddSessionManagerListener (ISessionManagerListener listener)
+		{
+			lock (listeners)
+				listeners.Add (listener);
+		}
+
+		public virtual void EndCurrentSession (bool stopCasting)
+		{
+			var session = current;
+			if (session == null)
+				return;
+			current = null;
+			global::AndroidX.MediaRouter.Media.MediaRouter.GetInstance (null!).SelectDefaultRoute ();
+			Tell (l => l.OnSessionEnding (session));
+			session.connected = false;
+			Tell (l => l.OnSessionEnded (session, 0));
+		}
+
+		// The media router selected a route: a session starts on its cast device (none for the default route).
+		internal void OnRouteSelected (global::Android.Gms.Cast.CastDevice? device)
+		{
+			EndCurrentSession (false);
+			if (device == null)
+				return;
+			var session = new CastSession (device);
+			current = session;
+			var id = "session-" + global::System.Threading.Interlocked.Increment (ref sessions);
+			Tell (l => l.OnSessionStarting (session));
+			session.connected = true;
+			Tell (l => l.OnSessionStarted (session, id));
+		}
+
+		void Tell (Action<ISessionManagerListener> call)
+		{
+			List<ISessionManagerListener> told;
+			lock (listeners)
+				told = listeners.ToList ();
+			global::Android.OS.Looper.MainLooper!.Post (() => told.ForEach (call));
+		}
 	}
 
 	[Register ("com/google/android/gms/cast/framework/Session", DoNotGenerateAcw = true)]
 	public abstract partial class Session : Java.Lang.Object
 	{
-		public virtual bool IsConnected => default;
+		internal volatile bool connected;
+
+		public virtual bool IsConnected => connected;
 		public virtual bool IsConnecting => default;
 		public virtual bool IsResuming => default;
 	}
@@ -67,9 +128,30 @@ namespace Android.Gms.Cast.Framework
 	[Register ("com/google/android/gms/cast/framework/CastSession", DoNotGenerateAcw = true)]
 	public partial class CastSession : Session
 	{
-		public virtual global::Android.Gms.Common.Apis.PendingResult SendMessage (string @namespace, string message) => default;
-		public virtual void SetMessageReceivedCallbacks (string @namespace, global::Android.Gms.Cast.CastClass.IMessageReceivedCallback callbacks) { }
-		public virtual void RemoveMessageReceivedCallbacks (string @namespace) { }
+		readonly global::Android.Gms.Cast.CastDevice device;
+		readonly Dictionary<string, global::Android.Gms.Cast.CastClass.IMessageReceivedCallback> messageCallbacks = new ();
+
+		internal CastSession (global::Android.Gms.Cast.CastDevice device) => this.device = device;
+
+		public virtual global::Android.Gms.Cast.CastDevice CastDevice => device;
+
+		public virtual global::Android.Gms.Common.Apis.PendingResult SendMessage (string @namespace, string message)
+		{
+			device.Received.Enqueue ((@namespace, message));
+			return new global::Android.Gms.Common.Apis.CompletedPendingResult (new global::Android.Gms.Common.Apis.Statuses (connected ? 0 : 15));
+		}
+
+		public virtual void SetMessageReceivedCallbacks (string @namespace, global::Android.Gms.Cast.CastClass.IMessageReceivedCallback callbacks)
+		{
+			lock (messageCallbacks)
+				messageCallbacks[@namespace] = callbacks;
+		}
+
+		public virtual void RemoveMessageReceivedCallbacks (string @namespace)
+		{
+			lock (messageCallbacks)
+				messageCallbacks.Remove (@namespace);
+		}
 	}
 
 	[Register ("com/google/android/gms/cast/framework/SessionManagerListener", DoNotGenerateAcw = true)]
@@ -122,10 +204,13 @@ namespace Android.Gms.Common.Apis
 	[Register ("com/google/android/gms/common/api/Status", DoNotGenerateAcw = true)]
 	public sealed partial class Statuses : Java.Lang.Object, IResult
 	{
-		public Statuses Status => default;
+		// Status codes as Play services gives them: 0 success, 15 timeout (no session to send on).
+		internal Statuses (int statusCode) => StatusCode = statusCode;
+
+		public Statuses Status => this;
 		public bool IsCanceled => default;
-		public bool IsSuccess => default;
-		public int StatusCode => default;
+		public bool IsSuccess => StatusCode <= 0;
+		public int StatusCode { get; }
 		public string StatusMessage => default;
 	}
 
@@ -146,5 +231,25 @@ namespace Android.Gms.Common.Apis
 
 		public virtual void AddStatusListener (IStatusListener callback) { }
 		public virtual void SetResultCallback (IResultCallback callback) { }
+	}
+
+	// A send's result, already known: its listener and callback are told on the main looper, as Play services does.
+	sealed partial class CompletedPendingResult : PendingResult
+	{
+		readonly Statuses status;
+
+		internal CompletedPendingResult (Statuses status) => this.status = status;
+
+		public override void AddStatusListener (IStatusListener callback) => global::Android.OS.Looper.MainLooper!.Post (() => callback.OnComplete (status));
+		public override void SetResultCallback (IResultCallback callback) => global::Android.OS.Looper.MainLooper!.Post (() => callback.OnResult (status));
+	}
+}
+
+namespace Android.OS
+{
+	public sealed partial class Bundle
+	{
+		// A cast route's extras: the CastDevice that CastDevice.GetFromBundle reads.
+		internal global::Android.Gms.Cast.CastDevice? CastDevice { get; set; }
 	}
 }

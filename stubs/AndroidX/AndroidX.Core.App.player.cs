@@ -1,6 +1,7 @@
 // Stand-in for AndroidX Core NotificationCompat/TaskStackBuilder/ResourcesCompat, AndroidX Media's MediaStyle and
 // AndroidX Palette (host) as the cast notification service calls them: no Java VM runs here, so every call into
-// Java returns its type's default (the builders return themselves).
+// Java returns its type's default (the builders return themselves), but for the notification's title, text and sub
+// text, which the built notification keeps.
 using System;
 
 namespace AndroidX.Core.App
@@ -34,15 +35,17 @@ namespace AndroidX.Core.App
 			public virtual Builder SetVisibility (int visibility) => this;
 			public virtual Builder SetColor (int argb) => this;
 			public virtual Builder SetLargeIcon (Android.Graphics.Bitmap? icon) => this;
-			public virtual Builder SetContentTitle (string? title) => this;
-			public virtual Builder SetContentTitle (Java.Lang.Object? title) => this;
-			public virtual Builder SetContentText (string? text) => this;
-			public virtual Builder SetSubText (Java.Lang.Object? text) => this;
+			readonly Android.App.Notification notification = new Android.App.Notification ();
+
+			public virtual Builder SetContentTitle (string? title) { notification.Title = title; return this; }
+			public virtual Builder SetContentTitle (Java.Lang.Object? title) => SetContentTitle (title?.ToString ());
+			public virtual Builder SetContentText (string? text) { notification.Text = text; return this; }
+			public virtual Builder SetSubText (Java.Lang.Object? text) { notification.SubText = text?.ToString (); return this; }
 			public virtual Builder SetTicker (string? tickerText) => this;
 			public virtual Builder SetContentIntent (Android.App.PendingIntent? intent) => this;
 			public virtual Builder AddAction (Action? action) => this;
 			public virtual Builder SetStyle (Style? style) => this;
-			public virtual Android.App.Notification? Build () => default;
+			public virtual Android.App.Notification? Build () => notification.Copy ();
 		}
 	}
 

@@ -1,5 +1,5 @@
 // Stand-in for java.io.File, java.util.concurrent.TimeUnit, java.util.Date and java.util.Calendar members (host) that the app's HTTP client, date extensions, view models and
-// storage code call, and Context.getCacheDir: no file system is touched here.
+// storage code call, and Context.getCacheDir: no file system is touched here; an ArrayList made from a collection keeps its items.
 namespace Java.IO
 {
 	public partial class File
@@ -57,6 +57,10 @@ namespace Java.Util
 	{
 		public ArrayList () { }
 
-		public ArrayList (System.Collections.ICollection c) { }
+		public ArrayList (System.Collections.ICollection c)
+		{
+			foreach (var item in c)
+				Add (item as Java.Lang.Object);
+		}
 	}
 }

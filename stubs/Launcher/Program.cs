@@ -26,6 +26,7 @@ namespace Launcher
 	{
 		static readonly Dictionary<string, object> viewModels = new Dictionary<string, object> ();
 		static readonly Dictionary<string, string> printed = new Dictionary<string, string> ();
+		static readonly Dictionary<Type, Android.App.Service> services = new Dictionary<Type, Android.App.Service> ();
 		static Android.App.Application? application;
 		static Android.App.Activity? currentActivity;
 		static Assembly app = null!;
@@ -99,7 +100,21 @@ namespace Launcher
 				if (!started && round >= 4)
 					break;
 			}
+			while (Android.Content.Context.StartedServices.TryDequeue (out var serviceIntent)) {
+				Console.WriteLine ($"service: {serviceIntent.ActivityType?.Name}");
+				if (serviceIntent.ActivityType != null)
+					StartService (serviceIntent.ActivityType, serviceIntent);
+			}
+			foreach (var (type, service) in services.Where (s => s.Value.IsStopRequested).ToList ()) {
+				services.Remove (type);
+				Run ($"{type.Name} OnDestroy", service.OnDestroy);
+				Console.WriteLine ($"service stopped: {type.Name}");
+			}
 			PrintViewModels ();
+			while (Android.App.Notification.Shown.TryDequeue (out var shown))
+				Console.WriteLine ($"notification {shown.Id}: {shown.Notification}");
+			while (Android.Gms.Cast.CastDevice.OnThisMachine.Received.TryDequeue (out var message))
+				Console.WriteLine ($"cast device {Android.Gms.Cast.CastDevice.OnThisMachine.FriendlyName} received: {message.Message}");
 		}
 
 		static void StartActivity (Android.Content.Intent intent)
@@ -129,10 +144,32 @@ namespace Launcher
 			}
 		}
 
+		// A service asked for by intent (or named on a line, as the system's dispatch starts it): created and started
+		// once, as Android does, then given each start command.
+		static Android.App.Service? StartService (Type type, Android.Content.Intent? intent)
+		{
+			if (!services.TryGetValue (type, out var service)) {
+				Run ($"starting {type.Name}", () => {
+					service = (Android.App.Service) Activator.CreateInstance (type)!;
+					service.OnCreate ();
+				});
+				if (service == null)
+					return null;
+				services[type] = service;
+			}
+			if (intent != null)
+				Run ($"{type.Name} OnStartCommand", () => service.OnStartCommand (intent, 0, 1));
+			return service;
+		}
+
 		static object? GetViewModel (string name)
 		{
 			if (viewModels.TryGetValue (name, out var existing))
 				return existing;
+			if (app.GetTypes ().FirstOrDefault (t => t.Name == name && typeof (Android.App.Service).IsAssignableFrom (t)) is { } serviceType) {
+				Console.WriteLine ($"service: {serviceType.Name}");
+				return StartService (serviceType, null);
+			}
 			var type = app.GetTypes ().FirstOrDefault (t => t.Name == name && typeof (AndroidX.Lifecycle.ViewModel).IsAssignableFrom (t))
 				?? app.GetTypes ().FirstOrDefault (t => t.FullName == name);
 			if (type == null) {
@@ -161,7 +198,7 @@ namespace Launcher
 				return;
 			}
 			Run ($"{method.Name}", () => {
-				var values = method.GetParameters ().Select ((p, i) => Convert (arguments[i], p.ParameterType)).ToArray ();
+				var values = method.GetParameters ().Select ((p, i) => Convert (arguments[i], p.ParameterType, viewModel)).ToArray ();
 				var result = method.Invoke (viewModel, values);
 				if (result is Task task)
 					task.Wait (TimeSpan.FromSeconds (30));
@@ -171,11 +208,22 @@ namespace Launcher
 			});
 		}
 
-		static object? Convert (string text, Type type)
+		static object? Convert (string text, Type type, object viewModel)
 		{
 			if (text == "null")
 				return null;
 			var target = Nullable.GetUnderlyingType (type) ?? type;
+			// "Devices[0]": an item of a list the view model has posted (the item the user picks on the screen).
+			var item = System.Text.RegularExpressions.Regex.Match (text, @"^(\w+)\[(\d+)\]$");
+			if (item.Success && !target.IsPrimitive && target != typeof (string))
+				return Posted (viewModel, item.Groups[1].Value)?.Cast<object?> ().ElementAtOrDefault (int.Parse (item.Groups[2].Value));
+			// A push message's data as "key=value;key=value", as the messaging service gets it.
+			if (target == typeof (Firebase.Messaging.RemoteMessage)) {
+				var message = new Firebase.Messaging.RemoteMessage ();
+				foreach (var pair in text.Split (';', StringSplitOptions.RemoveEmptyEntries))
+					message.Data[pair.Split ('=', 2)[0]] = pair.Split ('=', 2).ElementAtOrDefault (1) ?? "";
+				return message;
+			}
 			if (target == typeof (string))
 				return text;
 			if (target.IsEnum)
@@ -187,6 +235,15 @@ namespace Launcher
 			if (target == typeof (Java.Lang.Integer))
 				return new Java.Lang.Integer (int.Parse (text));
 			return System.Convert.ChangeType (text, target, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		static IEnumerable? Posted (object viewModel, string name)
+		{
+			for (var type = viewModel.GetType (); type != null && type != typeof (object); type = type.BaseType)
+				foreach (var field in type.GetFields (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+					if (field.Name.TrimStart ('_') == name && field.GetValue (viewModel) is { } holder && TryRead (holder, out var value))
+						return value as IEnumerable;
+			return null;
 		}
 
 		static void PrintViewModels ()
