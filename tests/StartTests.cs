@@ -10,12 +10,17 @@ using Xunit;
 
 namespace Tests
 {
+    // Each test that starts an application replaces the process's one application instance: such tests run apart.
+    [CollectionDefinition(nameof(StartTests), DisableParallelization = true)]
+    public class StartTestsCollection { }
+
     /// <summary>
     /// The start, as the launcher (stubs/Launcher) does Android's part: the application's OnCreate fills its
     /// container, the splash screen gets its view model through Create(Class), and when the splash screen starts
     /// the UI the app asks for the terms screen (no terms accepted yet). The boot address points at a local port
     /// where nothing answers, so start-up goes on without a back-end as it does when the network is down.
     /// </summary>
+    [Collection(nameof(StartTests))]
     public class StartTests
     {
         [Fact]

@@ -22,6 +22,7 @@ namespace Tests
     /// VOD renting and playing, continue watching and download to go, through the classes the application joins for
     /// them (built as 087's initializers build them); the back-end clients and the account are in-test fakes.
     /// </summary>
+    [Collection(nameof(StartTests))]
     public class VodJobTests
     {
         // An in-test fake for an interface: each call goes to the handler (by method), which answers or leaves the
