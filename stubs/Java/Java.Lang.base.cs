@@ -716,7 +716,7 @@ namespace Java.Lang
 		int Java.Lang.IComparable.CompareTo (Java.Lang.Object o) => CompareTo (o);
 
 		[Register ("name", "()Ljava/lang/String;", "")]
-		public string? Name () => null;
+		public string? Name () => heldName;
 
 		[Register ("ordinal", "()I", "")]
 		public int Ordinal () => 0;

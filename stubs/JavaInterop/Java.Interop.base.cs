@@ -336,7 +336,7 @@ namespace Java.Interop
 			public long GetInt64Value (string encodedMember) => default;
 			public float GetSingleValue (string encodedMember) => default;
 			public double GetDoubleValue (string encodedMember) => default;
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			public JniObjectReference GetObjectValue (string encodedMember) => HeldConstant (encodedMember);
 
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, sbyte value) { }
