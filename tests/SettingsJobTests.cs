@@ -87,10 +87,10 @@ namespace Tests
             }
         }
 
-        static (DrabeTecAndroidApplication, ParentalBackend) StartWithAccount()
+        static (DrabeTecAndroidApplication, ParentalBackend) StartWithAccount(ParentalBackend backend = null)
         {
             var application = Start();
-            var backend = new ParentalBackend();
+            backend ??= new ParentalBackend();
             var ioc = application.IocService;
             // In place of the BTA integration's data service (the container takes no second registration of a type).
             var container = (Unity.IUnityContainer)ioc.GetType().GetProperty("IocContainer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ioc);
@@ -140,6 +140,11 @@ namespace Tests
             settings.PIN = "9999";
             Assert.False(service.SetParentalControlSettings(settings, "1234").Result);
             Assert.Equal("4321", backend.Settings.PIN);
+
+            // On the next start the PIN is read back from the back-end.
+            (application, _) = StartWithAccount(backend);
+            Assert.False(SubmitPin(application, "1234").success);
+            Assert.True(SubmitPin(application, "4321").success);
         }
 
         [Fact]
