@@ -24,8 +24,8 @@ namespace Tests
     /// Cast, push notifications and sports as their screens and the system drive them. Cast: the application's
     /// container (after OnCreate) gives the device selection screen its view model, which lists the receiver that
     /// discovery finds through the media router (the Cast framework stand-in has one, on this machine) and connects
-    /// it; the cast service then starts the cast notification service; the disconnect screen's view model ends the
-    /// session. Push: the messaging service shows the message it receives; the push SDK registers the device's token.
+    /// it; the cast service then asks for the cast notification service, which shows the device cast to, as does the
+    /// cast player screen; the disconnect screen's view model ends the session. Push: the messaging service shows the message it receives; the push SDK registers the device's token.
     /// The application keeps process-wide state (its instance, the view model factory), so these run on their own,
     /// after the tests that run side by side.
     /// </summary>
@@ -81,14 +81,25 @@ namespace Tests
             // The player opened its channel: the receiver got the init and language messages.
             WaitFor(() => receiver.Received.Count >= 2);
             Assert.All(receiver.Received, m => Assert.Equal("urn:x-cast:be.selberio.media.player.api.v1", m.Namespace));
-            // Connected, the cast service starts the notification service.
+            // Connected, the cast service asks for the notification service; started (as the system does), it shows
+            // the device cast to.
             Assert.Contains(Android.Content.Context.StartedServices, i => i.ActivityType == typeof(DrabeTec.Droid.Player.Cast.CastNotificationService));
+            var notificationService = new DrabeTec.Droid.Player.Cast.CastNotificationService();
+            notificationService.OnCreate();
+            Assert.Contains(Android.App.Notification.Shown, n => n.Notification.SubText?.EndsWith(receiver.FriendlyName) == true);
+            // The cast player screen shows the device it casts to.
+            var castPlayer = Create<DrabeTec.Droid.ViewModels.Player.CastPlayerViewModelAdapter>(application, typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Cast.CastPlayerViewModel));
+            castPlayer.RefreshCastData();
+            Assert.Equal(receiver.FriendlyName, castPlayer.ConnectedCastDeviceName.Value?.ToString());
 
             var disconnect = (CastDeviceDisconnectViewModelImpl)application.Create(Java.Lang.Class.FromType(typeof(CastDeviceDisconnectViewModel)));
             Assert.Equal(receiver.FriendlyName, ((ExtendedCastDevice)disconnect.Device().Value).Name);
             disconnect.Disconnect();
             WaitFor(() => castService.CurrentConnectionState.Value == CastConnectionState.Disconnected && castService.CurrentDevice.Value == null);
             WaitFor(() => Android.Gms.Cast.Framework.CastContext.GetSharedInstance(application).SessionManager.CurrentCastSession == null);
+            // Disconnected, the notification service stops and the cast player screen is asked to close.
+            WaitFor(() => notificationService.IsStopRequested);
+            Assert.NotNull(castPlayer.ClosePlayerEvent.Value);
         }
 
         [Fact]
