@@ -32,7 +32,7 @@ namespace Java.Interop
 
 			JniObjectReference HeldState (string encodedMember, IJavaPeerable self)
 			{
-				if (!encodedMember.EndsWith (".()Landroidx/lifecycle/LiveData;", StringComparison.Ordinal))
+				if (!StateHolders.ContainsKey (Members.JniPeerTypeName) || !encodedMember.EndsWith (".()Landroidx/lifecycle/LiveData;", StringComparison.Ordinal))
 					return default;
 				var liveData = State (self, encodedMember.Substring (0, encodedMember.IndexOf ('.')));
 				return liveData == null ? default : new JniObjectReference (Java.Lang.Object.Hold (liveData), JniObjectReferenceType.Local);
@@ -40,7 +40,8 @@ namespace Java.Interop
 
 			unsafe void HeldStateSetter (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters)
 			{
-				if (!encodedMember.StartsWith ("set", StringComparison.Ordinal) || !parameters.HasValue)
+				if (!StateHolders.ContainsKey (Members.JniPeerTypeName) || !parameters.HasValue
+				    || !encodedMember.StartsWith ("set", StringComparison.Ordinal) || encodedMember.IndexOf ('.') < 4)
 					return;
 				var name = encodedMember.Substring (3, encodedMember.IndexOf ('.') - 3);
 				var getter = char.ToLowerInvariant (name [0]) + name.Substring (1);
