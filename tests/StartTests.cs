@@ -16,6 +16,7 @@ namespace Tests
     /// the UI the app asks for the terms screen (no terms accepted yet). The boot address points at a local port
     /// where nothing answers, so start-up goes on without a back-end as it does when the network is down.
     /// </summary>
+    [Collection("application start")] // with StartupJobTests: both start the application, whose preferences and asked-for activities are process-wide
     public class StartTests
     {
         [Fact]

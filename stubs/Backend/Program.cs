@@ -150,7 +150,7 @@ namespace Backend
             try
             {
                 if (path.EndsWith("/config.xml") || path == "/boot" || path == "/boot/")
-                    await Send(ctx, 200, "text/xml; charset=utf-8", BootDocument(baseUrl));
+                    await Send(ctx, 200, "text/xml; charset=utf-8", BootDocument(baseUrl, req.Query["minimum-version"]));
                 else if (path == "/iam/register" && req.Method == "POST")
                     await Register(ctx, body);
                 else if (path == "/iam/authorize")
@@ -191,8 +191,13 @@ namespace Backend
 
         // ---------------------------------------------------------------- boot
 
-        public string BootDocument(string b)
+        // minimumVersion: the Android minimum version the boot URL asks for (?minimum-version=), else data.json's "update".
+        public string BootDocument(string b, string minimumVersion = null)
         {
+            var update = _Data.TryGetProperty("update", out var u) ? u : default;
+            var rating = _Data.TryGetProperty("appRating", out var r) ? r : default;
+            string Text(JsonElement e, string name) => e.ValueKind == JsonValueKind.Object && e.TryGetProperty(name, out var v) ? v.ToString() : null;
+            minimumVersion = string.IsNullOrEmpty(minimumVersion) ? Text(update, "androidMinimumVersion") : minimumVersion;
             XElement Iam() => new XElement("IAM",
                 new XElement("Audience", b + "iam"),
                 new XElement("RedirectUri", "bellelintv://login/"),
@@ -221,7 +226,13 @@ namespace Backend
                 new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
                 new XElement("sylatro-cms-information", new XElement("service-url", b + "cms/")),
                 new XElement("pns", new XElement("application-id", "stand-in")),
-                new XElement("app-rating-base-url", b + "apprating/"));
+                new XElement("app-rating-base-url", b + "apprating/"),
+                minimumVersion == null ? null : new XElement("cpd-mandatory-update", new XElement("android",
+                    new XElement("minimum-version", minimumVersion), new XElement("package-name", Text(update, "androidPackageName")))),
+                rating.ValueKind != JsonValueKind.Object ? null : new XElement("cpd-app-rating", new XElement("android",
+                    new XElement("app-rating-enabled", Text(rating, "androidEnabled")?.ToLowerInvariant()),
+                    new XElement("number-of-stream-starts", Text(rating, "numberOfStreamStarts")),
+                    new XElement("streaming-time", Text(rating, "streamingTimeSeconds")))));
             return new XDocument(new XDeclaration("1.0", "utf-8", null), doc).Declaration + "\n" + doc;
         }
 

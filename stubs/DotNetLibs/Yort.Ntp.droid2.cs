@@ -1,5 +1,6 @@
 // Stand-in for the Yort.Ntp NTP client library (outside SDK): no network is used here; a request answers from
-// this machine's clock (UTC), so callers get the time the NTP server would give on a synchronised machine.
+// this machine's clock (UTC), so callers get the time the NTP server would give on a synchronised machine (set off
+// as Yort.Ntp.jstart.cs says).
 using System;
 using System.Threading.Tasks;
 
@@ -16,7 +17,7 @@ namespace Yort.Ntp
 
 		public Task<RequestTimeResult> RequestTimeAsync ()
 		{
-			return Task.FromResult (new RequestTimeResult (DateTime.UtcNow, DateTime.UtcNow));
+			return Task.FromResult (new RequestTimeResult (DateTime.UtcNow + ServerClockOffset (), DateTime.UtcNow));
 		}
 	}
 

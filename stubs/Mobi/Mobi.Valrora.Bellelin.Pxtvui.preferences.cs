@@ -9,7 +9,9 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences
 {
 	static class PreferencesHelperStandIn
 	{
-		const string TermsAndConditionsAccepted = "termsAndConditionsAccepted";
+		// The library's preferences file and terms key, as the app reads them back (146 TvApplication: "pxPreferences",
+		// "termsAccepted") to skip the terms on a later start.
+		const string PreferencesFile = "pxPreferences", TermsAndConditionsAccepted = "termsAccepted";
 		const string HDCPFallback = "hdcpFallback";
 		// The keys PreferencesHelper names (KeyAccountId, ...).
 		const string KeyAccountId = "accountId", KeyAccountNumber = "accountNumber", KeySubscriberId = "subscriberId", KeyUserProfile = "userProfile";
@@ -19,7 +21,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences
 			Java.Interop.JniPeerMembers.JniStaticMethods.HostClasses ["mobi/valrora/bellelin/pxtvui/utils/preferences/PreferencesHelper"] = Invoke;
 
 		static SharedPreferencesStore Preferences =>
-			(SharedPreferencesStore) Android.App.Application.Context!.GetSharedPreferences ("preferences", FileCreationMode.Private)!;
+			(SharedPreferencesStore) Android.App.Application.Context!.GetSharedPreferences (PreferencesFile, FileCreationMode.Private)!;
 
 		static string? Text (long handle) => JNIEnv.GetString ((IntPtr) handle, JniHandleOwnership.DoNotTransfer);
 

@@ -1,0 +1,185 @@
+using System;
+using System.IO;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Bellelin.Core.Providers.TaskBased;
+using Bellelin.Core.Time.TaskBased;
+using Bellelin.DeviceManagement;
+using Bellelin.TV.Application.Controllers;
+using Bellelin.TV.Application.Services;
+using Bellelin.TV.Application.Services.AppRating;
+using Bellelin.TV.BOOT.SDK;
+using Bellelin.TV.DomainModel;
+using Bellelin.TV.TVBootIntegration.Model;
+using Bellelin.TV.TVBootIntegration.Service;
+using DrabeTec.Droid;
+using DrabeTec.Droid.Initializers;
+using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash;
+using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Terms;
+using ISubscription = Bellelin.Core.PublishSubscribePattern.ISubscription;
+using Bellelin.Core.PublishSubscribePattern.TaskBased;
+using Bellelin.TV.Application.Providers.AppRating;
+using Bellelin.TV.Application.Providers.Configuration;
+using Bellelin.TV.Messages;
+using DrabeTec.Droid.Providers;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Start-up, update, feedback and app rating as the screens drive them (README "Jobs").
+    /// </summary>
+    [Collection("application start")]
+    public class StartupJobTests
+    {
+        /// <summary>
+        /// The splash screen starts the UI and the app asks for the terms; accepting them leads home; a new
+        /// application object over the same preferences (a second start) goes home at once.
+        /// </summary>
+        [Fact]
+        public void AcceptedTermsLeadHomeAndASecondStartSkipsThem()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed = new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            Context.StartedIntents.Clear();
+            try
+            {
+                var first = Start();
+                Assert.Equal("TermsAndConditionsActivity", NextActivity());
+
+                var terms = (TermsAndConditionsViewModel)first.Create(Java.Lang.Class.FromType(typeof(TermsAndConditionsViewModel)));
+                terms.OnUserAgreesToTermsAndConditions();
+                Assert.Equal("BottomNavigationActivity", NextActivity());
+
+                Start();
+                Assert.Equal("BottomNavigationActivity", NextActivity());
+            }
+            finally
+            {
+                Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences.PreferencesHelper.ResetTermsAndConditionsAccepted(Android.App.Application.Context);
+            }
+        }
+
+        private static DrabeTecAndroidApplication Start()
+        {
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+            var splash = new SplashActivity();
+            foreach (var callbacks in application.ActivityLifecycleCallbacks)
+                callbacks.OnActivityCreated(splash, null);
+            var viewModel = application.Create(Java.Lang.Class.FromType(typeof(SplashViewModel)));
+            typeof(DrabeTec.Droid.ViewModels.SplashViewModelImpl).GetMethod("StartUi", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(viewModel, null);
+            return application;
+        }
+
+        private static string NextActivity()
+        {
+            for (int i = 0; i < 300; i++)
+            {
+                if (Context.StartedIntents.TryDequeue(out var asked))
+                    return asked.ActivityType?.Name;
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The clock rule of the start-up check (087 TimeDeviationControllerInitializer, as 146's Android initializer
+        /// builds the controller): the device clock may stand less than five minutes from the time server's.
+        /// </summary>
+        [Theory]
+        [InlineData(0, true)]
+        [InlineData(4.9, true)]
+        [InlineData(-4.9, true)]
+        [InlineData(5, false)]
+        [InlineData(-6, false)]
+        public async Task TheClockCheckAllowsLessThanFiveMinutesOfDeviation(double serverAheadMinutes, bool acceptable)
+        {
+            var device = new DateTime(2026, 12, 14, 1, 0, 0, DateTimeKind.Utc);
+            bool? verdict = null;
+            var controller = new TimeDeviationController(new Clock(device), new Clock(device.AddMinutes(serverAheadMinutes)),
+                new ClockRule().Rule, (applicationTime, correctTime, isAcceptable) => verdict = isAcceptable);
+
+            await controller.CheckAcceptableTimeDeviation();
+
+            Assert.Equal(acceptable, verdict);
+        }
+
+        private class ClockRule : AndroidTimeDeviationControllerInitializer
+        {
+            public ClockRule() : base(new Bellelin.TV.Application.UnityIocService()) { }
+
+            public Func<DateTime?, DateTime?, bool> Rule => CreateIsTimeDeviationAcceptableFunc();
+        }
+
+        private class Clock : ITimeService
+        {
+            private readonly DateTime _Now;
+
+            public Clock(DateTime now) => _Now = now;
+
+            public Task<DateTime> GetCurrentTime(CancellationToken? token = null) => Task.FromResult(_Now);
+        }
+
+        /// <summary>
+        /// The app-rating rule (087 AppRatingHandler, as 087's AppRatingInitializer builds it, with 146's settings
+        /// storage): with the stand-in's boot settings (Android: two stream starts) the prompt comes after the second
+        /// stream of a minute or more, not before.
+        /// </summary>
+        [Fact]
+        public async Task TheRatingPromptComesAfterTheStreamStartsTheBootConfigurationAsks()
+        {
+            var boot = StandInBoot(null);
+            var clock = new MovingClock(new DateTime(2026, 12, 14, 1, 0, 0, DateTimeKind.Utc));
+            var settings = new SettingsStorageProvider(new DrabeTecAndroidApplication());
+            var storage = new AppRatingStorage(settings, settings);
+            await ((IAppRatingStorage)storage).SetAppRatingCounters(new AppRatingCounters(), null);
+            var prompts = new System.Collections.Generic.List<AppRatingEventArgs>();
+            var handler = new AppRatingHandler(new NoBus(), clock,
+                new ValueProvider<ISystemInformation>(() => new Bellelin.TV.DataModel.SystemInformation { AppVersion = new Version(1, 0, 0, 0), Platform = OSType.Android }),
+                new AppRatingSettingsValueProvider(boot), storage, prompts.Add);
+
+            for (int stream = 1; stream <= 2; stream++)
+            {
+                Assert.Empty(prompts);
+                await ((IReceiver<StreamingSessionOpenedContext>)handler).ReceiveMessage(new StreamingSessionOpenedContext(), null);
+                clock.Now += TimeSpan.FromMinutes(2);
+                await ((IReceiver<StreamingSessionClosedContext>)handler).ReceiveMessage(new StreamingSessionClosedContext(), null);
+            }
+
+            Assert.NotEmpty(prompts);
+        }
+
+        private static IBootConfigurationSettingsService StandInBoot(string minimumVersion)
+        {
+            var data = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement;
+            var document = new Backend.Store(data).BootDocument("http://tv.test:5080/", minimumVersion);
+            var sdk = Factory.CreateConfigurationService(Factory.CreateHttpClient(new BootTests.RecordingClient(document), new BootTests.FixedTime()),
+                                                         new ValueProvider<Uri>(() => new Uri("http://tv.test:5080/boot/config.xml")));
+            return new BridgingBootConfigurationSettingsService(
+                sdk,
+                new ValueProvider<ClientProfileInformation>(() => new ClientProfileInformation { ClientType = Bellelin.TV.TVBootIntegration.Model.ClientType.Android }),
+                new BootModelsToComponentModelConverter());
+        }
+
+        private class MovingClock : ITimeService
+        {
+            public MovingClock(DateTime now) => Now = now;
+
+            public DateTime Now { get; set; }
+
+            public Task<DateTime> GetCurrentTime(CancellationToken? token = null) => Task.FromResult(Now);
+        }
+
+        /// <summary>The event bus: the test hands the streaming messages to the handler itself.</summary>
+        private class NoBus : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager
+        {
+            public Task<ISubscription> Subscribe<TMessage>(IReceiver<TMessage> receiver, CancellationToken? cancellationToken = null) where TMessage : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IEventMessage => Task.FromResult<ISubscription>(null);
+            public Task<ISubscription> Subscribe<TMessage>(IReceiver<TMessage> receiver, Func<TMessage, bool> canHandleMessage, CancellationToken? cancellationToken = null) where TMessage : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IEventMessage => Task.FromResult<ISubscription>(null);
+            public Task Unsubscribe(ISubscription subscription, CancellationToken? cancellationToken = null) => Task.CompletedTask;
+        }
+    }
+}
