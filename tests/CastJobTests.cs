@@ -83,10 +83,10 @@ namespace Tests
             Assert.All(receiver.Received, m => Assert.Equal("urn:x-cast:be.selberio.media.player.api.v1", m.Namespace));
             // Connected, the cast service asks for the notification service; started (as the system does), it shows
             // the device cast to.
-            Assert.Contains(Android.Content.Context.StartedServices, i => i.ActivityType == typeof(DrabeTec.Droid.Player.Cast.CastNotificationService));
+            WaitFor(() => Android.Content.Context.StartedServices.Any(i => i.ActivityType == typeof(DrabeTec.Droid.Player.Cast.CastNotificationService)));
             var notificationService = new DrabeTec.Droid.Player.Cast.CastNotificationService();
             notificationService.OnCreate();
-            Assert.Contains(Android.App.Notification.Shown, n => n.Notification.SubText?.EndsWith(receiver.FriendlyName) == true);
+            Assert.Contains(Android.App.Notification.Shown, n => n.Notification.ToString().EndsWith(receiver.FriendlyName));
             // The cast player screen shows the device it casts to.
             var castPlayer = Create<DrabeTec.Droid.ViewModels.Player.CastPlayerViewModelAdapter>(application, typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Cast.CastPlayerViewModel));
             castPlayer.RefreshCastData();
