@@ -258,8 +258,8 @@ namespace Java.Interop
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldLiveData (encodedMember, self);
 
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters) is true;
 			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -336,7 +336,7 @@ namespace Java.Interop
 			public long GetInt64Value (string encodedMember) => default;
 			public float GetSingleValue (string encodedMember) => default;
 			public double GetDoubleValue (string encodedMember) => default;
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			public JniObjectReference GetObjectValue (string encodedMember) => EnumConstant (encodedMember);
 
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, sbyte value) { }
