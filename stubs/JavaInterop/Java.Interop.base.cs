@@ -236,7 +236,7 @@ namespace Java.Interop
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValuePtr? parameters) => default;
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
 
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldStateSetter (encodedMember, self, parameters);
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -245,7 +245,7 @@ namespace Java.Interop
 			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldState (encodedMember, self);
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -258,8 +258,8 @@ namespace Java.Interop
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldLiveData (encodedMember, self);
 
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters) is true;
 			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -336,7 +336,7 @@ namespace Java.Interop
 			public long GetInt64Value (string encodedMember) => default;
 			public float GetSingleValue (string encodedMember) => default;
 			public double GetDoubleValue (string encodedMember) => default;
-			public JniObjectReference GetObjectValue (string encodedMember) => HeldConstant (encodedMember);
+			public JniObjectReference GetObjectValue (string encodedMember) => EnumConstant (encodedMember);
 
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, sbyte value) { }
