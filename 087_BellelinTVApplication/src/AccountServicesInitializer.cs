@@ -149,13 +149,17 @@ namespace Bellelin.TV.Application
 			// provider and concrete manager resolve to the same instance. ExecutionAndPublication
 			// makes sure it is created only once, even if several registrations resolve it at the
 			// same time.
-			var lazyAccountManager = new Lazy<AccountManager>(() => CreateAccountManager(iocService), LazyThreadSafetyMode.ExecutionAndPublication);
+			var lazyAccountStorage = new Lazy<ChangePublishingAccountStorage>(() => CreateAccountStorage(iocService), LazyThreadSafetyMode.ExecutionAndPublication);
+			var lazyAccountManager = new Lazy<AccountManager>(() => CreateAccountManager(iocService, lazyAccountStorage.Value), LazyThreadSafetyMode.ExecutionAndPublication);
 			iocService.RegisterSingleton<IAccountStorage>(() => lazyAccountManager.Value);
 			iocService.RegisterSingleton<DomainModel.IReadOnlyAccountProvider>(() => lazyAccountManager.Value);
 			iocService.RegisterSingleton(() => lazyAccountManager.Value);
+			// The stored account, read without asking the back-end: the BTA request parameter factories (BTAInitializer)
+			// and the cast notification service resolve it under this key.
+			iocService.RegisterSingleton<DomainModel.IReadOnlyAccountProvider>(() => lazyAccountStorage.Value, "OfflineAccountProvider");
 		}
 
-		private static AccountManager CreateAccountManager(IIoCService iocService)
+		private static ChangePublishingAccountStorage CreateAccountStorage(IIoCService iocService)
 		{
 			var reservedAccountNumberProvider = iocService.ResolveToInstance<Bellelin.Core.Providers.IValueProvider<string, string>>();
 			var valueStorage = iocService.ResolveToInstance<IValueStorage<string, string>>();
@@ -163,15 +167,20 @@ namespace Bellelin.TV.Application
 			var accountIdConvertor = iocService.ResolveToInstance<IConverter<IAccount, string>>();
 			var defaultConversionProvider = iocService.ResolveToInstance<IConverter<string, IAccount>>();
 			var publisher = iocService.ResolveToInstance<IPublisher>();
+
+			var accountPersistentStorage = new AccountPersistentStorage(reservedAccountNumberProvider, valueStorage, appsEnvironmentTypeProvider, accountIdConvertor, defaultConversionProvider);
+			// The same persistent storage is passed twice, for two roles, and the wrapper
+			// publishes changes through the publisher.
+			return new ChangePublishingAccountStorage(accountPersistentStorage, accountPersistentStorage, publisher);
+		}
+
+		private static AccountManager CreateAccountManager(IIoCService iocService, ChangePublishingAccountStorage managedAccountPersistentStorage)
+		{
 			var accountService = iocService.ResolveToInstance<DomainModelServices.IAccountService>();
 			var linenumberProvider = iocService.ResolveToInstance<IValueProvider<LineNumber>>();
 			var accountServiceReportingService = iocService.ResolveToInstance<IReportingService>();
 			var clientIdentifier = iocService.ResolveToInstance<IValueProvider<ClientIdentifier>>();
 
-			var accountPersistentStorage = new AccountPersistentStorage(reservedAccountNumberProvider, valueStorage, appsEnvironmentTypeProvider, accountIdConvertor, defaultConversionProvider);
-			// The same persistent storage is passed twice, for two roles, and the wrapper
-			// publishes changes through the publisher.
-			var managedAccountPersistentStorage = new ChangePublishingAccountStorage(accountPersistentStorage, accountPersistentStorage, publisher);
 			return new AccountManager(accountService, managedAccountPersistentStorage, linenumberProvider, accountServiceReportingService, clientIdentifier);
 		}
 

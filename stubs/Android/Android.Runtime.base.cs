@@ -419,8 +419,8 @@ namespace Android.Runtime
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static new IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (IList<T>? items) => IntPtr.Zero;
+		public static new IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Java.Lang.Object.GetObject<HeldItems> (handle, transfer)?.Items as IList<T>;
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => items == null ? IntPtr.Zero : Java.Lang.Object.Hold (new HeldItems (items));
 	}
 
 	/// <summary>java.util.Map wrapper. No VM: handles convert to/from null.</summary>

@@ -692,7 +692,7 @@ namespace Java.Lang
 		public void Run () => handler ();
 	}
 
-	/// <summary>java.lang.Enum. No VM: name and ordinal come back as defaults unless given.</summary>
+	/// <summary>java.lang.Enum. No VM: the ordinal comes back as the default; a constant knows its name (Java.Interop.jlogin.cs).</summary>
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	[JavaTypeParameters (new string [] { "E extends java.lang.Enum<E>" })]
 	public abstract partial class Enum : Java.Lang.Object, Java.IO.ISerializable, Java.Lang.IComparable
@@ -716,7 +716,7 @@ namespace Java.Lang
 		int Java.Lang.IComparable.CompareTo (Java.Lang.Object o) => CompareTo (o);
 
 		[Register ("name", "()Ljava/lang/String;", "")]
-		public string? Name () => null;
+		public string? Name () => ConstantName;
 
 		[Register ("ordinal", "()I", "")]
 		public int Ordinal () => 0;

@@ -73,7 +73,7 @@ namespace Java.Interop
 		public JniArgumentValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { this.value = (long) value; }
 		public JniArgumentValue (JniObjectReference value) { this.value = (long) value.Handle; }
-		public JniArgumentValue (IJavaPeerable? value) { this.value = value == null ? 0 : (long) value.PeerReference.Handle; }
+		public JniArgumentValue (IJavaPeerable? value) { this.value = HandleOf (value); }
 
 		public override string ToString () => "JniArgumentValue(" + value + ")";
 	}
@@ -234,7 +234,7 @@ namespace Java.Interop
 			public JniMethodInfo GetMethodInfo (string method, string signature) => new JniMethodInfo (method, signature, IntPtr.Zero, false);
 
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValuePtr? parameters) => default;
-			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
+			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host ($"<init>.{constructorSignature}", self, parameters);
 
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -247,8 +247,8 @@ namespace Java.Interop
 			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 
-			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
-			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters);
+			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters) is true;
 			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -256,18 +256,18 @@ namespace Java.Interop
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldLiveData (encodedMember, self);
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HostObject (encodedMember, self, parameters);
 
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters) is true;
 			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => (int) HostNumber (encodedMember, self, parameters);
+			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HostNumber (encodedMember, self, parameters);
 			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldLiveData (encodedMember, self);
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HostObject (encodedMember, self, parameters);
 		}
 
 		public sealed partial class JniStaticMethods
@@ -336,7 +336,7 @@ namespace Java.Interop
 			public long GetInt64Value (string encodedMember) => default;
 			public float GetSingleValue (string encodedMember) => default;
 			public double GetDoubleValue (string encodedMember) => default;
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			public JniObjectReference GetObjectValue (string encodedMember) => EnumConstant (encodedMember);
 
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, sbyte value) { }

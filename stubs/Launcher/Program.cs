@@ -186,6 +186,12 @@ namespace Launcher
 				return new Java.Lang.Boolean (bool.Parse (text));
 			if (target == typeof (Java.Lang.Integer))
 				return new Java.Lang.Integer (int.Parse (text));
+			// A day the screen picks (the guide's date bar): a calendar at that date, as 2026-12-15.
+			if (typeof (Java.Util.Calendar).IsAssignableFrom (target))
+				return new Java.Util.GregorianCalendar (DateTime.Parse (text, System.Globalization.CultureInfo.InvariantCulture));
+			// A host object the screen hands over (the player view): it records the calls the app makes on it.
+			if (target.IsInterface)
+				return HostObject.Create (target, text);
 			return System.Convert.ChangeType (text, target, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
@@ -291,6 +297,29 @@ namespace Launcher
 			if (current.Length > 0)
 				words.Add (current.ToString ());
 			return words;
+		}
+	}
+
+	// The host object a screen hands to the app (the player view it plays in, ...): no Java runs here, so it prints
+	// each call the app makes on it, with its arguments, and answers its type's default.
+	public class HostObject : DispatchProxy
+	{
+		string name = "";
+
+		public static object Create (Type type, string name)
+		{
+			var host = DispatchProxy.Create (type, typeof (HostObject));
+			((HostObject) host).name = name;
+			return host;
+		}
+
+		protected override object? Invoke (MethodInfo? method, object?[]? args)
+		{
+			if (method == null)
+				return null;
+			if (!method.IsSpecialName)
+				Console.WriteLine ($"{name}: {method.Name}({string.Join (", ", (args ?? Array.Empty<object?> ()).Select (a => a?.ToString () ?? "null"))})");
+			return method.ReturnType.IsValueType && method.ReturnType != typeof (void) ? Activator.CreateInstance (method.ReturnType) : null;
 		}
 	}
 }

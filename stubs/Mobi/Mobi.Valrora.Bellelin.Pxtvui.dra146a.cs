@@ -28,6 +28,6 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Utils.Datetime
 	// TimeUtils (Kotlin object): hands out a Calendar in the library's time zone.
 	public partial class TimeUtils : Java.Lang.Object
 	{
-		public static Java.Util.Calendar? CalendarInstance => null;
+		public static Java.Util.Calendar? CalendarInstance => new Java.Util.GregorianCalendar ();
 	}
 }
