@@ -29,7 +29,7 @@ namespace Java.Util
 {
 	public partial class Date
 	{
-		public Date (long date) { Time = date; }
+		public Date (long date) { Time = date; SetHandle (Hold (this), Android.Runtime.JniHandleOwnership.DoNotTransfer); }
 	}
 
 	public abstract partial class Calendar
