@@ -154,9 +154,9 @@ namespace Bellelin.TV.Application
 			iocService.RegisterSingleton<IAccountStorage>(() => lazyAccountManager.Value);
 			iocService.RegisterSingleton<DomainModel.IReadOnlyAccountProvider>(() => lazyAccountManager.Value);
 			iocService.RegisterSingleton(() => lazyAccountManager.Value);
-			// The stored account, read without asking the back-end: the BTA request parameter factories (BTAInitializer)
-			// and the cast notification service resolve it under this key.
-			iocService.RegisterSingleton<DomainModel.IReadOnlyAccountProvider>(() => lazyAccountStorage.Value, "OfflineAccountProvider");
+			// The stored account (null before the first log-in): the BTA request parameter factories (BTAInitializer) and
+			// the cast notification service resolve it under this key.
+			iocService.RegisterSingleton<DomainModel.IReadOnlyAccountProvider>(() => new OfflineAccountProvider(lazyAccountStorage.Value), "OfflineAccountProvider");
 		}
 
 		private static ChangePublishingAccountStorage CreateAccountStorage(IIoCService iocService)

@@ -253,7 +253,7 @@ namespace Launcher
 				return "null";
 			case string s:
 				return s;
-			case Java.Lang.String or Java.Lang.Boolean or Java.Lang.Integer or Java.Lang.Long or Java.Lang.Double:
+			case Java.Lang.String or Java.Lang.Boolean or Java.Lang.Integer or Java.Lang.Long or Java.Lang.Double or Java.Lang.Enum:
 				return value.ToString () ?? "";
 			case IEnumerable list when depth < 2:
 				return "[" + string.Join (", ", list.Cast<object?> ().Take (20).Select (v => Format (v, depth + 1))) + "]";
