@@ -240,6 +240,12 @@ namespace Bellelin.TV.Application
 
 		private void RegisterBEPChannelSearchService(IIoCService iocService)
 		{
+			// The account and device id the channel search service below resolves (nothing registered it): the BEP
+			// account identifier and the device id, as the other account-and-device providers pair them.
+			iocService.RegisterSingleton<IValueProvider<Tuple<TV.Model.BEP.BEPAccountIdentifier, string>>>(() => new ValueProvider<Tuple<TV.Model.BEP.BEPAccountIdentifier, string>>(async token =>
+				Tuple.Create(await iocService.ResolveToInstance<IValueProvider<TV.Model.BEP.BEPAccountIdentifier>>().GetValue(token).ConfigureAwait(false),
+					await iocService.ResolveToInstance<IValueProvider<string>>(DeviceServicesInitializer.DeviceIdProviderKey).GetValue(token).ConfigureAwait(false))));
+
 			// The service is built at first resolution. That is when the account identifier
 			// provider is checked.
 			iocService.RegisterSingleton(() =>

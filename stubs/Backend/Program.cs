@@ -416,6 +416,7 @@ namespace Backend
                 "bta/getRentedItems" => BtaDocument(Rented(), Movies(_Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => r.Title))),
                 "bta/itemRental" => ItemRental(doc, D),
                 "bta/search" or "bta/doSearch" => Search(q),
+                "bta/suggestions" => Suggestions(q),
                 "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
                 "bta/getConsents" => BtaDocument(new XElement("Consents", new XAttribute("count", _Consents.Count),
                     _Consents.Select(c => new XElement("Consent", new XElement("ConsentType", c.Key), new XElement("ConsentValue", c.Value), Bool("ConsentFeedback", true))))),
@@ -674,6 +675,18 @@ namespace Backend
             return BtaDocument(
                 DisplayList(titles, airings),
                 Movies(titles), ProgramList(airings));
+        }
+
+        // Suggestions for what is typed: the titles (VOD, series, this week's airings) holding the term, each once.
+        string Suggestions(IQueryCollection q)
+        {
+            var term = (q["term"].FirstOrDefault() ?? q["q"].FirstOrDefault() ?? "").Trim();
+            if (term.Length == 0) return BtaError("0xbe100004", "Mandatory parameter missing");
+            var now = DateTime.UtcNow;
+            var names = _Titles.SelectMany(t => new[] { t.Name, t.SeriesTitle })
+                .Concat(_Channels.SelectMany(c => AiringsBetween(c, now, now.AddDays(7))).Select(a => a.Slot.Title))
+                .Where(n => n != null && n.Contains(term, StringComparison.OrdinalIgnoreCase)).Distinct().ToList();
+            return BtaDocument(new XElement("Suggestions", new XAttribute("count", names.Count), names.Select(n => new XElement("Suggestion", n))));
         }
 
         // The home hub: three swimlanes, each filled by getNte2Swimlane from the data.

@@ -57,6 +57,10 @@ namespace Java.Util
 	{
 		public ArrayList () { }
 
-		public ArrayList (System.Collections.ICollection c) { }
+		public ArrayList (System.Collections.ICollection c)
+		{
+			foreach (var item in c)
+				items.Add (item as Java.Lang.Object);
+		}
 	}
 }

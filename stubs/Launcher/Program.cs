@@ -186,6 +186,8 @@ namespace Launcher
 				return new Java.Lang.Boolean (bool.Parse (text));
 			if (target == typeof (Java.Lang.Integer))
 				return new Java.Lang.Integer (int.Parse (text));
+			if (target.IsInterface)
+				return HostObject.Create (target, text);
 			return System.Convert.ChangeType (text, target, System.Globalization.CultureInfo.InvariantCulture);
 		}
 

@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Bellelin.Core.Context;
+using Bellelin.TV.Client.Utilities;
+using Bellelin.TV.DomainModel;
+using Xunit;
+using DataModel = Bellelin.TV.DataModel;
+
+namespace Tests
+{
+    [CollectionDefinition(nameof(RecordingsJobTests), DisableParallelization = true)]
+    public class RecordingsJobTestsCollection { }
+
+    /// <summary>
+    /// Replay, recordings, series and search: the jobs as far as they run, and the rules they rest on. These tests
+    /// start an application of their own (OnCreate), which the host keeps in statics (the application context, the
+    /// running instance): they run alone, after the tests that run in parallel.
+    /// </summary>
+    [Collection(nameof(RecordingsJobTests))]
+    public class RecordingsJobTests
+    {
+        /// <summary>
+        /// Recording states: at 20:45 a recording of 19:00-19:45 is finished, one of 20:00-21:30 is recording and
+        /// one of 22:00 is planned. The recordings screen's filters keep, by state, the completed ones, the ongoing
+        /// ones and the planned ones; a recording whose state is unknown (no time context) is in none of them.
+        /// </summary>
+        [Fact]
+        public void RecordingStatesSortRecordingsIntoCompletedOngoingAndPlanned()
+        {
+            var now = new DateTime(2024, 5, 1, 20, 45, 0);
+            IRecording At(string id, DateTime start, int minutes, DateTime? context)
+            {
+                var recording = new Recording(new RecordingData { Id = id, Start = start, RuntimeMilliseconds = minutes * 60000L }, new FixedTime(now));
+                if (context != null)
+                    ((IContextualizable<DateTime>)recording).Context = context.Value;
+                return recording;
+            }
+            var all = new List<IRecording>
+            {
+                At("done", now.Date.AddHours(19), 45, now),
+                At("running", now.Date.AddHours(20), 90, now),
+                At("planned", now.Date.AddHours(22), 60, now),
+                At("unknown", now.Date.AddHours(22), 60, null),
+            };
+
+            string[] Keep(RecordingType type) =>
+                RecordingUtility.FilterRecordings(all, RecordingUtility.GetFilters(recordingType: type)).Select(r => r.Id).ToArray();
+
+            Assert.Equal(new[] { "done" }, Keep(RecordingType.Completed));
+            Assert.Equal(new[] { "running" }, Keep(RecordingType.Ongoing));
+            Assert.Equal(new[] { "planned" }, Keep(RecordingType.Planned));
+            Assert.Equal(new[] { "done", "running" }, Keep(RecordingType.Completed | RecordingType.Ongoing));
+            Assert.Equal(new[] { "running", "planned" }, Keep(RecordingType.Ongoing | RecordingType.Planned));
+            Assert.Equal(4, Keep(RecordingType.All).Length);
+        }
+
+        /// <summary>
+        /// Search, as the search screen gets its view model from the application (Create(Class)): what is typed is
+        /// handed to the search; below three characters the results are cleared at once and the suggestions hold only
+        /// the footer repeating the input (none for an empty input), and an empty or blank phrase starts no free-text
+        /// search (the code answers false).
+        /// </summary>
+        [Fact]
+        public void SearchTakesWhatIsTypedAndRefusesAnEmptyQuery()
+        {
+            var search = Assert.IsType<DrabeTec.Droid.ViewModels.SearchViewModelAdapter>(
+                Application.Value.Create(Java.Lang.Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Search.SearchViewModel))));
+
+            search.SetSearchInput("Th");
+            Assert.Equal("SearchSuggestionFooter", Assert.Single(((Java.Util.ArrayList)search.Suggestions.Value).Cast<object>()).GetType().Name);
+            Assert.Equal(0, ((Java.Util.ArrayList)search.FoundAirings.Value).Size());
+            Assert.Equal(0, ((Java.Util.ArrayList)search.FoundVods.Value).Size());
+            search.SetSearchInput("");
+            Assert.Equal(0, ((Java.Util.ArrayList)search.Suggestions.Value).Size());
+
+            Assert.False(search.SetFreeTextSearchPhrase(""));
+            Assert.False(search.SetFreeTextSearchPhrase("   "));
+            Assert.True(search.SetFreeTextSearchPhrase("Thuis"));
+        }
+
+        /// <summary>
+        /// Replay and recordings playback: each player screen gets its view model from the application and hands it
+        /// its player (the host's player view); the app's player (UIPlayerWrapper) takes it and listens to its events.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Airing.AiringPlayerViewModel))]
+        [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.InteractiveAiringPlayerViewModel))]
+        [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.RecordingPlayerViewModel))]
+        public void ThePlayerScreensHandTheirPlayerToTheAppsPlayer(Type screen)
+        {
+            var viewModel = Assert.IsAssignableFrom<Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.BasePlayerViewModel>(
+                Application.Value.Create(Java.Lang.Class.FromType(screen)));
+            var player = DispatchProxy.Create<Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface, HostPlayer>();
+
+            viewModel.ConfigurePlayer(player);
+
+            var call = Assert.Single(((HostPlayer)(object)player).Calls);
+            Assert.Equal("SetEventListener", call.Name);
+            Assert.IsType<DrabeTec.Droid.Player.UIPlayerWrapper>(call.Args[0]);
+        }
+
+        private static readonly Lazy<DrabeTec.Droid.DrabeTecAndroidApplication> Application = new(() =>
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed = new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTec.Droid.DrabeTecAndroidApplication();
+            application.OnCreate();
+            // Started as the launcher starts it: the splash screen starts the UI (the remaining initialization, which
+            // sets up the players' device discovery), until the app asks for the terms screen.
+            var splash = new Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash.SplashActivity();
+            foreach (var callbacks in application.ActivityLifecycleCallbacks)
+                callbacks.OnActivityCreated(splash, null);
+            var viewModel = application.Create(Java.Lang.Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash.SplashViewModel)));
+            viewModel.GetType().GetMethod("StartUi", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewModel, null);
+            Android.Content.Intent asked = null;
+            for (int i = 0; i < 600 && asked == null; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                Android.Content.Context.StartedIntents.TryDequeue(out asked);
+            }
+            return application;
+        });
+
+        /// <summary>The host's player view as a screen hands it over: it keeps the calls the app makes on it.</summary>
+        public class HostPlayer : DispatchProxy
+        {
+            public readonly List<(string Name, object[] Args)> Calls = new();
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                if (method.DeclaringType == typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface) && !method.IsSpecialName)
+                    Calls.Add((method.Name, args));
+                return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+            }
+        }
+
+        private class FixedTime : Bellelin.Core.Time.ITimeService
+        {
+            private readonly DateTime _Now;
+            public FixedTime(DateTime now) { _Now = now; }
+            public DateTime GetCurrentTime() => _Now;
+        }
+
+        private class RecordingData : DataModel.IRecordingDataModel
+        {
+            public string Id { get; set; }
+            public string AiringId { get; set; }
+            public DataModel.IAiringDataModel AiringObject { get; set; }
+            public string UserId { get; set; }
+            public string SeriesId { get; set; }
+            public DateTime Start { get; set; }
+            public long RuntimeMilliseconds { get; set; }
+            public DateTime? AvailableUntil { get; set; }
+            public DateTime End => Start.AddMilliseconds(RuntimeMilliseconds);
+            public TimeSpan? LastViewedPosition { get; set; }
+            public bool? IsPlayable { get; set; }
+            public DataModel.LTCType LTCType { get; set; }
+            public bool HasSystemRecordingEnded(DateTime date) => End < date;
+            public bool Equals(string other) => Id == other;
+        }
+    }
+}
