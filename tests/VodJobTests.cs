@@ -183,10 +183,11 @@ namespace Tests
         [Fact]
         public async Task APositionSavedWhilePlayingComesBack()
         {
-            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vodjob-" + Guid.NewGuid().ToString("N"))).FullName);
-            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
-            Android.Content.PM.PackageManager.Installed = new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
-            var files = new DrabeTec.Droid.DrabeTecAndroidApplication().Also(a => a.OnCreate()).IocService.ResolveToInstance<Selberio.Core.IAsyncFileStorageProvider>();
+            if (Environment.GetEnvironmentVariable("XDG_DOCUMENTS_DIR") == null)
+                Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bellelin-files")).FullName);
+            // The app's file storage as 146's ApplicationInitializer builds it (over the app's private files folder).
+            var files = (Selberio.Core.IAsyncFileStorageProvider)Internal("DrabeTec.Droid.Services.Storage.NexPlayerStreamHandlingAsyncFileStorage",
+                new DrabeTec.Droid.Providers.FileStorageDirectoryProvider());
             var clock = new Clock { Now = new DateTime(2026, 12, 14, 20, 0, 0) };
             var account = "acc-" + Guid.NewGuid().ToString("N");
             var movie = Make<Bellelin.TV.DomainModel.IVOD>((m, a) => m.Name == "get_Id" && m.ReturnType == typeof(string) ? "M-1001" : null);
@@ -267,15 +268,6 @@ namespace Tests
             var removed = NewDownload(new Progress { TransferStatus = TransferStatus.Transferring });
             Call(removed, "SetCancelled");
             Assert.Equal(Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadState.Cancelled, State(removed));
-        }
-    }
-
-    static class VodJobTestsExtensions
-    {
-        public static T Also<T>(this T value, Action<T> action)
-        {
-            action(value);
-            return value;
         }
     }
 }
