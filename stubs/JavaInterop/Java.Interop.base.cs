@@ -236,7 +236,7 @@ namespace Java.Interop
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValuePtr? parameters) => default;
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host ($"<init>.{constructorSignature}", self, parameters);
 
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) { }
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldStateSetter (encodedMember, self, parameters);
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
@@ -245,7 +245,7 @@ namespace Java.Interop
 			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
 			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => default;
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => HeldState (encodedMember, self);
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters);
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters) => Host (encodedMember, self, parameters) is true;

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Mobi.Valrora.Bellelin.Pxtvui
 {
-	static class BaseApplicationStandIn
+	static class BaseApplicationInstanceStandIn
 	{
 		[ModuleInitializer]
 		internal static void Register () =>
