@@ -28,30 +28,9 @@ namespace Java.Interop
 
 			const string Models = "mobi/valrora/bellelin/pxtvui/models/";
 
-			// The model classes of the assemblies loaded now and later.
-			[ModuleInitializer]
-			internal static void RegisterModels ()
-			{
-				AppDomain.CurrentDomain.AssemblyLoad += (_, e) => RegisterModels (e.LoadedAssembly);
-				foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ())
-					RegisterModels (assembly);
-			}
-
-			static void RegisterModels (Assembly assembly)
-			{
-				if (assembly.IsDynamic)
-					return;
-				Type?[] types;
-				try {
-					types = assembly.GetTypes ();
-				} catch (ReflectionTypeLoadException failed) {
-					types = failed.Types;
-				}
-				foreach (var type in types)
-					if (type != null && type.IsClass && type.Namespace?.StartsWith ("Mobi.Valrora.Bellelin.Pxtvui.Models", StringComparison.Ordinal) == true
-					    && type.GetCustomAttribute<RegisterAttribute> (false)?.Name is string name && name.StartsWith (Models, StringComparison.Ordinal))
-						HostClasses.TryAdd (name, Bean);
-			}
+			// A model class (by its Java name, as the bindings register it) keeps what its setters are given.
+			static Func<IJavaPeerable, string, long[], object?>? ModelHost (string javaName) =>
+				javaName.StartsWith (Models, StringComparison.Ordinal) ? Bean : null;
 
 			// A value handed to a setter: its raw value (a primitive) and, where the raw value is a handle, the string
 			// or object it leads to (read at once: a string's handle is released after the call).

@@ -18,7 +18,8 @@ namespace Java.Interop
 
 			unsafe object? Host (string encodedMember, IJavaPeerable self, JniArgumentValuePtr? parameters)
 			{
-				if (self == null || !HostClasses.TryGetValue (Members.JniPeerTypeName, out var host))
+				var host = HostClasses.TryGetValue (Members.JniPeerTypeName, out var registered) ? registered : ModelHost (Members.JniPeerTypeName);
+				if (self == null || host == null)
 					return null;
 				var dot = encodedMember.IndexOf ('.');
 				var signature = encodedMember.Substring (dot + 2, encodedMember.IndexOf (')') - dot - 2);
