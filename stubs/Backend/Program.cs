@@ -3,7 +3,7 @@
 // Served: the boot configuration (config.xml), IAM (client registration, authorization code, token), the BTA
 // broker API (channels, account, line numbers, devices, recordings, VOD catalogue, renting, search, consent,
 // server list, global data, home hub and swimlanes, concurrent-stream sessions), the EPG CDN schedules, the broker
-// CDN versions, the TV-guide events, app-rating feedback and push registration.
+// CDN versions, the TV-guide events, app-rating feedback, push registration and the user profiles of a logged-in user.
 // Start: dotnet run --project stubs/Backend [-- port]   (or BACKEND_PORT; default 5080)
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -20,7 +20,9 @@ var backend = new Backend.Store(JsonDocument.Parse(File.ReadAllText(dataPath)).R
 
 var builder = WebApplication.CreateBuilder();
 builder.Logging.ClearProviders();
-builder.WebHost.UseUrls($"http://0.0.0.0:{port}");
+// The user profile and push SDKs keep only the host of their address and drop its port: the stand-in also listens on
+// port 80 when that port is free and may be taken here.
+builder.WebHost.UseUrls(Port80IsFree() && port != "80" ? new[] { $"http://0.0.0.0:{port}", "http://0.0.0.0:80" } : new[] { $"http://0.0.0.0:{port}" });
 var app = builder.Build();
 app.Use(async (ctx, next) =>
 {
@@ -30,6 +32,21 @@ app.Use(async (ctx, next) =>
 app.Run(ctx => backend.Handle(ctx));
 Console.WriteLine($"Back-end stand-in listening on http://localhost:{port}/ (boot document: http://localhost:{port}/boot/config.xml)");
 app.Run();
+
+static bool Port80IsFree()
+{
+    try
+    {
+        var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Any, 80);
+        probe.Start();
+        probe.Stop();
+        return true;
+    }
+    catch (System.Net.Sockets.SocketException)
+    {
+        return false;
+    }
+}
 
 namespace Backend
 {
@@ -69,6 +86,10 @@ namespace Backend
         {
             _Data = data;
             _Site = data.GetProperty("site").GetString();
+            // The clients IAM knows beforehand (the app's own), beside the ones registered later.
+            if (data.TryGetProperty("clients", out var clients))
+                foreach (var c in clients.EnumerateArray())
+                    _Clients[c.GetProperty("id").GetString()] = (c.GetProperty("id").GetString(), c.GetProperty("secret").GetString());
             _Channels = data.GetProperty("channels").EnumerateArray().Select(c => new Channel(
                 c.GetProperty("id").GetInt32(), c.GetProperty("extId").GetString(), c.GetProperty("name").GetString(),
                 c.GetProperty("number").GetInt32(), c.GetProperty("language").GetString(), c.GetProperty("hd").GetBoolean(),
@@ -157,6 +178,8 @@ namespace Backend
                     await Authorize(ctx, body);
                 else if (path == "/iam/token" && req.Method == "POST")
                     await Token(ctx, body);
+                else if (path == "/api/userprofilestv/profiles/authenticateduser")
+                    await UserProfiles(ctx, baseUrl);
                 else if (path.StartsWith("/bta/broker/"))
                     await Bta(ctx, path.Substring("/bta/broker/".Length), body, baseUrl);
                 else if (path.StartsWith("/epg/"))
@@ -222,7 +245,7 @@ namespace Backend
                 new XElement("replay-information",
                     new XElement("bta-fallback-service-enabled", "true"), new XElement("micro-service-enabled", "false"),
                     new XElement("micro-service-endpoint", b + "replay/")),
-                new XElement("user-profile-information", new XElement("up-service-enabled", "false"), new XElement("up-base-url", b + "userprofile")),
+                new XElement("user-profile-information", new XElement("up-service-enabled", "true"), new XElement("up-base-url", b + "userprofile")),
                 new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
                 new XElement("sylatro-cms-information", new XElement("service-url", b + "cms/")),
                 new XElement("pns", new XElement("application-id", "stand-in")),
@@ -373,6 +396,40 @@ namespace Backend
             var answer = new Dictionary<string, object> { ["access_token"] = access, ["token_type"] = "Bearer", ["expires_in"] = 3600, ["scope"] = F("scope") ?? "openid tv" };
             if (refresh != null) answer["refresh_token"] = refresh;
             await SendJson(ctx, 200, answer);
+        }
+
+        // ---------------------------------------------------------------- user profiles
+
+        // The profiles of the user an access token was issued to: one signed profile token per line number of the user,
+        // each line a service on the user's platform (BEP, or the older NTVBE). Without a user's token: 401.
+        async Task UserProfiles(HttpContext ctx, string baseUrl)
+        {
+            var auth = ctx.Request.Headers.Authorization.FirstOrDefault();
+            if (auth?.StartsWith("Bearer ") != true || !_AccessTokens.TryGetValue(auth.Substring(7), out var user) || user == "")
+            {
+                await SendJson(ctx, 401, new Dictionary<string, object> { ["objectType"] = "UnauthorizedError", ["detail"] = "a user's access token is expected" });
+                return;
+            }
+            var issuedAt = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var entry = _Data.GetProperty("users").EnumerateArray().First(u => u.GetProperty("username").GetString() == user);
+            var tokens = entry.GetProperty("lineNumbers").EnumerateArray().Select(line => SignedToken(new Dictionary<string, object>
+            {
+                ["sub"] = user, ["iss"] = baseUrl + "userprofile", ["iat"] = issuedAt, ["exp"] = 3600, ["aud"] = "tv", ["jti"] = RandomToken(8),
+                ["auth"] = new { source_ip = ctx.Connection.RemoteIpAddress?.ToString() },
+                ["service"] = new { id = line.GetString(), platform = entry.GetProperty("platform").GetString() },
+                ["profile"] = new { upid = "up-" + line.GetString(), preferred_username = user },
+                ["role"] = new { app_profile = "TVAPP00001" },
+            })).ToList();
+            await SendJson(ctx, 200, new { tokens, is_partial = false });
+        }
+
+        readonly byte[] _SigningKey = RandomNumberGenerator.GetBytes(32);
+
+        string SignedToken(object claims)
+        {
+            static string Part(byte[] bytes) => Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+            var unsigned = Part(JsonSerializer.SerializeToUtf8Bytes(new { alg = "HS256", typ = "JWT" })) + "." + Part(JsonSerializer.SerializeToUtf8Bytes(claims));
+            return unsigned + "." + Part(HMACSHA256.HashData(_SigningKey, Encoding.UTF8.GetBytes(unsigned)));
         }
 
         static Dictionary<string, string> ParseForm(string body) =>

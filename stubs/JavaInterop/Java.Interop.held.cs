@@ -20,6 +20,10 @@ namespace Java.Interop
 			{
 				if (self == null || !encodedMember.StartsWith ("get", StringComparison.Ordinal))
 					return default;
+				// A read-only LiveData getter (getX) hands out the MutableLiveData behind it (getMutableX), as Kotlin's
+				// backing properties do.
+				if (encodedMember.EndsWith (".()Landroidx/lifecycle/LiveData;", StringComparison.Ordinal))
+					encodedMember = "getMutable" + encodedMember.Substring (3, encodedMember.IndexOf ('.') - 3) + ".()Landroidx/lifecycle/MutableLiveData;";
 				Func<Java.Lang.Object>? create = encodedMember.Substring (encodedMember.IndexOf (')') + 1) switch {
 					"Lmobi/valrora/bellelin/pxtvui/utils/livedata/SingleLiveEvent;" => () => new Mobi.Valrora.Bellelin.Pxtvui.Utils.Livedata.SingleLiveEvent (),
 					"Landroidx/lifecycle/MutableLiveData;" => () => new AndroidX.Lifecycle.MutableLiveData (),
