@@ -2,7 +2,7 @@
 // requests in the formats its parsers read, computed from the request and from data.json beside this file.
 // Served: the boot configuration (config.xml), IAM (client registration, authorization code, token), the BTA
 // broker API (channels, account, line numbers, devices, recordings, VOD catalogue, renting, search, consent,
-// server list, global data, home hub and swimlanes, concurrent-stream sessions), the EPG CDN schedules, the broker
+// server list, global data, home hub and swimlanes, concurrent-stream sessions, DRM clients), the EPG CDN schedules, the broker
 // CDN versions, the TV-guide events, app-rating feedback, push registration and the user profiles of a logged-in user.
 // Start: dotnet run --project stubs/Backend [-- port]   (or BACKEND_PORT; default 5080)
 using System.Collections.Concurrent;
@@ -73,6 +73,7 @@ namespace Backend
         readonly ConcurrentDictionary<string, string> _Consents = new();
         readonly ConcurrentDictionary<string, (string Id, string Name, string Type, string Mac)> _Devices = new();
         readonly ConcurrentDictionary<string, (string ClientId, string Secret)> _Clients = new();
+        readonly ConcurrentDictionary<string, XElement> _DrmClients = new();
         readonly ConcurrentDictionary<string, (string ClientId, string User, string RedirectUri)> _Codes = new();
         readonly ConcurrentDictionary<string, string> _AccessTokens = new(), _RefreshTokens = new();
         readonly List<string> _Searches = new();
@@ -474,6 +475,8 @@ namespace Backend
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
                 "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
                 "bta/registerDevice" => RegisterDevice(q, doc),
+                "bta/getDRMClientRegistrations" => BtaDocument(new XElement("DRMClients", _DrmClients.Values)),
+                "bta/registerDRMClient" => RegisterDrmClients(doc),
                 "bta/unregisterDevice" => UnregisterDevice(q, doc),
                 "bta/getRecordingList" => BtaDocument(RecordingHistory(q)),
                 "bta/addRecording" => AddRecording(doc),
@@ -582,6 +585,16 @@ namespace Backend
             if (!_Devices.ContainsKey(id) && _Devices.Count >= max) return BtaError("0xbe100201", "Maximum number of devices reached");
             _Devices[id] = (id, D("DeviceName") ?? "TV app", D("DeviceType") ?? "OTT", D("MAC") ?? "");
             return BtaDocument(RegisteredDevices());
+        }
+
+        // The DRM clients the app registers for this device (by instance id), listed back as it sent them.
+        string RegisterDrmClients(XDocument doc)
+        {
+            var clients = doc?.Descendants().Where(e => e.Name.LocalName == "DRMClientCapability").ToList() ?? new List<XElement>();
+            if (clients.Count == 0) return BtaError("0xbe100203", "No DRM client to register");
+            foreach (var c in clients)
+                _DrmClients[c.Elements().FirstOrDefault(e => e.Name.LocalName == "DRMClientInstanceID")?.Value ?? RandomToken(4)] = new XElement(c);
+            return BtaDocument();
         }
 
         string UnregisterDevice(IQueryCollection q, XDocument doc)
