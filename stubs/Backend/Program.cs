@@ -73,7 +73,7 @@ namespace Backend
         readonly ConcurrentDictionary<string, string> _Consents = new();
         readonly ConcurrentDictionary<string, (string Id, string Name, string Type, string Mac)> _Devices = new();
         readonly ConcurrentDictionary<string, (string ClientId, string Secret)> _Clients = new();
-        readonly ConcurrentDictionary<string, XElement> _DrmClients = new();
+        readonly ConcurrentDictionary<(string Device, string Instance), XElement> _DrmClients = new();
         readonly ConcurrentDictionary<string, (string ClientId, string User, string RedirectUri)> _Codes = new();
         readonly ConcurrentDictionary<string, string> _AccessTokens = new(), _RefreshTokens = new();
         readonly List<string> _Searches = new();
@@ -475,8 +475,9 @@ namespace Backend
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
                 "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
                 "bta/registerDevice" => RegisterDevice(q, doc),
-                "bta/getDRMClientRegistrations" => BtaDocument(new XElement("DRMClients", _DrmClients.Values)),
-                "bta/registerDRMClient" => RegisterDrmClients(doc),
+                "bta/getDRMClientRegistrations" => BtaDocument(new XElement("DRMClients", _DrmClients.Where(c => c.Key.Device == q["DeviceID"]).Select(c => c.Value))),
+                "bta/registerDRMClient" => RegisterDrmClients(q, doc),
+                "bta/updateDRMClientRegistration" => UpdateDrmClients(q, doc),
                 "bta/unregisterDevice" => UnregisterDevice(q, doc),
                 "bta/getRecordingList" => BtaDocument(RecordingHistory(q)),
                 "bta/addRecording" => AddRecording(doc),
@@ -587,13 +588,28 @@ namespace Backend
             return BtaDocument(RegisteredDevices());
         }
 
-        // The DRM clients the app registers for this device (by instance id), listed back as it sent them.
-        string RegisterDrmClients(XDocument doc)
+        // The DRM clients the app registers for the device asking (by instance id), listed back as it sent them; an
+        // update changes the device id and MIME types of a client registered before.
+        static string Child(XElement e, string name) => e.Elements().FirstOrDefault(c => c.Name.LocalName == name)?.Value;
+
+        string RegisterDrmClients(IQueryCollection q, XDocument doc)
         {
             var clients = doc?.Descendants().Where(e => e.Name.LocalName == "DRMClientCapability").ToList() ?? new List<XElement>();
             if (clients.Count == 0) return BtaError("0xbe100203", "No DRM client to register");
             foreach (var c in clients)
-                _DrmClients[c.Elements().FirstOrDefault(e => e.Name.LocalName == "DRMClientInstanceID")?.Value ?? RandomToken(4)] = new XElement(c);
+                _DrmClients[(q["DeviceID"], Child(c, "DRMClientInstanceID"))] = new XElement(c);
+            return BtaDocument();
+        }
+
+        string UpdateDrmClients(IQueryCollection q, XDocument doc)
+        {
+            foreach (var update in doc?.Descendants().Where(e => e.Name.LocalName == "UpdateDRMClientCapabilityParameters") ?? Enumerable.Empty<XElement>())
+            {
+                if (!_DrmClients.TryGetValue((q["DeviceID"], Child(update, "DRMClientInstanceID")), out var client))
+                    return BtaError("0xbe100204", "Unknown DRM client");
+                client.SetElementValue("DRMClientDeviceID", Child(update, "DRMClientDeviceID"));
+                client.SetElementValue("MIMETypes", Child(update, "MIMETypes"));
+            }
             return BtaDocument();
         }
 
