@@ -1,6 +1,8 @@
 using System;
 using System.Reflection;
+using Bellelin.BTA.Model;
 using Bellelin.Core.Range;
+using Bellelin.TVReplay.API.InformationModel;
 using Xunit;
 
 namespace Tests
@@ -40,6 +42,30 @@ namespace Tests
             var twoDaysAgo = new ComparableBoundsCheckableRange<DateTime>(
                 new DateTime(2026, 12, 11, 8, 0, 0), new DateTime(2026, 12, 11, 9, 0, 0).Add(-window), true, true);
             Assert.Null(Intersect(available, twoDaysAgo));
+        }
+
+        /// <summary>
+        /// The replay areas: 145 takes the area of a phone from its client and network type and reads the channel's
+        /// replay flag of that area (STB: IPTV, OTT); 087 picks the replay capability by the area of the connection
+        /// (CPD or STB). Each area handed on is one the next step reads.
+        /// </summary>
+        [Fact]
+        public void TheAreasTheNetworkMappersGiveAreTheOnesTheReplayRulesRead()
+        {
+            var assembly = typeof(ComparableBoundsCheckableRange<DateTime>).Assembly;
+            var converter = (Bellelin.Core.Conversion.IConverter<Tuple<ClientType, NetworkType>, ApplicationArea>)assembly
+                .GetType("Bellelin.TVReplay.Implementation.TaskBased.ContextMappers.ClientTypeAndNetworkTypeToApplicationAreaConverter")
+                .GetProperty("Instance", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            var configured = assembly.GetType("Bellelin.BTA.Semantics.ReplaySemantics").GetMethod("IsChannelConfiguredForReplay");
+            var ottOnly = new Bellelin.BTA.Model.T_Channel { IsOTTCUTVEnabled = true, IsCUTVEnabled = false };
+
+            Assert.True((bool)configured.Invoke(null, new object[] { converter.Convert(Tuple.Create(ClientType.Unmanaged, NetworkType.Unmanaged)), ottOnly }));
+            Assert.False((bool)configured.Invoke(null, new object[] { converter.Convert(Tuple.Create(ClientType.Managed, NetworkType.Managed)), ottOnly }));
+
+            Bellelin.Core.Conversion.IConverter<Bellelin.BTA.NetworkConnectionType, ApplicationArea> connection =
+                new Bellelin.TV.Application.ContextMappers.Replay.NetworkConnectionTypeToApplicationAreaContextMapper();
+            Assert.Equal(ApplicationArea.CPD, connection.Convert(Bellelin.BTA.NetworkConnectionType.Internet));
+            Assert.Equal(ApplicationArea.STB, connection.Convert(Bellelin.BTA.NetworkConnectionType.ManagedNetwork));
         }
     }
 }

@@ -246,6 +246,8 @@ namespace Backend
                 new XElement("replay-information",
                     new XElement("bta-fallback-service-enabled", "true"), new XElement("micro-service-enabled", "false"),
                     new XElement("micro-service-endpoint", b + "replay/")),
+                new XElement("LiveStreaming", _Channels.Select(c => new XElement("Channel", new XElement("Id", c.ExtId),
+                    new XElement("StreamResources", new XElement("StreamResource", new XAttribute("type", "OTT"), new XAttribute("url", b + "live/" + c.ExtId + ".mpd")))))),
                 new XElement("user-profile-information", new XElement("up-service-enabled", "true"), new XElement("up-base-url", b + "userprofile")),
                 new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
                 new XElement("sylatro-cms-information", new XElement("service-url", b + "cms/")),
@@ -468,7 +470,7 @@ namespace Backend
             string D(string name) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
             string answer = operation switch
             {
-                "bta/getChannels" => BtaDocument(ChannelsElement()),
+                "bta/getChannels" => BtaDocument(ChannelsElement(), ChannelSubscriptions()),
                 "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(ctx.Request)),
                 "bta/getAccountInfo" => BtaDocument(AccountInfo()),
                 "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
@@ -520,6 +522,15 @@ namespace Backend
                 Bool("EnableNPVRCatchUp", c.Replay), new XElement("OTTCUWindowMaxHours", c.Replay ? 168 : 0),
                 new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0))));
 
+        // The account's subscription to each channel: the basic TV package subscribes it, replay windows as the channel's.
+        XElement ChannelSubscriptions()
+        {
+            var subscribed = _Data.GetProperty("account").GetProperty("packages").EnumerateArray().Any(p => p.GetProperty("externalId").GetString() == "BASICTV");
+            return new XElement("ChannelSubscriptions", _Channels.Select(c => new XElement("ChannelSubscription",
+                new XElement("ChannelRef", new XAttribute("ref", c.ExtId)), Bool("isSubscribed", subscribed),
+                new XElement("AllowedIPTVCUWindowHours", c.Replay ? 168 : 0), new XElement("AllowedOTTCUWindowHours", c.Replay ? 168 : 0))));
+        }
+
         // Servers as the app reads them: the host in Address, port and path in Attribute elements
         // (UBCDN: the broker CDN; Poster-*: the image servers, by name prefix).
         XElement ServerList(HttpRequest req) => new XElement("ServerList",
@@ -546,7 +557,9 @@ namespace Backend
                 new XElement("AccountPIN", _ParentalPin), Bool("EnableAccountPIN", true),
                 new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", _EnablePurchasePin), Bool("ApplyParentalControls", _ApplyParentalControls),
                 new XElement("FreeRentals", Math.Max(0, a.GetProperty("freeRentals").GetInt32() - _Rentals.Count)),
-                new XElement("MaxPersonalDevices", S("maxPersonalDevices")));
+                new XElement("MaxPersonalDevices", S("maxPersonalDevices")),
+                new XElement("ItemPackageTypeList", a.GetProperty("packages").EnumerateArray().Select(p => new XElement("ItemPackageType",
+                    new XElement("PackageID", p.GetProperty("id").GetString()), new XElement("ExternalID", p.GetProperty("externalId").GetString())))));
         }
 
         IEnumerable<XElement> UserAccountInfos()

@@ -6,8 +6,8 @@ using NetworkConnectionType = Bellelin.BTA.NetworkConnectionType;
 namespace Bellelin.TV.Application.ContextMappers.Replay
 {
     /// <summary>
-    /// Maps a connection type to an application area: internet stays Internet and local network
-    /// becomes InHome.
+    /// Maps a connection type to the application area the replay selectors know: internet is the
+    /// companion-device area (CPD), the managed network the set-top box area (STB).
     /// </summary>
     public class NetworkConnectionTypeToApplicationAreaContextMapper : BaseConverter<NetworkConnectionType, ApplicationArea>
     {
@@ -17,10 +17,10 @@ namespace Bellelin.TV.Application.ContextMappers.Replay
             switch (source)
             {
                 case NetworkConnectionType.Internet:
-                    target = ApplicationArea.outhome;
+                    target = ApplicationArea.CPD;
                     break;
                 case NetworkConnectionType.ManagedNetwork:
-                    target = ApplicationArea.inhome;
+                    target = ApplicationArea.STB;
                     break;
                 default:
                     // Other values go through an overridable hook, which throws by default;

@@ -47,14 +47,15 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.ContextMappers
                 throw new NotSupportedConsumptionContextException(sourceClientType, sourceNetworkType);
             }
             // By this point both types match, so the client type alone decides: managed gives
-            // in-home, unmanaged gives out-of-home.
+            // in-home (the STB area), unmanaged gives out-of-home (the OTT area), the two areas
+            // ReplaySemantics reads.
             if (sourceClientType == ClientType.Managed)
             {
-                return BTA.Model.ApplicationArea.inhome;
+                return BTA.Model.ApplicationArea.STB;
             }
             if (sourceClientType == ClientType.Unmanaged)
             {
-                return BTA.Model.ApplicationArea.outhome;
+                return BTA.Model.ApplicationArea.OTT;
             }
             // Reached only for client type values other than Undefined, Managed and Unmanaged.
             throw new NotSupportedException($"Unsupported value: {nameof(ClientType)}.{sourceClientType.Name}");
