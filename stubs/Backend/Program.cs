@@ -597,7 +597,7 @@ namespace Backend
             var id = D("DeviceID") ?? D("deviceID") ?? ("dev-" + RandomToken(4));
             var max = _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32();
             if (!_Devices.ContainsKey(id) && _Devices.Count >= max) return BtaError("0xbe100201", "Maximum number of devices reached");
-            _Devices[id] = (id, D("DeviceName") ?? "TV app", D("DeviceType") ?? "OTT", D("MAC") ?? "");
+            _Devices[id] = (id, D("DeviceName") ?? "TV app", D("DeviceType") ?? "Personal Device", D("MAC") ?? "");
             return BtaDocument(RegisteredDevices());
         }
 
