@@ -43,6 +43,19 @@ namespace Tests
             Assert.Equal("CANCELLED", login.LoginFlowState.Value?.ToString());
         }
 
+        [Fact]
+        public void TheLineNumberSelectionScreenGetsItsViewModelWithTheSelectCommand()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+
+            var selection = application.Create(Java.Lang.Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Linenumberselection.LineNumberSelectionViewModel)));
+
+            Assert.IsType<DrabeTec.Droid.ViewModels.LineNumberSelectionViewModelImpl>(selection);
+        }
+
         static LineNumber Line(string number, bool onBep) =>
             (LineNumber)Activator.CreateInstance(typeof(LineNumber), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { number, onBep }, null);
 

@@ -302,14 +302,14 @@ namespace Bellelin.TV.Application.Commands
             // Only one unnamed registration, with no name-based entry, so this command cannot be
             // resolved by name. Resolution goes through the virtual
             // CreateInstanceOfSelectLineNumberCommand, so a subclass can replace it.
-            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<Bellelin.TV.Application.LineNumber, Error>>(() => CreateInstanceOfSelectLineNumberCommand(iocService));
+            iocService.Register<Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<Bellelin.TV.Application.LineNumber, Bellelin.API.Error>>(() => CreateInstanceOfSelectLineNumberCommand(iocService));
         }
 
         /// <summary>
         /// Every dependency is resolved when the command is created, so all of them must be
         /// registered by the first resolve, not when registration runs.
         /// </summary>
-        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<Bellelin.TV.Application.LineNumber, Error> CreateInstanceOfSelectLineNumberCommand(IIoCService ioCService)
+        protected virtual Bellelin.Core.CommandPattern.TaskBased.IContextualCommand<Bellelin.TV.Application.LineNumber, Bellelin.API.Error> CreateInstanceOfSelectLineNumberCommand(IIoCService ioCService)
         {
             // The switch-account command is resolved by the name SwitchAccountForUserCommand, so
             // it has to be registered under that name by RegisterAccountCommands or a subclass.

@@ -13,7 +13,7 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.Services.AccountService;
 using static Bellelin.TV.TVBootIntegration.Model.BootConfigurationSettings;
 using Bellelin.TV.UserProfile.OTT;
-using Error = Bellelin.TV.DomainModel.Error;
+using Error = Bellelin.API.Error;
 
 namespace Bellelin.TV.Application.Commands.LineNumber
 {
