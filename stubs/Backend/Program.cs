@@ -3,7 +3,8 @@
 // Served: the boot configuration (config.xml), IAM (client registration, authorization code, token), the BTA
 // broker API (channels, account, line numbers, devices, recordings, VOD catalogue, renting, search, consent,
 // server list, global data, home hub and swimlanes, concurrent-stream sessions, DRM clients), the EPG CDN schedules, the broker
-// CDN versions, the TV-guide events, app-rating feedback, push registration and the user profiles of a logged-in user.
+// CDN versions, the TV-guide events, app-rating feedback, push registration, the user profiles of a logged-in user and
+// the user consents.
 // Start: dotnet run --project stubs/Backend [-- port]   (or BACKEND_PORT; default 5080)
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -181,6 +182,8 @@ namespace Backend
                     await Token(ctx, body);
                 else if (path == "/api/userprofilestv/profiles/authenticateduser")
                     await UserProfiles(ctx, baseUrl);
+                else if (Regex.Match(path, "^/bta/owner-type/[^/]+/owner-id/[^/]+/consents(?:/(?<id>[^/]+))?$") is { Success: true } consent)
+                    await Consents(ctx, consent.Groups["id"].Success ? consent.Groups["id"].Value : null, body);
                 else if (path.StartsWith("/bta/broker/"))
                     await Bta(ctx, path.Substring("/bta/broker/".Length), body, baseUrl);
                 else if (path.StartsWith("/epg/"))
@@ -843,6 +846,38 @@ namespace Backend
             new XElement("DisplayList", new XAttribute("count", titles.Count + airings.Count), new XAttribute("totalDisplayItems", titles.Count + airings.Count),
                 titles.Select(t => new XElement("DisplayItem", new XElement("MovieRef", new XAttribute("ref", t.Id), new XAttribute("extref", t.Id)))),
                 airings.Select(a => new XElement("DisplayItem", new XElement("ProgramRef", new XAttribute("ref", a.ProgramRef), new XAttribute("extref", a.ProgramRef)))));
+
+        // The user consent service: the account's consents as JSON, one by its identifier, and a consent's new value
+        // (PUT {"value": "OPTIN" | "OPTOUT"}); an unknown consent answers 404, another value 400.
+        async Task Consents(HttpContext ctx, string id, string body)
+        {
+            object Entry(string type) => new Dictionary<string, object>
+            {
+                ["identifier"] = type, ["value"] = _Consents[type], ["description"] = type, ["tooltip"] = "", ["feedback"] = true, ["introduction"] = "",
+            };
+            if (id == null)
+            {
+                await SendJson(ctx, 200, _Consents.Keys.OrderBy(k => k).Select(Entry).ToList());
+                return;
+            }
+            if (!_Consents.ContainsKey(id))
+            {
+                await SendJson(ctx, 404, new { error = "unknown consent" });
+                return;
+            }
+            if (ctx.Request.Method == "PUT")
+            {
+                string value = null;
+                try { value = JsonDocument.Parse(body).RootElement.GetProperty("value").GetString(); } catch { }
+                if (value != "OPTIN" && value != "OPTOUT")
+                {
+                    await SendJson(ctx, 400, new { error = "value must be OPTIN or OPTOUT" });
+                    return;
+                }
+                _Consents[id] = value;
+            }
+            await SendJson(ctx, 200, Entry(id));
+        }
 
         string SetConsent(IQueryCollection q, Func<string, string> D)
         {
