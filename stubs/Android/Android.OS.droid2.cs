@@ -1,12 +1,13 @@
 // Stand-in for Android's android.os.Build, android.provider.Settings and the display metrics of
 // android.content.res.Resources (host): no Java VM runs here, so every read returns its type's default, but for
-// the resources' display metrics: those of a 1080p TV screen, which the device id and description are made from.
+// the resources' display metrics: those of a 1080p screen, which the device id and description are made from, and the
+// device's maker and model: this machine (the feedback form requires a model).
 namespace Android.OS
 {
 	public partial class Build : Java.Lang.Object
 	{
-		public static string? Manufacturer => null;
-		public static string? Model => null;
+		public static string? Manufacturer => "stand-in";
+		public static string? Model => System.Environment.MachineName;
 	}
 }
 
