@@ -599,7 +599,7 @@ namespace Backend
             string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value ?? q[n].FirstOrDefault();
             var id = D("DeviceID") ?? D("deviceID") ?? ("dev-" + RandomToken(4));
             var max = _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32();
-            if (!_Devices.ContainsKey(id) && _Devices.Count >= max) return BtaError("0xbe100201", "Maximum number of devices reached");
+            if (!_Devices.ContainsKey(id) && _Devices.Count >= max) return BtaError("0xbe105305", "Maximum number of devices reached");
             _Devices[id] = (id, D("DeviceName") ?? "TV app", D("DeviceType") ?? "Personal Device", D("MAC") ?? "");
             return BtaDocument(RegisteredDevices());
         }
