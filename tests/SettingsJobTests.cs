@@ -10,6 +10,7 @@ using Mobi.Valrora.Bellelin.Pxtvui.Enums;
 using Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings;
 using Xunit;
 using DataModel = Bellelin.TV.DataModel;
+using Changepin = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Parentalcontrol.Changepin;
 using Lock = Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Settings.Parentalcontrol.Lock;
 
 namespace Tests
@@ -127,11 +128,14 @@ namespace Tests
             var (application, backend) = StartWithAccount();
             var service = application.IocService.ResolveToInstance<Bellelin.TV.DomainModelServices.IParentalControlService>();
 
-            // The change pin screen saves the new PIN authorised by the current one (ChangePinViewModel.SubmitPin).
+            // The change pin screen: the new PIN, then its confirmation; a confirmation that differs is refused.
+            var changePin = (Changepin.ChangePinViewModel)Create<Changepin.ChangePinViewModel>(application);
+            changePin.SubmitPin("4321");
+            changePin.SubmitPin("4322");
+            Assert.Equal("PIN_MISMATCH", Wait(() => (changePin.PinResult().Value as Changepin.PinResult)?.Error?.ToString(), e => e != null));
+            changePin.SubmitPin("4321");
+            Assert.Equal("4321", Wait(() => backend.Settings.PIN, pin => pin == "4321"));
             var settings = service.GetParentalControlSettings().Result.Result;
-            settings.PIN = "4321";
-            Assert.True(service.SetParentalControlSettings(settings, "1234").Result);
-            Assert.Equal("4321", backend.Settings.PIN);
 
             Assert.False(SubmitPin(application, "1234").success);
             Assert.True(SubmitPin(application, "4321").success);

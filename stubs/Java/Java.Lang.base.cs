@@ -44,7 +44,7 @@ namespace Java.Lang
 
 		public Java.Lang.Class? Class => null;
 
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		protected internal void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
 			handleType = value == IntPtr.Zero ? JniObjectReferenceType.Invalid : JniObjectReferenceType.Global;
@@ -935,6 +935,8 @@ namespace Java.Lang
 		public Boolean (bool value)
 		{
 			this.value = value;
+			// Handed to Java as a raw handle (a data class's constructor), it leads back here.
+			SetHandle (Hold (this), JniHandleOwnership.DoNotTransfer);
 		}
 
 		public static Java.Lang.Boolean True => new Java.Lang.Boolean (true);

@@ -50,6 +50,8 @@ namespace Java.Interop
 					var value = (Java.Lang.Enum) Activator.CreateInstance (key.Item1, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 						new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer }, null)!;
 					value.ConstantName = key.Item2;
+					// Handed to Java as a raw handle (a setter's argument), it leads back here.
+					value.SetHandle (Java.Lang.Object.Hold (value), Android.Runtime.JniHandleOwnership.DoNotTransfer);
 					return value;
 				});
 				return new JniObjectReference (Java.Lang.Object.Hold (constant), JniObjectReferenceType.Local);
