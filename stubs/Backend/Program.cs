@@ -235,7 +235,7 @@ namespace Backend
                 new XElement("KeyId", "stand-in-key"));
             var doc = new XElement("configuration",
                 new XElement("IAM_BaseURLs",
-                    new XElement("BTA", b + "bta/"), new XElement("PNS", b + "pns/"), new XElement("AVR", b + "avr/"),
+                    new XElement("BTA", b + "bta/"), new XElement("PNS", b + "pns"), new XElement("AVR", b + "avr/"),
                     new XElement("REPLAY", b + "replay/"), new XElement("USER_CONSENT", b + "bta/")),
                 new XElement("epg-base-url", b + "epg/"),
                 new XElement("bta-timeout-timer", 30),
@@ -734,14 +734,15 @@ namespace Backend
                 new XElement("VOD", new XElement("ExternalCategoryId", id), new XElement("CategoryName", cat.Name), Bool("IsLeaf", true), Bool("IsHidden", false)));
         }
 
-        XElement Movies(IEnumerable<Title> titles)
+        XElement Movies(IEnumerable<Title> titles, bool level3 = true)
         {
-            // Detail level 3: the marker element DetailLevel3 with the fields beside it.
+            // Detail level 3: the marker element DetailLevel3 with the fields beside it; without the marker the parser
+            // reads the movie at detail level 100 (as the swimlane converter does).
             var list = titles.ToList();
             return new XElement("Movies", new XAttribute("totalMovies", list.Count), list.Select(t => new XElement("Movie",
                 new XAttribute("ref", t.Id), new XAttribute("extref", t.Id),
-                new XElement("DetailLevel3"),
-                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
+                level3 ? new XElement("DetailLevel3") : null,
+                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""), new XElement("ReleaseYear", t.Year),
                 t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
                 t.Season != null ? new XElement("SeasonNumber", t.Season) : null,
                 t.Episode != null ? new XElement("EpisodeNumber", t.Episode) : null,
@@ -802,14 +803,30 @@ namespace Backend
             return BtaDocument(new XElement("Suggestions", new XAttribute("count", names.Count), names.Select(n => new XElement("Suggestion", n))));
         }
 
-        // The home hub: three swimlanes, each filled by getNte2Swimlane from the data.
+        // The home hub: three swimlanes, each filled by getNte2Swimlane from the data, and one swimlane per category
+        // (its titles), each defined once per UI language (the app keeps the lanes of its own language); the home access
+        // point lists the three (apSwimLanes), and each category is an access point (a category filter) with its lane.
         static readonly (string Id, string Name)[] Swimlanes = { ("SL-now", "Now on TV"), ("SL-movies", "Movies"), ("SL-series", "Series") };
+        static readonly string[] UiLanguages = { "en", "nl", "fr" };
 
-        XElement Hub() => new XElement("Swimlanes", Swimlanes.Select(l => new XElement("Swimlane",
-            new XElement("ExternalID", l.Id), new XElement("Name", l.Name),
-            new XElement("DisplayNames", new XElement("DisplayName", new XElement("Language", "en"), new XElement("Name", l.Name))),
-            new XElement("ItemQueryType", "BEP"), new XElement("ItemQueryName", l.Id), new XElement("PageSize", 20),
-            Bool("ShowIfEmpty", false), Bool("HandleAsHerobanner", false))));
+        object[] Hub()
+        {
+            var lanes = Swimlanes.Concat(_Categories.Select(c => (c.Key, c.Value.Name))).ToList();
+            XElement AccessPoint(string id, string name, int sort, IEnumerable<string> laneIds) => new XElement("Accesspoint",
+                new XElement("Name", name), new XElement("ExternalID", id), new XElement("AccesspointType", "Page"), new XElement("ListSort", sort),
+                new XElement("DisplayNames", UiLanguages.Select(lang => new XElement("DisplayName", new XElement("Language", lang), new XElement("Name", name)))),
+                new XElement("apSwimLanes", laneIds.Select((l, i) => new XElement("apSwimlane", new XAttribute("ListSort", i + 1), new XAttribute("ref", l)))));
+            return new object[]
+            {
+                new XElement("Swimlanes", UiLanguages.SelectMany(lang => lanes.Select(l => new XElement("Swimlane",
+                    new XElement("ExternalID", l.Item1), new XElement("Name", l.Item2),
+                    new XElement("DisplayNames", new XElement("DisplayName", new XElement("Language", lang), new XElement("Name", l.Item2))),
+                    new XElement("ItemQueryType", "BEP"), new XElement("ItemQueryName", l.Item1), new XElement("PageSize", 20),
+                    new XElement("UI_language", lang), Bool("ShowIfEmpty", false), Bool("HandleAsHerobanner", false))))),
+                new XElement("Accesspoints", _Categories.Select((c, i) => AccessPoint(c.Key, c.Value.Name, i + 2, new[] { c.Key }))
+                    .Prepend(AccessPoint("AP-home", "Home", 1, Swimlanes.Select(l => l.Id)))),
+            };
+        }
 
         string Swimlane(string id)
         {
@@ -822,8 +839,13 @@ namespace Backend
                 case "SL-movies":
                 case "SL-series":
                     var titles = _Titles.Where(t => (t.SeriesId != null) == (id == "SL-series")).ToList();
-                    return BtaDocument(DisplayList(titles, new List<Airing>()), Movies(titles));
+                    return BtaDocument(DisplayList(titles, new List<Airing>()), Movies(titles, false));
                 default:
+                    if (_Categories.TryGetValue(id ?? "", out var category))
+                    {
+                        var items = category.Items.Select(i => _Titles.FirstOrDefault(t => t.Id == i)).Where(t => t != null).ToList();
+                        return BtaDocument(DisplayList(items, new List<Airing>()), Movies(items, false));
+                    }
                     return BtaError("0xbe100501", "Unknown swimlane");
             }
         }
