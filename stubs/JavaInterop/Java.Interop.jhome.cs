@@ -44,6 +44,10 @@ namespace Java.Interop
 			static object? Bean (IJavaPeerable self, string method, long [] args)
 			{
 				var values = beans.GetOrCreateValue (self);
+				if (method == "<init>") {
+					KeepConstructorArguments (self, values, args);
+					return null;
+				}
 				if (method.StartsWith ("set", StringComparison.Ordinal) && args.Length == 1) {
 					var handle = (IntPtr) args [0];
 					values [method.Substring (3)] = new Kept (args [0], JNIEnv.GetString (handle, JniHandleOwnership.DoNotTransfer),

@@ -50,6 +50,7 @@ namespace Java.Interop
 					var value = (Java.Lang.Enum) Activator.CreateInstance (key.Item1, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 						new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer }, null)!;
 					value.ConstantName = key.Item2;
+					value.KeepOwnHandle ();
 					return value;
 				});
 				return new JniObjectReference (Java.Lang.Object.Hold (constant), JniObjectReferenceType.Local);

@@ -217,10 +217,16 @@ namespace Launcher
 			if (text == "null")
 				return null;
 			var target = Nullable.GetUnderlyingType (type) ?? type;
-			// "Devices[0]": an item of a list the view model has posted (the item the user picks on the screen).
-			var item = System.Text.RegularExpressions.Regex.Match (text, @"^(\w+)\[(\d+)\]$");
-			if (item.Success && !target.IsPrimitive && target != typeof (string))
-				return Posted (viewModel, item.Groups[1].Value)?.Cast<object?> ().ElementAtOrDefault (int.Parse (item.Groups[2].Value));
+			// "Devices[0]": an item of a list the view model has posted (the item the user picks on the screen);
+			// "HubViewModel.CategoryFiltersLiveData[0]": one another screen's view model has posted (picked there, handed on);
+			// "SwimlanesLiveData[0].ContentList[1]": an item of a list that a posted item holds (a tile of a row).
+			var item = System.Text.RegularExpressions.Regex.Match (text, @"^(?:(\w+)\.)?(\w+)\[(\d+)\](?:\.(\w+)\[(\d+)\])?$");
+			if (item.Success && !target.IsPrimitive && target != typeof (string)) {
+				var picked = Posted (item.Groups[1].Success ? viewModels.GetValueOrDefault (item.Groups[1].Value) ?? viewModel : viewModel, item.Groups[2].Value)?
+					.Cast<object?> ().ElementAtOrDefault (int.Parse (item.Groups[3].Value));
+				return !item.Groups[4].Success ? picked : (picked?.GetType ().GetProperty (item.Groups[4].Value)?.GetValue (picked) as IEnumerable)?
+					.Cast<object?> ().ElementAtOrDefault (int.Parse (item.Groups[5].Value));
+			}
 			// A push message's data as "key=value;key=value", as the messaging service gets it.
 			if (target == typeof (Firebase.Messaging.RemoteMessage)) {
 				var message = new Firebase.Messaging.RemoteMessage ();
@@ -232,6 +238,10 @@ namespace Launcher
 				return text;
 			if (target.IsEnum)
 				return Enum.Parse (target, text, true);
+			// A Java enum's constant by its Java name (HOME), as the screen hands it over.
+			if (typeof (Java.Lang.Enum).IsAssignableFrom (target))
+				return target.GetProperties (BindingFlags.Public | BindingFlags.Static).FirstOrDefault (p => p.PropertyType == target &&
+					p.GetCustomAttribute<Android.Runtime.RegisterAttribute> ()?.Name == text)?.GetValue (null);
 			if (target == typeof (Java.Lang.String) || target == typeof (Java.Lang.Object))
 				return new Java.Lang.String (text);
 			if (target == typeof (Java.Lang.Boolean))
