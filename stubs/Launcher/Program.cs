@@ -261,7 +261,7 @@ namespace Launcher
 		{
 			for (var type = viewModel.GetType (); type != null && type != typeof (object); type = type.BaseType)
 				foreach (var field in type.GetFields (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-					if (field.Name.TrimStart ('_') == name && field.GetValue (viewModel) is { } holder && TryRead (holder, out var value))
+					if ((field.Name.TrimStart ('_') == name || field.Name == $"<{name}>k__BackingField") && field.GetValue (viewModel) is { } holder && TryRead (holder, out var value))
 						return value as IEnumerable;
 			return null;
 		}
