@@ -41,6 +41,8 @@ namespace Tests
             Assert.Equal(new Uri("http://tv.test:5080/iam/register"), settings.IAMSettings.ClientRegistrationUri);
             Assert.Equal(new Uri("http://tv.test:5080/iam/authorize"), settings.IAMSettings.AuthorizationEndpointUri);
             Assert.Equal(new Uri("http://tv.test:5080/cms/"), settings.SylatroCMSConfigSettings.ServiceUrl);
+            // The push SDK adds "/application/..." to this address (CastJobTests): it ends without a slash.
+            Assert.Equal(new Uri("http://tv.test:5080/pns"), settings.PushNotificationConfigSettings.BaseUri);
         }
     }
 }

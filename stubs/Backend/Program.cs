@@ -235,7 +235,7 @@ namespace Backend
                 new XElement("KeyId", "stand-in-key"));
             var doc = new XElement("configuration",
                 new XElement("IAM_BaseURLs",
-                    new XElement("BTA", b + "bta/"), new XElement("PNS", b + "pns/"), new XElement("AVR", b + "avr/"),
+                    new XElement("BTA", b + "bta/"), new XElement("PNS", b + "pns"), new XElement("AVR", b + "avr/"),
                     new XElement("REPLAY", b + "replay/"), new XElement("USER_CONSENT", b + "bta/")),
                 new XElement("epg-base-url", b + "epg/"),
                 new XElement("bta-timeout-timer", 30),
