@@ -102,6 +102,28 @@ namespace Tests
             Assert.NotNull(castPlayer.ClosePlayerEvent.Value);
         }
 
+        sealed class LiveSession : Bellelin.TV.DomainModel.StreamingSession
+        {
+            public override Uri Url => new Uri("http://tv.test/live/sport1.mpd");
+        }
+
+        [Fact]
+        public void WhatIsCastIsLoadedFromTheAddressOfItsStreamingSession()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+            // The converter the cast player (and the native one) takes the stream's address with, as the app composes it.
+            var toUri = application.IocService.ResolveToInstance<Bellelin.Core.Conversion.IConverter<Bellelin.Player.API.IPlayableItem, Uri>>();
+
+            // The streaming session player hands the players the item decorated with the session it opened.
+            var item = new Bellelin.TV.Application.Player.StreamingSessionPlayableItem(
+                new Bellelin.TV.PlayerIntegration.PlayableItems.UrlPlayableItem(null, null), new LiveSession());
+
+            Assert.Equal(new Uri("http://tv.test/live/sport1.mpd"), toUri.Convert(item));
+        }
+
         [Fact]
         public void TheMessagingServiceShowsTheMessageItReceives()
         {

@@ -10,7 +10,7 @@ namespace Bellelin.TV.Application.Converters
 		protected virtual System.Uri Convert(Bellelin.Player.API.IPlayableItem source)
 		{
 			// The URI comes from ConvertDecorating; there is no null check here.
-			return source.ConvertDecorating<Bellelin.Player.API.IPlayableItem, System.Uri>();
+			return source.ConvertDecorating<Bellelin.Player.API.IPlayableItem, Bellelin.TV.PlayerIntegration.PlayableItems.UrlPlayableItem>()?.Url;
 		}
 
 		System.Uri IConverter<Bellelin.Player.API.IPlayableItem, System.Uri>.Convert(Bellelin.Player.API.IPlayableItem source)
