@@ -7,6 +7,8 @@
 //
 //   SplashViewModel                      creates the view model through the application's Create(Class)
 //   LoginViewModel OnCodeReceived abc    calls a method on it (created first if needed) with the arguments
+//   player UserPressedPlay               the user acts on a view the app was handed (a host object argument, here
+//                                        "player"): calls the event listener the app set on it
 //   wait 5                               waits five seconds for the app's background work
 //   quit
 //
@@ -27,6 +29,9 @@ namespace Launcher
 		static readonly Dictionary<string, object> viewModels = new Dictionary<string, object> ();
 		static readonly Dictionary<string, string> printed = new Dictionary<string, string> ();
 		static readonly Dictionary<Type, Android.App.Service> services = new Dictionary<Type, Android.App.Service> ();
+		// The listener the app gives a host object (the player view's event listener), by the host object's name: a
+		// line "player UserPressedPlay" is the user acting on that view.
+		internal static readonly Dictionary<string, object> listeners = new Dictionary<string, object> ();
 		static Android.App.Application? application;
 		static Android.App.Activity? currentActivity;
 		static Assembly app = null!;
@@ -66,7 +71,7 @@ namespace Launcher
 				if (words[0] == "wait") {
 					Thread.Sleep (TimeSpan.FromSeconds (words.Count > 1 ? double.Parse (words[1], System.Globalization.CultureInfo.InvariantCulture) : 1));
 				} else {
-					var viewModel = GetViewModel (words[0]);
+					var viewModel = listeners.TryGetValue (words[0], out var listener) ? listener : GetViewModel (words[0]);
 					if (viewModel != null && words.Count > 1)
 						Call (viewModel, words[1], words.Skip (2).ToList ());
 				}
@@ -194,7 +199,7 @@ namespace Launcher
 		{
 			// The screens also call the view model's protected overrides (startUi, ...) from the Java side.
 			var method = viewModel.GetType ().GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-				.Where (m => string.Equals (m.Name, methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters ().Length == arguments.Count)
+				.Where (m => (string.Equals (m.Name, methodName, StringComparison.OrdinalIgnoreCase) || m.Name.EndsWith ("." + methodName)) && m.GetParameters ().Length == arguments.Count)
 				.OrderBy (m => !m.IsPublic)
 				.FirstOrDefault ();
 			if (method == null) {
@@ -378,6 +383,8 @@ namespace Launcher
 		{
 			if (method == null)
 				return null;
+			if (method.Name == "SetEventListener" && args?.Length == 1 && args[0] != null)
+				Program.listeners[name] = args[0]!;
 			if (!method.IsSpecialName)
 				Console.WriteLine ($"{name}: {method.Name}({string.Join (", ", (args ?? Array.Empty<object?> ()).Select (a => a?.ToString () ?? "null"))})");
 			return method.ReturnType.IsValueType && method.ReturnType != typeof (void) ? Activator.CreateInstance (method.ReturnType) : null;
