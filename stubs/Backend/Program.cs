@@ -58,7 +58,8 @@ namespace Backend
     {
         public DateTime End => Start.AddMinutes(Slot.Minutes);
         public ulong TrailId => (ulong)(Start.Date - DateTime.UnixEpoch).TotalDays * 100000UL + (ulong)Channel.Id * 100UL + (ulong)SlotIndex;
-        public string ProgramRef => $"{Slot.Ref}-{Start:yyyyMMdd}";
+        // Without '-': the app's airing id is "<channel>-<programme reference>-<yyyyMMddHHmm>", split at '-'.
+        public string ProgramRef => $"{Slot.Ref}.{Start:yyyyMMdd}".Replace('-', '.');
     }
     public record Recording(int Uid, Airing Airing, string Retention, bool Private, DateTime Created);
     public record Rental(string TransactionId, Title Title, DateTime Start, DateTime End, decimal Cost);
@@ -905,7 +906,7 @@ namespace Backend
                 var station = m.Groups["station"].Success ? m.Groups["station"].Value : null;
                 var channels = _Channels.Where(c => station == null || c.ExtId == station || c.Id.ToString() == station).ToList();
                 if (channels.Count == 0) { await Send(ctx, 404, "text/plain", "no such station"); return; }
-                var airings = channels.SelectMany(c => AiringsOn(c, date)).Where(a => a.Start >= from && a.Start < to).OrderBy(a => a.Start).ToList();
+                var airings = channels.SelectMany(c => AiringsBetween(c, from, to)).OrderBy(a => a.Start).ToList(); // the airings running in the window
                 var programs = string.Join("\n", airings.GroupBy(a => a.ProgramRef).Select(g => ProgramLine(g.First())));
                 var schedule = "SCHEDULE\n" + string.Join("\n", airings.Select(a => string.Join("|", a.TrailId, a.ProgramRef, Ms(a.Start), a.Slot.Minutes, "FREE", "", a.Channel.ExtId, a.TrailId, "", "", "")));
                 var doc = new XElement("EPG", new XElement("AiringList2",
