@@ -197,8 +197,8 @@ namespace Bellelin.TV.Model.BEP
 		{
 			ProgramDetailv2_ScheduleDetailv2,
 			ProgramDetailv2_Airing,
-			Broadcast,
-			Airing,
+			Broadcast = ProgramDetailv2_ScheduleDetailv2, // 145's names for the two containments above
+			Airing = ProgramDetailv2_Airing,
 			BroadcastScheduleData,
 			ReplayTvData,
 			Schedule,

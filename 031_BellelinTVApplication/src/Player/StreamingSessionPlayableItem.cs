@@ -5,7 +5,7 @@ using Bellelin.TV.PlayerIntegration.PlayableItems;
 
 namespace Bellelin.TV.Application.Player
 {
-    public class StreamingSessionPlayableItem : UrlPlayableItem
+    public class StreamingSessionPlayableItem : UrlPlayableItem, Bellelin.Core.Container.IContainer<IStreamingSession>
     {
         public virtual IStreamingSession StreamingSession { get; protected set; }
 
@@ -14,6 +14,8 @@ namespace Bellelin.TV.Application.Player
         /// here.
         /// </summary>
         public override Uri Url => StreamingSession.Url;
+
+        IStreamingSession Bellelin.Core.Container.IContainer<IStreamingSession>.ContainedItem => StreamingSession;
 
         public StreamingSessionPlayableItem(IPlayableItem playableItem, IStreamingSession streamingSession)
             : base(playableItem, null)
