@@ -428,7 +428,7 @@ namespace Android.Runtime
 	{
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static IDictionary? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IDictionary? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Java.Lang.Object.GetObject<HeldItems> (handle, transfer)?.Items as IDictionary;
 		public static IntPtr ToLocalJniHandle (IDictionary? dictionary) => IntPtr.Zero;
 	}
 

@@ -307,7 +307,7 @@ namespace Java.Interop
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => default;
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) => default;
 			public double GetDoubleValue (string encodedMember, IJavaPeerable self) => default;
-			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => default;
+			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => HostField (encodedMember, self);
 
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) { }
 			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) { }

@@ -7,6 +7,7 @@
 //
 //   SplashViewModel                      creates the view model through the application's Create(Class)
 //   LoginViewModel OnCodeReceived abc    calls a method on it (created first if needed) with the arguments
+//   player UserPressedPlay               a host view handed over as a word (player) calls back the listener the app set
 //   wait 5                               waits five seconds for the app's background work
 //   quit
 //
@@ -65,6 +66,9 @@ namespace Launcher
 					break;
 				if (words[0] == "wait") {
 					Thread.Sleep (TimeSpan.FromSeconds (words.Count > 1 ? double.Parse (words[1], System.Globalization.CultureInfo.InvariantCulture) : 1));
+				} else if (HostObject.Handed (words[0], words.ElementAtOrDefault (1)) is { } handed) {
+					// "player UserPressedPlay": the host view calls back the listener the app handed it (its play button).
+					Call (handed, words[1], words.Skip (2).ToList ());
 				} else {
 					var viewModel = GetViewModel (words[0]);
 					if (viewModel != null && words.Count > 1)
@@ -271,20 +275,31 @@ namespace Launcher
 						} catch {
 							continue;
 						}
+						// A map of LiveData (the guide's rows, one per channel): each entry as its own LiveData.
+						if (holder is IDictionary map && holder is not AndroidX.Lifecycle.LiveData) {
+							foreach (DictionaryEntry entry in map)
+								if (entry.Value != null && TryRead (entry.Value, out var row))
+									Print ($"{name}.{member.Name.TrimStart ('_')}[{entry.Key}]", entry.Value, row);
+							continue;
+						}
 						if (holder == null || !TryRead (holder, out var value))
 							continue;
-						var key = $"{name}.{member.Name.TrimStart ('_')}";
-						var text = Format (value);
-						// An event's call posts null again: the number of posts tells it apart.
-						var posted = holder is AndroidX.Lifecycle.LiveData liveData ? liveData.Posted : 0;
-						var seen = printed.TryGetValue (key, out var before);
-						printed[key] = $"{posted}:{text}";
-						if (seen ? before == printed[key] : value == null && posted == 0)
-							continue;
-						Console.WriteLine ($"  {key} = {text}");
+						Print ($"{name}.{member.Name.TrimStart ('_')}", holder, value);
 					}
 				}
 			}
+		}
+
+		static void Print (string key, object holder, object? value)
+		{
+			var text = Format (value);
+			// An event's call posts null again: the number of posts tells it apart.
+			var posted = holder is AndroidX.Lifecycle.LiveData liveData ? liveData.Posted : 0;
+			var seen = printed.TryGetValue (key, out var before);
+			printed[key] = $"{posted}:{text}";
+			if (seen ? before == printed[key] : value == null && posted == 0)
+				return;
+			Console.WriteLine ($"  {key} = {text}");
 		}
 
 		// Reads a LiveData's value or a behaviour subject's latest value.
@@ -366,6 +381,15 @@ namespace Launcher
 	public class HostObject : DispatchProxy
 	{
 		string name = "";
+		// The objects the app has handed each host object (its event listener, ...), newest last.
+		static readonly Dictionary<string, List<object>> handed = new Dictionary<string, List<object>> ();
+
+		public static object? Handed (string name, string? method)
+		{
+			lock (handed)
+				return method == null || !handed.TryGetValue (name, out var objects) ? null
+					: objects.LastOrDefault (o => o.GetType ().GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Any (m => string.Equals (m.Name, method, StringComparison.OrdinalIgnoreCase)));
+		}
 
 		public static object Create (Type type, string name)
 		{
@@ -378,6 +402,9 @@ namespace Launcher
 		{
 			if (method == null)
 				return null;
+			lock (handed)
+				foreach (var arg in (args ?? Array.Empty<object?> ()).Where (a => a != null && !a.GetType ().IsPrimitive && a is not string))
+					(handed.TryGetValue (name, out var list) ? list : handed[name] = new List<object> ()).Add (arg!);
 			if (!method.IsSpecialName)
 				Console.WriteLine ($"{name}: {method.Name}({string.Join (", ", (args ?? Array.Empty<object?> ()).Select (a => a?.ToString () ?? "null"))})");
 			return method.ReturnType.IsValueType && method.ReturnType != typeof (void) ? Activator.CreateInstance (method.ReturnType) : null;
