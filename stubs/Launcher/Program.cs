@@ -286,20 +286,31 @@ namespace Launcher
 						} catch {
 							continue;
 						}
+						// A map of LiveData (the guide's rows, one per channel): each entry as its own LiveData.
+						if (holder is IDictionary map && holder is not AndroidX.Lifecycle.LiveData) {
+							foreach (DictionaryEntry entry in map)
+								if (entry.Value != null && TryRead (entry.Value, out var row))
+									Print ($"{name}.{member.Name.TrimStart ('_')}[{entry.Key}]", entry.Value, row);
+							continue;
+						}
 						if (holder == null || !TryRead (holder, out var value))
 							continue;
-						var key = $"{name}.{member.Name.TrimStart ('_')}";
-						var text = Format (value);
-						// An event's call posts null again: the number of posts tells it apart.
-						var posted = holder is AndroidX.Lifecycle.LiveData liveData ? liveData.Posted : 0;
-						var seen = printed.TryGetValue (key, out var before);
-						printed[key] = $"{posted}:{text}";
-						if (seen ? before == printed[key] : value == null && posted == 0)
-							continue;
-						Console.WriteLine ($"  {key} = {text}");
+						Print ($"{name}.{member.Name.TrimStart ('_')}", holder, value);
 					}
 				}
 			}
+		}
+
+		static void Print (string key, object holder, object? value)
+		{
+			var text = Format (value);
+			// An event's call posts null again: the number of posts tells it apart.
+			var posted = holder is AndroidX.Lifecycle.LiveData liveData ? liveData.Posted : 0;
+			var seen = printed.TryGetValue (key, out var before);
+			printed[key] = $"{posted}:{text}";
+			if (seen ? before == printed[key] : value == null && posted == 0)
+				return;
+			Console.WriteLine ($"  {key} = {text}");
 		}
 
 		// Reads a LiveData's value or a behaviour subject's latest value.
@@ -381,7 +392,6 @@ namespace Launcher
 	public class HostObject : DispatchProxy
 	{
 		string name = "";
-
 		public static object Create (Type type, string name)
 		{
 			var host = DispatchProxy.Create (type, typeof (HostObject));
