@@ -475,7 +475,9 @@ namespace Backend
             {
                 "bta/getChannels" => BtaDocument(ChannelsElement(), ChannelSubscriptions()),
                 "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(ctx.Request)),
-                "bta/getAccountInfo" => BtaDocument(AccountInfo()),
+                // The account's devices, among them the device asking (it asks with its own id on the account's line).
+                "bta/getAccountInfo" => BtaDocument(AccountInfo(q), new XElement("RegisteredDevices", RegisteredDevices().Elements(),
+                    _Devices.ContainsKey(q["DeviceID"].ToString()) ? null : new XElement("Device", new XElement("DeviceID", q["DeviceID"].ToString()), new XElement("DeviceType", "Personal Device")))),
                 "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
                 "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
@@ -549,13 +551,14 @@ namespace Backend
                 new XElement("Attribute", new XAttribute("Name", pathName), new XAttribute("Value", path)),
                 new XElement("Attribute", new XAttribute("Name", "Protocol"), new XAttribute("Value", req.Scheme)));
 
-        XElement AccountInfo()
+        // The household is the line the account info is asked for (the app asks BTA with the household id).
+        XElement AccountInfo(IQueryCollection q)
         {
             var a = _Data.GetProperty("account");
             string S(string n) => a.GetProperty(n).ToString();
             return new XElement("AccountInfo",
                 new XElement("SubscriberID", S("subscriberId")), new XElement("SubscriberAccountNumber", S("accountNumber")),
-                new XElement("HouseholdID", S("householdId")), new XElement("Site", _Site), new XElement("Status", "A"),
+                new XElement("HouseholdID", q["accountID"].FirstOrDefault() ?? S("householdId")), new XElement("Site", _Site), new XElement("Status", "A"),
                 new XElement("City", S("city")), new XElement("PostalCode", S("postalCode")), new XElement("Country", S("country")),
                 new XElement("AccountPIN", _ParentalPin), Bool("EnableAccountPIN", true),
                 new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", _EnablePurchasePin), Bool("ApplyParentalControls", _ApplyParentalControls),
@@ -646,7 +649,8 @@ namespace Backend
                 new XElement("ProgStartTime", Ms(a.Start)), new XElement("ProgramDuration", a.Slot.Minutes),
                 new XElement("SchTrailID", a.TrailId), new XElement("ProgMetainfo", ProgramLine(a)),
                 new XElement("EPGUpdateStatus", "Complete"), new XElement("ChannelLanguage", a.Channel.Language),
-                new XElement("RecordingStartTime", Ms(a.Start)), new XElement("RecordingDuration", done ? a.Slot.Minutes : Math.Max(0, (int)(DateTime.UtcNow - a.Start).TotalMinutes)),
+                new XElement("RecordingStartTime", Ms(a.Start)), new XElement("UserStartTimeMarker", 0), new XElement("UserStopTimeMarker", a.Slot.Minutes * 60000L),
+                new XElement("AvailMDPs", new XElement("MDP", new XAttribute("MDPID", "OTT"))), new XElement("RecordingDuration", done ? a.Slot.Minutes : Math.Max(0, (int)(DateTime.UtcNow - a.Start).TotalMinutes)),
                 new XElement("QuotaDuration", a.Slot.Minutes), Bool("DeleteWhenSpaceNeeded", false),
                 new XElement("RetentionReq", r.Retention), new XElement("RetentionAct", r.Retention),
                 new XElement("ExpirationTime", Ms(a.Start.AddDays(r.Retention == "L" ? 365 : 60))), Bool("Failed", false), Bool("Private", r.Private),
@@ -734,18 +738,21 @@ namespace Backend
                 new XElement("VOD", new XElement("ExternalCategoryId", id), new XElement("CategoryName", cat.Name), Bool("IsLeaf", true), Bool("IsHidden", false)));
         }
 
-        XElement Movies(IEnumerable<Title> titles)
+        XElement Movies(IEnumerable<Title> titles, bool level3 = true)
         {
-            // Detail level 3: the marker element DetailLevel3 with the fields beside it.
+            // Detail level 3: the marker element DetailLevel3 with the fields beside it; a search answers the full
+            // details (level 100: no marker).
             var list = titles.ToList();
             return new XElement("Movies", new XAttribute("totalMovies", list.Count), list.Select(t => new XElement("Movie",
                 new XAttribute("ref", t.Id), new XAttribute("extref", t.Id),
-                new XElement("DetailLevel3"),
+                level3 ? new XElement("DetailLevel3") : null,
                 new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
                 t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
                 t.Season != null ? new XElement("SeasonNumber", t.Season) : null,
                 t.Episode != null ? new XElement("EpisodeNumber", t.Episode) : null,
-                new XElement("longDescription", t.Description), new XElement("Runtime", t.Minutes),
+                new XElement("longDescription", t.Description), new XElement("Runtime", t.Minutes), new XElement("ReleaseYear", t.Year),
+                new XElement("MediaDistributionProfiles", new XElement("MediaDistributionProfile", new XAttribute("ExternalID", "ott"),
+                    new XElement("MediaTypeProfiles", new XElement("MediaTypeProfile", new XAttribute("ExternalID", "DASH_WDV"))))),
                 new XElement("RatingCode", t.Rating), Bool("HDContent", true), Bool("ComingSoonFlag", false),
                 new XElement("LicenseEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))),
                 new XElement("RentalItems", new XElement("RentalType", "POD"), new XElement("RentalItem",
@@ -787,7 +794,7 @@ namespace Backend
             var airings = _Channels.SelectMany(c => AiringsBetween(c, now, now.AddDays(7))).Where(a => Match(a.Slot.Title) || Match(a.Slot.Description)).ToList();
             return BtaDocument(
                 DisplayList(titles, airings),
-                Movies(titles), ProgramList(airings));
+                Movies(titles, level3: false), ProgramList(airings));
         }
 
         // Suggestions for what is typed: the titles (VOD, series, this week's airings) holding the term, each once.

@@ -15,7 +15,8 @@ namespace Bellelin.TV.Client.Utilities
         // No availability restriction: every recording, whatever its conservation (GetFilters adds no filter).
         All = None,
         NoFilter = None,
-        // Every recording that can still be watched, whatever its availability class (146's recordings screen).
-        Available = LastChance | ShortTerm | LongTerm
+        // Every recording that can still be watched, whatever its conservation class (146's recordings screen): the
+        // availability-end filter only (GetFilters ANDs its filters, so ShortTerm | LongTerm together keep none).
+        Available = LastChance
     }
 }
