@@ -57,6 +57,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// The recordings screen's lists keep the recordings still available (RecordingAvailabilityFilter.Available,
+        /// with the last-chance cut-off): short-term and long-term ones alike, not those expired before the cut-off.
+        /// </summary>
+        [Fact]
+        public void AvailableRecordingsAreKeptWhateverTheirConservation()
+        {
+            var now = new DateTime(2024, 5, 1, 20, 0, 0);
+            IRecording With(string id, DataModel.LTCType conservation, int daysLeft) => new Recording(new RecordingData
+            { Id = id, Start = now.AddDays(-1), RuntimeMilliseconds = 3600000, LTCType = conservation, AvailableUntil = now.AddDays(daysLeft) }, new FixedTime(now));
+            var all = new List<IRecording>
+            {
+                With("short", DataModel.LTCType.ShortTermConservation, 10),
+                With("long", DataModel.LTCType.LongTermConservation, 300),
+                With("expired", DataModel.LTCType.ShortTermConservation, -5),
+            };
+
+            var kept = RecordingUtility.FilterRecordings(all, RecordingUtility.GetFilters(null, RecordingAvailabilityFilter.Available, now.AddDays(-3)));
+
+            Assert.Equal(new[] { "short", "long" }, kept.Select(r => r.Id).ToArray());
+        }
+
+        /// <summary>
         /// Search, as the search screen gets its view model from the application (Create(Class)): what is typed is
         /// handed to the search; below three characters the results are cleared at once and the suggestions hold only
         /// the footer repeating the input (none for an empty input), and an empty or blank phrase starts no free-text

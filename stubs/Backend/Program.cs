@@ -489,6 +489,9 @@ namespace Backend
                 "bta/getRecordingList" => BtaDocument(RecordingHistory(q)),
                 "bta/addRecording" => AddRecording(doc),
                 "bta/deleteRecordings" => DeleteRecordings(doc),
+                "bta/addSeriesRecording" => AddSeriesRecording(doc),
+                "bta/getSeriesRecordingList" => BtaDocument(new XElement("SeriesList", new XAttribute("totalSeries", _Series.Count), new XAttribute("count", _Series.Count), _Series.Keys.OrderBy(k => k).Select(SeriesElement))),
+                "bta/deleteSeriesRecording" => DeleteSeriesRecording(doc),
                 "bta/getRecordingQuota" => BtaDocument(new XElement("RecordingQuota", new XElement("Total", 6000), new XElement("Used", _Recordings.Values.Sum(r => r.Airing.Slot.Minutes)))),
                 "bta/getCategories" => BtaDocument(Category(q["fc_CategoryID"].FirstOrDefault() ?? q["fc_RootCategoryID"].FirstOrDefault())),
                 "bta/getDetails" => BtaDocument(DisplayList(SelectTitles(q).ToList(), new List<Airing>()), Movies(SelectTitles(q))),
@@ -648,6 +651,7 @@ namespace Backend
                 new XElement("ChannelExtID", a.Channel.ExtId), new XElement("ChannelId", a.Channel.Id),
                 new XElement("ProgStartTime", Ms(a.Start)), new XElement("ProgramDuration", a.Slot.Minutes),
                 new XElement("SchTrailID", a.TrailId), new XElement("ProgMetainfo", ProgramLine(a)),
+                a.Slot.Season != null ? new XElement("SeriesId", a.Slot.Ref) : null,
                 new XElement("EPGUpdateStatus", "Complete"), new XElement("ChannelLanguage", a.Channel.Language),
                 new XElement("RecordingStartTime", Ms(a.Start)), new XElement("UserStartTimeMarker", 0), new XElement("UserStopTimeMarker", a.Slot.Minutes * 60000L),
                 new XElement("AvailMDPs", new XElement("MDP", new XAttribute("MDPID", "OTT"))), new XElement("RecordingDuration", done ? a.Slot.Minutes : Math.Max(0, (int)(DateTime.UtcNow - a.Start).TotalMinutes)),
@@ -696,6 +700,50 @@ namespace Backend
             var rec = new Recording(uid, airing, D("RetentionReq") ?? "S", D("Private") == "true", DateTime.UtcNow);
             _Recordings[uid] = rec;
             return BtaDocument(RecordingElement(rec));
+        }
+
+        // A series recording: the user's series (a programme with seasons on one channel) whose airings of the coming
+        // week are planned as its episodes; listed with the recordings of that programme on that channel.
+        readonly ConcurrentDictionary<int, (string Ref, Channel Channel)> _Series = new();
+        int _NextSeriesUid = 100;
+
+        XElement SeriesElement(int id) => new XElement("Series", new XAttribute("id", _Series[id].Ref), new XAttribute("userSeriesId", id),
+            new XElement("Episodes", _Recordings.Values.Where(r => r.Airing.Slot.Ref == _Series[id].Ref && r.Airing.Channel == _Series[id].Channel)
+                .OrderBy(r => r.Airing.Start).Select(RecordingElement)));
+
+        string AddSeriesRecording(XDocument doc)
+        {
+            string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value;
+            if (doc == null) return BtaError("0xbe100004", "Mandatory parameter missing");
+            ulong? trail = ulong.TryParse(D("SchTrailID"), out var t) ? t : null;
+            DateTime? start = long.TryParse(D("ProgStartTime"), out var ms) ? DateTime.UnixEpoch.AddMilliseconds(ms) : null;
+            var airing = FindAiring(D("ChannelExtID"), D("ProgRefNo"), start, trail);
+            if (airing == null) return BtaError("0xbe100101", "No such airing");
+            if (!airing.Channel.Npvr) return BtaError("0xbe100102", "Recording is not allowed on this channel");
+            if (airing.Slot.Season == null) return BtaError("0xbe100105", "The programme is not a series");
+            var id = _Series.FirstOrDefault(x => x.Value.Ref == airing.Slot.Ref && x.Value.Channel == airing.Channel).Key;
+            if (id == 0) id = Interlocked.Increment(ref _NextSeriesUid);
+            _Series[id] = (airing.Slot.Ref, airing.Channel);
+            var now = DateTime.UtcNow;
+            foreach (var a in AiringsBetween(airing.Channel, now, now.AddDays(7)).Where(a => a.Slot.Ref == airing.Slot.Ref && a.Start > now))
+                if (!_Recordings.Values.Any(r => r.Airing.TrailId == a.TrailId))
+                {
+                    var uid = Interlocked.Increment(ref _NextUid);
+                    _Recordings[uid] = new Recording(uid, a, D("RetentionReq") ?? "S", D("Private") == "true", now);
+                }
+            return BtaDocument(SeriesElement(id));
+        }
+
+        // Cancelling a series deletes its planned episodes (and the recorded ones unless KeepRecordings is true).
+        string DeleteSeriesRecording(XDocument doc)
+        {
+            var request = doc?.Descendants().FirstOrDefault(e => e.Attribute("userSeriesID") != null);
+            if (request == null || !int.TryParse((string)request.Attribute("userSeriesID"), out var id) || !_Series.TryRemove(id, out var series))
+                return BtaError("0xbe100106", "Unknown series recording");
+            var keep = request.Descendants().FirstOrDefault(e => e.Name.LocalName == "KeepRecordings")?.Value == "true";
+            var deleted = _Recordings.Values.Where(r => r.Airing.Slot.Ref == series.Ref && r.Airing.Channel == series.Channel && (!keep || r.Airing.Start > DateTime.UtcNow))
+                .Where(r => _Recordings.TryRemove(r.Uid, out _)).Select(r => new XElement("RecordID", r.Uid)).ToList();
+            return BtaDocument(new XElement("Series", new XAttribute("id", series.Ref), new XAttribute("userSeriesId", id), new XElement("Episodes", deleted)));
         }
 
         string DeleteRecordings(XDocument doc)
