@@ -476,7 +476,9 @@ namespace Backend
             {
                 "bta/getChannels" => BtaDocument(ChannelsElement(), ChannelSubscriptions()),
                 "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(ctx.Request)),
-                "bta/getAccountInfo" => BtaDocument(AccountInfo()),
+                // The account's devices, among them the device asking (it asks with its own id on the account's line).
+                "bta/getAccountInfo" => BtaDocument(AccountInfo(q), new XElement("RegisteredDevices", RegisteredDevices().Elements(),
+                    _Devices.ContainsKey(q["DeviceID"].ToString()) ? null : new XElement("Device", new XElement("DeviceID", q["DeviceID"].ToString()), new XElement("DeviceType", "Personal Device")))),
                 "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
                 "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
@@ -488,6 +490,9 @@ namespace Backend
                 "bta/getRecordingList" => BtaDocument(RecordingHistory(q)),
                 "bta/addRecording" => AddRecording(doc),
                 "bta/deleteRecordings" => DeleteRecordings(doc),
+                "bta/addSeriesRecording" => AddSeriesRecording(doc),
+                "bta/getSeriesRecordingList" => BtaDocument(new XElement("SeriesList", new XAttribute("totalSeries", _Series.Count), new XAttribute("count", _Series.Count), _Series.Keys.OrderBy(k => k).Select(SeriesElement))),
+                "bta/deleteSeriesRecording" => DeleteSeriesRecording(doc),
                 "bta/getRecordingQuota" => BtaDocument(new XElement("RecordingQuota", new XElement("Total", 6000), new XElement("Used", _Recordings.Values.Sum(r => r.Airing.Slot.Minutes)))),
                 "bta/getCategories" => BtaDocument(Category(q["fc_CategoryID"].FirstOrDefault() ?? q["fc_RootCategoryID"].FirstOrDefault())),
                 "bta/getDetails" => BtaDocument(DisplayList(SelectTitles(q).ToList(), new List<Airing>()), Movies(SelectTitles(q))),
@@ -550,13 +555,14 @@ namespace Backend
                 new XElement("Attribute", new XAttribute("Name", pathName), new XAttribute("Value", path)),
                 new XElement("Attribute", new XAttribute("Name", "Protocol"), new XAttribute("Value", req.Scheme)));
 
-        XElement AccountInfo()
+        // The household is the line the account info is asked for (the app asks BTA with the household id).
+        XElement AccountInfo(IQueryCollection q)
         {
             var a = _Data.GetProperty("account");
             string S(string n) => a.GetProperty(n).ToString();
             return new XElement("AccountInfo",
                 new XElement("SubscriberID", S("subscriberId")), new XElement("SubscriberAccountNumber", S("accountNumber")),
-                new XElement("HouseholdID", S("householdId")), new XElement("Site", _Site), new XElement("Status", "A"),
+                new XElement("HouseholdID", q["accountID"].FirstOrDefault() ?? S("householdId")), new XElement("Site", _Site), new XElement("Status", "A"),
                 new XElement("City", S("city")), new XElement("PostalCode", S("postalCode")), new XElement("Country", S("country")),
                 new XElement("AccountPIN", _ParentalPin), Bool("EnableAccountPIN", true),
                 new XElement("PurchasePIN", _PurchasePin), Bool("EnablePurchasePIN", _EnablePurchasePin), Bool("ApplyParentalControls", _ApplyParentalControls),
@@ -646,8 +652,10 @@ namespace Backend
                 new XElement("ChannelExtID", a.Channel.ExtId), new XElement("ChannelId", a.Channel.Id),
                 new XElement("ProgStartTime", Ms(a.Start)), new XElement("ProgramDuration", a.Slot.Minutes),
                 new XElement("SchTrailID", a.TrailId), new XElement("ProgMetainfo", ProgramLine(a)),
+                a.Slot.Season != null ? new XElement("SeriesId", a.Slot.Ref) : null,
                 new XElement("EPGUpdateStatus", "Complete"), new XElement("ChannelLanguage", a.Channel.Language),
-                new XElement("RecordingStartTime", Ms(a.Start)), new XElement("RecordingDuration", done ? a.Slot.Minutes : Math.Max(0, (int)(DateTime.UtcNow - a.Start).TotalMinutes)),
+                new XElement("RecordingStartTime", Ms(a.Start)), new XElement("UserStartTimeMarker", 0), new XElement("UserStopTimeMarker", a.Slot.Minutes * 60000L),
+                new XElement("AvailMDPs", new XElement("MDP", new XAttribute("MDPID", "OTT"))), new XElement("RecordingDuration", done ? a.Slot.Minutes : Math.Max(0, (int)(DateTime.UtcNow - a.Start).TotalMinutes)),
                 new XElement("QuotaDuration", a.Slot.Minutes), Bool("DeleteWhenSpaceNeeded", false),
                 new XElement("RetentionReq", r.Retention), new XElement("RetentionAct", r.Retention),
                 new XElement("ExpirationTime", Ms(a.Start.AddDays(r.Retention == "L" ? 365 : 60))), Bool("Failed", false), Bool("Private", r.Private),
@@ -695,6 +703,50 @@ namespace Backend
             return BtaDocument(RecordingElement(rec));
         }
 
+        // A series recording: the user's series (a programme with seasons on one channel) whose airings of the coming
+        // week are planned as its episodes; listed with the recordings of that programme on that channel.
+        readonly ConcurrentDictionary<int, (string Ref, Channel Channel)> _Series = new();
+        int _NextSeriesUid = 100;
+
+        XElement SeriesElement(int id) => new XElement("Series", new XAttribute("id", _Series[id].Ref), new XAttribute("userSeriesId", id),
+            new XElement("Episodes", _Recordings.Values.Where(r => r.Airing.Slot.Ref == _Series[id].Ref && r.Airing.Channel == _Series[id].Channel)
+                .OrderBy(r => r.Airing.Start).Select(RecordingElement)));
+
+        string AddSeriesRecording(XDocument doc)
+        {
+            string D(string n) => doc?.Descendants().FirstOrDefault(e => e.Name.LocalName == n)?.Value;
+            if (doc == null) return BtaError("0xbe100004", "Mandatory parameter missing");
+            ulong? trail = ulong.TryParse(D("SchTrailID"), out var t) ? t : null;
+            DateTime? start = long.TryParse(D("ProgStartTime"), out var ms) ? DateTime.UnixEpoch.AddMilliseconds(ms) : null;
+            var airing = FindAiring(D("ChannelExtID"), D("ProgRefNo"), start, trail);
+            if (airing == null) return BtaError("0xbe100101", "No such airing");
+            if (!airing.Channel.Npvr) return BtaError("0xbe100102", "Recording is not allowed on this channel");
+            if (airing.Slot.Season == null) return BtaError("0xbe100105", "The programme is not a series");
+            var id = _Series.FirstOrDefault(x => x.Value.Ref == airing.Slot.Ref && x.Value.Channel == airing.Channel).Key;
+            if (id == 0) id = Interlocked.Increment(ref _NextSeriesUid);
+            _Series[id] = (airing.Slot.Ref, airing.Channel);
+            var now = DateTime.UtcNow;
+            foreach (var a in AiringsBetween(airing.Channel, now, now.AddDays(7)).Where(a => a.Slot.Ref == airing.Slot.Ref && a.Start > now))
+                if (!_Recordings.Values.Any(r => r.Airing.TrailId == a.TrailId))
+                {
+                    var uid = Interlocked.Increment(ref _NextUid);
+                    _Recordings[uid] = new Recording(uid, a, D("RetentionReq") ?? "S", D("Private") == "true", now);
+                }
+            return BtaDocument(SeriesElement(id));
+        }
+
+        // Cancelling a series deletes its planned episodes (and the recorded ones unless KeepRecordings is true).
+        string DeleteSeriesRecording(XDocument doc)
+        {
+            var request = doc?.Descendants().FirstOrDefault(e => e.Attribute("userSeriesID") != null);
+            if (request == null || !int.TryParse((string)request.Attribute("userSeriesID"), out var id) || !_Series.TryRemove(id, out var series))
+                return BtaError("0xbe100106", "Unknown series recording");
+            var keep = request.Descendants().FirstOrDefault(e => e.Name.LocalName == "KeepRecordings")?.Value == "true";
+            var deleted = _Recordings.Values.Where(r => r.Airing.Slot.Ref == series.Ref && r.Airing.Channel == series.Channel && (!keep || r.Airing.Start > DateTime.UtcNow))
+                .Where(r => _Recordings.TryRemove(r.Uid, out _)).Select(r => new XElement("RecordID", r.Uid)).ToList();
+            return BtaDocument(new XElement("Series", new XAttribute("id", series.Ref), new XAttribute("userSeriesId", id), new XElement("Episodes", deleted)));
+        }
+
         string DeleteRecordings(XDocument doc)
         {
             var ids = doc?.Descendants().Where(e => e.Name.LocalName == "UserRecordID").Select(e => e.Value).ToList() ?? new List<string>();
@@ -738,16 +790,18 @@ namespace Backend
         XElement Movies(IEnumerable<Title> titles, bool level3 = true)
         {
             // Detail level 3: the marker element DetailLevel3 with the fields beside it; without the marker the parser
-            // reads the movie at detail level 100 (as the swimlane converter does).
+            // reads the movie at detail level 100 (the full details a search and the swimlane converter read).
             var list = titles.ToList();
             return new XElement("Movies", new XAttribute("totalMovies", list.Count), list.Select(t => new XElement("Movie",
                 new XAttribute("ref", t.Id), new XAttribute("extref", t.Id),
                 level3 ? new XElement("DetailLevel3") : null,
-                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""), new XElement("ReleaseYear", t.Year),
+                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
                 t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
                 t.Season != null ? new XElement("SeasonNumber", t.Season) : null,
                 t.Episode != null ? new XElement("EpisodeNumber", t.Episode) : null,
-                new XElement("longDescription", t.Description), new XElement("Runtime", t.Minutes),
+                new XElement("longDescription", t.Description), new XElement("Runtime", t.Minutes), new XElement("ReleaseYear", t.Year),
+                new XElement("MediaDistributionProfiles", new XElement("MediaDistributionProfile", new XAttribute("ExternalID", "ott"),
+                    new XElement("MediaTypeProfiles", new XElement("MediaTypeProfile", new XAttribute("ExternalID", "DASH_WDV"))))),
                 new XElement("RatingCode", t.Rating), Bool("HDContent", true), Bool("ComingSoonFlag", false),
                 new XElement("LicenseEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))),
                 new XElement("RentalItems", new XElement("RentalType", "POD"), new XElement("RentalItem",
@@ -789,7 +843,7 @@ namespace Backend
             var airings = _Channels.SelectMany(c => AiringsBetween(c, now, now.AddDays(7))).Where(a => Match(a.Slot.Title) || Match(a.Slot.Description)).ToList();
             return BtaDocument(
                 DisplayList(titles, airings),
-                Movies(titles), ProgramList(airings));
+                Movies(titles, level3: false), ProgramList(airings));
         }
 
         // Suggestions for what is typed: the titles (VOD, series, this week's airings) holding the term, each once.
