@@ -489,9 +489,11 @@ namespace Backend
                 "bta/deleteRecordings" => DeleteRecordings(doc),
                 "bta/getRecordingQuota" => BtaDocument(new XElement("RecordingQuota", new XElement("Total", 6000), new XElement("Used", _Recordings.Values.Sum(r => r.Airing.Slot.Minutes)))),
                 "bta/getCategories" => BtaDocument(Category(q["fc_CategoryID"].FirstOrDefault() ?? q["fc_RootCategoryID"].FirstOrDefault())),
-                "bta/getDetails" => BtaDocument(DisplayList(SelectTitles(q).ToList(), new List<Airing>()), Movies(SelectTitles(q))),
+                "bta/getDetails" => BtaDocument(DisplayList(SelectTitles(q).ToList(), new List<Airing>()), Movies(SelectTitles(q)),
+                    q["ac_InvoicePrices"].FirstOrDefault() == "true" ? Pricing(SelectTitles(q)) : null),
                 "bta/getRentedItems" => BtaDocument(Rented(), Movies(_Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => r.Title))),
                 "bta/itemRental" => ItemRental(doc, D),
+                "bta/getURL" when D("VoDExtID") != null => MovieUrl(ctx.Request, D("VoDExtID"), D("Trailer") == "true"),
                 "bta/search" or "bta/doSearch" => Search(q),
                 "bta/suggestions" => Suggestions(q),
                 "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
@@ -500,7 +502,9 @@ namespace Backend
                 "bta/setConsent" => SetConsent(q, D),
                 "bta/getGlobalData" => BtaDocument(new XElement("MinimumInterfaceVersion", "5.7.4"), new XElement("PCRatingsList"),
                     new XElement("OldIPGDisplay", 0), new XElement("IPGDisplay", 1), new XElement("CUTVwindow", 168), new XElement("ExtCUTVWindow", 168),
-                    new XElement("NpvrKeepDays", 60), new XElement("NpvrLtcKeepIndefinite", "false"), new XElement("NpvrLtcKeepMonths", 12)),
+                    new XElement("NpvrKeepDays", 60), new XElement("NpvrLtcKeepIndefinite", "false"), new XElement("NpvrLtcKeepMonths", 12),
+                    new XElement("MTPList", new XElement("MTP", new XAttribute("id", "DASH_WDV"), new XElement("transport", "HTTP Streaming"),
+                        new XElement("MIMEType", "application/dash+xml"), new XElement("encryption", "Widevine"), Bool("active", true)))),
                 "bta/getNte2Hub" => BtaDocument(Hub()),
                 "bta/getNte2Swimlane" => Swimlane(q["SwLaneID"].FirstOrDefault() ?? q["ItemQueryName"].FirstOrDefault()),
                 "csc/cscStartWatch" => CscStart(D),
@@ -720,7 +724,9 @@ namespace Backend
         {
             var ids = (q["fc_ExternalIDs"].FirstOrDefault() ?? q["UIDs"].FirstOrDefault() ?? q["fc_ProgIDs"].FirstOrDefault())?.Split(',');
             var series = q["fc_SeriesID"].FirstOrDefault();
-            return _Titles.Where(t => (ids == null || ids.Contains(t.Id)) && (series == null || t.SeriesId == series));
+            var category = q["fc_CategoryID"].FirstOrDefault();
+            return _Titles.Where(t => (ids == null || ids.Contains(t.Id)) && (series == null || t.SeriesId == series)
+                && (category == null || !_Categories.ContainsKey(category) || _Categories[category].Items.Contains(t.Id)));
         }
 
         XElement Category(string id)
@@ -736,12 +742,12 @@ namespace Backend
 
         XElement Movies(IEnumerable<Title> titles)
         {
-            // Detail level 3: the marker element DetailLevel3 with the fields beside it.
+            // The full detail level (100, which has no marker element): the level the catalogue, search and swimlanes read.
             var list = titles.ToList();
             return new XElement("Movies", new XAttribute("totalMovies", list.Count), list.Select(t => new XElement("Movie",
                 new XAttribute("ref", t.Id), new XAttribute("extref", t.Id),
-                new XElement("DetailLevel3"),
-                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""),
+                new XElement("Title", t.Name), new XElement("ExternalID", t.Id), new XElement("Genre", t.Genre ?? ""), new XElement("ReleaseYear", t.Year),
+                t.SeriesId != null ? new XElement("SeriesID", t.SeriesId) : null,
                 t.SeriesTitle != null ? new XElement("SeriesTitle", t.SeriesTitle) : null,
                 t.Season != null ? new XElement("SeasonNumber", t.Season) : null,
                 t.Episode != null ? new XElement("EpisodeNumber", t.Episode) : null,
@@ -750,8 +756,17 @@ namespace Backend
                 new XElement("LicenseEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))),
                 new XElement("RentalItems", new XElement("RentalType", "POD"), new XElement("RentalItem",
                     new XElement("RentalCost", t.Price.ToString(CultureInfo.InvariantCulture)),
-                    new XElement("RentalPeriod", t.RentalHours * 60), new XElement("RentalPeriodHours", t.RentalHours))))));
+                    new XElement("RentalPeriod", t.RentalHours * 60), new XElement("RentalPeriodHours", t.RentalHours),
+                    new XElement("RentalPeriodDuration", t.RentalHours * 60),
+                    new XElement("RentalPeriodStartDate", Ms(DateTime.UtcNow.Date.AddYears(-1))),
+                    new XElement("RentalPeriodEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))))))));
         }
+
+        // The invoice prices asked for (ac_InvoicePrices): each title's rental price at its catalogue price.
+        static XElement Pricing(IEnumerable<Title> titles) => new XElement("Pricing", titles.Select(t => new XElement("Price",
+            new XElement("MovieRef", new XAttribute("ref", t.Id), new XAttribute("extref", t.Id)),
+            new XElement("InvoicePrice", new XElement("ActualPrice", t.Price.ToString(CultureInfo.InvariantCulture)),
+                new XElement("PriceDeterminationResult", "OriginalAssetPriceValid")))));
 
         XElement Rented() => new XElement("Rented",
             new XElement("RentedItems", _Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => new XElement("RentedItem",
@@ -774,6 +789,19 @@ namespace Backend
                 new XElement("StartTime", Ms(rental.Start)), new XElement("ExpireTime", Ms(rental.End)),
                 new XElement("RentalAmount", rental.Cost.ToString(CultureInfo.InvariantCulture)), Bool("FreeRentalCreditApplied", false),
                 new XElement("FreeRentals", Math.Max(0, _Data.GetProperty("account").GetProperty("freeRentals").GetInt32() - _Rentals.Count))));
+        }
+
+        // A VOD title's stream: only while the account rents it (a trailer always), else the BTA refusal.
+        string MovieUrl(HttpRequest req, string id, bool trailer)
+        {
+            if (!_Titles.Any(t => t.Id == id)) return BtaError("0xbe100301", "Unknown title");
+            if (!trailer && !_Rentals.Values.Any(r => r.Title.Id == id && r.End > DateTime.UtcNow))
+                return BtaError("0xbe104001", "Title not rented");
+            return BtaDocument(new XElement("Http", new XElement("URL", $"{req.Scheme}://{req.Host}/vod/{id}{(trailer ? "/trailer" : "")}/manifest.mpd"),
+                    new XElement("LicenseAcquisitionInfo", new XElement("LA", new XElement("DRMProtocol", "Widevine"),
+                        new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/widevine/license")))),
+                Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
+                    new XElement("MIMEType", "application/dash+xml"), Bool("IsEncrypted", true)));
         }
 
         string Search(IQueryCollection q)

@@ -65,6 +65,11 @@ namespace Launcher
 					break;
 				if (words[0] == "wait") {
 					Thread.Sleep (TimeSpan.FromSeconds (words.Count > 1 ? double.Parse (words[1], System.Globalization.CultureInfo.InvariantCulture) : 1));
+				} else if (HostObject.Named.TryGetValue (words[0], out var host) && words.Count > 1) {
+					// The user acting on a host object the app was handed (pressing play on the player view): the call
+					// goes to the listener the app set on it.
+					if (host.Listener != null)
+						Call (host.Listener, words[1], words.Skip (2).ToList ());
 				} else {
 					var viewModel = GetViewModel (words[0]);
 					if (viewModel != null && words.Count > 1)
@@ -362,15 +367,19 @@ namespace Launcher
 	}
 
 	// The host object a screen hands to the app (the player view it plays in, ...): no Java runs here, so it prints
-	// each call the app makes on it, with its arguments, and answers its type's default.
+	// each call the app makes on it, with its arguments, and answers its type's default. It keeps the listener the
+	// app sets on it (Set...Listener), so a typed line "<name> <method> args" is the user acting on it.
 	public class HostObject : DispatchProxy
 	{
+		public static readonly Dictionary<string, HostObject> Named = new Dictionary<string, HostObject> ();
 		string name = "";
+		public object? Listener;
 
 		public static object Create (Type type, string name)
 		{
 			var host = DispatchProxy.Create (type, typeof (HostObject));
 			((HostObject) host).name = name;
+			Named[name] = (HostObject) host;
 			return host;
 		}
 
@@ -378,6 +387,8 @@ namespace Launcher
 		{
 			if (method == null)
 				return null;
+			if (method.Name.StartsWith ("Set") && method.Name.EndsWith ("Listener") && args?.Length == 1)
+				Listener = args[0];
 			if (!method.IsSpecialName)
 				Console.WriteLine ($"{name}: {method.Name}({string.Join (", ", (args ?? Array.Empty<object?> ()).Select (a => a?.ToString () ?? "null"))})");
 			return method.ReturnType.IsValueType && method.ReturnType != typeof (void) ? Activator.CreateInstance (method.ReturnType) : null;

@@ -5,9 +5,12 @@ using Bellelin.TV.PlayerIntegration.PlayableItems;
 
 namespace Bellelin.TV.Application.Player
 {
-    public class StreamingSessionPlayableItem : UrlPlayableItem
+    public class StreamingSessionPlayableItem : UrlPlayableItem, Bellelin.Core.Container.IContainer<IStreamingSession>
     {
         public virtual IStreamingSession StreamingSession { get; protected set; }
+
+        // 087's converters find the session through ConvertDecorating, which reads containers.
+        IStreamingSession Bellelin.Core.Container.IContainer<IStreamingSession>.ContainedItem => StreamingSession;
 
         /// <summary>
         /// Read from the session on every access; a null session throws NullReferenceException

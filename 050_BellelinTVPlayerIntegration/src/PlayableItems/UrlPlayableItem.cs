@@ -10,9 +10,13 @@ namespace Bellelin.TV.PlayerIntegration.PlayableItems
     /// </summary>
     public class UrlPlayableItem
         : IDecoratorPattern<IPlayableItem>,
-          IPlayableItem
+          IPlayableItem,
+          Bellelin.Core.Container.IContainer<Uri>
     {
         public virtual Uri Url { get; protected set; }
+
+        // The address as 087's converters read it (ConvertDecorating reads containers), as 013's copy gives it.
+        Uri Bellelin.Core.Container.IContainer<Uri>.ContainedItem => Url;
 
         public virtual IPlayableItem DecoratedObject { get; protected set; }
 

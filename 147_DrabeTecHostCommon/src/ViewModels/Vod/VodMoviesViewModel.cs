@@ -96,9 +96,9 @@ public class VodMoviesViewModel : BaseVodViewModel, IVodMoviesViewModel, IBaseVi
             HandleError(iResult2.Error, "LoadEpisodesAsync: GetVODVariantGroupsForCategory");
             return;
         }
-        // Only the first variant group is shown; a null or empty result leaves the screen
-        // unchanged with no error shown.
-        IEnumerable<IVODVariant> episodes = iResult2?.Result?.FirstOrDefault()?.All;
+        // Each variant group (one a movie of the category) is shown, as the episodes screen does; a
+        // null result leaves the screen unchanged with no error shown.
+        IEnumerable<IVODVariant> episodes = iResult2?.Result;
         if (episodes != null)
         {
             // ToDictionary throws on a duplicate or null Id, which makes the whole load fail
