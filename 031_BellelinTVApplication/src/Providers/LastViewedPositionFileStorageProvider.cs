@@ -74,6 +74,7 @@ namespace Bellelin.TV.Application.Providers
             case IRecording _:
                return GetLastViewedPosition(StreamType.Recording, obj.Id, cancellationToken);
             case IVOD _:
+            case Bellelin.TV.VODCatalog.API.IVODVariant _: // 087 keeps a VOD variant's position (PersistentLastViewedPositionVODVariant)
                return GetLastViewedPosition(StreamType.VOD, obj.Id, cancellationToken);
             default:
                return GetLastViewedPosition(StreamType.Undefined, obj.Id, cancellationToken);
@@ -103,6 +104,7 @@ namespace Bellelin.TV.Application.Providers
             case IRecording _:
                return StreamType.Recording;
             case IVOD _:
+            case Bellelin.TV.VODCatalog.API.IVODVariant _:
                return StreamType.VOD;
             default:
                return StreamType.Undefined;
