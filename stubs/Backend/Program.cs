@@ -531,6 +531,7 @@ namespace Backend
                 new XElement("ChannelId", c.Id), new XElement("ExternalID", c.ExtId), new XElement("CallLetters", c.ExtId.ToUpperInvariant()),
                 new XElement("DisplayChannelName", c.Name), new XElement("DisplayChannelNumber", c.Number),
                 new XElement("ChannelReferenceNumber", c.Id), new XElement("Language", c.Language),
+                new XElement("ChannelLogo", c.ExtId + ".png"), new XElement("OttChannelLogo", c.ExtId + ".png"),
                 Bool("HDContents", c.Hd), Bool("EnableNPVR", c.Npvr), Bool("EnableCUTV", c.Replay), Bool("EnableOTTCUTV", c.Replay),
                 Bool("EnableNPVRCatchUp", c.Replay), new XElement("OTTCUWindowMaxHours", c.Replay ? 168 : 0),
                 new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0))));
