@@ -79,6 +79,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// Recordings show their channel's logo, built on the default poster server: the app (087 ServerProvider)
+        /// takes, of the server list, the one named by the type's prefix and its device's suffix (an Android TV
+        /// app, a streaming app: "Adele_CPD"), not any other server of that type.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task ThePosterServerIsTheOneNamedForTheDevice()
+        {
+            var servers = new[] { "Poster-Default-1", "Poster-Default-HighQ", "Poster-Default-Adele_CPD" }
+                .Select(n => new Bellelin.TV.BTAIntegration.Model.Server(n, Bellelin.TV.BTAIntegration.Model.ServerType.PosterDefault, new Uri("http://tv.test/" + n + "/"), null, null)).ToList();
+            var device = new DataModel.SystemInformation { DeviceType = Bellelin.DeviceManagement.DeviceType.StreamingApp };
+            Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.BTAIntegration.Model.ServerType, Bellelin.TV.BTAIntegration.Model.Server> provider =
+                new Bellelin.TV.Application.Providers.ServerProvider(new Lazy<Bellelin.TV.BTAIntegration.Services.ConfigurationService.IConfigurationService>(() => new ServerListConfiguration(servers)),
+                    new Lazy<Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.DeviceManagement.ISystemInformation>>(() => new Bellelin.Core.Providers.TaskBased.ValueProvider<Bellelin.DeviceManagement.ISystemInformation>(() => device)));
+
+            var server = await provider.GetValue(Bellelin.TV.BTAIntegration.Model.ServerType.PosterDefault, null);
+
+            Assert.Equal("Poster-Default-Adele_CPD", server.Key);
+        }
+
+        class ServerListConfiguration : Bellelin.TV.BTAIntegration.Services.ConfigurationService.IConfigurationService, Bellelin.TV.BTAIntegration.Services.ConfigurationService.IGetServerListResult
+        {
+            public ServerListConfiguration(ICollection<Bellelin.TV.BTAIntegration.Model.Server> servers) { Servers = servers; }
+            public ICollection<Bellelin.TV.BTAIntegration.Model.Server> Servers { get; set; }
+            public System.Threading.Tasks.Task<Bellelin.TV.BTAIntegration.Services.ConfigurationService.IGetServerListResult> GetServerList() =>
+                System.Threading.Tasks.Task.FromResult<Bellelin.TV.BTAIntegration.Services.ConfigurationService.IGetServerListResult>(this);
+            public System.Threading.Tasks.Task<Bellelin.TV.BTAIntegration.Services.ConfigurationService.IGetAccountConfigurationSettingsResult> GetAccountConfigurationSettings() => null;
+        }
+
+        /// <summary>
         /// Search, as the search screen gets its view model from the application (Create(Class)): what is typed is
         /// handed to the search; below three characters the results are cleared at once and the suggestions hold only
         /// the footer repeating the input (none for an empty input), and an empty or blank phrase starts no free-text

@@ -549,10 +549,10 @@ namespace Backend
         // (UBCDN: the broker CDN; Poster-*: the image servers, by name prefix).
         XElement ServerList(HttpRequest req) => new XElement("ServerList",
             Server("UBCDN", "UBCDN", req, "BrokerCDNPort", "BrokerPublishingPath", "/broker"),
-            Server("POSTER", "Poster-Default-1", req, "posterPort", "posterPath", "/images/default"),
-            Server("POSTER", "Poster-Movie-1", req, "posterPort", "posterPath", "/images/movie"),
-            Server("POSTER", "Poster-MovieBG-1", req, "posterPort", "posterPath", "/images/moviebg"),
-            Server("POSTER", "Poster-EPG-1", req, "posterPort", "posterPath", "/images/epg"));
+            Server("POSTER", "Poster-Default-Adele_CPD", req, "posterPort", "posterPath", "/images/default"),
+            Server("POSTER", "Poster-Movie-Adele_CPD", req, "posterPort", "posterPath", "/images/movie"),
+            Server("POSTER", "Poster-MovieBG-Adele_CPD", req, "posterPort", "posterPath", "/images/moviebg"),
+            Server("POSTER", "Poster-EPG-Adele_CPD", req, "posterPort", "posterPath", "/images/epg"));
 
         static XElement Server(string type, string name, HttpRequest req, string portName, string pathName, string path) =>
             new XElement("Server", new XAttribute("Type", type), new XAttribute("Name", name), new XAttribute("Address", req.Host.Host),
