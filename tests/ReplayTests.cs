@@ -67,5 +67,20 @@ namespace Tests
             Assert.Equal(ApplicationArea.CPD, connection.Convert(Bellelin.BTA.NetworkConnectionType.Internet));
             Assert.Equal(ApplicationArea.STB, connection.Convert(Bellelin.BTA.NetworkConnectionType.ManagedNetwork));
         }
+
+        /// <summary>The areas 145's replay queries execute in (desktop with the MAC address, my-media with the account) get the
+        /// BTA request context of the set-top box and companion-device areas they stand for.</summary>
+        [Fact]
+        public void TheReplayQueriesAreasGetTheirRequestContext()
+        {
+            MethodInfo context = typeof(ApplicationArea).Assembly
+                .GetType("Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.BTA.Utility", throwOnError: true)
+                .GetMethod("GetApplicationAreaSpecificRequestContext", BindingFlags.NonPublic | BindingFlags.Static);
+            object Context(ApplicationArea area) => ((System.Threading.Tasks.Task<Bellelin.BTA.Factory.IApplicationAreaSpecificRequestContext>)context.Invoke(null, new object[]
+                { area, new Bellelin.Core.Providers.TaskBased.ValueProvider<string>("00:11:22:33:44:55"), new Bellelin.Core.Providers.TaskBased.ValueProvider<Tuple<string, string>>(Tuple.Create("021234567", "device")) })).Result;
+
+            Assert.IsType<Bellelin.BTA.Factory.STBAreaSpecificRequestContext>(Context(ApplicationArea.CPDDesktopArea));
+            Assert.IsType<Bellelin.BTA.Factory.CPDAreaSpecificRequestContext>(Context(ApplicationArea.CPDMyMediaArea));
+        }
     }
 }

@@ -13,13 +13,14 @@ namespace Bellelin.BTA.Model
         Mobile,
         inhome,
         outhome,
-        CPDDesktopArea,
-        CPDMyMediaArea,
         ExternalTV,
         // The areas 092's DynamicContentRetrievalService asks for (RED: without a MAC address, BLUE: with one; IPTV; HomeNetwork: unmanaged client).
         RED,
         BLUE,
         IPTV,
         HomeNetwork,
+        // 145's names for the two areas: the desktop area has the MAC address (STB), the my-media area the account (CPD).
+        CPDDesktopArea = STB,
+        CPDMyMediaArea = CPD,
     }
 }
