@@ -12,7 +12,11 @@ namespace Java.Util
 
 		public GregorianCalendar () : this (DateTime.Now) { }
 
-		public GregorianCalendar (DateTime moment) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => this.moment = moment;
+		public GregorianCalendar (DateTime moment) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			this.moment = moment;
+			KeepOwnHandle (); // a Java object: handed on by its handle (setSelectedDate)
+		}
 
 		public override int Get (CalendarField field) => field switch {
 			CalendarField.Year => moment.Year,

@@ -4,7 +4,8 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel
 {
 	public partial class EpgChannel
 	{
-		public EpgChannel () { }
+		// Made by the app with new, as Kotlin makes it: a Java object with its own handle (handed on by ChannelWithAirings).
+		public EpgChannel () => KeepOwnHandle ();
 
 		public virtual string? Id { get; set; }
 		public virtual string? Name { get; set; }
