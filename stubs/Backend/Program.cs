@@ -771,7 +771,7 @@ namespace Backend
             var type = s.Genre switch { "News" => "NE", "Movie" => "MV", "Sports" => "SE", "Kids" => "CH", "Game show" => "GS", "Drama" => "NW", "Magazine" => "TS", _ => "OT" };
             return string.Join("|", a.ProgramRef, s.Title, s.Season?.ToString() ?? "", s.Episode?.ToString() ?? "", "", "0", s.Minutes.ToString(),
                 s.Season != null ? $"{s.Title} {s.Season}.{s.Episode}" : "", type, s.Genre, "", "", "", "", s.Description,
-                "", "", "", "", "", "", "0", "false", "false", "0", "", "", s.Season != null ? s.Ref : "", "", "false", (!a.Channel.Npvr).ToString().ToLowerInvariant());
+                "", "", "", "", "", "", "0", "false", "false", "0", s.Ref + ".jpg", "", s.Season != null ? s.Ref : "", "", "false", (!a.Channel.Npvr).ToString().ToLowerInvariant());
         }
 
         IEnumerable<Title> SelectTitles(IQueryCollection q)
