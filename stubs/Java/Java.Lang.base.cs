@@ -44,7 +44,7 @@ namespace Java.Lang
 
 		public Java.Lang.Class? Class => null;
 
-		protected internal void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
 			handleType = value == IntPtr.Zero ? JniObjectReferenceType.Invalid : JniObjectReferenceType.Global;
@@ -936,7 +936,7 @@ namespace Java.Lang
 		{
 			this.value = value;
 			// Handed to Java as a raw handle (a data class's constructor), it leads back here.
-			SetHandle (Hold (this), JniHandleOwnership.DoNotTransfer);
+			KeepOwnHandle ();
 		}
 
 		public static Java.Lang.Boolean True => new Java.Lang.Boolean (true);
