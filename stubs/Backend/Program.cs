@@ -52,7 +52,7 @@ static bool Port80IsFree()
 namespace Backend
 {
     public record Slot(string Time, int Minutes, string Ref, string Title, string Genre, string Description, int? Season, int? Episode);
-    public record Channel(int Id, string ExtId, string Name, int Number, string Language, bool Hd, bool Npvr, bool Replay, List<Slot> Slots);
+    public record Channel(int Id, string ExtId, string Name, int Number, string Language, bool Hd, bool Npvr, bool Replay, List<Slot> Slots, string Drm);
     public record Title(string Id, string Name, string Genre, int Year, int Minutes, decimal Price, int RentalHours, string Rating, string Description, string SeriesId, string SeriesTitle, int? Season, int? Episode);
     public record Airing(Channel Channel, Slot Slot, int SlotIndex, DateTime Start)
     {
@@ -99,7 +99,8 @@ namespace Backend
                 c.GetProperty("npvr").GetBoolean(), c.GetProperty("replay").GetBoolean(),
                 c.GetProperty("slots").EnumerateArray().Select(s => new Slot(s.GetProperty("time").GetString(), s.GetProperty("minutes").GetInt32(),
                     s.GetProperty("ref").GetString(), s.GetProperty("title").GetString(), s.GetProperty("genre").GetString(),
-                    s.GetProperty("description").GetString(), Int(s, "season"), Int(s, "episode"))).ToList())).ToList();
+                    s.GetProperty("description").GetString(), Int(s, "season"), Int(s, "episode"))).ToList(),
+                c.TryGetProperty("drm", out var drm) ? drm.GetString() : null)).ToList();
             foreach (var m in data.GetProperty("vod").EnumerateArray())
                 _Titles.Add(ReadTitle(m, null, null));
             foreach (var s in data.GetProperty("series").EnumerateArray())
@@ -250,7 +251,8 @@ namespace Backend
                 new XElement("replay-information",
                     new XElement("bta-fallback-service-enabled", "true"), new XElement("micro-service-enabled", "false"),
                     new XElement("micro-service-endpoint", b + "replay/")),
-                new XElement("LiveStreaming", _Channels.Select(c => new XElement("Channel", new XElement("Id", c.ExtId),
+                // A channel with DRM is not named here: its stream and licence come from BTA getURL (a boot stream carries no licence).
+                new XElement("LiveStreaming", _Channels.Where(c => c.Drm == null).Select(c => new XElement("Channel", new XElement("Id", c.ExtId),
                     new XElement("StreamResources", new XElement("StreamResource", new XAttribute("type", "OTT"), new XAttribute("url", b + "live/" + c.ExtId + ".mpd")))))),
                 new XElement("user-profile-information", new XElement("up-service-enabled", "true"), new XElement("up-base-url", b + "userprofile")),
                 new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
@@ -500,6 +502,7 @@ namespace Backend
                 "bta/getRentedItems" => BtaDocument(Rented(), Movies(_Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => r.Title))),
                 "bta/itemRental" => ItemRental(doc, D),
                 "bta/getURL" when D("VoDExtID") != null => MovieUrl(ctx.Request, D("VoDExtID"), D("Trailer") == "true"),
+                "bta/getURL" when D("ChannelExtID") != null && D("StartTime") == null => ChannelUrl(ctx.Request, D("ChannelExtID")),
                 "bta/search" or "bta/doSearch" => Search(q),
                 "bta/suggestions" => Suggestions(q),
                 "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
@@ -534,7 +537,9 @@ namespace Backend
                 new XElement("ChannelLogo", c.ExtId + ".png"), new XElement("OttChannelLogo", c.ExtId + ".png"),
                 Bool("HDContents", c.Hd), Bool("EnableNPVR", c.Npvr), Bool("EnableCUTV", c.Replay), Bool("EnableOTTCUTV", c.Replay),
                 Bool("EnableNPVRCatchUp", c.Replay), new XElement("OTTCUWindowMaxHours", c.Replay ? 168 : 0),
-                new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0))));
+                new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0),
+                // Each channel is delivered OTT (its stream in the boot document, or through getURL when it has DRM).
+                new XElement("AvailMDPs", new XElement("MDP", new XAttribute("MDPID", "OTT"))))));
 
         // The account's subscription to each channel: the basic TV package subscribes it, replay windows as the channel's.
         XElement ChannelSubscriptions()
@@ -858,6 +863,20 @@ namespace Backend
                         new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/widevine/license")))),
                 Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
                     new XElement("MIMEType", "application/dash+xml"), Bool("IsEncrypted", true)));
+        }
+
+        // A live channel's stream with its licence address (DRM as data.json names it), while the basic TV package subscribes it.
+        string ChannelUrl(HttpRequest req, string extId)
+        {
+            var channel = _Channels.FirstOrDefault(c => c.ExtId == extId);
+            if (channel == null) return BtaError("0xbe100301", "Unknown channel");
+            if (!ChannelSubscriptions().Elements().Any(s => (string)s.Element("ChannelRef").Attribute("ref") == extId && (string)s.Element("isSubscribed") == "true"))
+                return BtaError("0xbe104001", "Channel not subscribed");
+            return BtaDocument(new XElement("Http", new XElement("URL", $"{req.Scheme}://{req.Host}/live/{extId}.mpd"),
+                    channel.Drm == null ? null : new XElement("LicenseAcquisitionInfo", new XElement("LA", new XElement("DRMProtocol", channel.Drm),
+                        new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/{channel.Drm.ToLowerInvariant()}/license")))),
+                Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
+                    new XElement("MIMEType", "application/dash+xml"), Bool("IsEncrypted", channel.Drm != null)));
         }
 
         string Search(IQueryCollection q)
