@@ -10,6 +10,7 @@ using Bellelin.DeviceManagement;
 using Bellelin.TV.Application.Controllers;
 using Bellelin.TV.Application.Services;
 using Bellelin.TV.Application.Services.AppRating;
+using Bellelin.TV.Application.Services.RulesTracking;
 using Bellelin.TV.BOOT.SDK;
 using Bellelin.TV.DomainModel;
 using Bellelin.TV.TVBootIntegration.Model;
@@ -125,32 +126,35 @@ namespace Tests
         }
 
         /// <summary>
-        /// The app-rating rule (087 AppRatingHandler, as 087's AppRatingInitializer builds it, with 146's settings
-        /// storage): with the stand-in's boot settings (Android: two stream starts) the prompt comes after the second
-        /// stream of a minute or more, not before.
+        /// The app-rating rule as the app joins it (087 AppRatingInitializer's handler over the rules service the player
+        /// view model feeds): with the stand-in's boot settings (Android: two stream starts of a minute) the home screen's
+        /// prompt (146 AppRatingService) comes after the second stream of a minute or more, not before.
         /// </summary>
         [Fact]
         public async Task TheRatingPromptComesAfterTheStreamStartsTheBootConfigurationAsks()
         {
-            var boot = StandInBoot(null);
-            var clock = new MovingClock(new DateTime(2026, 12, 14, 1, 0, 0, DateTimeKind.Utc));
-            var settings = new SettingsStorageProvider(new DrabeTecAndroidApplication());
-            var storage = new AppRatingStorage(settings, settings);
-            await ((IAppRatingStorage)storage).SetAppRatingCounters(new AppRatingCounters(), null);
-            var prompts = new System.Collections.Generic.List<AppRatingEventArgs>();
-            var handler = new AppRatingHandler(new NoBus(), clock,
-                new ValueProvider<ISystemInformation>(() => new Bellelin.TV.DataModel.SystemInformation { AppVersion = new Version(1, 0, 0, 0), Platform = OSType.Android }),
-                new AppRatingSettingsValueProvider(boot), storage, prompts.Add);
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+            var ioc = application.IocService;
+            // The boot document the stand-in serves, in place of the unreachable boot address.
+            var container = (Unity.IUnityContainer)ioc.GetType().GetProperty("IocContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ioc);
+            Unity.UnityContainerExtensions.RegisterInstance(container, StandInBoot(null));
+            var rules = ioc.ResolveToInstance<IAppRatingRulesService>();
+            var prompt = ioc.ResolveToInstance<DrabeTec.Droid.Services.AppRating.IAppRatingService>();
+            var handler = ioc.ResolveToInstance<AppRatingHandler>();
+            await rules.ResetRules();
 
             for (int stream = 1; stream <= 2; stream++)
             {
-                Assert.Empty(prompts);
-                await ((IReceiver<StreamingSessionOpenedContext>)handler).ReceiveMessage(new StreamingSessionOpenedContext(), null);
-                clock.Now += TimeSpan.FromMinutes(2);
-                await ((IReceiver<StreamingSessionClosedContext>)handler).ReceiveMessage(new StreamingSessionClosedContext(), null);
+                Assert.False(prompt.NeedToRateApplication.Value);
+                await rules.NotifyStreamStart(TimeSpan.Zero);
+                await rules.NotifyStreamStop(TimeSpan.FromSeconds(65));
+                await handler.HandleIfRequired(null);
             }
 
-            Assert.NotEmpty(prompts);
+            Assert.True(prompt.NeedToRateApplication.Value);
         }
 
         private static IBootConfigurationSettingsService StandInBoot(string minimumVersion)
@@ -163,23 +167,6 @@ namespace Tests
                 sdk,
                 new ValueProvider<ClientProfileInformation>(() => new ClientProfileInformation { ClientType = Bellelin.TV.TVBootIntegration.Model.ClientType.Android }),
                 new BootModelsToComponentModelConverter());
-        }
-
-        private class MovingClock : ITimeService
-        {
-            public MovingClock(DateTime now) => Now = now;
-
-            public DateTime Now { get; set; }
-
-            public Task<DateTime> GetCurrentTime(CancellationToken? token = null) => Task.FromResult(Now);
-        }
-
-        /// <summary>The event bus: the test hands the streaming messages to the handler itself.</summary>
-        private class NoBus : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.ISubscriptionManager
-        {
-            public Task<ISubscription> Subscribe<TMessage>(IReceiver<TMessage> receiver, CancellationToken? cancellationToken = null) where TMessage : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IEventMessage => Task.FromResult<ISubscription>(null);
-            public Task<ISubscription> Subscribe<TMessage>(IReceiver<TMessage> receiver, Func<TMessage, bool> canHandleMessage, CancellationToken? cancellationToken = null) where TMessage : Bellelin.TV.Core.PublishSubscribePattern.TaskBased.IEventMessage => Task.FromResult<ISubscription>(null);
-            public Task Unsubscribe(ISubscription subscription, CancellationToken? cancellationToken = null) => Task.CompletedTask;
         }
     }
 }

@@ -212,12 +212,13 @@ namespace Bellelin.TV.Application
             var AppRatingSettingsValueProvider = iocService
                 .ResolveToInstance<IValueProvider<AppRatingSettings>>();
 
-            return new AppRatingHandler(subscriptionManager,
+            return new StreamingMetricBasedAppRatingHandler(subscriptionManager,
                 timeService,
                 systemInformationProvider,
                 AppRatingSettingsValueProvider,
                 appRatingsStorage,
-                application.HandleAppRatingRequest);
+                application.HandleAppRatingRequest,
+                iocService.ResolveToInstance<IAppRatingRulesService>());
         }
 
 
