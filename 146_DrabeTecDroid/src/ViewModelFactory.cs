@@ -176,6 +176,7 @@ namespace DrabeTec.Droid
             { Class.FromType(typeof(CastDeviceDisconnectViewModel)), GetConcreteInstanceOfCastDeviceDisconnectViewModel },
             { Class.FromType(typeof(HubViewModel)), GetConcreteInstanceOfHubViewModel },
             { Class.FromType(typeof(CategoryPageViewModel)), GetConcreteInstanceOfCategoryPageViewModel },
+            { Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Dynamiccontent.DynamicContentPageViewModel)), GetConcreteInstanceOfDynamicContentPageViewModel },
             { Class.FromType(typeof(BottomNavigationViewModel)), GetConcreteInstanceOfBottomNavigationViewModel },
             { Class.FromType(typeof(VodCategoriesViewModel)), GetConcreteInstanceOfVodCategoriesViewModel },
             { Class.FromType(typeof(VodMoviesViewModel)), GetConcreteInstanceOfVodMoviesViewModel },
@@ -816,6 +817,22 @@ namespace DrabeTec.Droid
             return new DrabeTec.Droid.ViewModels.Home.CategorySwimlanesViewModelAdapter(
                 parentalControlService, parentalControlStatusValueProvider, navigationService, 
                 airingSwimLanesViewModel, networkInformationProvider);
+        }
+
+        /// <summary>
+        /// The screen is the Explore tab's root page, so the explore page view model (its target page
+        /// set to the predefined Explore page) is resolved by its name.
+        /// </summary>
+        private static DynamicContentPageViewModelAdapter GetConcreteInstanceOfDynamicContentPageViewModel(IIoCService ioCService)
+        {
+            var dynamicContentPageViewModel = ioCService
+                .ResolveToInstance<Bellelin.TV.DrabeTec.ViewModels.API.ContentPages.IDynamicContentPageViewModel>("ExplorePageViewModel");
+            var parentalControlService = ioCService
+                .ResolveToInstance<IParentalControlManagingService>();
+            var networkInformationProvider = ioCService
+                .ResolveToInstance<INetworkInformationReadOnlyProvider>();
+
+            return new DynamicContentPageViewModelAdapter(dynamicContentPageViewModel, parentalControlService, networkInformationProvider);
         }
 
         /// <summary>

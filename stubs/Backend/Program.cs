@@ -2,7 +2,7 @@
 // requests in the formats its parsers read, computed from the request and from data.json beside this file.
 // Served: the boot configuration (config.xml), IAM (client registration, authorization code, token), the BTA
 // broker API (channels, account, line numbers, devices, recordings, VOD catalogue, renting, search, consent,
-// server list, global data, home hub and swimlanes, concurrent-stream sessions, DRM clients), the EPG CDN schedules, the broker
+// server list, global data, home hub and swimlanes, the Explore page, concurrent-stream sessions, DRM clients), the EPG CDN schedules, the broker
 // CDN versions, the TV-guide events, app-rating feedback, push registration, the user profiles of a logged-in user and
 // the user consents.
 // Start: dotnet run --project stubs/Backend [-- port]   (or BACKEND_PORT; default 5080)
@@ -511,6 +511,7 @@ namespace Backend
                     new XElement("NpvrKeepDays", 60), new XElement("NpvrLtcKeepIndefinite", "false"), new XElement("NpvrLtcKeepMonths", 12),
                     new XElement("MTPList", new XElement("MTP", new XAttribute("id", "DASH_WDV"), new XElement("transport", "HTTP Streaming"),
                         new XElement("MIMEType", "application/dash+xml"), new XElement("encryption", "Widevine"), Bool("active", true)))),
+                "bta/getNte2Hub" when q["fc_apGroupID"].Count > 0 => BtaDocument(Explore()),
                 "bta/getNte2Hub" => BtaDocument(Hub()),
                 "bta/getNte2Swimlane" => Swimlane(q["SwLaneID"].FirstOrDefault() ?? q["ItemQueryName"].FirstOrDefault()),
                 "csc/cscStartWatch" => CscStart(D),
@@ -908,6 +909,27 @@ namespace Backend
                     new XElement("UI_language", lang), Bool("ShowIfEmpty", false), Bool("HandleAsHerobanner", false))))),
                 new XElement("Accesspoints", _Categories.Select((c, i) => AccessPoint(c.Key, c.Value.Name, i + 2, new[] { c.Key }))
                     .Prepend(AccessPoint("AP-home", "Home", 1, Swimlanes.Select(l => l.Id)))),
+            };
+        }
+
+        // The Explore page (asked for by its access point group, fc_apGroupID): one page whose content wall links to a page
+        // per category (a static tile naming the category's access point, apExtID), defined once per UI language.
+        object[] Explore()
+        {
+            XElement Names(string lang, string name) => new XElement("DisplayNames", new XElement("DisplayName", new XElement("Language", lang), new XElement("Name", name)));
+            return new object[]
+            {
+                new XElement("Swimlanes", UiLanguages.Select(lang => new XElement("Swimlane",
+                    new XElement("ExternalID", "SL-explore"), new XElement("Name", "Categories"), Names(lang, "Categories"),
+                    new XElement("ItemQueryType", "Client"), new XElement("ItemQueryName", "UC08PageLink"), new XElement("ClientUIClass", "wrap"),
+                    new XElement("StaticTileList", _Categories.Select((c, i) => new XElement("StaticTile", new XElement("ExternalID", c.Key),
+                        new XElement("ListSort", i + 1), Names(lang, c.Value.Name), new XElement("ItemQueryParameters", new XElement("Param",
+                            new XElement("Name", "apExtID"), new XElement("Responsible", "pageVariable"), new XElement("ValueToken", c.Key), new XElement("ListSort", 1)))))),
+                    new XElement("UI_language", lang), Bool("ShowIfEmpty", false), Bool("HandleAsHerobanner", false)))),
+                new XElement("Accesspoints", new XElement("Accesspoint", new XElement("Name", "Explore"), new XElement("ExternalID", "AP-explore"),
+                    new XElement("AccesspointType", "Page"), new XElement("ListSort", 1),
+                    new XElement("DisplayNames", UiLanguages.Select(lang => new XElement("DisplayName", new XElement("Language", lang), new XElement("Name", "Explore")))),
+                    new XElement("apSwimLanes", new XElement("apSwimlane", new XAttribute("ListSort", 1), new XAttribute("ref", "SL-explore"))))),
             };
         }
 

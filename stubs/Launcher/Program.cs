@@ -232,6 +232,14 @@ namespace Launcher
 				return !item.Groups[4].Success ? picked : (picked?.GetType ().GetProperty (item.Groups[4].Value)?.GetValue (picked) as IEnumerable)?
 					.Cast<object?> ().ElementAtOrDefault (int.Parse (item.Groups[5].Value));
 			}
+			// "Page.Tabs[0].TileGroups[0].TilesList[1]": an item down the lists that a posted object holds (a tile of a page's row).
+			var path = System.Text.RegularExpressions.Regex.Match (text, @"^(\w+)((?:\.\w+\[\d+\]){2,})$");
+			if (path.Success && !target.IsPrimitive && target != typeof (string)) {
+				object? at = PostedValue (viewModel, path.Groups[1].Value);
+				foreach (System.Text.RegularExpressions.Match step in System.Text.RegularExpressions.Regex.Matches (path.Groups[2].Value, @"\.(\w+)\[(\d+)\]"))
+					at = (at?.GetType ().GetProperty (step.Groups[1].Value)?.GetValue (at) as IEnumerable)?.Cast<object?> ().ElementAtOrDefault (int.Parse (step.Groups[2].Value));
+				return at;
+			}
 			// A push message's data as "key=value;key=value", as the messaging service gets it.
 			if (target == typeof (Firebase.Messaging.RemoteMessage)) {
 				var message = new Firebase.Messaging.RemoteMessage ();
@@ -262,12 +270,14 @@ namespace Launcher
 			return System.Convert.ChangeType (text, target, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
-		static IEnumerable? Posted (object viewModel, string name)
+		static IEnumerable? Posted (object viewModel, string name) => PostedValue (viewModel, name) as IEnumerable;
+
+		static object? PostedValue (object viewModel, string name)
 		{
 			for (var type = viewModel.GetType (); type != null && type != typeof (object); type = type.BaseType)
 				foreach (var field in type.GetFields (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
 					if ((field.Name.TrimStart ('_') == name || field.Name == $"<{name}>k__BackingField") && field.GetValue (viewModel) is { } holder && TryRead (holder, out var value))
-						return value as IEnumerable;
+						return value;
 			return null;
 		}
 
