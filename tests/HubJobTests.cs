@@ -54,5 +54,69 @@ namespace Tests
             Assert.Equal(new[] { "SL-now", "SL-movies", "SL-series" }, accessPoints[0].SwimLanes.Select(l => l.Id));
             Assert.Equal(new[] { "C-series" }, accessPoints[2].SwimLanes.Select(l => l.Id));
         }
+
+        /// <summary>The BTA services the Explore page asks (hub, server list), answered by the back-end stand-in.</summary>
+        sealed class StandInBta : Bellelin.BTA.Bridge.Services.TaskBased.INte2HubService, Bellelin.BTA.Bridge.Services.TaskBased.IGlobalDataService
+        {
+            readonly Backend.Store _Store;
+            public readonly List<string> Asked = new();
+            public StandInBta(Backend.Store store) => _Store = store;
+
+            Bellelin.Core.HTTP1_1.HttpResponse Answer(string operation, string query)
+            {
+                Asked.Add(operation + query);
+                var context = new DefaultHttpContext();
+                context.Request.Path = "/bta/broker/bta/" + operation;
+                context.Request.QueryString = new QueryString(query);
+                context.Response.Body = new MemoryStream();
+                _Store.Handle(context).Wait();
+                return new Bellelin.Core.HTTP1_1.HttpResponse { StatusCode = Bellelin.Core.HTTP1_1.StatusCodes.OK,
+                    Headers = new List<Bellelin.Core.HTTP1_1.HttpHeader> { new Bellelin.Core.HTTP1_1.ContentTypeHeader(context.Response.ContentType) }, Payload = ((MemoryStream)context.Response.Body).ToArray() };
+            }
+
+            public Task<Bellelin.BTA.Services.GetNte2HubResult> GetNte2Hub(Bellelin.BTA.Services.GetNte2HubRequestParameters p, System.Threading.CancellationToken? t = null) =>
+                Task.FromResult(new Bellelin.BTA.Services.GetNte2HubResult(Answer("getNte2Hub", p.ApGroupId == null ? "" : "?fc_apGroupID=" + p.ApGroupId.Name)));
+            public Task<Bellelin.BTA.Services.GetServerListResult> GetServerList(Bellelin.BTA.Services.GetServerListRequestParameters p, System.Threading.CancellationToken? t = null) =>
+                Task.FromResult(new Bellelin.BTA.Services.GetServerListResult(Answer("getServerList", "")));
+            public Task<Bellelin.BTA.Services.GetCategoriesResult> GetCategories(Bellelin.BTA.Services.GetCategoriesRequestParameters p, System.Threading.CancellationToken? t = null) => throw new NotSupportedException();
+            public Task<Bellelin.BTA.Services.GetChannelsResult> GetChannels(Bellelin.BTA.Services.GetChannelsRequestParameters p, System.Threading.CancellationToken? t = null) => throw new NotSupportedException();
+            public Task<Bellelin.BTA.Services.GetDetailsResult> GetDetails(Bellelin.BTA.Services.GetDetailsRequestParameters p, System.Threading.CancellationToken? t = null) => throw new NotSupportedException();
+            public Task<Bellelin.BTA.Services.GetGlobalDataResult> GetGlobalData(Bellelin.BTA.Services.GetGlobalDataRequestParameters p, System.Threading.CancellationToken? t = null) => throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// The Explore tab's root page (the UI asks the application for the dynamic content page view model): the
+        /// application hands out the explore page, which asks for the Explore hub; the page shows the hub's page
+        /// access point as its tab and the content wall's static tiles, one per category of the stand-in's data.
+        /// </summary>
+        [Fact]
+        public void TheExplorePageShowsTheExploreHubsContentWall()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+            var ioc = application.IocService;
+            var bta = new StandInBta(new Backend.Store(JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement));
+            var container = (Unity.IUnityContainer)ioc.GetType().GetProperty("IocContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ioc);
+            Unity.UnityContainerExtensions.RegisterInstance<Bellelin.BTA.Bridge.Services.TaskBased.INte2HubService>(container, bta);
+            Unity.UnityContainerExtensions.RegisterInstance<Bellelin.BTA.Bridge.Services.TaskBased.IGlobalDataService>(container, bta);
+            ioc.ResolveToInstance<Bellelin.TV.Application.Providers.IAccountStorage>()
+               .SetActiveAccount(new Bellelin.TV.DomainModel.Account(new Bellelin.TV.BTAIntegration.Model.Account("021234567", "0612345678"))).Wait();
+
+            var viewModel = (Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Dynamiccontent.DynamicContentPageViewModel)application.Create(
+                Java.Lang.Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Dynamiccontent.DynamicContentPageViewModel)));
+            Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent.DynamicContentPage page = null;
+            for (int i = 0; i < 100 && page?.Tabs.FirstOrDefault()?.TileGroups.FirstOrDefault()?.TilesList?.Count is not > 0; i++)
+            {
+                System.Threading.Thread.Sleep(50);
+                page = viewModel.Page.Value as Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent.DynamicContentPage;
+            }
+
+            Assert.Equal("getNte2Hub?fc_apGroupID=Explore", bta.Asked.First(a => a.StartsWith("getNte2Hub")));
+            Assert.Equal("Explore", page.Title);
+            Assert.Equal(new[] { "Movies", "Series" }, page.Tabs.Single().TileGroups.Single().TilesList
+                .Select(t => ((Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent.Tiles.LabelAndBackgroundTile)t).Label));
+        }
     }
 }
