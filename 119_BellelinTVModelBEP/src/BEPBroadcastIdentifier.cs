@@ -197,17 +197,17 @@ namespace Bellelin.TV.Model.BEP
 		{
 			ProgramDetailv2_ScheduleDetailv2,
 			ProgramDetailv2_Airing,
-			Broadcast = ProgramDetailv2_ScheduleDetailv2, // 145's names for the two containments above
+			Broadcast = ProgramDetailv2_ScheduleDetailv2, // 145's names (capabilities, stream services, tracing) for the two containments above
 			Airing = ProgramDetailv2_Airing,
-			BroadcastScheduleData,
-			ReplayTvData,
-			Schedule,
-			Containment,
-			ContainmentAiring,
-			AppointmentId,
-			ContentId,
-			TVProgram,
-			TVSchedule,
+			BroadcastScheduleData = ProgramDetailv2_ScheduleDetailv2,
+			ReplayTvData = ProgramDetailv2_Airing,
+			Schedule = ProgramDetailv2_ScheduleDetailv2,
+			Containment = ProgramDetailv2_ScheduleDetailv2,
+			ContainmentAiring = ProgramDetailv2_Airing,
+			AppointmentId = ProgramDetailv2_ScheduleDetailv2,
+			ContentId = ProgramDetailv2_Airing,
+			TVProgram = ProgramDetailv2_Airing,
+			TVSchedule = ProgramDetailv2_ScheduleDetailv2,
 		}
 	}
 }

@@ -500,6 +500,7 @@ namespace Backend
                 "bta/getRentedItems" => BtaDocument(Rented(), Movies(_Rentals.Values.Where(r => r.End > DateTime.UtcNow).Select(r => r.Title))),
                 "bta/itemRental" => ItemRental(doc, D),
                 "bta/getURL" when D("VoDExtID") != null => MovieUrl(ctx.Request, D("VoDExtID"), D("Trailer") == "true"),
+                "bta/getURL" when D("ProgRefNo") != null => ReplayUrl(ctx.Request, D("ChannelExtID"), D("ProgRefNo"), D("StartTime")),
                 "bta/search" or "bta/doSearch" => Search(q),
                 "bta/suggestions" => Suggestions(q),
                 "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
@@ -854,6 +855,26 @@ namespace Backend
             if (!trailer && !_Rentals.Values.Any(r => r.Title.Id == id && r.End > DateTime.UtcNow))
                 return BtaError("0xbe104001", "Title not rented");
             return BtaDocument(new XElement("Http", new XElement("URL", $"{req.Scheme}://{req.Host}/vod/{id}{(trailer ? "/trailer" : "")}/manifest.mpd"),
+                    new XElement("LicenseAcquisitionInfo", new XElement("LA", new XElement("DRMProtocol", "Widevine"),
+                        new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/widevine/license")))),
+                Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
+                    new XElement("MIMEType", "application/dash+xml"), Bool("IsEncrypted", true)));
+        }
+
+        // A past airing's replay stream (catch-up getURL: channel, programme reference, start in ms): the airing must exist,
+        // have started, its channel offer replay, the account hold a replay package and the airing have ended less than the
+        // replay window (CUTVwindow, 168 hours) ago.
+        string ReplayUrl(HttpRequest req, string channelExtId, string programRef, string startMs)
+        {
+            DateTime? start = long.TryParse(startMs, out var ms) ? DateTime.UnixEpoch.AddMilliseconds(ms) : null;
+            var airing = start == null ? null : FindAiring(channelExtId, programRef, start, null);
+            var now = DateTime.UtcNow;
+            if (airing == null || airing.Start > now) return BtaError("0xbe105500", "Program is not available");
+            if (!airing.Channel.Replay) return BtaError("0xbe105502", "Channel is not available");
+            if (!_Data.GetProperty("account").GetProperty("packages").EnumerateArray().Any(p => p.GetProperty("externalId").GetString() is "TVREPLAY" or "TVREPLAYPL"))
+                return BtaError("0xbe104002", "Not entitled to replay");
+            if (airing.End.AddHours(168) <= now) return BtaError("0xbe105500", "Program is not available");
+            return BtaDocument(new XElement("Http", new XElement("URL", $"{req.Scheme}://{req.Host}/replay/{airing.Channel.ExtId}/{airing.ProgramRef}/manifest.mpd"),
                     new XElement("LicenseAcquisitionInfo", new XElement("LA", new XElement("DRMProtocol", "Widevine"),
                         new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/widevine/license")))),
                 Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
