@@ -1,7 +1,10 @@
 using System;
+using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using Bellelin.BTA.Model;
 using Bellelin.Core.Range;
+using Bellelin.TV.Model.BEP;
 using Bellelin.TVReplay.API.InformationModel;
 using Xunit;
 
@@ -81,6 +84,25 @@ namespace Tests
 
             Assert.IsType<Bellelin.BTA.Factory.STBAreaSpecificRequestContext>(Context(ApplicationArea.CPDDesktopArea));
             Assert.IsType<Bellelin.BTA.Factory.CPDAreaSpecificRequestContext>(Context(ApplicationArea.CPDMyMediaArea));
+        }
+
+        /// <summary>145's entitlement check reads a broadcast the app identifies by its schedule or by its airing (119's
+        /// two containments, which 145 names BroadcastScheduleData and ReplayTvData): without a programme it answers that
+        /// the broadcast is not found, before asking the back end, where another containment is refused as no BEP data.</summary>
+        [Fact]
+        public async Task TheEntitlementCheckReadsABroadcastIdentifiedByItsScheduleOrByItsAiring()
+        {
+            var type = typeof(ApplicationArea).Assembly.GetType("Bellelin.TVReplay.Implementation.TaskBased.Capabilities.EntitlementDiscoveryCapability", throwOnError: true);
+            var ctor = type.GetConstructors().Single(c => c.GetParameters()[4].ParameterType == typeof(Bellelin.Core.Providers.TaskBased.IValueProvider<Tuple<string, string>>));
+            var capability = ctor.Invoke(ctor.GetParameters().Select(p => DispatchProxy.Create(p.ParameterType, typeof(VodJobTests.Fake))).ToArray());
+            var account = IdentifierFactory.CreateAccountIdentifier(new T_AccountInfo { HouseHoldId = new T_ID("021234567") }, new T_UserAccountInfo { AccountId = new T_ID("021234567") });
+
+            foreach (var broadcast in new[] { IdentifierFactory.CreateBroadcastIdentifier(new ScheduleDetailv2()), IdentifierFactory.CreateBroadcastIdentifier(new Bellelin.BTA.Model.Airing()) })
+            {
+                var answer = await (Task<Bellelin.TVReplay.API.Service.Models.GetBroadcastEntitlements.IResponseModel>)type.GetMethod("GetBroadcastEntitlements")
+                    .Invoke(capability, new object[] { broadcast, account, ClientType.Unmanaged, NetworkType.Unmanaged, null });
+                Assert.Equal(Bellelin.TVReplay.API.InformationModel.Error.BroadcastNotFoundError, ((Bellelin.TVReplay.API.Service.Models.GetBroadcastEntitlements.IErrorResponseModel)answer).Error);
+            }
         }
     }
 }
