@@ -12,7 +12,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Channel
 	{
 		protected Channel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Channel () { }
+		public Channel () => KeepJavaHandle ();
 
 		public virtual string? Id { get; set; }
 		public virtual string? Name { get; set; }
