@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.BLOBTransfer;
+using Bellelin.Core.CommandPattern.TaskBased;
 using Bellelin.Core.Range;
 using Bellelin.TV.Application.Providers;
 using Bellelin.TV.Application.Services.StreamingSession;
@@ -269,6 +270,48 @@ namespace Tests
             var removed = NewDownload(new Progress { TransferStatus = TransferStatus.Transferring });
             Call(removed, "SetCancelled");
             Assert.Equal(Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadState.Cancelled, State(removed));
+        }
+    
+
+        /// <summary>
+        /// My videos, recordings tab: once the screen is resumed, the completed recordings the shared view model holds
+        /// are posted, each with its airing on the recording's channel (146's adapters, as the tab builds them).
+        /// </summary>
+        [Fact]
+        public void TheRecordingsTabPostsTheRecordingsWithTheirChannel()
+        {
+            var channel = Make<Bellelin.TV.DrabeTec.ViewModels.API.IChannel>(Properties(("IsHD", (bool?)true), ("DisplayNumber", (int?)1)));
+            var station = Make<Bellelin.TV.DrabeTec.ViewModels.API.IStation>(Properties(("Name", "Een"),
+                ("Channels", new System.Collections.ObjectModel.ReadOnlyObservableCollection<Bellelin.TV.DrabeTec.ViewModels.API.IChannel>(new(new[] { channel })))));
+            var broadcast = Make<Bellelin.TV.DrabeTec.ViewModels.API.IBroadcast>(Properties(("Id", "een-news"), ("Station", station),
+                ("Program", Make<Bellelin.TV.DrabeTec.ViewModels.API.IProgram>(Properties(("Id", "P-een-news"),
+                    ("Category", Make<Bellelin.TV.DrabeTec.ViewModels.API.ICategory>(Properties(("Name", "News")))))))));
+            var recording = Make<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording>(Properties(("Id", "1"), ("Broadcast", broadcast),
+                ("RecordingsInSeriesOrGrouping", new System.Collections.ObjectModel.ReadOnlyObservableCollection<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording>(new()))));
+            var myVideos = Make<Bellelin.TV.DrabeTec.ViewModels.API.MyVideos.IMyVideosViewModel>(Properties(("AvailableRecordings",
+                new System.Collections.ObjectModel.ReadOnlyObservableCollection<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording>(new(new[] { recording })))));
+            var appRating = Make<DrabeTec.Droid.Services.AppRating.IAppRatingService>(Properties(("NeedToRateApplication", new System.Reactive.Subjects.BehaviorSubject<bool>(false))));
+            IContextualCommand<T, Bellelin.TV.DrabeTec.ViewModels.API.Error.IError> Command<T>() => Make<IContextualCommand<T, Bellelin.TV.DrabeTec.ViewModels.API.Error.IError>>(null);
+            var tab = new DrabeTec.Droid.ViewModels.MyVideos.MyVideosRecordingsViewModelAdapter(myVideos,
+                Command<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording>(), Command<ICollection<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording>>(),
+                Command<Bellelin.TV.DrabeTec.ViewModels.API.IBroadcast>(), Command<Bellelin.TV.DrabeTec.ViewModels.API.Recordings.IRecording>(),
+                Command<Bellelin.TV.DrabeTec.ViewModels.API.IBroadcast>(), Command<Bellelin.TV.DrabeTec.ViewModels.API.IBroadcast>(),
+                Make<DrabeTec.Droid.Services.Navigation.INavigationService>(null), appRating,
+                Make<DrabeTec.Host.Common.Services.Reporting.Interfaces.IExceptionReportingService>(null),
+                Make<DrabeTec.Host.Common.Services.ParentalControl.Interfaces.IParentalControlManagingService>(null),
+                Make<Bellelin.TV.NetworkInformation.INetworkInformationReadOnlyProvider>(null));
+
+            tab.OnViewResumed();
+            Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.Recording[] posted = null;
+            for (var i = 0; i < 50 && posted == null; i++)
+            {
+                Thread.Sleep(100);
+                posted = (((AndroidX.Lifecycle.MutableLiveData)tab.Recordings).Value as System.Collections.IEnumerable)?.Cast<Mobi.Valrora.Bellelin.Pxtvui.Models.Recording.Recording>().ToArray();
+            }
+
+            var item = Assert.Single(posted);
+            Assert.Equal("1", item.Id);
+            Assert.Equal("Een", item.Airing.Channel.Name);
         }
     }
 }
