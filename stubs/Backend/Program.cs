@@ -481,7 +481,8 @@ namespace Backend
                     _Devices.ContainsKey(q["DeviceID"].ToString()) ? null : new XElement("Device", new XElement("DeviceID", q["DeviceID"].ToString()), new XElement("DeviceType", "Personal Device")))),
                 "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
-                "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
+                "bta/getDeviceRegistrations" => BtaDocument(DeviceRegistrations(q)),
+                "bta/getDeviceList" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
                 "bta/registerDevice" => RegisterDevice(q, doc),
                 "bta/getDRMClientRegistrations" => BtaDocument(new XElement("DRMClients", _DrmClients.Where(c => c.Key.Device == q["DeviceID"]).Select(c => c.Value))),
                 "bta/registerDRMClient" => RegisterDrmClients(q, doc),
@@ -574,7 +575,19 @@ namespace Backend
                 new XElement("FreeRentals", Math.Max(0, a.GetProperty("freeRentals").GetInt32() - _Rentals.Count)),
                 new XElement("MaxPersonalDevices", S("maxPersonalDevices")),
                 new XElement("ItemPackageTypeList", a.GetProperty("packages").EnumerateArray().Select(p => new XElement("ItemPackageType",
-                    new XElement("PackageID", p.GetProperty("id").GetString()), new XElement("ExternalID", p.GetProperty("externalId").GetString())))));
+                    new XElement("PackageID", p.GetProperty("id").GetString()), new XElement("ExternalID", p.GetProperty("externalId").GetString()),
+                    PackageDetails(p)))));
+        }
+
+        // A package's period (dates as yyyy-MM-dd, sent in ms since 1970) and the item types and subtypes it grants, as data.json lists them.
+        static IEnumerable<XElement> PackageDetails(JsonElement p)
+        {
+            string T(string n) => p.TryGetProperty(n, out var v) ? v.GetString() : null;
+            IEnumerable<string> L(string n) => p.TryGetProperty(n, out var v) ? v.EnumerateArray().Select(x => x.GetString()) : Enumerable.Empty<string>();
+            if (T("start") != null) yield return new XElement("PackageStartDate", Ms(DateTime.Parse(T("start"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal)));
+            if (T("end") != null) yield return new XElement("PackageEndDate", Ms(DateTime.Parse(T("end"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal)));
+            if (L("itemTypes").Any()) yield return new XElement("ItemTypes", L("itemTypes").Select(t => new XElement("ItemType", t)));
+            if (L("itemSubtypes").Any()) yield return new XElement("ItemSubtypes", L("itemSubtypes").Select(t => new XElement("ItemSubtype", t)));
         }
 
         IEnumerable<XElement> UserAccountInfos()
@@ -605,6 +618,17 @@ namespace Backend
 
         XElement RegisteredDevices() => new XElement("RegisteredDevices", _Devices.Values.Select(d => new XElement("Device",
             new XElement("DeviceID", d.Id), new XElement("DeviceName", d.Name), new XElement("DeviceType", d.Type), new XElement("MAC", d.Mac))));
+
+        // The accounts the asking device is registered to: the line asked for, as the account info lists this device there.
+        object[] DeviceRegistrations(IQueryCollection q)
+        {
+            var id = q["DeviceID"].ToString();
+            var line = q["accountID"].FirstOrDefault() ?? _Data.GetProperty("account").GetProperty("householdId").GetString();
+            var device = _Devices.TryGetValue(id, out var d)
+                ? new XElement("Device", new XElement("DeviceID", d.Id), new XElement("DeviceName", d.Name), new XElement("DeviceType", d.Type))
+                : new XElement("Device", new XElement("DeviceID", id), new XElement("DeviceType", "Personal Device"));
+            return new object[] { new XElement("AccountCount", 1), new XElement("RegisteredTo", new XElement("AccountID", line), new XElement("AccountNo", line), device) };
+        }
 
         string RegisterDevice(IQueryCollection q, XDocument doc)
         {
@@ -710,10 +734,16 @@ namespace Backend
 
         // A series recording: the user's series (a programme with seasons on one channel) whose airings of the coming
         // week are planned as its episodes; listed with the recordings of that programme on that channel.
-        readonly ConcurrentDictionary<int, (string Ref, Channel Channel)> _Series = new();
+        // The system series id is a number (the parser reads an integer): the channel id and the programme's slot, e.g. 10104.
+        readonly ConcurrentDictionary<int, (string Ref, Channel Channel, string Keep, string Bound)> _Series = new();
         int _NextSeriesUid = 100;
 
-        XElement SeriesElement(int id) => new XElement("Series", new XAttribute("id", _Series[id].Ref), new XAttribute("userSeriesId", id),
+        static int SeriesNo(string programmeRef, Channel channel) => channel.Id * 100 + channel.Slots.FindIndex(s => s.Ref == programmeRef);
+
+        XElement SeriesElement(int id) => new XElement("Series", new XAttribute("id", SeriesNo(_Series[id].Ref, _Series[id].Channel)), new XAttribute("userSeriesId", id),
+            new XElement("SeriesRefNo", _Series[id].Ref), new XElement("Title", _Series[id].Channel.Slots.First(s => s.Ref == _Series[id].Ref).Title),
+            new XElement("ChannelId", _Series[id].Channel.Id), new XElement("ChannelExtID", _Series[id].Channel.ExtId),
+            new XElement("ChannelBound", _Series[id].Bound), new XElement("NrEpisodesToKeep", _Series[id].Keep),
             new XElement("Episodes", _Recordings.Values.Where(r => r.Airing.Slot.Ref == _Series[id].Ref && r.Airing.Channel == _Series[id].Channel)
                 .OrderBy(r => r.Airing.Start).Select(RecordingElement)));
 
@@ -729,7 +759,7 @@ namespace Backend
             if (airing.Slot.Season == null) return BtaError("0xbe100105", "The programme is not a series");
             var id = _Series.FirstOrDefault(x => x.Value.Ref == airing.Slot.Ref && x.Value.Channel == airing.Channel).Key;
             if (id == 0) id = Interlocked.Increment(ref _NextSeriesUid);
-            _Series[id] = (airing.Slot.Ref, airing.Channel);
+            _Series[id] = (airing.Slot.Ref, airing.Channel, D("NrEpisodesToKeep") ?? "99", D("ChannelBound") ?? "true");
             var now = DateTime.UtcNow;
             foreach (var a in AiringsBetween(airing.Channel, now, now.AddDays(7)).Where(a => a.Slot.Ref == airing.Slot.Ref && a.Start > now))
                 if (!_Recordings.Values.Any(r => r.Airing.TrailId == a.TrailId))
@@ -749,7 +779,7 @@ namespace Backend
             var keep = request.Descendants().FirstOrDefault(e => e.Name.LocalName == "KeepRecordings")?.Value == "true";
             var deleted = _Recordings.Values.Where(r => r.Airing.Slot.Ref == series.Ref && r.Airing.Channel == series.Channel && (!keep || r.Airing.Start > DateTime.UtcNow))
                 .Where(r => _Recordings.TryRemove(r.Uid, out _)).Select(r => new XElement("RecordID", r.Uid)).ToList();
-            return BtaDocument(new XElement("Series", new XAttribute("id", series.Ref), new XAttribute("userSeriesId", id), new XElement("Episodes", deleted)));
+            return BtaDocument(new XElement("Series", new XAttribute("id", SeriesNo(series.Ref, series.Channel)), new XAttribute("userSeriesId", id), new XElement("Episodes", deleted)));
         }
 
         string DeleteRecordings(XDocument doc)
