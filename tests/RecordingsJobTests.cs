@@ -211,5 +211,35 @@ namespace Tests
             public bool HasSystemRecordingEnded(DateTime date) => End < date;
             public bool Equals(string other) => Id == other;
         }
+            /// <summary>
+        /// Recording needs the account's feature subscription to hold NPVR (105's Airing.CanScheduleForRecording and
+        /// CanScheduleForSeriesRecording): 095's converter takes it from an unlocked package with the PVR item type and
+        /// the NPVR subtype that runs now; the basic TV package alone gives no recording.
+        /// </summary>
+        [Fact]
+        public void OnlyARunningPvrPackageWithTheNpvrSubtypeLetsTheAccountRecord()
+        {
+            var now = new DateTime(2026, 12, 14, 9, 0, 0, DateTimeKind.Utc);
+            Bellelin.Core.Conversion.IConverter<Bellelin.BTA.Model.T_AccountInfo, DataModel.IFeatureSubscription> converter =
+                new Bellelin.TV.BTAIntegration.Converters.FeatureSubscriptionConverter(new FixedClock(now));
+            Bellelin.BTA.Model.T_ItemSubscribedPackageType Package(string externalId, DateTime end, params Bellelin.BTA.Model.T_PackageItemType[] types) => new()
+            {
+                ExternalId = externalId, PackageStartDate = now.AddYears(-1), PackageEndDate = end, ItemTypes = types.ToList(),
+                ItemSubtypes = new Bellelin.BTA.Model.ItemSubtypes { ItemSubtypeList = new() { Bellelin.BTA.Model.T_PackageItemSubtype.NPVR } }
+            };
+            DataModel.IFeatureSubscription For(params Bellelin.BTA.Model.T_ItemSubscribedPackageType[] packages) =>
+                converter.Convert(new Bellelin.BTA.Model.T_AccountInfo { SubscriberId = new Bellelin.BTA.Model.T_ID("1000123"), ItemPackageTypeList = packages.ToList() });
+
+            Assert.Same(DataModel.EnumTypes.NPVRType.NPVR, For(Package("BASICTV", now.AddYears(1)), Package("NPVR", now.AddYears(1), Bellelin.BTA.Model.T_PackageItemType.PVR)).NPVR);
+            Assert.Null(For(Package("NPVR", now.AddYears(1))).NPVR);
+            Assert.Null(For(Package("NPVR", now.AddDays(-1), Bellelin.BTA.Model.T_PackageItemType.PVR)).NPVR);
+        }
+
+        sealed class FixedClock : Bellelin.Core.Time.ITimeService
+        {
+            readonly DateTime _Now;
+            public FixedClock(DateTime now) { _Now = now; }
+            public DateTime GetCurrentTime() => _Now;
+        }
     }
 }
