@@ -504,6 +504,7 @@ namespace Backend
                 "bta/itemRental" => ItemRental(doc, D),
                 "bta/getURL" when D("VoDExtID") != null => MovieUrl(ctx.Request, D("VoDExtID"), D("Trailer") == "true"),
                 "bta/getURL" when D("ChannelExtID") != null && D("StartTime") == null => ChannelUrl(ctx.Request, D("ChannelExtID")),
+                "bta/getURL" when D("UserRecordID") != null => RecordingUrl(ctx.Request, D("UserRecordID")),
                 "bta/getURL" when D("ProgRefNo") != null => ReplayUrl(ctx.Request, D("ChannelExtID"), D("ProgRefNo"), D("StartTime")),
                 "bta/search" or "bta/doSearch" => Search(q),
                 "bta/suggestions" => Suggestions(q),
@@ -538,7 +539,7 @@ namespace Backend
                 new XElement("DisplayChannelName", c.Name), new XElement("DisplayChannelNumber", c.Number),
                 new XElement("ChannelReferenceNumber", c.Id), new XElement("Language", c.Language),
                 new XElement("ChannelLogo", c.ExtId + ".png"), new XElement("OttChannelLogo", c.ExtId + ".png"),
-                Bool("HDContents", c.Hd), Bool("EnableNPVR", c.Npvr), Bool("EnableCUTV", c.Replay), Bool("EnableOTTCUTV", c.Replay),
+                Bool("HDContents", c.Hd), Bool("EnableNPVR", c.Npvr), Bool("EnableNpvrOTTcopy", c.Npvr), Bool("EnableCUTV", c.Replay), Bool("EnableOTTCUTV", c.Replay),
                 Bool("EnableNPVRCatchUp", c.Replay), new XElement("OTTCUWindowMaxHours", c.Replay ? 168 : 0),
                 new XElement("IPTVCUWindowMaxHours", c.Replay ? 168 : 0),
                 // Each channel is delivered OTT (its stream in the boot document, or through getURL when it has DRM).
@@ -909,6 +910,18 @@ namespace Backend
                         new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/{channel.Drm.ToLowerInvariant()}/license")))),
                 Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
                     new XElement("MIMEType", "application/dash+xml"), Bool("IsEncrypted", channel.Drm != null)));
+        }
+
+        // A recording's stream (getURL of a user recording): the recording must be the account's and have started.
+        string RecordingUrl(HttpRequest req, string userRecordId)
+        {
+            if (!int.TryParse(userRecordId, out var uid) || !_Recordings.TryGetValue(uid, out var recording)) return BtaError("0xbe100104", "Unknown recording");
+            if (recording.Airing.Start > DateTime.UtcNow) return BtaError("0xbe105500", "Recording has not started");
+            return BtaDocument(new XElement("Http", new XElement("URL", $"{req.Scheme}://{req.Host}/npvr/{uid}/manifest.mpd"),
+                    new XElement("LicenseAcquisitionInfo", new XElement("LA", new XElement("DRMProtocol", "Widevine"),
+                        new XElement("LAURL", $"{req.Scheme}://{req.Host}/drm/widevine/license")))),
+                Bool("CSCenabled", false), new XElement("MatchedMTP", new XElement("MTPexternalID", "DASH_WDV"),
+                    new XElement("MIMEType", "application/dash+xml"), Bool("IsEncrypted", true)));
         }
 
         // A past airing's replay stream (catch-up getURL: channel, programme reference, start in ms): the airing must exist,
