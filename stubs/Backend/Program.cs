@@ -64,7 +64,7 @@ namespace Backend
     public record Recording(int Uid, Airing Airing, string Retention, bool Private, DateTime Created);
     public record Rental(string TransactionId, Title Title, DateTime Start, DateTime End, decimal Cost);
 
-    public class Store
+    public partial class Store
     {
         readonly JsonElement _Data;
         readonly List<Channel> _Channels;
@@ -195,6 +195,8 @@ namespace Backend
                     await AppRating(ctx, body);
                 else if (Regex.IsMatch(path, "^/pns/application/[^/]+/device/[^/]+$") && req.Method == "PUT")
                     await PushRegistration(ctx, path, body);
+                else if (path.StartsWith("/d2go/"))
+                    await D2Go(ctx, path.Substring("/d2go/".Length), body, baseUrl);
                 else if (path == "/TVGuideEPGExt/event")
                     await GuideEvents(ctx);
                 else
@@ -253,7 +255,9 @@ namespace Backend
                 new XElement("LiveStreaming", _Channels.Select(c => new XElement("Channel", new XElement("Id", c.ExtId),
                     new XElement("StreamResources", new XElement("StreamResource", new XAttribute("type", "OTT"), new XAttribute("url", b + "live/" + c.ExtId + ".mpd")))))),
                 new XElement("user-profile-information", new XElement("up-service-enabled", "true"), new XElement("up-base-url", b + "userprofile")),
-                new XElement("d2go-information", new XElement("d2go-service-enabled", "false")),
+                new XElement("d2go-information", new XElement("d2go-service-enabled", "true"), new XElement("d2go-base-url", b + "d2go"),
+                    new XElement("urlprovider-endpoint", "/urlprovider"), new XElement("synchronizer-base-path", "/synchronizer"),
+                    new XElement("usage-tracker-base-path", "/usagetracker")),
                 new XElement("sylatro-cms-information", new XElement("service-url", b + "cms/")),
                 new XElement("pns", new XElement("application-id", "stand-in")),
                 new XElement("app-rating-base-url", b + "apprating/"),
@@ -478,7 +482,7 @@ namespace Backend
                 "bta/getTMInfo" or "bta/getServerList" => BtaDocument(ServerList(ctx.Request)),
                 // The account's devices, among them the device asking (it asks with its own id on the account's line).
                 "bta/getAccountInfo" => BtaDocument(AccountInfo(q), new XElement("RegisteredDevices", RegisteredDevices().Elements(),
-                    _Devices.ContainsKey(q["DeviceID"].ToString()) ? null : new XElement("Device", new XElement("DeviceID", q["DeviceID"].ToString()), new XElement("DeviceType", "Personal Device")))),
+                    _Devices.ContainsKey(q["DeviceID"].ToString()) ? null : new XElement("Device", new XElement("DeviceID", q["DeviceID"].ToString()), new XElement("DeviceType", "Personal Device"), new XElement("DeviceMDP", "OTT")))),
                 "bta/getUserAccountInfo" => BtaDocument(UserAccountInfos()),
                 "bta/updateAccountInfo" => UpdateAccountInfo(doc),
                 "bta/getDeviceList" or "bta/getDeviceRegistrations" => BtaDocument(new XElement("MaxPersonalDevices", _Data.GetProperty("account").GetProperty("maxPersonalDevices").GetInt32()), RegisteredDevices()),
@@ -574,7 +578,12 @@ namespace Backend
                 new XElement("FreeRentals", Math.Max(0, a.GetProperty("freeRentals").GetInt32() - _Rentals.Count)),
                 new XElement("MaxPersonalDevices", S("maxPersonalDevices")),
                 new XElement("ItemPackageTypeList", a.GetProperty("packages").EnumerateArray().Select(p => new XElement("ItemPackageType",
-                    new XElement("PackageID", p.GetProperty("id").GetString()), new XElement("ExternalID", p.GetProperty("externalId").GetString())))));
+                    new XElement("PackageID", p.GetProperty("id").GetString()), new XElement("ExternalID", p.GetProperty("externalId").GetString())))),
+                // The rest of the subscriber record (the app keeps the account info with a download it stores).
+                new XElement("ServiceStartDate", Ms(DateTime.Parse(S("serviceStart"), CultureInfo.InvariantCulture))), new XElement("ServiceEndDate", Ms(DateTime.UtcNow.Date.AddYears(10))),
+                new XElement("SubscriberSharedSecretCreationTime", Ms(DateTime.Parse(S("serviceStart"), CultureInfo.InvariantCulture))),
+                new XElement("LocationID", S("locationId")), new XElement("SubscriberType", S("subscriberType")), new XElement("BilingCycle", S("billingCycle")),
+                new XElement("OptIn", S("optIn")), new XElement("IncentiveCounters"), new XElement("ResourceList"));
         }
 
         IEnumerable<XElement> UserAccountInfos()
@@ -585,7 +594,9 @@ namespace Backend
                 new XElement("SubscriberID", a.GetProperty("subscriberId").GetString()), new XElement("Site", _Site),
                 new XElement("Status", "A"), new XElement("UserAccountRelations", new XElement("RelationType", "PBU")), Bool("DeviceRegistered", true),
                 new XElement("MaxPersonalDevices", a.GetProperty("maxPersonalDevices").GetInt32()),
-                new XElement("NumberOfPersonalDevices", _Devices.Count)));
+                new XElement("NumberOfPersonalDevices", _Devices.Count), new XElement("OptIn", a.GetProperty("optIn").GetString()),
+                new XElement("ItemPackageTypeList", a.GetProperty("packages").EnumerateArray().Select(p => new XElement("ItemPackageType",
+                    new XElement("PackageID", p.GetProperty("id").GetString()), new XElement("ExternalID", p.GetProperty("externalId").GetString()))))));
         }
 
         // The app checks a typed PIN against the PINs of the account info (above) and sends the new values here;
@@ -604,7 +615,8 @@ namespace Backend
         }
 
         XElement RegisteredDevices() => new XElement("RegisteredDevices", _Devices.Values.Select(d => new XElement("Device",
-            new XElement("DeviceID", d.Id), new XElement("DeviceName", d.Name), new XElement("DeviceType", d.Type), new XElement("MAC", d.Mac))));
+            new XElement("DeviceID", d.Id), new XElement("DeviceName", d.Name), new XElement("DeviceType", d.Type), new XElement("MAC", d.Mac),
+            new XElement("DeviceMDP", "OTT"))));
 
         string RegisterDevice(IQueryCollection q, XDocument doc)
         {
@@ -809,6 +821,9 @@ namespace Backend
                 new XElement("MediaDistributionProfiles", new XElement("MediaDistributionProfile", new XAttribute("ExternalID", "ott"),
                     new XElement("MediaTypeProfiles", new XElement("MediaTypeProfile", new XAttribute("ExternalID", "DASH_WDV"))))),
                 new XElement("RatingCode", t.Rating), Bool("HDContent", true), Bool("ComingSoonFlag", false),
+                new XElement("Subtype", "movie"), new XElement("RatingType", "MPAA"), new XElement("InfoPage", "none"), new XElement("VODPackageList"),
+                DownloadTerms(t.Id) is { } d ? new XElement("D2GOParameters", new XElement("MaxD2GOPersistenceSeconds", d.GetProperty("persistenceDays").GetInt32() * 86400),
+                    new XElement("MaxD2GOPlayoutSeconds", d.GetProperty("playoutHours").GetInt32() * 3600)) : null,
                 new XElement("LicenseEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))),
                 new XElement("RentalItems", new XElement("RentalType", "POD"), new XElement("RentalItem",
                     new XElement("RentalCost", t.Price.ToString(CultureInfo.InvariantCulture)),
