@@ -1,14 +1,14 @@
 // Stand-in for AndroidX WorkManager's worker API (Xamarin.AndroidX.Work.Runtime binding; host) as the app's
-// storage worker uses it: no work is scheduled or run here.
+// storage worker uses it; the work manager that runs it is in AndroidX.Work.dtg.cs.
 namespace AndroidX.Work
 {
 	public abstract partial class ListenableWorker : Java.Lang.Object
 	{
-		protected ListenableWorker (Android.Content.Context context, WorkerParameters workerParams) { }
+		protected ListenableWorker (Android.Content.Context context, WorkerParameters workerParams) { parameters = workerParams; }
 
 		public abstract partial class Result : Java.Lang.Object
 		{
-			public static Result InvokeSuccess (Data outputData) => default;
+			public static Result InvokeSuccess (Data outputData) => new Outcome (WorkInfo.State.Succeeded, outputData);
 		}
 	}
 
@@ -27,9 +27,9 @@ namespace AndroidX.Work
 	{
 		public sealed partial class Builder : Java.Lang.Object
 		{
-			public Builder PutStringArray (string key, string[] value) => this;
+			public Builder PutStringArray (string key, string[] value) { values[key] = value; return this; }
 
-			public Data Build () => new Data ();
+			public Data Build () => new Data (values);
 		}
 	}
 }

@@ -239,6 +239,13 @@ namespace Launcher
 					message.Data[pair.Split ('=', 2)[0]] = pair.Split ('=', 2).ElementAtOrDefault (1) ?? "";
 				return message;
 			}
+			// "Downloads[0].SerializedIdentifier": a text a posted item holds (the id the screen hands on for the picked item).
+			var held = System.Text.RegularExpressions.Regex.Match (text, @"^(?:(\w+)\.)?(\w+)\[(\d+)\]\.(\w+)$");
+			if (held.Success && target == typeof (string)) {
+				var picked = Posted (held.Groups[1].Success ? viewModels.GetValueOrDefault (held.Groups[1].Value) ?? viewModel : viewModel, held.Groups[2].Value)?
+					.Cast<object?> ().ElementAtOrDefault (int.Parse (held.Groups[3].Value));
+				return picked?.GetType ().GetProperty (held.Groups[4].Value)?.GetValue (picked)?.ToString ();
+			}
 			if (target == typeof (string))
 				return text;
 			if (target.IsEnum)

@@ -61,6 +61,10 @@ namespace DrabeTec.Droid.Services.DTG
                 _IsResume = InputData.GetBoolean(KEY_IS_RESUME, false);
                 _DrmHeader = InputData.GetString(KEY_DRM_HEADER);
 
+                var downloader = new StreamDownloaderImplementation(_Context, this);
+                downloader.SetDRMDeviceIdHeader(_DrmHeader);
+                downloader.RequestDownloadStream(_StreamUrl, _SaveLocation, _DrmLicenceKeyServer, _IsResume);
+
                 // Blocks the worker thread until a downloader callback completes the task source;
                 // the worker returns nothing before one of them fires.
                 return _DownloaderResult.Task.GetAwaiter().GetResult();
