@@ -270,5 +270,41 @@ namespace Tests
             Call(removed, "SetCancelled");
             Assert.Equal(Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadState.Cancelled, State(removed));
         }
+
+        /// <summary>
+        /// Download to go: a media transfer the download service is asked for runs as its download worker through the
+        /// work manager; the worker hands the stream to the stream downloader, and the transfer completes once the
+        /// stream is written where the transfer says (its target with the player's stream extension).
+        /// </summary>
+        [Fact]
+        public async Task ADownloadTransferCompletesOnceItsWorkerHasWrittenTheStream()
+        {
+            if (Android.App.Application.Context == null)
+                new Android.App.Application();
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            var url = $"http://localhost:{((System.Net.IPEndPoint)port.LocalEndpoint).Port}/";
+            port.Stop();
+            using var server = new System.Net.HttpListener();
+            server.Prefixes.Add(url);
+            server.Start();
+            _ = Task.Run(async () =>
+            {
+                var request = await server.GetContextAsync();
+                request.Response.OutputStream.Write(System.Text.Encoding.UTF8.GetBytes("<MPD/>"));
+                request.Response.Close();
+            });
+            var folder = System.IO.Directory.CreateTempSubdirectory().FullName;
+            ITransferService<MediaResource, MediaResource> service =
+                new DrabeTec.Droid.Services.DTG.DownloadServiceImpl(Make<Bellelin.Core.Providers.IValueProvider<string, string>>((m, a) => null));
+
+            var transfer = await service.RequestTransfer(new MediaResource(new Uri(url + "d2go/content/M-1004/manifest.mpd"), new Uri(url + "drm")),
+                new MediaResource(new Uri(System.IO.Path.Combine(folder, "Media")), null), null);
+            for (int i = 0; i < 100 && transfer.TransferProgress.TransferStatus != TransferStatus.Completed; i++)
+                await Task.Delay(100);
+
+            Assert.Equal(TransferStatus.Completed, transfer.TransferProgress.TransferStatus);
+            Assert.Equal("<MPD/>", System.IO.File.ReadAllText(transfer.TargetLocation.MediaUrl.LocalPath));
+        }
     }
 }
