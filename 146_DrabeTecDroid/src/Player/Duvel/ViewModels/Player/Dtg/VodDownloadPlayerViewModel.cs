@@ -243,6 +243,9 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Dtg
 					var identifier = CCVodDetailViewModel.DownloadRequestIdentifier;
 					if (identifier != null)
 					{
+						// The detail view model finds the request while it is raising VOD, before this handler hears
+						// of VOD, so the loaded title is taken here for the request handler below.
+						_CurrentContent = CCVodDetailViewModel.VOD?.MainVODVariant;
 						CCVodDownloadRequestDetailViewModel.DownloadRequestIdentifier = identifier;
 						// Not awaited; the result comes back as a DownloadRequest property change.
 						CCVodDownloadRequestDetailViewModel.LoadData();
