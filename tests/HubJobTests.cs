@@ -118,5 +118,47 @@ namespace Tests
             Assert.Equal(new[] { "Movies", "Series" }, page.Tabs.Single().TileGroups.Single().TilesList
                 .Select(t => ((Mobi.Valrora.Bellelin.Pxtvui.Models.Dynamiccontent.Tiles.LabelAndBackgroundTile)t).Label));
         }
+        sealed class RemoteConfigStarted : Java.Lang.Object, Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash.IRemoteConfigInitCallback
+        {
+            public readonly TaskCompletionSource<bool> Done = new();
+            public void InitCompleted(bool isConsentEnabled) => Done.TrySetResult(isConsentEnabled);
+        }
+
+        sealed class RegularUser : DrabeTec.Host.Common.Providers.Interfaces.IAccountInformationProvider
+        {
+            public Task<DrabeTec.Host.Common.Enums.UserType> GetUserType() => Task.FromResult(DrabeTec.Host.Common.Enums.UserType.Regular);
+        }
+
+        /// <summary>
+        /// The tab bar: once the splash screen has started the remote config (Firebase here fetches nothing, so the
+        /// app's bundled defaults, 146's remote_config_defaults resource, are what it reads), the home screen's tabs
+        /// hold Explore and Search; Search goes after Live TV and, as the fifth tab, takes the Search type.
+        /// </summary>
+        [Fact]
+        public async Task TheTabBarHoldsTheSearchAndExploreTabsTheBundledDefaultsSwitchOn()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+            var started = new RemoteConfigStarted();
+            ((Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash.SplashViewModel)application.Create(Java.Lang.Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Splash.SplashViewModel))))
+                .InitializeRemoteConfiguration(started);
+            Assert.False(await started.Done.Task.WaitAsync(TimeSpan.FromSeconds(30)));
+            // The account's user type, in place of the back-end's account lookup.
+            var ioc = application.IocService;
+            var container = (Unity.IUnityContainer)ioc.GetType().GetProperty("IocContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ioc);
+            Unity.UnityContainerExtensions.RegisterInstance<DrabeTec.Host.Common.Providers.Interfaces.IAccountInformationProvider>(container, new RegularUser());
+
+            var tabBar = (Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation.BottomNavigationViewModel)application.Create(
+                Java.Lang.Class.FromType(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Bottomnavigation.BottomNavigationViewModel)));
+            tabBar.LoadTabBarItems();
+            for (int i = 0; i < 300 && tabBar.TabBarItems.Value == null; i++)
+                await Task.Delay(100);
+
+            var tabs = ((System.Collections.IEnumerable)tabBar.TabBarItems.Value).Cast<Mobi.Valrora.Bellelin.Pxtvui.Models.TabBarItem>().ToList();
+            Assert.Equal(new[] { "home", "liveTv", "search", "explore", "tvGuide" }, tabs.Select(t => t.Id));
+            Assert.Equal("SEARCH", tabs[2].Type.ToString());
+        }
     }
 }

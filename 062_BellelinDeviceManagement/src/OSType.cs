@@ -50,7 +50,9 @@ namespace Bellelin.DeviceManagement
 
         WindowsPhone = 10,
 
-        AndroidTablet = 11,
+        // The Android platform the device reports (146's system information gives Android), under the name 095's
+        // VodSemantics reads for DASH Widevine.
+        AndroidTablet = Android,
 
         IPhone = 12,
 

@@ -53,7 +53,7 @@ namespace Backend
 {
     public record Slot(string Time, int Minutes, string Ref, string Title, string Genre, string Description, int? Season, int? Episode);
     public record Channel(int Id, string ExtId, string Name, int Number, string Language, bool Hd, bool Npvr, bool Replay, List<Slot> Slots, string Drm);
-    public record Title(string Id, string Name, string Genre, int Year, int Minutes, decimal Price, int RentalHours, string Rating, string Description, string SeriesId, string SeriesTitle, int? Season, int? Episode);
+    public record Title(string Id, string Name, string Genre, int Year, int Minutes, decimal Price, int RentalHours, string Rating, string Description, string SeriesId, string SeriesTitle, int? Season, int? Episode, string[] Packages);
     public record Airing(Channel Channel, Slot Slot, int SlotIndex, DateTime Start)
     {
         public DateTime End => Start.AddMinutes(Slot.Minutes);
@@ -131,7 +131,8 @@ namespace Backend
             m.GetProperty("id").GetString(), m.GetProperty("title").GetString(), m.TryGetProperty("genre", out var g) ? g.GetString() : null,
             m.TryGetProperty("year", out var y) ? y.GetInt32() : DateTime.UtcNow.Year, m.GetProperty("minutes").GetInt32(),
             m.GetProperty("price").GetDecimal(), m.GetProperty("rentalHours").GetInt32(), m.GetProperty("rating").GetString(),
-            m.GetProperty("description").GetString(), seriesId, seriesTitle, Int(m, "season"), Int(m, "episode"));
+            m.GetProperty("description").GetString(), seriesId, seriesTitle, Int(m, "season"), Int(m, "episode"),
+            m.TryGetProperty("packages", out var p) ? p.EnumerateArray().Select(x => x.GetString()).ToArray() : Array.Empty<string>());
 
         // ---------------------------------------------------------------- airings (daily slots)
 
@@ -520,7 +521,9 @@ namespace Backend
                     new XElement("OldIPGDisplay", 0), new XElement("IPGDisplay", 1), new XElement("CUTVwindow", 168), new XElement("ExtCUTVWindow", 168),
                     new XElement("NpvrKeepDays", 60), new XElement("NpvrLtcKeepIndefinite", "false"), new XElement("NpvrLtcKeepMonths", 12),
                     new XElement("MTPList", new XElement("MTP", new XAttribute("id", "DASH_WDV"), new XElement("transport", "HTTP Streaming"),
-                        new XElement("MIMEType", "application/dash+xml"), new XElement("encryption", "Widevine"), Bool("active", true)))),
+                        new XElement("MIMEType", "application/dash+xml"), new XElement("encryption", "Widevine"), Bool("active", true)),
+                        new XElement("MTP", new XAttribute("id", "DASH_WDV_D2GO"), new XElement("transport", "HTTP Download"), new XElement("MIMEType", "application/dash+xml"),
+                            new XElement("encryption", "Widevine"), Bool("active", true), new XElement("BEPDeviceTypeExternalIDs", "ANDROID_WDV"), new XElement("MTPServiceType", "Download")))),
                 "bta/getNte2Hub" when q["fc_apGroupID"].Count > 0 => BtaDocument(Explore()),
                 "bta/getNte2Hub" => BtaDocument(Hub()),
                 "bta/getNte2Swimlane" => Swimlane(q["SwLaneID"].FirstOrDefault() ?? q["ItemQueryName"].FirstOrDefault()),
@@ -596,7 +599,7 @@ namespace Backend
                 new XElement("OptIn", S("optIn")), new XElement("IncentiveCounters"), new XElement("ResourceList"));
         }
 
-        // A package's period (dates as yyyy-MM-dd, sent in ms since 1970) and the item types and subtypes it grants, as data.json lists them.
+        // A package's period (dates as yyyy-MM-dd, sent in ms since 1970), the item types and subtypes it grants and its TRC override, as data.json lists them.
         static IEnumerable<XElement> PackageDetails(JsonElement p)
         {
             string T(string n) => p.TryGetProperty(n, out var v) ? v.GetString() : null;
@@ -605,6 +608,7 @@ namespace Backend
             if (T("end") != null) yield return new XElement("PackageEndDate", Ms(DateTime.Parse(T("end"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal)));
             if (L("itemTypes").Any()) yield return new XElement("ItemTypes", L("itemTypes").Select(t => new XElement("ItemType", t)));
             if (L("itemSubtypes").Any()) yield return new XElement("ItemSubtypes", L("itemSubtypes").Select(t => new XElement("ItemSubtype", t)));
+            if (p.TryGetProperty("trcOverride", out var trc)) yield return new XElement("TRC_Override", trc.GetBoolean() ? "true" : "false");
         }
 
         IEnumerable<XElement> UserAccountInfos()
@@ -859,7 +863,10 @@ namespace Backend
                 new XElement("MediaDistributionProfiles", new XElement("MediaDistributionProfile", new XAttribute("ExternalID", "ott"),
                     new XElement("MediaTypeProfiles", new XElement("MediaTypeProfile", new XAttribute("ExternalID", "DASH_WDV"))))),
                 new XElement("RatingCode", t.Rating), Bool("HDContent", true), Bool("ComingSoonFlag", false),
-                new XElement("Subtype", "movie"), new XElement("RatingType", "MPAA"), new XElement("InfoPage", "none"), new XElement("VODPackageList"),
+                new XElement("Subtype", "movie"), new XElement("RatingType", "MPAA"), new XElement("InfoPage", "none"),
+                new XElement("VODPackageList", t.Packages.Select(p => new XElement("VODPackage", p))),
+                // A title with download terms has an asset in the download media type profile (global data, below).
+                DownloadTerms(t.Id) != null ? new XElement("MediaAssets", new XElement("MediaAsset", new XElement("MTP", new XAttribute("ExternalID", "DASH_WDV_D2GO")))) : null,
                 DownloadTerms(t.Id) is { } d ? new XElement("D2GOParameters", new XElement("MaxD2GOPersistenceSeconds", d.GetProperty("persistenceDays").GetInt32() * 86400),
                     new XElement("MaxD2GOPlayoutSeconds", d.GetProperty("playoutHours").GetInt32() * 3600)) : null,
                 new XElement("LicenseEndDate", Ms(DateTime.UtcNow.Date.AddYears(1))),
