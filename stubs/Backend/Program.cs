@@ -73,6 +73,7 @@ namespace Backend
         readonly ConcurrentDictionary<int, Recording> _Recordings = new();
         readonly ConcurrentDictionary<string, Rental> _Rentals = new();
         readonly ConcurrentDictionary<string, string> _Consents = new();
+        readonly Dictionary<string, JsonElement> _ConsentTexts = new();
         readonly ConcurrentDictionary<string, (string Id, string Name, string Type, string Mac)> _Devices = new();
         readonly ConcurrentDictionary<string, (string ClientId, string Secret)> _Clients = new();
         readonly ConcurrentDictionary<(string Device, string Instance), XElement> _DrmClients = new();
@@ -108,8 +109,12 @@ namespace Backend
                     _Titles.Add(ReadTitle(e, s.GetProperty("id").GetString(), s.GetProperty("title").GetString()) with { Genre = s.GetProperty("genre").GetString() });
             foreach (var c in data.GetProperty("categories").EnumerateArray())
                 _Categories[c.GetProperty("id").GetString()] = (c.GetProperty("name").GetString(), c.GetProperty("items").EnumerateArray().Select(i => i.GetString()).ToList());
+            // A consent whose value is null has not been answered yet.
             foreach (var c in data.GetProperty("consents").EnumerateArray())
-                _Consents[c.GetProperty("type").GetString()] = c.GetProperty("value").GetBoolean() ? "OPTIN" : "OPTOUT";
+            {
+                _Consents[c.GetProperty("type").GetString()] = c.GetProperty("value").ValueKind == JsonValueKind.Null ? null : c.GetProperty("value").GetBoolean() ? "OPTIN" : "OPTOUT";
+                _ConsentTexts[c.GetProperty("type").GetString()] = c;
+            }
             foreach (var d in data.GetProperty("devices").EnumerateArray())
                 _Devices[d.GetProperty("id").GetString()] = (d.GetProperty("id").GetString(), d.GetProperty("name").GetString(), d.GetProperty("type").GetString(), d.GetProperty("mac").GetString());
             var account = data.GetProperty("account");
@@ -514,7 +519,7 @@ namespace Backend
                 "bta/suggestions" => Suggestions(q),
                 "bta/getLastSearches" => BtaDocument(new XElement("LastSearches", _Searches.Select(s => new XElement("Search", new XElement("Query", s))))),
                 "bta/getConsents" => BtaDocument(new XElement("Consents", new XAttribute("count", _Consents.Count),
-                    _Consents.Select(c => new XElement("Consent", new XElement("ConsentType", c.Key), new XElement("ConsentValue", c.Value), Bool("ConsentFeedback", true))))),
+                    _Consents.Select(c => new XElement("Consent", new XElement("ConsentType", c.Key), new XElement("ConsentValue", c.Value ?? "OPTOUT"), Bool("ConsentFeedback", c.Value != null))))),
                 "bta/setConsent" => SetConsent(q, D),
                 "bta/getGlobalData" => BtaDocument(new XElement("MinimumInterfaceVersion", "5.7.4"), new XElement("PCRatingsList"),
                     new XElement("OldIPGDisplay", 0), new XElement("IPGDisplay", 1), new XElement("CUTVwindow", 168), new XElement("ExtCUTVWindow", 168),
@@ -1073,16 +1078,21 @@ namespace Backend
                 airings.Select(a => new XElement("DisplayItem", new XElement("ProgramRef", new XAttribute("ref", a.ProgramRef), new XAttribute("extref", a.ProgramRef)))));
 
         // The user consent service: the account's consents as JSON, one by its identifier, and a consent's new value
-        // (PUT {"value": "OPTIN" | "OPTOUT"}); an unknown consent answers 404, another value 400.
+        // (PUT {"value": "OPTIN" | "OPTOUT"}); an unknown consent answers 404, another value 400. The settings scenario
+        // (request_scenario=SETTING_SCREEN) lists every consent; a boot scenario only those not answered yet, which
+        // go out opted out and without feedback.
         async Task Consents(HttpContext ctx, string id, string body)
         {
             object Entry(string type) => new Dictionary<string, object>
             {
-                ["identifier"] = type, ["value"] = _Consents[type], ["description"] = type, ["tooltip"] = "", ["feedback"] = true, ["introduction"] = "",
+                ["identifier"] = type, ["value"] = _Consents[type] ?? "OPTOUT", ["feedback"] = _Consents[type] != null,
+                ["description"] = _ConsentTexts[type].GetProperty("description").GetString(), ["tooltip"] = _ConsentTexts[type].GetProperty("tooltip").GetString(),
+                ["introduction"] = _ConsentTexts[type].GetProperty("introduction").GetString(),
             };
             if (id == null)
             {
-                await SendJson(ctx, 200, _Consents.Keys.OrderBy(k => k).Select(Entry).ToList());
+                var all = (ctx.Request.Query["request_scenario"].FirstOrDefault() ?? "SETTING_SCREEN") == "SETTING_SCREEN";
+                await SendJson(ctx, 200, _Consents.Keys.Where(k => all || _Consents[k] == null).OrderBy(k => k).Select(Entry).ToList());
                 return;
             }
             if (!_Consents.ContainsKey(id))
@@ -1100,6 +1110,7 @@ namespace Backend
                     return;
                 }
                 _Consents[id] = value;
+                Console.WriteLine($"consent {id} saved: {value}");
             }
             await SendJson(ctx, 200, Entry(id));
         }
