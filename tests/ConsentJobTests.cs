@@ -71,8 +71,11 @@ namespace Tests
             Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
             Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
             var application = new DrabeTecAndroidApplication();
+            // A first start: the splash screen's InitializeApplication leaves OnCreate's launch flags as they are.
+            application.GetSharedPreferences("pxPreferences", Android.Content.FileCreationMode.Private)!.Edit()!.Remove("appLaunchedBefore")!.Commit();
             application.OnCreate();
             application.InitializeApplication();
+            Assert.False(Mobi.Valrora.Bellelin.Pxtvui.Utils.Preferences.PreferencesHelper.GetBooleanValue(application, "appLaunchedBefore"));
             var ioc = application.IocService;
             var store = new Backend.Store(JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement);
             // The user consent service as the consent initializer builds it, over the stand-in; the logged-in user's profile.

@@ -89,7 +89,7 @@ namespace DrabeTec.Droid
         }
 
         /// <summary>
-        /// Initializes the shared code and starts the UI once; later calls do nothing.
+        /// Marks the application initialized (OnCreate has filled the container) and starts the UI once; later calls do nothing.
         /// </summary>
         public void InitializeApplication()
         {
@@ -97,8 +97,6 @@ namespace DrabeTec.Droid
             {
                 if (IsAppInitialized)
                     return;
-
-                _TvApplication.Initialize();
 
                 SetAppInitialized(true);
             }
