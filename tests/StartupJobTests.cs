@@ -63,17 +63,40 @@ namespace Tests
             }
         }
 
-        private static DrabeTecAndroidApplication Start()
+        /// <summary>
+        /// A boot document that asks for a version above the installed one: the splash screen's StartUi returns (the
+        /// check waits off the screen's thread) and the app asks the splash screen for the update screen.
+        /// </summary>
+        [Fact]
+        public void AMinimumVersionAboveTheInstalledOneAsksForTheUpdateScreen()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed = new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var started = Task.Run(() => Start("3.1"));
+
+            Assert.True(started.Wait(TimeSpan.FromSeconds(60)));
+            Assert.True(SpinWait.SpinUntil(() => started.Result.Splash.RequestForceUpdate.Posted > 0, TimeSpan.FromSeconds(30)));
+        }
+
+        private static DrabeTecAndroidApplication Start() => Start(null).Application;
+
+        private static (DrabeTecAndroidApplication Application, SplashViewModel Splash) Start(string minimumVersion)
         {
             var application = new DrabeTecAndroidApplication();
             application.OnCreate();
+            if (minimumVersion != null)
+            {
+                var ioc = application.IocService;
+                var container = (Unity.IUnityContainer)ioc.GetType().GetProperty("IocContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ioc);
+                Unity.UnityContainerExtensions.RegisterInstance(container, StandInBoot(minimumVersion));
+            }
             var splash = new SplashActivity();
             foreach (var callbacks in application.ActivityLifecycleCallbacks)
                 callbacks.OnActivityCreated(splash, null);
             var viewModel = application.Create(Java.Lang.Class.FromType(typeof(SplashViewModel)));
             typeof(DrabeTec.Droid.ViewModels.SplashViewModelImpl).GetMethod("StartUi", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(viewModel, null);
-            return application;
+            return (application, (SplashViewModel)viewModel);
         }
 
         private static string NextActivity()

@@ -89,7 +89,8 @@ namespace DrabeTec.Droid
         }
 
         /// <summary>
-        /// Marks the application initialized (OnCreate has filled the container) and starts the UI once; later calls do nothing.
+        /// Marks the application initialized (OnCreate has filled the container) and starts the UI once, off the calling thread
+        /// (a forced update holds start-up until it is handled); later calls do nothing.
         /// </summary>
         public void InitializeApplication()
         {
@@ -106,7 +107,7 @@ namespace DrabeTec.Droid
 
         private async void StartUi()
         {
-            await _TvApplication.StartUI().ConfigureAwait(false);
+            await Task.Run(() => _TvApplication.StartUI()).ConfigureAwait(false);
         }
 
         /// <summary>
