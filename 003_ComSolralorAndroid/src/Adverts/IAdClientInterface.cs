@@ -17,7 +17,7 @@ namespace Com.Solralor.Android.Adverts
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.solralor.android.adverts']/interface[@name='AdClientInterface']/interface[@name='Listener']"
-		[Register ("com/solralor/android/adverts/AdClientInterface$Listener", "", "Com.Solralor.Android.Adverts.IAdClientInterfaceInvoker/IListenerInvoker, SolraLor.Bindings")]
+		[Register ("com/solralor/android/adverts/AdClientInterface$Listener", "", "Com.Solralor.Android.Adverts.IAdClientInterface/IListenerInvoker, SolraLor.Bindings")]
 		public partial interface IListener : global::Java.Lang.IObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solralor.android.adverts']/interface[@name='AdClientInterface']/interface[@name='Listener']/method[@name='onClickthrough' and count(parameter)=0]"
