@@ -212,10 +212,10 @@ namespace Com.Solralor.Android.Player
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/solralor/android/player/ExternalSourceSelector$SwitchType", typeof (SwitchType));
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.solralor.android.player']/interface[@name='ExternalSourceSelector']/class[@name='SwitchType']/field[@name='AUTO']"
-			[Register ("Auto")]
+			[Register ("AUTO")]
 			public static global::Com.Solralor.Android.Player.IExternalSourceSelector.SwitchType Auto {
 				get {
-					const string __id = "Auto.Lcom/solralor/android/player/ExternalSourceSelector$SwitchType;";
+					const string __id = "AUTO.Lcom/solralor/android/player/ExternalSourceSelector$SwitchType;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
 					// The static field is assumed non-null, so the result is marked with the
 					// null-forgiving operator; each read goes back to Java rather than caching the
@@ -225,10 +225,10 @@ namespace Com.Solralor.Android.Player
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.solralor.android.player']/interface[@name='ExternalSourceSelector']/class[@name='SwitchType']/field[@name='RESTART']"
-			[Register ("Restart")]
+			[Register ("RESTART")]
 			public static global::Com.Solralor.Android.Player.IExternalSourceSelector.SwitchType Restart {
 				get {
-					const string __id = "Restart.Lcom/solralor/android/player/ExternalSourceSelector$SwitchType;";
+					const string __id = "RESTART.Lcom/solralor/android/player/ExternalSourceSelector$SwitchType;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Com.Solralor.Android.Player.IExternalSourceSelector.SwitchType> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
