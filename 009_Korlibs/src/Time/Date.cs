@@ -70,15 +70,15 @@ namespace Korlibs.Time {
 		}
 		
 		/// <summary>
-		/// The hyphenated suffix is part of the JVM method name and must match the compiled Kotlin
-		/// class exactly. The descriptor takes an int, not an object.
+		/// This binds the Comparable method of the compiled Kotlin class, whose descriptor takes
+		/// an object, not an int.
 		/// </summary>
-		[global::Android.Runtime.Register ("compareTo-o-UHk2o", "(I)I", "")]
+		[global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "")]
 		public unsafe int CompareTo (global::Java.Lang.Object? other)
 		{
-			// The id declares an int parameter, yet an object reference is passed. The argument
-			// marshaling has to agree with "(I)I" for the call to be well formed.
-			const string __id = "compareTo-o-UHk2o.(I)I";
+			// The id declares an object parameter, which agrees with the reference passed in
+			// other, so the argument marshaling matches the descriptor.
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (other);
