@@ -455,13 +455,13 @@ namespace Korlibs.Time {
         }
 
         /// <summary>
-        /// The JNI signature declares a double parameter while the argument built below is an
+        /// The JNI signature declares an object parameter matching the argument built below as an
         /// object handle; both must stay in step with the Java method this id resolves to.
         /// </summary>
-        [global::Android.Runtime.Register ("compareTo-wTNfQOg", "(D)I", "")]
+        [global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "")]
         public unsafe int CompareTo (global::Java.Lang.Object? other)
         {
-            const string __id = "compareTo-wTNfQOg.(D)I";
+            const string __id = "compareTo.(Ljava/lang/Object;)I";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null other is sent as a zero handle, which JNI reads as Java null.
