@@ -137,10 +137,10 @@ namespace Korlibs.Time
 
 		}
 
-		[global::Android.Runtime.Register ("compareTo-KbNCm3A", "(I)I", "")]
+		[global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "")]
 		public unsafe int CompareTo (global::Java.Lang.Object? other)
 		{
-			const string __id = "compareTo-KbNCm3A.(I)I";
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) other));
