@@ -68,12 +68,12 @@ namespace Korlibs.Time {
 	}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='korlibs.time']/class[@name='TimezoneOffset']/method[@name='compareTo-t27um6E' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("compareTo-t27um6E", "(D)I", "")]
+		[Register ("compareTo", "(Ljava/lang/Object;)I", "")]
 		public unsafe int CompareTo (global::Java.Lang.Object? other)
 		{
-			// The "-t27um6E" suffix is part of the JVM method name and must be kept verbatim, even
-			// though the C# name drops it.
-			const string __id = "compareTo-t27um6E.(D)I";
+			// This binds the Comparable method, which takes an object; the "-t27um6E" name belongs
+			// to the static form below, which takes the raw doubles.
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
