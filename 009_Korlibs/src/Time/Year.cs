@@ -57,12 +57,12 @@ namespace Korlibs.Time {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='korlibs.time']/class[@name='Year']/method[@name='compareTo-lg8qmDM' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("compareTo-lg8qmDM", "(I)I", "")]
+		[Register ("compareTo", "(Ljava/lang/Object;)I", "")]
 		public unsafe int CompareTo (global::Java.Lang.Object? other)
 		{
-			// "(I)I" is the JVM signature this call is bound to, and the id must match the Java
+			// "(Ljava/lang/Object;)I" is the JVM signature this call is bound to, and the id must match the Java
 			// method exactly.
-			const string __id = "compareTo-lg8qmDM.(I)I";
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
