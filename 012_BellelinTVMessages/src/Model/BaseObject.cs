@@ -36,7 +36,7 @@ namespace Bellelin.TV.Messages.Model
             var other = obj as BaseObject;
             // Only the Id is compared, so objects of different derived types that share an Id
             // count as equal.
-            return other != null && Id.Equals(other.Id);
+            return other != null && string.Equals(Id, other.Id);
         }
 
 
@@ -48,7 +48,7 @@ namespace Bellelin.TV.Messages.Model
         {
             // Since the hash depends on Id, changing Id while the object sits in a dictionary or
             // set makes it unfindable.
-            return Id.GetHashCode();
+            return Id == null ? 0 : Id.GetHashCode();
         }
     }
 }
