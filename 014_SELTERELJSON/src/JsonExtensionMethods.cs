@@ -19,7 +19,7 @@ namespace SELTEREL.JSON
 
         public static DateTime DeserializeToDateTime(this IJsonValue value)
         {
-            return JsonSerializer.DeserializeDateTimeValue(value).Value;
+            return JsonSerializer.DeserializeDateTimeValue(value).GetValueOrDefault();
         }
 
         public static DateTime? DeserializeToNullableDateTime(this IJsonValue value)

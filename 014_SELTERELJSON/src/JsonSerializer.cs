@@ -116,7 +116,7 @@ namespace SELTEREL.JSON
         public static DateTime? DeserializeDateTimeValue(this IJsonValue item)
         {
             if (item == null || item.ValueType != JsonValueType.String)
-                return DateTime.MinValue;
+                return null;
 
             return DateTime.ParseExact(item.GetString(), DateTimeFormat, CultureInfo.InvariantCulture).ToLocalTime();
         }
