@@ -162,6 +162,8 @@ namespace SELTEREL.JSON
                     string value = this.GetString();
                     value = value.Replace("\\", "\\\\");
                     value = value.Replace("\"", '\\'.ToString() + '"'.ToString());
+                    for (char c = '\u0000'; c < ' '; c++)
+                        value = value.Replace(c.ToString(), "\\u" + ((int)c).ToString("x4", CultureInfo.InvariantCulture));
                     result = string.Format("{1}{0}{1}", value, '"');
                     break;
             }
