@@ -13,16 +13,18 @@ namespace Com.Fenviren.Dioptra.Wrapper {
 		bool IsPlaybackSpeedSupported { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenviren.dioptra.wrapper']/interface[@name='PlayerWrapper']/method[@name='isMuted' and count(parameter)=0]"
-		[Register ("isMuted", "()Z", "GetIsMutedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)]
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenviren.dioptra.wrapper']/interface[@name='PlayerWrapper']/method[@name='setMuted' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("setMuted", "(Z)V", "GetSetMuted_ZHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)]
-		bool Muted { get; set; }
+		bool Muted {
+			[Register ("isMuted", "()Z", "GetIsMutedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)] get;
+			[Register ("setMuted", "(Z)V", "GetSetMuted_ZHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)] set;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenviren.dioptra.wrapper']/interface[@name='PlayerWrapper']/method[@name='getPlaybackSpeed' and count(parameter)=0]"
-		[Register ("getPlaybackSpeed", "()F", "GetGetPlaybackSpeedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)]
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenviren.dioptra.wrapper']/interface[@name='PlayerWrapper']/method[@name='setPlaybackSpeed' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("setPlaybackSpeed", "(F)V", "GetSetPlaybackSpeed_FHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)]
-		float PlaybackSpeed { get; set; }
+		float PlaybackSpeed {
+			[Register ("getPlaybackSpeed", "()F", "GetGetPlaybackSpeedHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)] get;
+			[Register ("setPlaybackSpeed", "(F)V", "GetSetPlaybackSpeed_FHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)] set;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenviren.dioptra.wrapper']/interface[@name='PlayerWrapper']/method[@name='getPlayerView' and count(parameter)=0]"
 		[Register ("getPlayerView", "()Landroid/view/View;", "GetGetPlayerViewHandler:Com.Fenviren.Dioptra.Wrapper.IPlayerWrapperInvoker, fenviren.dioptra_support.player_wrapper", DoNotGenerateAcw=true)]
