@@ -192,6 +192,11 @@ namespace Selberio.Authentication.EAIWeb
                 var args = CreateAuthenticateCompletedEventArgs(state.RequestId, webException, httpHeaders);
                 this.SafeLaunch_AuthenticateCompleted(this, args);
             }
+            catch (Exception)
+            {
+                var args = new EAIWebAuthenticateCompletedEventArgs(state.RequestId, null);
+                this.SafeLaunch_AuthenticateCompleted(this, args);
+            }
         }
 
         #endregion
