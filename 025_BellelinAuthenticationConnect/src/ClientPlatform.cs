@@ -42,13 +42,15 @@ namespace Bellelin.Authentication.Connect
         public static readonly ClientPlatform tvOS = new ClientPlatform(nameof(tvOS), nameof(tvOS));
 
         /// <summary>
-        /// Built from ClientPlatforms.Values at type initialization, so it holds the five named
+        /// Built from ClientPlatforms.Values (or from the fields above when that is not yet set)
+        /// at type initialization, so it holds the five named
         /// platforms and never Unknown. Since it is a mutable public list, changes to it do not
         /// flow back to ClientPlatforms.Values. Unknown is null, so code that reads a platform must
         /// treat null as "not known" rather than expect an instance.
         /// </summary>
         [Obsolete(@"2019-04-24 Use the one from ClientPlatforms instead.")]
-        public static List<ClientPlatform> Values = ClientPlatforms.Values.ToList();
+        public static List<ClientPlatform> Values = ClientPlatforms.Values?.ToList()
+            ?? new List<ClientPlatform> { Windows, WindowsPhone, Android, iOS, tvOS };
 
         /// <summary>
         /// Instantiates a new client platform.
