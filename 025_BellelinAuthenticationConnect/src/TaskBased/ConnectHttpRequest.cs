@@ -50,9 +50,9 @@ namespace Bellelin.Authentication.Connect.TaskBased
             {
                 if (callbackOnCompletion != null)
                 {
-                    if (taskResponse.IsFaulted)
+                    if (taskResponse.IsFaulted || taskResponse.IsCanceled)
                     {
-                        // A faulted request is reported as a null response; the exception is not
+                        // A faulted or cancelled request is reported as a null response; the exception is not
                         // passed to the callback.
                         callbackOnCompletion(null);
                     }
@@ -78,9 +78,9 @@ namespace Bellelin.Authentication.Connect.TaskBased
                 return null;
             }
 
-            // ToDictionary throws if two headers share a field name, for example several
-            // Set-Cookie headers. The payload is decoded as UTF-8 whatever the content type says.
-            return new Selberio.Core.HttpResponse((System.Net.HttpStatusCode)source.StatusCode.Code, source.Headers?.ToDictionary(s => s.FieldName.Value, s => s.FieldValue), source.GetHeader<ContentTypeHeader>()?.FieldValue, source.Payload == null ? null : Encoding.UTF8.GetString(source.Payload, 0, source.Payload.Length));
+            // Headers that share a field name, for example several Set-Cookie headers, are joined
+            // into one comma-separated value. The payload is decoded as UTF-8 whatever the content type says.
+            return new Selberio.Core.HttpResponse((System.Net.HttpStatusCode)source.StatusCode.Code, source.Headers?.GroupBy(s => s.FieldName.Value).ToDictionary(g => g.Key, g => string.Join(", ", g.Select(s => s.FieldValue))), source.GetHeader<ContentTypeHeader>()?.FieldValue, source.Payload == null ? null : Encoding.UTF8.GetString(source.Payload, 0, source.Payload.Length));
         }
     }
 }
