@@ -135,7 +135,7 @@ namespace Bellelin.Authorization.IAM
             if (TokenEndpointAuthMethod != null) this.AddOrUpdate(claims, "token_endpoint_auth_method", TokenEndpointAuthMethod);
             if (ApplicationType != null) this.AddOrUpdate(claims, "application_type", ApplicationType);
             if (ClientName != null) this.AddOrUpdate(claims, "client_name", ClientName);
-            if (LogoUri != null) this.AddOrUpdate(claims, "logo_uri", LogoUri.AbsolutePath);
+            if (LogoUri != null) this.AddOrUpdate(claims, "logo_uri", LogoUri.AbsoluteUri);
             if (SoftwareStatement != null) this.AddOrUpdate(claims, "software_statement", SoftwareStatement);
             // The cast is needed because the serializer is an explicit interface implementation,
             // and the protected Serialize is not reachable from here.
