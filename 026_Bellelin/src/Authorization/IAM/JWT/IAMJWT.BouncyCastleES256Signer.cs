@@ -57,8 +57,8 @@ namespace Bellelin.Authorization.IAM.JWT
         /// </summary>
         private static string Concat(System.Collections.Generic.IList<BigInteger> signature)
         {
-            var rComponent = signature[0].ToByteArrayUnsigned();
-            var sComponent = signature[1].ToByteArrayUnsigned();
+            var rComponent = Org.BouncyCastle.Utilities.BigIntegers.AsUnsignedByteArray(32, signature[0]);
+            var sComponent = Org.BouncyCastle.Utilities.BigIntegers.AsUnsignedByteArray(32, signature[1]);
             var sigBytes = rComponent.Concat(sComponent).ToArray();
             return Base64UrlEncoder.Encode(sigBytes);
         }
