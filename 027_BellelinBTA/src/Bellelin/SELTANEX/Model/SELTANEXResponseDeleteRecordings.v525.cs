@@ -20,7 +20,7 @@ namespace Bellelin.SELTANEX.Model {
         /// <summary>
         /// Parser for <see cref="Recordings"/> property
         /// </summary>
-        private readonly IParser<XElement, T_RecordingSelect> _recordingSelectParser;
+        private readonly IParser<XElement, T_RecordingSelect> _recordingSelectParser = ParserFactory.RecordingSelectParser;
 
         /// <summary>
         /// <see cref="PropertyRecordingsListItem"/>
