@@ -62,7 +62,7 @@ namespace Bellelin.SELTANEX.Model {
         /// <summary>
         /// Parser for <see cref="Series"/> property
         /// </summary>
-        private readonly IParser<XElement, DeleteSeries> _DeleteSeriesParser;
+        private readonly IParser<XElement, DeleteSeries> _DeleteSeriesParser = ParserFactory.DeleteSeriesParser;
 
         /// <summary>
         /// <see cref="PropertySeries"/>
