@@ -55,6 +55,12 @@ namespace Bellelin.BTA.Bridge.Commands
             // needs all three results, so nothing below starts until they have all finished.
             await Task.WhenAll(new Task[] { getDrmClientRegistrationsTask, getDrmClientCapabilitiesTask, getClearClientCapabilitiesTask }).ConfigureAwait(false);
 
+            // A failed registration query is reported as is, and no registration call is made.
+            if (getDrmClientRegistrationsTask.Result?.Response?.IsError == true)
+            {
+                return getDrmClientRegistrationsTask.Result.Response.Error;
+            }
+
 
             // A null supported list removes every registered DRM client and adds or updates none.
             var supportedDrmClientCapabilities = getDrmClientCapabilitiesTask.Result;
