@@ -39,7 +39,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                 DecoratedSTBRegistrationInfoService.GetSTBRegistrationInfo, cancellationToken);
         }
 
-        protected override Task<UpdateSTBRegistrationInfoResult> UpdateSTBRegistrationInfo(UpdateSTBRegistrationInfoRequestParameters requestParameters, CancellationToken? cancellationToken = null)
+        protected override Task<BTA.Services.TaskBased.UpdateSTBRegistrationInfoResult> UpdateSTBRegistrationInfo(UpdateSTBRegistrationInfoRequestParameters requestParameters, CancellationToken? cancellationToken = null)
         {
             // Same flow as the get operation. The handler sees the update request before the
             // decorated update runs.
