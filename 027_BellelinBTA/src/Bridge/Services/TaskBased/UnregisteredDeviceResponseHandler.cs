@@ -72,7 +72,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
             where ResponseType : BTABaseHttpResponse
         {
             ReturnType result = await initialTask.ConfigureAwait(false);
-            return await HandleReinvoke(result, methodToInjectHandlerOn, requestParametersPassedInAtMethodInvocation, null, (task) =>
+            return await HandleReinvoke(result, methodToInjectHandlerOn, requestParametersPassedInAtMethodInvocation, requestOptionsPassedInAtMethodInvocation, (task) =>
             {
                 Task<ReturnType> analyzedTask = task;
                 bool analyzedTaskCompletedSuccessfully = analyzedTask.CompletedSuccessfully();
