@@ -65,9 +65,10 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 
         protected virtual bool AreThePropertiesValuesOfTheDevicesIdentical(DeviceInformation device, T_RegisteredDevice matchedDevice)
         {
-            // Every listed field must match; matchedDevice, PersonalDeviceUpdate and both
-            // XDeviceInfo levels are dereferenced without null checks.
-            return device.DeviceName == matchedDevice.DeviceName
+            // Every listed field must match and a missing matchedDevice never matches; PersonalDeviceUpdate
+            // and both XDeviceInfo levels are dereferenced without null checks.
+            return matchedDevice != null
+                && device.DeviceName == matchedDevice.DeviceName
                 && device.SoftwareVersion == matchedDevice.SWVersion
                 && device.PersonalDeviceUpdate.XDeviceInfo.FriendlyName == matchedDevice.XDeviceInfo.XDeviceInfo.FriendlyName
                 && device.PersonalDeviceUpdate.XDeviceInfo.Manufacturer == matchedDevice.XDeviceInfo.XDeviceInfo.Manufacturer
