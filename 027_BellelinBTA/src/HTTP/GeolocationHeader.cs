@@ -87,7 +87,7 @@ namespace Bellelin.BTA.HTTP
         /// <summary>
         /// Each header instance builds its own Regex.
         /// </summary>
-        private Regex _GeolocationRegex = new Regex(@"([0-9.]*),([0-9.]*)");
+        private Regex _GeolocationRegex = new Regex(@"(-?[0-9.]*),(-?[0-9.]*)");
 
         #endregion
     }
