@@ -32,7 +32,7 @@ namespace Bellelin.BTA.Model
                 // root.
                 doc = new XDocument(new XElement(BaseBTADoc<BTADocAddSocialRating>.TypeName,
                                                  new XElement(TypeName,
-                                                              typedObject.SocialRatings.Serialize(this.SocialRatings))));
+                                                              typedObject.SocialRatings.Serialize(typedObject.SocialRatings))));
             }
             return doc;
         }
