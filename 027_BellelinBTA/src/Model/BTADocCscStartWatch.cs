@@ -79,15 +79,15 @@ namespace Bellelin.BTA.Model
                     throw new InvalidOperationException("Validate failed.");
                 }
 
-                // The sources are read from this object, not from typedObject, while UniqueId is
-                // read from typedObject. Null sources add no element, and UniqueId is always
+                // The sources and UniqueId are read from typedObject.
+                // Null sources add no element, and UniqueId is always
                 // written last.
                 result = new XDocument(new XElement(BaseBTADoc<BTADocCscStartWatch>.TypeName,
                     new XElement(TypeName,
-                        UrlMovieItem?.Serialize(UrlMovieItem),
-                        UrlCscRecording?.Serialize(UrlCscRecording),
-                        UrlTVChannel?.Serialize(UrlTVChannel),
-                        AiredProgram?.Serialize(AiredProgram),
+                        typedObject.UrlMovieItem?.Serialize(typedObject.UrlMovieItem),
+                        typedObject.UrlCscRecording?.Serialize(typedObject.UrlCscRecording),
+                        typedObject.UrlTVChannel?.Serialize(typedObject.UrlTVChannel),
+                        typedObject.AiredProgram?.Serialize(typedObject.AiredProgram),
                         new XElement(PropertyUniqueId, typedObject.UniqueId))));
             }
 
