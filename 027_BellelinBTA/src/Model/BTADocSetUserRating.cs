@@ -63,7 +63,7 @@ namespace Bellelin.BTA.Model
 				{
 					xelement.Add(new XElement(PropertyVoDExtID, typedObject.VoDExtID));
 				}
-				else if (AppExtID != null)
+				else if (typedObject.AppExtID != null)
 				{
 					xelement.Add(new XElement(PropertyAppExtID, typedObject.AppExtID));
 				}
