@@ -276,7 +276,7 @@ namespace Bellelin.BTA.Model
 			return (new XElement(TypeName, 
                 new XElement(PropertySessionBasedDeviceId, typedObject.SessionBasedDeviceId),
                 SessionDeviceIdLifeTime.HasValue ? new XElement(PropertySessionDeviceIdLifeTime, typedObject.SessionDeviceIdLifeTime) : null,
-                new XElement(PropertyXDeviceInfo, typedObject.XDeviceInfo?.Serialize(typedObject.XDeviceInfo)))).Nodes();
+                typedObject.XDeviceInfo == null ? null : new XElement(PropertyXDeviceInfo, typedObject.XDeviceInfo.Serialize(typedObject.XDeviceInfo)))).Nodes();
 		}
 
 		public G_SessionBasedDeviceUpdate Deserialize(System.Collections.Generic.IEnumerable<System.Xml.Linq.XNode> serialized)
