@@ -29,11 +29,11 @@ namespace Bellelin.BTA.Model
             if (typedObject != null)
             {
                 if (!typedObject.Validate()) throw new InvalidOperationException("Validate failed.");
-                // The friends list is read from typedObject for the call but passed
-                // this.FacebookFriends as the argument.
+                // The friends list is read from typedObject for the call and passed
+                // typedObject.FacebookFriends as the argument.
                 doc = new XDocument(new XElement(BaseBTADoc<BTADocUpdateFriendsList>.TypeName, 
                                                  new XElement(TypeName,
-                                                  typedObject.FacebookFriends.Serialize(this.FacebookFriends))));
+                                                  typedObject.FacebookFriends.Serialize(typedObject.FacebookFriends))));
             }
             return doc;
         }
