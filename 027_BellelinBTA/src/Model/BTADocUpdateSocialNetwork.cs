@@ -38,7 +38,7 @@ namespace Bellelin.BTA.Model
                 // element.
                 doc = new XDocument(new XElement(BaseBTADoc<BTADocUpdateSocialNetwork>.TypeName, 
                                                             new XElement(TypeName,
-                                                                             typedObject.SocialUser.Serialize(this.SocialUser))));
+                                                                             typedObject.SocialUser.Serialize(typedObject.SocialUser))));
             }
             return doc;
         }
