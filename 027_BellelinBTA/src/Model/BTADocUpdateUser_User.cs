@@ -172,11 +172,11 @@ namespace Bellelin.BTA.Model
                 }
 
                 // The ratings list is always emitted, as an empty element when there are no
-                // entries. A null RatingsList throws NullReferenceException in the loop because
+                // entries. A null RatingsList is treated as having no entries because
                 // validation does not check it.
                 var ratings = new XElement(PropertyRatingsList);
 
-                foreach (var info in typedObject.RatingsList)
+                foreach (var info in typedObject.RatingsList ?? Enumerable.Empty<T_RatingInformation>())
                 {
                     ratings.Add(info.Serialize());
                 }
