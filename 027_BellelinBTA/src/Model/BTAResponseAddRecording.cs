@@ -21,7 +21,7 @@ namespace Bellelin.BTA.Model
         /// <summary>
         /// Parser of a T_RecordingResponse.
         /// </summary>
-        private readonly BellelinParsers.IParser<XElement, T_RecordingResponse> _recordingResponseParser;
+        private readonly BellelinParsers.IParser<XElement, T_RecordingResponse> _recordingResponseParser = BellelinParsers.ParserFactory.RecordingResponseParser;
         #endregion alias
 
 
