@@ -131,10 +131,10 @@ namespace Bellelin.BTA.Model
 
             // The null-conditional means a document without a root passes null to the parser
             // instead of throwing; a missing Meta element also passes null.
-            Meta = _epgMetaParser.Parse(element: document.Root?.Element(PropertyMeta));
+            Meta = (_epgMetaParser ?? BellelinParsers.ParserFactory.EPGMetaParser).Parse(element: document.Root?.Element(PropertyMeta));
             // Series is read independently of Meta, so either one can be null while the other is
             // filled.
-            Series = _seriesParser.Parse(element: document.Root?.Element(PropertySeries));
+            Series = (_seriesParser ?? BellelinParsers.ParserFactory.SeriesParser).Parse(element: document.Root?.Element(PropertySeries));
         }
     }
 }
