@@ -12,7 +12,7 @@ namespace Bellelin.BTA.Model
 	{
 		public const string PropertyAiringList = "AiringList";
 
-		private IParser<XElement, T_AiringList> _AiringListParser;
+		private IParser<XElement, T_AiringList> _AiringListParser = ParserFactory.AiringListParser;
 
 		public BTAResponseCDNEPG()
 			: base()
