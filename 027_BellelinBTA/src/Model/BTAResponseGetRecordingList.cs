@@ -79,6 +79,10 @@ namespace Bellelin.BTA.Model
         [Obsolete("2018/09/29: ")]
         public BTAResponseGetRecordingList(XDocument document) : base(document)
         {
+            _epgMetaParser = ParserFactory.EPGMetaParser;
+            _recordingHistoryParser = ParserFactory.RecordingHistoryParser;
+            _matchParser = ParserFactory.MatchesParser;
+            _socialParser = ParserFactory.SocialParser;
         }
 
         public override void Parse(XDocument document)
