@@ -12,7 +12,7 @@ namespace Bellelin.BTA.Model
     {
         public const string PropertySeriesRecordingList = "SeriesList";
 
-        private readonly IParser<XElement, T_Serieslist> _seriesRecordingListParser;
+        private readonly IParser<XElement, T_Serieslist> _seriesRecordingListParser = ParserFactory.SeriesRecordingListParser;
 
         [DataMember(Name = PropertySeriesRecordingList)]
         public T_Serieslist SeriesRecordingList { get; private set; }
