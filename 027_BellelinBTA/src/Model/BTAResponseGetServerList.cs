@@ -15,7 +15,7 @@ namespace Bellelin.BTA.Model
         #endregion
 
         #region Attributes
-        private readonly IParser<XElement, T_ServerList> _serverListParser;
+        private readonly IParser<XElement, T_ServerList> _serverListParser = ParserFactory.ServerListParser;
         #endregion
 
         #region Properties
