@@ -60,10 +60,10 @@ namespace Bellelin.BTA.Model
 		}
 
 		/// <summary>
-		/// Set only by the parser-taking constructor, so Parse after the default or document
-		/// constructor dereferences null.
+		/// Defaults to the factory catch-up parser before any base constructor runs; the
+		/// parser-taking constructor replaces it.
 		/// </summary>
-		private IParser<XElement, CatchUpInfo> _CatchupinfoParser;
+		private IParser<XElement, CatchUpInfo> _CatchupinfoParser = ParserFactory.CatchUpInfoParser;
 	}
 
 	/// <summary>
