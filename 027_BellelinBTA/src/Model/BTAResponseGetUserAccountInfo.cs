@@ -15,8 +15,8 @@ namespace Bellelin.BTA.Model
 		private readonly IStringFilteringParser<XElement, T_UserAccountInfo[]> _UserAccountInfosParser;
 
 		/// <summary>
-		/// Only this constructor and the two-parser one assign the account info parser; the
-		/// document constructor leaves it null.
+		/// Every constructor assigns the account info parser; this one and the document
+		/// constructor use the factory parser.
 		/// </summary>
 		public BTAResponseGetUserAccountInfo()
 		{
@@ -31,6 +31,7 @@ namespace Bellelin.BTA.Model
 		[Obsolete("2018/09/29: this constructor will be deleted.")]
 		public BTAResponseGetUserAccountInfo(XDocument document) : base(document)
 		{
+			_UserAccountInfosParser = ParserFactory.UserAccountInfosParser;
 		}
 
 		[DataMember(Name = PropertyUserAccountInfo)]
