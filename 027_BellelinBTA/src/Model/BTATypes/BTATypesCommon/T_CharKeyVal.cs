@@ -55,20 +55,21 @@ namespace Bellelin.BTA.Model.BTATypes.BTATypesCommon
         public IEnumerable<XElement> Serialize(T_CharKeyVal typedObject)
         {
             var serializedMembers = new List<XElement>();
+            var source = typedObject ?? this;
             // An invalid pair gives an empty list and does not throw. This differs from
             // T_SetConsent.
-            if (Validate())
+            if (source.Validate())
             {
                 // Output order is key, keyDescription, value, valueDescription.
-                serializedMembers.Add(new XElement(PropertyKey, Key));
-                if (KeyDescription != null)
+                serializedMembers.Add(new XElement(PropertyKey, source.Key));
+                if (source.KeyDescription != null)
                 {
-                    serializedMembers.Add(new XElement(PropertyKeyDescription, KeyDescription));
+                    serializedMembers.Add(new XElement(PropertyKeyDescription, source.KeyDescription));
                 }
-                serializedMembers.Add(new XElement(PropertyValue, Value));
-                if (ValueDescription != null)
+                serializedMembers.Add(new XElement(PropertyValue, source.Value));
+                if (source.ValueDescription != null)
                 {
-                    serializedMembers.Add(new XElement(PropertyValueDescription, ValueDescription));
+                    serializedMembers.Add(new XElement(PropertyValueDescription, source.ValueDescription));
                 }                                    
             }
             return serializedMembers;
