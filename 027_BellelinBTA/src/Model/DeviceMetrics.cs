@@ -93,7 +93,7 @@ namespace Bellelin.BTA.Model
         }
         public DeviceMetrics Deserialize(IEnumerable<XNode> serialized)
         {
-            return DeviceMetricsParser.Parse(serialized as XElement);
+            return DeviceMetricsParser.Parse(serialized == null ? null : new XElement(TypeName, serialized));
         }
         #endregion
 
