@@ -46,13 +46,13 @@ namespace Bellelin.BTA.Model
         #region Serialization
 
         /// <summary>
-        /// Writes the fields of this instance; the argument is only checked for null. Returns null
+        /// Writes the fields of the given instance. Returns null
         /// instead of throwing when validation fails.
         /// </summary>
         public IEnumerable<XAttribute> Serialize(T_Channel_ref typedObject)
         {
             if (typedObject == null
-                || this.Validate() == false)
+                || typedObject.Validate() == false)
             {
                 return null;
             }
@@ -60,14 +60,14 @@ namespace Bellelin.BTA.Model
             var rtn = new List<XAttribute>();
 
             // Null fields are skipped, so the list holds one or two attributes, ref before extref.
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+                rtn.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                rtn.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return rtn;
