@@ -247,8 +247,7 @@ namespace Bellelin.BTA.Model
         }
 
         /// <summary>
-        /// Whether an element is written depends on typedObject, but its value is taken from this
-        /// instance. The output is as expected only when both are the same object.
+        /// Whether an element is written and its value are both taken from typedObject.
         /// </summary>
         public XElement Serialize(T_UpdateDRMClientCapabilityParameters typedObject)
         {
@@ -256,9 +255,9 @@ namespace Bellelin.BTA.Model
             if (typedObject != null)
             {
                 result = new XElement(TypeName
-                                      , typedObject.ClientInstanceId != null ? new XElement(PropertyClientInstanceId, ClientInstanceId) : null
-                                      , typedObject.ClientDeviceId != null ? new XElement(PropertyClientDeviceId, ClientDeviceId) : null
-                                      , typedObject.MimeTypes != null ? new XElement(PropertyMimeTypes, MimeTypes) : null
+                                      , typedObject.ClientInstanceId != null ? new XElement(PropertyClientInstanceId, typedObject.ClientInstanceId) : null
+                                      , typedObject.ClientDeviceId != null ? new XElement(PropertyClientDeviceId, typedObject.ClientDeviceId) : null
+                                      , typedObject.MimeTypes != null ? new XElement(PropertyMimeTypes, typedObject.MimeTypes) : null
                                       );
             }
             return result;
