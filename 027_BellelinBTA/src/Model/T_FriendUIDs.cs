@@ -33,7 +33,7 @@ namespace Bellelin.BTA.Model
             var xElement = new XElement(TypeName);
 
             // One UID element per entry, in list order.
-            foreach (var s in this)
+            foreach (var s in typedObject)
             {
                 var customValue = new XElement(PropertyUid, s);
                 xElement.Add(customValue);
