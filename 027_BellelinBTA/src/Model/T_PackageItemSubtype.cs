@@ -130,6 +130,7 @@ namespace Bellelin.BTA.Model
 			packageItemSubtypes.Add(PAUSE);
 			packageItemSubtypes.Add(CPVR);
 			packageItemSubtypes.Add(NPVR);
+			packageItemSubtypes.Add(LTNPVR);
 			packageItemSubtypes.Add(CshPVR);
 			packageItemSubtypes.Add(CLINK);
 			packageItemSubtypes.Add(NLINK);
