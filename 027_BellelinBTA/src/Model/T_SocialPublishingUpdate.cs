@@ -36,11 +36,13 @@ namespace Bellelin.BTA.Model
         {
             // The statuses are added as XElement content, so each is written by its string form;
             // unset ones are left out.
+            if (typedObject == null)
+                return null;
             return new XElement(TypeName,
                                 new[]
-				                    {Reco != null ? new XElement(PropertyReco, Reco) : null,
-				                        Rating != null ? new XElement(PropertyRating, Rating) : null,
-				                        Checkin != null ? new XElement(PropertyCheckin, Checkin) : null});
+				                    {typedObject.Reco != null ? new XElement(PropertyReco, typedObject.Reco) : null,
+				                        typedObject.Rating != null ? new XElement(PropertyRating, typedObject.Rating) : null,
+				                        typedObject.Checkin != null ? new XElement(PropertyCheckin, typedObject.Checkin) : null});
         }
 
         public T_SocialPublishingUpdate Deserialize(XElement serialized)
