@@ -54,18 +54,17 @@ namespace Bellelin.BTA.Model
             // Returns null, not an empty list, when the argument is null or both references are
             // missing. Callers must check for null.
             List<XAttribute> list1 = null;
-            // The null check is on the argument, but the attribute values are read from this
-            // instance, not from typedObject.
-            if (((typedObject != null) && this.Validate()))
+            // The null check, validation and attribute values all use the argument, typedObject.
+            if (((typedObject != null) && typedObject.Validate()))
             {
                 list1 = new List<XAttribute>();
-                if (this.Ref != null)
+                if (typedObject.Ref != null)
                 {
-                    list1.Add(new XAttribute(PropertyRef, this.Ref));
+                    list1.Add(new XAttribute(PropertyRef, typedObject.Ref));
                 }
-                if (this.ExtRef != null)
+                if (typedObject.ExtRef != null)
                 {
-                    list1.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                    list1.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
                 }
             }
             return list1;
