@@ -39,13 +39,13 @@ namespace Bellelin.BTA.Model
 
         public XElement Serialize(T_TwitterUserUpdate typedObject)
         {
-            // Each present part's element receives typedObject as its content, not the part
-            // itself, and the presence tests read this instance rather than the argument.
+            // Each present part's element receives the part's own serialized data as its content,
+            // and the presence tests read the argument.
             return new XElement(TypeName,
                                 new[]
-                                    {UserInfo != null ? new XElement(PropertyUserInfo, typedObject) : null,
-                                        SocialPublishing != null ? new XElement(PropertySocialPublishing, typedObject) : null,
-                                        Authentication != null ? new XElement(PropertyAuthentication, typedObject) : null});
+                                    {typedObject.UserInfo != null ? new XElement(PropertyUserInfo, ((ISerializer)typedObject.UserInfo).Serialize(typedObject.UserInfo)) : null,
+                                        typedObject.SocialPublishing != null ? new XElement(PropertySocialPublishing, ((ISerializer)typedObject.SocialPublishing).Serialize(typedObject.SocialPublishing)) : null,
+                                        typedObject.Authentication != null ? new XElement(PropertyAuthentication, ((ISerializer)typedObject.Authentication).Serialize(typedObject.Authentication)) : null});
         }
 
         public T_TwitterUserUpdate Deserialize(XElement serialized)
