@@ -81,9 +81,8 @@ namespace Bellelin.BTA.Model
         {
             BTAResponseParser parser = new BTAResponseParser();
 
-            // An IEnumerable of nodes is usually not an XElement, so this cast can give null to
-            // the parser.
-            return parser.ParseXDeviceInfoUpdate(serialized as XElement);
+            // The child nodes are wrapped in an enclosing element before they reach the parser.
+            return parser.ParseXDeviceInfoUpdate(serialized == null ? null : new XElement(TypeName, serialized));
         }
 
         public object Serialize(object typedObject)
