@@ -460,8 +460,8 @@ namespace Bellelin.BTA.Model
                                 typedObject.UrlTvChannel != null ? typedObject.UrlTvChannel.Serialize(typedObject.UrlTvChannel) :
                                 typedObject.UrlCatchupTv != null ? typedObject.UrlCatchupTv.Serialize(typedObject.UrlCatchupTv) :
                                 typedObject.AiredProgram == null ? null : typedObject.AiredProgram.Serialize(typedObject.AiredProgram),
-                                typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, this.SessionBasedDeviceID),
-                                new XElement(PropertyAcceptedMTPs, this.AcceptedMTPs)
+                                typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, typedObject.SessionBasedDeviceID),
+                                new XElement(PropertyAcceptedMTPs, typedObject.AcceptedMTPs)
                         }
                         )));
             }
@@ -530,7 +530,7 @@ namespace Bellelin.BTA.Model
                             typedObject.UrlTvChannel != null ? typedObject.UrlTvChannel.Serialize(typedObject.UrlTvChannel) :
                             typedObject.UrlCatchupTv != null ? typedObject.UrlCatchupTv.Serialize(typedObject.UrlCatchupTv) :
                             typedObject.AiredProgram == null ? null : typedObject.AiredProgram.Serialize(typedObject.AiredProgram),
-                            typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, this.SessionBasedDeviceID) }
+                            typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, typedObject.SessionBasedDeviceID) }
                         )));
             }
             return xdocument;
@@ -601,8 +601,8 @@ namespace Bellelin.BTA.Model
                                 typedObject.UrlTvChannel != null ? typedObject.UrlTvChannel.Serialize(typedObject.UrlTvChannel) :
                                 typedObject.UrlCatchupTv != null ? typedObject.UrlCatchupTv.Serialize(typedObject.UrlCatchupTv) :
                                 typedObject.AiredProgram == null ? null : typedObject.AiredProgram.Serialize(typedObject.AiredProgram),
-                                typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, this.SessionBasedDeviceID),
-                                new XElement(PropertyAcceptedMTPs, this.AcceptedMTPs)
+                                typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, typedObject.SessionBasedDeviceID),
+                                new XElement(PropertyAcceptedMTPs, typedObject.AcceptedMTPs)
                         }
                         )));
             }
