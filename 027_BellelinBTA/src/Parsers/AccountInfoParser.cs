@@ -181,9 +181,9 @@ namespace Bellelin.BTA.Parsers
 					        result.RatingList = _RatingsListParser.Parse(child);
 					        break;
 					    case "ResourceList":
-							// Items are looked for among children named ResourceList inside the
-							// ResourceList element itself.
-							result.Resources = _ResourceListParser.Parse(child, "ResourceList");
+							// Items are looked for among children named Resource inside the
+							// ResourceList element.
+							result.Resources = _ResourceListParser.Parse(child, "Resource");
 					        break;
 					    case "AccessBWProfile":
 					        result.AccessBWProfile = child.Value;
