@@ -1,5 +1,6 @@
 using Bellelin.BTA.Model;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -46,9 +47,9 @@ namespace Bellelin.BTA.Parsers
                     switch (attribute.Name.ToString())
                     {
                         case "date":
-                            // Unlike the delta parser, this uses the current culture, so the same
-                            // text can parse differently per device.
-                            availableEPG.Date = DateTime.Parse(attribute.Value);
+                            // Like the delta parser, this uses the invariant culture, so the same
+                            // text parses the same on every device.
+                            availableEPG.Date = DateTime.Parse(attribute.Value, CultureInfo.InvariantCulture);
                             break;
 
                         case "maxScheduleID":
