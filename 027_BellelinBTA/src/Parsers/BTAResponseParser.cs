@@ -467,9 +467,9 @@ namespace Bellelin.BTA.Parsers
                             result.ChannelSubscriptions = ChannelSubscriptionsParser.Parse(element);
                             break;
                         case "LastSearches":
-                            // This case uses the field directly rather than the Searches2Parser
-                            // property. An override of that property does not affect LastSearches.
-                            result.LastSearches = _Searches2Parser.Parse(element);
+                            // This case uses the Searches2Parser property, so an override of that
+                            // property also applies to LastSearches.
+                            result.LastSearches = Searches2Parser.Parse(element);
                             break;
                         case "MTPList":
                             result.MTPList = MTPListParser.Parse(element);
