@@ -80,6 +80,7 @@ namespace Bellelin.BTA.Parsers
                 }
                 catch (Exception)
                 {
+                    programDetailv2 = null;
                 }
             }
 
