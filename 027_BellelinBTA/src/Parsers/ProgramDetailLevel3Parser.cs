@@ -71,6 +71,7 @@ namespace Bellelin.BTA.Parsers
                 }
                 catch (Exception)
                 {
+                    programDetailv2 = null;
                 }
             }
 
