@@ -69,14 +69,16 @@ namespace Bellelin.BTA.Parsers
                     programDetailv2.ForceInfoPageInvocation = bool.Parse(fields[++fieldIndex]);
                     programDetailv2.DisableNPVR = bool.Parse(fields[++fieldIndex]);
                     programDetailv2.KeyWords = new List<string>();
-                    string[] keywords = fields[++fieldIndex].Split(',');
+                    string[] keywords = fields.Length > ++fieldIndex ? fields[fieldIndex].Split(',') : null;
                     if (keywords != null)
                     {
                         programDetailv2.KeyWords.AddRange(keywords);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Trace.TraceWarning("ProgramDetailLevel4Parser: could not parse field {0}: {1}", fieldIndex, ex.Message);
+                    programDetailv2 = null;
                 }
             }
 
