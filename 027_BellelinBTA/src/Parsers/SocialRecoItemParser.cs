@@ -32,6 +32,7 @@ namespace Bellelin.BTA.Parsers
             if (element != null)
             {
                 returnValue = new T_SocialReco_Item();
+                bool programAdded = false;
 
                 foreach (XElement element1 in element.Elements())
                 {
@@ -49,12 +50,16 @@ namespace Bellelin.BTA.Parsers
 
                             break;
 
-                        // Each ProgRefNo or ChannelRef child is parsed on its own. A pair of them
-                        // gives two G_SocialProgram entries, each with only one field set.
+                        // ProgRefNo and ChannelRef children together describe one program, parsed
+                        // from the item element once, at the first of them.
                         case "ProgRefNo":
                         case "ChannelRef":
 
-                            returnValue.Add(_SocialProgramParser.Parse(element1));
+                            if (!programAdded)
+                            {
+                                returnValue.Add(_SocialProgramParser.Parse(element));
+                                programAdded = true;
+                            }
 
                             break;
                     }
