@@ -2,6 +2,7 @@ using System;
 using Bellelin.BTA.Model;
 using Bellelin.Core;
 using System.Xml.Linq;
+using System.Globalization;
 
 namespace Bellelin.BTA.Parsers
 {
@@ -51,9 +52,9 @@ namespace Bellelin.BTA.Parsers
                             result.RentalPeriodEndDate = _DateParser.Parse(e.Value);
                             break;
                         case "RentalCost":
-                            // Decimal.Parse uses the current culture, so a value like "1.50" may
-                            // fail or be misread where a comma is the decimal separator.
-                            result.RentalCost = Decimal.Parse(e.Value);
+                            // Decimal.Parse uses the invariant culture, so a value like "1.50" is
+                            // read the same where a comma is the decimal separator.
+                            result.RentalCost = Decimal.Parse(e.Value, CultureInfo.InvariantCulture);
                             break;
                         default:
                             break;
