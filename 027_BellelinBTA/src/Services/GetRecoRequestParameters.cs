@@ -114,24 +114,24 @@ namespace Bellelin.BTA.Services
             return base.AddProgramIdsToQueryString(queryString);
         }
         /// <summary>
-        /// Recorders go out only when the content types include NPVR. ContentTypes is dereferenced
-        /// here, so it must not be null.
+        /// Recorders go out only when the content types include NPVR. A null ContentTypes sends no
+        /// recorders.
         /// </summary>
         protected override string AddRecordersToQueryString(string queryString)
         {
-            if (!ContentTypes.Exists(c => c == C_ContentType.Npvr))
+            if (ContentTypes == null || !ContentTypes.Exists(c => c == C_ContentType.Npvr))
                 return queryString;
 
             return base.AddRecordersToQueryString(queryString);
         }
 
         /// <summary>
-        /// The start date goes out only when the content types include EPG; ContentTypes must not
-        /// be null.
+        /// The start date goes out only when the content types include EPG; a null ContentTypes
+        /// sends no start date.
         /// </summary>
         protected override string AddStartDateToQueryString(string queryString)
         {
-            if (!ContentTypes.Exists(c => c == C_ContentType.Epg))
+            if (ContentTypes == null || !ContentTypes.Exists(c => c == C_ContentType.Epg))
                 return queryString;
 
             return base.AddStartDateToQueryString(queryString);
@@ -143,7 +143,7 @@ namespace Bellelin.BTA.Services
         /// </summary>
         protected override string AddEndDateToQueryString(string queryString)
         {
-            if (!ContentTypes.Exists(c => c == C_ContentType.Epg))
+            if (ContentTypes == null || !ContentTypes.Exists(c => c == C_ContentType.Epg))
                 return queryString;
 
             return base.AddEndDateToQueryString(queryString);
