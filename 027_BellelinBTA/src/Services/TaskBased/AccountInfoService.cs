@@ -86,7 +86,7 @@ namespace Bellelin.BTA.Services.TaskBased
             }
 
             // Invalid account parameters throw here, before any cancellable work is started.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
@@ -160,7 +160,7 @@ namespace Bellelin.BTA.Services.TaskBased
             }
 
             // Invalid update parameters throw here, so no update request is built.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
