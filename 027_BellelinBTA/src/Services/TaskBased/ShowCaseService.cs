@@ -55,7 +55,7 @@ namespace Bellelin.BTA.Services.TaskBased
             }
 
             // An invalid showcase request throws here and never reaches the server.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate() ?? true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
