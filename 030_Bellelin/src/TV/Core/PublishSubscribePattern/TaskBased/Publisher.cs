@@ -49,7 +49,11 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
                 // returned task faults if any delivery does.
                 await Task.WhenAll(
                                     receivers
-                                        .Select(receiver => receiver.ReceiveMessage(message, cancellationToken))
+                                        .Select(receiver =>
+                                        {
+                                            try { return receiver.ReceiveMessage(message, cancellationToken); }
+                                            catch(Exception ex) { return Task.FromException(ex); }
+                                        })
                                         .Where(t => t != null)
                                  )
                           .ConfigureAwait(false);
