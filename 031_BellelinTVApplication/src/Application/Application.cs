@@ -236,7 +236,7 @@ namespace Bellelin.TV.Application.Application
 						returnValue = Task.WhenAll
 						(
 							PublishOnHomeScreenReady ( cancellationToken ),
-							CheckIfAppRatingIsRequired ( cancellationToken )
+							CheckIfAppRatingIsRequired ( cancellationToken ) ?? Task.FromResult ( false )
 						);
 					}
 				}
