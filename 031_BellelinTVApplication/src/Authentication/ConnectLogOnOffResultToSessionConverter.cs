@@ -30,10 +30,10 @@ namespace Bellelin.TV.Application.Authentication
         ISession IConverter<ILogOnResult, ISession>.Convert(ILogOnResult source)
         {
             // Cast chain yields null for any source that is not a LogOnResult with an
-            // AuthenticateResult, and the Status read below then throws.
+            // AuthenticateResult, and such a source then returns null.
             var authenticateResult = (source as LogOnResult)?.AuthenticateResult as AuthenticateResult;
             Session retVal = null;
-            if (authenticateResult.Status == AuthenticateResult.StatusType.Completed)
+            if (authenticateResult?.Status == AuthenticateResult.StatusType.Completed)
             {
                 // Completed sign-in gets a fresh session; cookies are copied only when the result
                 // is the wrapper type that carries them.
@@ -43,7 +43,7 @@ namespace Bellelin.TV.Application.Authentication
                     retVal.Cookies.AddRange(wrapper.Cookies);
                 }
             }
-            else if (authenticateResult.Status == AuthenticateResult.StatusType.CredentialRequired)
+            else if (authenticateResult?.Status == AuthenticateResult.StatusType.CredentialRequired)
             {
                 // When credentials are required, the callback decides which session to return, and
                 // may return null.
