@@ -122,11 +122,11 @@ namespace Bellelin.TV.ContextMapping.VODCatalogToDomainModel
             public DomainModel.ParentalRating ParentalRating => Convert(Variant.ParentalRating);
 
             /// <summary>
-            /// Matches by name against the known ratings; an unknown name gives null, and a null
-            /// rating on the variant throws.
+            /// Matches by name against the known ratings; an unknown name or a null rating on the
+            /// variant gives null.
             /// </summary>
             private DomainModel.ParentalRating Convert(ParentalRating parentalRating)
-                => DomainModel.ParentalRating.AvailableParentalRatings
+                => parentalRating == null ? null : DomainModel.ParentalRating.AvailableParentalRatings
                     .FirstOrDefault(domainRating => domainRating.Name.Equals(parentalRating.Name));
 
             public IList<string> Directors => Variant.Directors?.Select(actor => actor?.Name).ToList();
