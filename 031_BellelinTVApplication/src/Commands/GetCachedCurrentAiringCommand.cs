@@ -114,7 +114,12 @@ namespace Bellelin.TV.Application.Commands
             if (getAllAirings != null)
             {
                 //wait for cached content until it is valid or loaded again
-                await getAllAirings.ConfigureAwait(false);
+                await Task.WhenAny(getAllAirings).ConfigureAwait(false);
+                if (getAllAirings.Status != TaskStatus.RanToCompletion)
+                {
+                    // a failed load counts as stale, so the caller starts a new one
+                    return null;
+                }
 
                 // verify valid state of list (no items without current programs)
                 Int32? count = getAllAirings.Result?.Where(a => !a.IsAiringNow).Count();
