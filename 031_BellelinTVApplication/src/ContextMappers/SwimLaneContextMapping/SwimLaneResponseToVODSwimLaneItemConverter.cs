@@ -59,7 +59,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             var linkMap = LinkMainMovieIdsWithTheirCorrespondingVariantIds(source.DisplayList);
             // Movies sharing an ExternalId are collapsed to the first one, so ToDictionary cannot
             // throw on duplicate keys; later duplicates are ignored.
-            var movieMap = source.Movies.GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
+            var movieMap = source.Movies.Where(movie => movie?.MovieDetailLevel100?.ExternalId != null).GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
             // The indexers throw KeyNotFoundException when a display item references a main id
             // with no matching movie, so every Ref in the display list must have a movie in
             // Movies.
@@ -78,9 +78,9 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
         /// <returns>The all the main ids</returns>
         private IEnumerable<string> GetMainMovieIds(T_DisplayListSL swimLaneDisplayList)
         {
-            // Display items with an empty MovieRefs list are skipped; if none of an item's refs
-            // has a Ref, FirstOrDefault yields null and the Select on movieRef.Ref throws.
-            return swimLaneDisplayList == null ? new List<string>() : swimLaneDisplayList.Where(displayItem => displayItem.MovieRefs?.Any() ?? false).Select(displayItem => displayItem.MovieRefs.FirstOrDefault(item => item.Ref != null)).Select(movieRef => movieRef.Ref).ToList();
+            // Display items with an empty MovieRefs list are skipped; items where none of the
+            // refs has a Ref are skipped as well.
+            return swimLaneDisplayList == null ? new List<string>() : swimLaneDisplayList.Where(displayItem => displayItem.MovieRefs?.Any() ?? false).Select(displayItem => displayItem.MovieRefs.FirstOrDefault(item => item?.Ref != null)).Where(movieRef => movieRef != null).Select(movieRef => movieRef.Ref).ToList();
         }
 
         /// <summary>
@@ -103,7 +103,10 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                         var variantsExternalIds = displayItem.MovieRefs.Where(item => item?.ExtRef != null).Select(extRef => extRef.ExtRef);
                         // Indexer assignment means a main id listed twice keeps only the variants
                         // of its last display item, while GetMainMovieIds still yields it twice.
-                        mainMoviesWithVariantItems[mainMovieId] = variantsExternalIds;
+                        if (mainMovieId != null)
+                        {
+                            mainMoviesWithVariantItems[mainMovieId] = variantsExternalIds;
+                        }
                     }
                 }
             }
