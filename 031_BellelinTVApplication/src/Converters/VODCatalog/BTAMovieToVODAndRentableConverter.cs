@@ -53,9 +53,10 @@ namespace Bellelin.TV.Application.Converters.VODCatalog
         /// <returns>A VODAndRentable if possible, null otherwise.</returns>
         protected virtual IVOD Convert(Tuple<T_Movie, IEnumerable<T_Movie>> source)
         {
-            // The wrapped converter's result is used without a null check, so a null from it still
-            // ends up wrapped below.
+            // The wrapped converter's result; null is returned as is when it cannot map the movie.
             var converted = DecoratingConverter.Convert(source);
+            if(converted == null)
+                return null;
 
             // A result that is also a variant keeps its variant behaviour by being wrapped as both
             // a VOD and a variant. Otherwise a plain rentable VOD wrapper is used.
