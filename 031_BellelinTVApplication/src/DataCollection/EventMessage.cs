@@ -64,8 +64,18 @@ namespace Bellelin.TV.Application.DataCollection
 		}
 		public virtual void Deserialize(string json)
 		{
-			// The deserialized object is discarded, so this instance is left unchanged.
-			json.DeserializeFromJson<EventMessage>();
+			// Copies the deserialized values onto this instance.
+			var message = json.DeserializeFromJson<EventMessage>();
+			Type = message.Type;
+			Category = message.Category;
+			Action = message.Action;
+			Mac = message.Mac;
+			HardwareType = message.HardwareType;
+			DeviceName = message.DeviceName;
+			AppVersion = message.AppVersion;
+			CCVersion = message.CCVersion;
+			if (message.Time != default(DateTime))
+				Time = message.Time;
 		}
 
 		IJsonValue ISerializable<SELTEREL.JSON.IJsonValue>.Serialize()
