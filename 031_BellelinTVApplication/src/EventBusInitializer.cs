@@ -126,7 +126,7 @@ namespace Bellelin.TV.Application
                 // of these steps sets the order of the decorator chain.
                 publisher = new Bellelin.TV.Application.Diagnostics.LoggingPublisher
                 (
-                    innerTaskBasedPublisher: publisher,
+                    decoratedObject: publisher,
                     logService: loggingPublisherPublisherInnerLogService,
                     timeService: IocService.Resolve<Bellelin.Core.Time.TaskBased.ITimeService>(key: null, resolveEvenIfNotRegistered: true)
                 );
@@ -191,7 +191,7 @@ namespace Bellelin.TV.Application
             {
                 result = new Bellelin.TV.Application.Diagnostics.LogginSubscriptionManager
                 (
-                    innerSubscriptionManager: result,
+                    decoratedObject: result,
                     logService: logginSubScriptionManagerLogService,
                     timeService: IocService.Resolve<Bellelin.Core.Time.TaskBased.ITimeService>(key: null, resolveEvenIfNotRegistered: true)
                 );
