@@ -84,16 +84,23 @@ namespace Bellelin.TV.Application.Models.PersistentLastViewedPosition
         /// </summary>
         private async Task LoadLastViewedPosition()
         {
-            var lastViewedPosition = await _LastViewedPositionProvider.GetLastViewedPosition(this).ConfigureAwait(false);
-
-            if (lastViewedPosition.IsSuccessful)
+            try
             {
-                var streamPosition = lastViewedPosition.Result?.Position;
-                if (_LastViewedPosition == streamPosition)
-                    return;
+                var lastViewedPosition = await _LastViewedPositionProvider.GetLastViewedPosition(this).ConfigureAwait(false);
 
-                _LastViewedPosition = streamPosition;
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(LastViewedPosition)));
+                if (lastViewedPosition.IsSuccessful)
+                {
+                    var streamPosition = lastViewedPosition.Result?.Position;
+                    if (_LastViewedPosition == streamPosition)
+                        return;
+
+                    _LastViewedPosition = streamPosition;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(LastViewedPosition)));
+                }
+            }
+            catch (Exception)
+            {
+                // A call that throws is treated like a failed result: the position stays as it is.
             }
         }
 
