@@ -41,9 +41,9 @@ namespace Bellelin.TV.Application
                 }
                 if (observable2Subscription == null)
                 {
-                    // The second subscription handle is never stored, so this check is always true
-                    // and every callback adds another subscription to the second source.
-                    observable2.Subscribe(
+                    // The second subscription handle is stored, so a later callback does not add
+                    // another subscription to the second source.
+                    observable2Subscription = observable2.Subscribe(
                         new Observer<TResult>((next) =>
                         {
                             latestObservable2 = next;
@@ -83,7 +83,7 @@ namespace Bellelin.TV.Application
                 }
                 if (observable2Subscription == null)
                 {
-                    observable2.Subscribe(
+                    observable2Subscription = observable2.Subscribe(
                         new Observer<TInput>((next) =>
                         {
                             latestObservable2 = next;
