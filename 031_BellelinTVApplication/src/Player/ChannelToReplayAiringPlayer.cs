@@ -267,6 +267,7 @@ namespace Bellelin.TV.Application.Player
         public override Task<IResult> Load(IPlayableItem playableItem)
         {
             _HasStartedPlaying = false;
+            OriginalChannel = null;
             return base.Load(playableItem);
         }
 
@@ -681,7 +682,7 @@ namespace Bellelin.TV.Application.Player
                 // need: ReplayPlus for a forward jump without it, otherwise Replay.
                 if (!result.IsSuccessful && result.Error.Code == (int)DomainModel.ErrorCode.ErrorCategoryPlayback_InvalidParameters && result.Error.Details == null)
                 {
-                    if (UserFeatureSubscription.Replay != EnumTypes.ReplayType.ReplayPlus && CurrentMediaPosition < timeSpan)
+                    if (UserFeatureSubscription?.Replay != EnumTypes.ReplayType.ReplayPlus && CurrentMediaPosition < timeSpan)
                     {
                         result = new Result(new Error { Code = Bellelin.TV.DomainModel.ErrorCode.ErrorCategoryPlayback_InvalidParameters, Details = EnumTypes.ReplayType.ReplayPlus.Name, InnerError = result.Error });
                     }
@@ -694,7 +695,11 @@ namespace Bellelin.TV.Application.Player
             }
 
             if (UserFeatureSubscription == null)
-                await LoadFeatureSubscription().ConfigureAwait(false);
+            {
+                IDomainModelResult<IFeatureSubscription> subscriptionResult = await LoadFeatureSubscription().ConfigureAwait(false);
+                if (UserFeatureSubscription == null)
+                    return new Result(subscriptionResult.Error);
+            }
 
             // Before first play the check is skipped, so a start position can be set freely when
             // an item is loaded.
