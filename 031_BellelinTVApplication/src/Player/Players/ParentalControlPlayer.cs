@@ -71,8 +71,8 @@ namespace Bellelin.TV.Application.Player.Players
             switch (model)
             {
                 case IChannel channel:
-                    // A channel with no current airing becomes null and falls through to the
-                    // exception below.
+                    // A channel with no current airing becomes null and counts as not allowed
+                    // below.
                     model = channel.CurrentAiring?.Program;
                     break;
 
@@ -115,8 +115,12 @@ namespace Bellelin.TV.Application.Player.Players
                     return parentalControl.ShowStream;
             }
 
-            // Also reached with a null model, where GetType throws NullReferenceException instead
-            // of the ArgumentException.
+            // A null model yields a null answer, which counts as not allowed.
+            if (model == null)
+            {
+                return null;
+            }
+
             throw new ArgumentException($"Unsupported type {model.GetType()}");
         }
     }
