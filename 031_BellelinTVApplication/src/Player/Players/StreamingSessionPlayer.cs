@@ -128,6 +128,14 @@ namespace Bellelin.TV.Application.Player.Players
             {
                 currentLoadingCancellationTokenSource.Cancel();
             }
+
+            // A session opened for a load that is abandoned here is closed, as it never becomes
+            // the loaded item.
+            if (currentLoadingCancellationTokenSource.Token.IsCancellationRequested && streamingSessionResult.IsSuccessful && streamingSessionResult.Result != null)
+            {
+                await StreamingSessionService.CloseStreamingSession(streamingSessionResult.Result)
+                                             .ConfigureAwait(false);
+            }
             
             currentLoadingCancellationTokenSource.Token.ThrowIfCancellationRequested();
 
