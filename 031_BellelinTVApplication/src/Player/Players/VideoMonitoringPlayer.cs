@@ -168,8 +168,9 @@ namespace Bellelin.TV.Application.Player.Players
         {
             if (null != channel)
             {
-                // The previous channel's handler is not removed here, so two Playing states
-                // without a Stopped or Paused between them leave both channels subscribed.
+                // The previous channel's handler is removed first, so two Playing states
+                // without a Stopped or Paused between them leave only one channel subscribed.
+                UnregisterChannelListener();
                 _ChannelToBeListening = channel;
                 _LastReportedAiring = channel.CurrentAiring;
 
@@ -206,6 +207,7 @@ namespace Bellelin.TV.Application.Player.Players
                 }
                 else if (_LastReportedAiring.Id != currentAiring.Id)
                 {
+                    IAiring lastReportedAiring = _LastReportedAiring;
                     DateTime timestampUTC = (await TimeService.GetCurrentTime().ConfigureAwait(false)).GetValueOrDefault();
                     await _EventBus.Publish(new ProgramChangedContext()
                     {
@@ -215,9 +217,9 @@ namespace Bellelin.TV.Application.Player.Players
                         Channel = _ChannelToMessageChannelConverter.Convert(channel),
                         Program = _ProgramToMessageProgramConverter.Convert(currentAiring.Program),
 
-                        PreviousAiring = _AiringToMessageAiringConverter.Convert(_LastReportedAiring),
-                        PreviousChannel = _ChannelToMessageChannelConverter.Convert(_LastReportedAiring.Channel),
-                        PreviousProgram = _ProgramToMessageProgramConverter.Convert(_LastReportedAiring.Program)
+                        PreviousAiring = _AiringToMessageAiringConverter.Convert(lastReportedAiring),
+                        PreviousChannel = _ChannelToMessageChannelConverter.Convert(lastReportedAiring.Channel),
+                        PreviousProgram = _ProgramToMessageProgramConverter.Convert(lastReportedAiring.Program)
                     }).ConfigureAwait(false);
                     // Updated only after the publish completes, so a second change raised
                     // meanwhile compares against the older airing.
