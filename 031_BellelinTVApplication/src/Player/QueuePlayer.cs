@@ -106,7 +106,7 @@ namespace Bellelin.TV.Application.Player
 
             if( _PlayList.Count > 0 )
             {
-                playerResult = await Load( _PlayList[ 0 ] )
+                playerResult = await base.Load( _PlayList[ 0 ] )
                     .ConfigureAwait(false);
 
                 if( playerResult.IsSuccessful == false )
@@ -141,7 +141,7 @@ namespace Bellelin.TV.Application.Player
                 var    previousState   =  _CurrentMediaState;
 
                 //do not await as number of play and playlist changes within next calls.
-                Load( _PlayList[ 0 ] ).ContinueWith( task =>
+                base.Load( _PlayList[ 0 ] ).ContinueWith( task =>
                 {
                     if( task.IsSuccessful() && previousState == Bellelin.Player.API.MediaState.Playing )
                     {
