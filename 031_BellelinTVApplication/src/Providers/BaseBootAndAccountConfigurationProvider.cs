@@ -57,7 +57,8 @@ namespace Bellelin.TV.Application.Providers
                 lock (_GetAccountConfigurationLock)
                 {
                     // The field is read again under the lock; if another thread has already stored
-                    // a reusable task, "result" keeps the value read before the lock.
+                    // a reusable task, that task is returned.
+                    result = _GetAccountConfigurationTask;
                     if (!_GetAccountConfigurationTask.IsTaskReusable())
                     {
                         result = _GetAccountConfigurationTask = _ConfigurationService.GetAccountConfigurationSettings();
