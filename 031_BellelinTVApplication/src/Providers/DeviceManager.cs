@@ -1,4 +1,5 @@
 using Bellelin.BTA.Bridge.Services.TaskBased;
+using System;
 using System.Threading.Tasks;
 
 namespace Bellelin.TV.Application.Providers
@@ -42,7 +43,15 @@ namespace Bellelin.TV.Application.Providers
                 DeviceRegistrationRequiredEventArgs args = new DeviceRegistrationRequiredEventArgs();
                 // With no handler, or one that leaves IsRegistrationSuccessful null, the result is
                 // Succeeded = false.
-                DeviceRegistrationRequired?.Invoke(this, args);
+                try
+                {
+                    DeviceRegistrationRequired?.Invoke(this, args);
+                }
+                catch (Exception ex)
+                {
+                    tcs.TrySetException(ex);
+                    return;
+                }
 
                 // The task completes once all handlers return; no retry is attempted here.
                 tcs.TrySetResult(new RegisterCurrentDeviceResult(){ Succeeded = args.IsRegistrationSuccessful ?? false});
