@@ -236,15 +236,15 @@ namespace Bellelin.TV.Application.Providers
             return new List<IStreamPosition>();
          }
 
-         var root = new JsonReader(new StringReader(contents)).ReadToEnd();
-
-         if (root == null)
-         {
-            return positions;
-         }
-
          try
          {
+            var root = new JsonReader(new StringReader(contents)).ReadToEnd();
+
+            if (root == null)
+            {
+               return positions;
+            }
+
             var deserialized = JsonSerializer.DeserializeList<StreamPosition>(root);
             // One time reading serves as "now" for every entry in this load.
             var filterPredicate = await CreateFilterSteamPositionPredicate().ConfigureAwait(false);
@@ -279,7 +279,7 @@ namespace Bellelin.TV.Application.Providers
       {
          var accountId = await AccountIdProvider.GetValue().ConfigureAwait(false);
          // The list passed in replaces any earlier entry for this account.
-         _StreamPositions.AddOrUpdate(accountId, streamPositions, (key, value) => streamPositions);
+         _StreamPositions.AddOrUpdate(accountId ?? String.Empty, streamPositions, (key, value) => streamPositions);
 
          await WriteToFile(streamPositions).ConfigureAwait(false);
       }
