@@ -17,7 +17,7 @@ namespace Bellelin.TV.Application.Providers
 		/// <summary>
 		/// Used to retrieve Account data.
 		/// </summary>
-		protected virtual IReadOnlyAccountProvider AccountProvider { get; }
+		protected virtual DomainModel.IReadOnlyAccountProvider AccountProvider { get; }
 
 		/// <summary>
 		/// Provides a way to convert from <see cref="DomainModel.IAccount"/> data to <see cref="DataModel.IAccount"/> data.
@@ -29,7 +29,7 @@ namespace Bellelin.TV.Application.Providers
 		/// </summary>
 		/// <param name="accountProvider">Used to retrieve Account data.</param>
 		/// <param name="domainToDataAccountConverter">Provides a way to convert from <see cref="DomainModel.IAccount"/> data to <see cref="DataModel.IAccount"/> data.</param>
-		public ReadOnlyCDNSiteProvider(IReadOnlyAccountProvider accountProvider, IConverter<DomainModel.IAccount, DataModel.IAccount> domainToDataAccountConverter)
+		public ReadOnlyCDNSiteProvider(DomainModel.IReadOnlyAccountProvider accountProvider, IConverter<DomainModel.IAccount, DataModel.IAccount> domainToDataAccountConverter)
 		{
 			AccountProvider = accountProvider ?? throw new ArgumentNullException(nameof(accountProvider));
 			DomainToDataAccountConverter = domainToDataAccountConverter ?? throw new ArgumentNullException(nameof(domainToDataAccountConverter));
