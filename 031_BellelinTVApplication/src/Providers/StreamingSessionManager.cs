@@ -107,7 +107,11 @@ namespace Bellelin.TV.Application.Providers
                     if (!this._KeepRunningStreamingSessionsBackgroundWorker)
                     {
                         this._KeepRunningStreamingSessionsBackgroundWorker = true;
-                        Task.Run(() => this._StreamingSessionsBackgroundWorker());
+                        if (!this._IsStreamingSessionsBackgroundWorkerRunning)
+                        {
+                            this._IsStreamingSessionsBackgroundWorkerRunning = true;
+                            Task.Run(() => this._StreamingSessionsBackgroundWorker());
+                        }
                     }
                 }
             }
@@ -120,7 +124,7 @@ namespace Bellelin.TV.Application.Providers
         private void StopBackgroundWork()
         {
             // This only clears the flag; a cycle already waiting in Task.Delay finishes its wait
-            // and exits at its next check, and a Start in that window can leave two loops running.
+            // and exits at its next check, unless a Start in that window lets it continue.
             this._KeepRunningStreamingSessionsBackgroundWorker = false;
         }
         #endregion
@@ -205,6 +209,7 @@ namespace Bellelin.TV.Application.Providers
             {
                 try
                 {
+                    this.AddOpenStreamingSession(result.Result);
                     await this.ReflectConcurrentStreamConfigOnStreamingSession(result.Result as IStreamingSession).ConfigureAwait(false);
                 }
                 catch (Exception)
@@ -223,6 +228,7 @@ namespace Bellelin.TV.Application.Providers
                 .ConfigureAwait(false);
             try
             {
+                this.RemoveOpenStreamingSession(streamingSession);
                     this.RemoveClosingStreamingSession(streamingSession);
                 await this.StoreSessionsToCloseOnResume().ConfigureAwait(false);
             }
@@ -462,13 +468,26 @@ namespace Bellelin.TV.Application.Providers
 
         private Action _StreamingSessionsBackgroundWorker;
         private bool _KeepRunningStreamingSessionsBackgroundWorker = false;
+        private bool _IsStreamingSessionsBackgroundWorkerRunning = false;
+
+        private bool ContinueStreamingSessionsBackgroundWorker()
+        {
+            lock (this._LockObject_StartStreamingSessionsBackgroundWorker)
+            {
+                if (!this._KeepRunningStreamingSessionsBackgroundWorker)
+                {
+                    this._IsStreamingSessionsBackgroundWorkerRunning = false;
+                }
+                return this._KeepRunningStreamingSessionsBackgroundWorker;
+            }
+        }
 
 
         private async Task DoStreamingSessionKeepAliveWork()
         {
             // The loop checks the flag once per cycle; each cycle closes pending sessions, renews
             // open ones, waits, then awaits itself again.
-            if (this._KeepRunningStreamingSessionsBackgroundWorker)
+            if (this.ContinueStreamingSessionsBackgroundWorker())
             {
                 await this.ClosePendingStreamingSessions()
                     .ConfigureAwait(false);
