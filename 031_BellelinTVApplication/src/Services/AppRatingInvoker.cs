@@ -126,6 +126,10 @@ namespace Bellelin.TV.Application.Services
             {
                 counters.DismissalCount += 1;
             }
+            else
+            {
+                counters.DismissalCount = 1;
+            }
 
             await AppRatingStorage.SetAppRatingCounters(counters).ConfigureAwait(false);
         }
@@ -211,13 +215,14 @@ namespace Bellelin.TV.Application.Services
 
         protected virtual async Task Trigger(AppEventContext context)
         {
-            // Counters are read before a possible Reset, so the values saved at the end are the
-            // pre-reset ones, apart from any change made below.
+            // Counters are read again after a possible Reset, so the values saved at the end are
+            // the post-reset ones, apart from any change made below.
             var counters = await GetAppRatingCounters().ConfigureAwait(false);
 
             if (await IsResetRequired().ConfigureAwait(false))
             {
                 await Reset().ConfigureAwait(false);
+                counters = await GetAppRatingCounters().ConfigureAwait(false);
             }
             else if (!await IsEnabled().ConfigureAwait(false) ||
                      await IsSuspended().ConfigureAwait(false))
@@ -351,9 +356,9 @@ namespace Bellelin.TV.Application.Services
 
             await Task.WhenAll(countersTask, currentTimeTask).ConfigureAwait(false);
 
-            var checkNumberOfStarts = (countersTask.Result.Streams.Count >= settings.NumberOfStreamingStarts &&
+            var checkNumberOfStarts = (countersTask.Result.Streams?.Count >= settings.NumberOfStreamingStarts &&
                                       settings.NumberOfStreamingStarts != null) ||
-                                      countersTask.Result.TotalDuration.Value >= TimeSpan.FromMinutes(25);
+                                      countersTask.Result.TotalDuration >= TimeSpan.FromMinutes(25);
 
             // Example: three dismissals with the last one 60 days ago gives about 1.97 months, so
             // the prompt is held back.
@@ -429,7 +434,7 @@ namespace Bellelin.TV.Application.Services
                 appRatingCountersVersion = version;
             }
 
-            var resetApp = appRatingCountersVersion != null && appRatingCountersVersion <= bootConfigVersion;
+            var resetApp = appRatingCountersVersion != null && appRatingCountersVersion >= bootConfigVersion;
 
             return appVersion <= bootConfigVersion && !resetApp;
         }
