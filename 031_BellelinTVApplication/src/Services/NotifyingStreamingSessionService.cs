@@ -27,7 +27,7 @@ namespace Bellelin.TV.Application.Services
         /// <param name="decoratingService">The <see cref="IStreamingSessionService"/> to decorate.</param>
         /// <param name="eventBus">The <see cref="IPublisher"/> to publish events to.</param>
         /// <param name="streamingSessionDomainToMessageConverter">The <see cref="IConverter{TSource,TDestination}"/> to convert domain streaming sessions to messages.</param>
-        public NotifyingStreamingSessionService(IStreamingSessionService decoratingService, IPublisher eventBus, IConverter<IStreamingSession, StreamingSession> streamingSessionDomainToMessageConverter)
+        public NotifyingStreamingSessionService(IStreamingSessionService decoratingService, IPublisher eventBus, IConverter<IStreamingSession, global::Bellelin.TV.Messages.Model.StreamingSession> streamingSessionDomainToMessageConverter)
         {
             // All three dependencies are mandatory and are checked once here, so the members below
             // never need to test them for null.
@@ -48,7 +48,7 @@ namespace Bellelin.TV.Application.Services
 
         protected virtual IPublisher EventBus { get; }
 
-        protected virtual IConverter<IStreamingSession, StreamingSession> StreamingSessionDomainToMessageConverter { get; }
+        protected virtual IConverter<IStreamingSession, global::Bellelin.TV.Messages.Model.StreamingSession> StreamingSessionDomainToMessageConverter { get; }
 
         /// <summary>
         /// Publishes StreamingSessionClosedContext only after the wrapped close reports success. A
