@@ -232,16 +232,17 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                     // The device is updated in place, so the caller's device object carries the
                     // new session id after this method returns.
                     device.SessionId = deviceRegistrationResult.Result.Id;
-                    // The retry runs the whole flow again with the newly stored session id.
-                    // Because SessionId is now set, the first registration branch is skipped, so
-                    // each retry registers exactly once. Every retry that gets one of the four
-                    // codes back registers and recurses again.
-                    return await OpenStreamingSessionForSessionBasedDevice<TResult, TModel, TDataModel>(user, account, model, trailer, device, modelToDataConverter, streamingSessionConverter, cancellationToken).ConfigureAwait(false);
+                    // The get-URL request is sent once more with the newly stored session id.
+                    // If it fails again, the error is converted and returned without another
+                    // registration.
+                    requestParameters = await CreateGetUrlRequestParametersFor(account, model, device, trailer).ConfigureAwait(false);
+                    getUrlResult = await EntitlementService.GetUrl(requestParameters).ConfigureAwait(false);
+                    if (getUrlResult.Response.IsError)
+                        return (new DomainModelResult<TResult>(ErrorConverter.Convert(getUrlResult.Response.Error)));
                 }
                 else
                     return (new DomainModelResult<TResult>(ErrorConverter.Convert(getUrlResult.Response.Error)));
             }
-            else
             {
                 var CSCenabled = getUrlResult.Response.BTAResponse.CSCenabled;
                 var uniqueId = getUrlResult.Response.BTAResponse.CSCUniqueID;
