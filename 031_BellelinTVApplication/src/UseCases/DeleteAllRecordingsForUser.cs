@@ -60,13 +60,12 @@ namespace Bellelin.TV.Application.UseCases
                     var delTask = _RecordingService.DeleteRecording(r);
 
                     // This continuation is not awaited, so its publication can finish after
-                    // Execute returns. It publishes the recording that was passed in, not the
-                    // related recording that was just deleted.
+                    // Execute returns. It publishes the related recording that was just deleted.
                     delTask.ContinueWith(async (taskDel) =>
                     {
                         if (taskDel.IsCompleted && taskDel.Result.IsSuccessful)
                         {
-                            await PublishRecordingChange(recording, RecordingChangeType.Deleted).ConfigureAwait(false);
+                            await PublishRecordingChange(r, RecordingChangeType.Deleted).ConfigureAwait(false);
                         }
                     });
 
