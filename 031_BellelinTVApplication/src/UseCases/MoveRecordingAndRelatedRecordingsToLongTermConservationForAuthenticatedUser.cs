@@ -40,7 +40,14 @@ namespace Bellelin.TV.Application.UseCases
                 tcs.ContinueTask(getRelatedRecordingsTask, () =>
                 {
                     var result = new ResponseModel() { User = currentUser };
-                    var relatedRecordings = getRelatedRecordingsTask.Result.Result.ToList();
+                    var relatedResult = getRelatedRecordingsTask.Result;
+                    if (!relatedResult.IsSuccessful)
+                    {
+                        result.Error = relatedResult.Error;
+                        tcs.TrySetResult(result);
+                        return;
+                    }
+                    var relatedRecordings = relatedResult.Result.ToList();
                     // The given recording goes first, so it is updated before its related
                     // recordings.
                     relatedRecordings.Insert(0, recording);
@@ -73,7 +80,7 @@ namespace Bellelin.TV.Application.UseCases
 
             // The chosen recording is changed in place before it is sent, so the caller's object
             // also carries the new type.
-            if (firstRecording != null)
+            if ((firstRecording?.IsRecordingFinished).GetValueOrDefault(false))
             {
                 firstRecording.LTCType = LTCType.LongTermConservation;
             }
