@@ -29,10 +29,11 @@ namespace Bellelin.TV.AppRating.Model.Messages
 
         public virtual void Deserialize(XDocument serialized)
         {
-            // This replaces the held form with a new instance, and replaces it with null when
+            // This replaces the held form with a new instance, and keeps the current one when
             // deserialization fails.
             FormFeedback formFeedback = _FormFeedback.DeserializeFromXDocument(serialized);
-            _FormFeedback = formFeedback;
+            if (formFeedback != null)
+                _FormFeedback = formFeedback;
         }
 
         XDocument Selberio.Core.ISerializable<XDocument>.Serialize()
