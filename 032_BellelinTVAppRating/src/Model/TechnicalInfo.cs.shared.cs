@@ -37,7 +37,7 @@ namespace Bellelin.TV.AppRating.Model
 
         [DataMember(Name = "DateTime")]
         [XmlElement("DateTime")]
-        public string DateTimeString { get => DateTime.ToString("yyyy-MM-ddTHH:mm:ssZ"); set => DateTime = System.DateTime.Parse(value); }
+        public string DateTimeString { get => DateTime.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"); set => DateTime = System.DateTime.Parse(value); }
         public override void Deserialize(XDocument serialized)
         {
             TechnicalInfo technicalInfo = this.DeserializeFromXDocument(serialized);
