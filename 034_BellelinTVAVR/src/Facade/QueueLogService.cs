@@ -302,10 +302,10 @@ namespace Bellelin.TV.AVR.Facade
                 Int32 index = 0;
 
                 // Keeps the queue ordered by timestamp: the new message goes after the last one
-                // that is strictly older. It goes first if none is older, and after existing equal
+                // that is not newer. It goes first if none is older, and after existing equal
                 // timestamps.
-                Message lastOlder = this._Messages.LastOrDefault(m => m.AVRMessage?.Timestamp < message.Timestamp);
-                index = _Messages.Count;
+                Message lastOlder = this._Messages.LastOrDefault(m => m.AVRMessage?.Timestamp <= message.Timestamp);
+                index = 0;
                 if (lastOlder != null)
                 {
                     index = _Messages.IndexOf(lastOlder) + 1;
@@ -344,7 +344,18 @@ namespace Bellelin.TV.AVR.Facade
 
             await this.SaveMessagesNotInSendingState().ConfigureAwait(continueOnCapturedContext: false);
 
-            var result = await LogService.LogMessage(requestParams).ConfigureAwait(continueOnCapturedContext: false);
+            SDK.Services.TaskBased.LogMessageResult result;
+            try
+            {
+                result = await LogService.LogMessage(requestParams).ConfigureAwait(continueOnCapturedContext: false);
+                if (result == null) throw new InvalidOperationException();
+            }
+            catch
+            {
+                foreach (Message m in messages) m.IsSending = false;
+                await this.SaveMessagesNotInSendingState().ConfigureAwait(continueOnCapturedContext: false);
+                throw;
+            }
 
             return await HandleSendMessagesResult(result, messages).ConfigureAwait(continueOnCapturedContext: false);
         }
@@ -377,7 +388,7 @@ namespace Bellelin.TV.AVR.Facade
 
         private Boolean IsForbidden(AVRHttpResponseLogMessage response)
         {
-            var statusCode = response.HttpResponse?.StatusCode;
+            var statusCode = response?.HttpResponse?.StatusCode;
             // Forbidden here means an HTML body with any 4xx status, the same test used by the
             // bridge services.
             var isHtml = (response?.HttpResponse?.GetHeader<Core.HTTP1_1.ContentTypeHeader>()?.FieldValue?.IndexOf("text/html", 0, StringComparison.OrdinalIgnoreCase) ?? -1) >= 0;
