@@ -25,8 +25,7 @@ namespace Bellelin.TV.AVR.SDK.Model
         public static readonly PVRActionType Cancelled = new PVRActionType("CANCELLED");
         public static readonly PVRActionType CancelledSeries = new PVRActionType("CANCELLED-SERIES");
         /// <summary>
-        /// Deleted is declared but not added below, so it never appears in Values while still
-        /// usable directly.
+        /// Deleted is added below with the other NPVR actions, so it appears in Values.
         /// </summary>
         public static readonly PVRActionType Deleted = new PVRActionType("DELETED");
         public static readonly PVRActionType Started = new PVRActionType("STARTED");
@@ -53,6 +52,7 @@ namespace Bellelin.TV.AVR.SDK.Model
                 values.Add(ScheduledSeries);
                 values.Add(Cancelled);
                 values.Add(CancelledSeries);
+                values.Add(Deleted);
                 values.Add(Started);
                 values.Add(Stopped);
                 values.Add(InitialPlay);
