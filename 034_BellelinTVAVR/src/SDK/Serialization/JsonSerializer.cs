@@ -115,9 +115,8 @@ namespace Bellelin.TV.AVR.SDK.Serialization
         /// <returns>Deserialized value</returns>
         public static DateTime? DeserializeDateTimeValue(IJsonValue item)
         {
-            // A non-string value returns default(DateTime) and never null, so null only comes from
-            // a null item.
-            return item != null ? default(DateTime).Deserialize(item) : default(DateTime?);
+            // A null item or any non-string JSON value gives null.
+            return item != null && item.ValueType == JsonValueType.String ? default(DateTime).Deserialize(item) : default(DateTime?);
         }
 
         /// <summary>
