@@ -1330,7 +1330,7 @@ namespace Bellelin.TV.AVRIntegration
                     // The age is measured from the timestamp stamped on the message when it was
                     // stored. For example, stored at 10:00:00 with a 5 s threshold, the first tick
                     // after 10:00:05 sends it.
-                    var triggerTime = _LiveChannelMessage.Timestamp;
+                    var triggerTime = storedMessage.Timestamp;
                     var currentTime = TimeService.GetCurrentTime();
                     var threshold = (await OrchestratorSettingsProvider.GetSettings().ConfigureAwait(false)).DTVChannelMessageThreshold;
                     var logMessage = false;
