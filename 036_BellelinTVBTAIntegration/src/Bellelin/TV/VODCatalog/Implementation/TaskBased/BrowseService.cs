@@ -130,13 +130,13 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 		   IEnumerable<Segment> segments,
 		   CancellationToken? cancellationToken)
 		{
-			// Only the concrete VODId type is handled. Any other id type, or null, returns a null
-			// task instead of a result.
+			// Only the concrete VODId type is handled. Any other id type, or null, returns a
+			// successful result holding null.
 			if (vodId?.GetType() == typeof(VODId))
 			{
 				return GetVODFromBTA(vodId as VODId, segments);
 			}
-			return null;
+			return Task.FromResult<IResult<IVOD>>(new Result<IVOD>((IVOD)null));
 		}
 
 		protected virtual Task<IResult<IEnumerable<IVOD>>> GetVODs(
@@ -465,9 +465,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 			var movieMap = movies.GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
 
 			// Main ids are taken in display-list order, so the result keeps the backend's sort
-			// order. Indexing movieMap and linkMap assumes every main id from the display list is
-			// among the returned movies.
-			return new Result<IEnumerable<IVOD>>(GetMainMovieIds(displayList).Select(mainMovieId => ComposeMovieWithVariants(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, priceList)).Where(Item => Item != null).ToList());
+			// order. Main ids absent from the returned movies are skipped.
+			return new Result<IEnumerable<IVOD>>(GetMainMovieIds(displayList).Select(mainMovieId => ComposeMovieWithVariants(movieMap.ContainsKey(mainMovieId) ? movieMap[mainMovieId] : null, linkMap[mainMovieId], movieMap, priceList)).Where(Item => Item != null).ToList());
 		}
 
 		protected virtual Task<GetCategoriesRequestParameters> CreateGetCategoriesRequestParameters(
