@@ -67,7 +67,12 @@ namespace Bellelin.TV.BTAIntegration.Converters
 
         private static void UpdateSubscription(FeatureSubscription subscription, T_ItemSubscribedPackageType itemPackageType)
         {
-            // ItemSubtypes and its list must not be null for a valid package, or this throws.
+            // A package without ItemSubtypes or a subtype list grants no feature.
+            if (itemPackageType.ItemSubtypes?.ItemSubtypeList == null)
+            {
+                return;
+            }
+
             foreach (T_PackageItemSubtype subType in itemPackageType.ItemSubtypes.ItemSubtypeList)
             {
                 switch (subType.Name)
