@@ -47,9 +47,10 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 List<string> productOfferIds = null;
                 if (displayItem != null)
                 {
-                    // Every entry other than the variant's own reference is cast to T_Movie_ref,
-                    // so a display item mixing in other object types makes this throw.
+                    // Every movie reference other than the variant's own reference is taken;
+                    // entries of other object types in the display item are skipped.
                     productOfferIds = displayItem
+                        .OfType<T_Movie_ref>()
                         .Where(i => ((T_Movie_ref)i).Ref != variant.MovieDetailLevel100.ExternalId)
                         .Select(i => ((T_Movie_ref)i).ExtRef)
                         .ToList();
