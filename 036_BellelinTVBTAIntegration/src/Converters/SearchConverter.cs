@@ -58,9 +58,9 @@ namespace Bellelin.TV.BTAIntegration.Converters
             // Both sequences are lazy; the wrapped converters run only when AddRange enumerates
             // them.
             IEnumerable<IContentItem> movies = source.BTAResponse?.Movies?.Select(VODConverter.Convert);
-            // Unlike Movies, ProgramList is not null-guarded, so a response with a null
-            // ProgramList throws here.
-            IEnumerable<IContentItem> airings = source.BTAResponse?.ProgramList.Select(AiringConverter.Convert);
+            // Like Movies, ProgramList is null-guarded, so a response with a null
+            // ProgramList yields a null sequence here.
+            IEnumerable<IContentItem> airings = source.BTAResponse?.ProgramList?.Select(AiringConverter.Convert);
 
             // Movies come first, then airings, so search results keep that order.
             if (movies != null || airings != null)
@@ -69,9 +69,11 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 {
                     contentItems.AddRange(movies);
                 }
-                // Reached even when only movies is non-null, and AddRange throws on a null airings
-                // sequence.
-                contentItems.AddRange(airings);
+                // Reached even when only movies is non-null, so a null airings sequence is skipped.
+                if (airings != null)
+                {
+                    contentItems.AddRange(airings);
+                }
             }
             return contentItems;
         }
