@@ -29,7 +29,7 @@ namespace Bellelin.TV.BTAIntegration.Model
             return systemRecordingEndDateTimeInSystemClock < date;
         }
 
-        IJsonValue Serialize()
+        public override IJsonValue Serialize()
         {
             // The extra fields are added only when the base produces a JSON object; otherwise the
             // base value is returned as is.
@@ -47,7 +47,7 @@ namespace Bellelin.TV.BTAIntegration.Model
             return value;
         }
 
-        void Deserialize(IJsonValue value)
+        public override void Deserialize(IJsonValue value)
         {
             // The base fields are read first; a value that is not an object then throws.
             base.Deserialize(value);
