@@ -419,17 +419,18 @@ namespace Bellelin.TV.BTAIntegration.Services
         {
             List<string> items = null;
 
-            // isReplayPlus is false both when the account is not ReplayPlus and when accountInfo
-            // is null, because the null-propagated Replay compares unequal. Either way, the
-            // subscribed lists below produce an empty list.
-            var isReplayPlus = ConvertToSubscription(accountInfo)?.Replay == Bellelin.TV.DataModel.EnumTypes.ReplayType.ReplayPlus;
+            // hasReplay is false both when the account has neither Replay nor ReplayPlus and when
+            // accountInfo is null, because the null-propagated Replay compares unequal. Either way,
+            // the subscribed lists below produce an empty list.
+            var replayType = ConvertToSubscription(accountInfo)?.Replay;
+            var hasReplay = replayType == Bellelin.TV.DataModel.EnumTypes.ReplayType.Replay || replayType == Bellelin.TV.DataModel.EnumTypes.ReplayType.ReplayPlus;
 
             if (list != null && channelList != null)
             {
                 // An empty list means the account has no replay rights. A null result means
                 // channelList or the subscription list was missing, so callers can tell the two
                 // apart.
-                if (isReplayPlus == false)
+                if (hasReplay == false)
                 {
                     items = new List<string>();
                 }
@@ -459,9 +460,8 @@ namespace Bellelin.TV.BTAIntegration.Services
                 }
                 else
                 {
-                    // This has the same filter and ReplayPlus gate as
-                    // ConvertToUsersCPDTVReplayChannelIds, so both methods return the same ids for
-                    // the same input.
+                    // This has the same filter as ConvertToUsersCPDTVReplayChannelIds, but is
+                    // gated on ReplayPlus only.
                     items = channelList
                         .Where(c => list.Any(l => l.IsSubscribed && l.ChannelRef != null && l.ChannelRef.Ref == c.ExternalId && c.IsOTTCUTVEnabled.GetValueOrDefault()))
                         .Select(c => c.ExternalId.ToString()).ToList();
@@ -631,9 +631,8 @@ namespace Bellelin.TV.BTAIntegration.Services
         private static string ConvertToCategoryLabel(List<string> categories)
         {
             // Strips a leading "C." from each category and joins them with ", ". For example
-            // ["C.Film","News"] gives "Film, News". Aggregate throws on an empty list; null input
-            // returns null.
-            return categories?.Select(c => ((c == null) || (c.StartsWith("C.") == false)) ? c : c.Substring(2))?.Aggregate((total, next) => total += ", " + next);
+            // ["C.Film","News"] gives "Film, News". An empty list or null input returns null.
+            return categories?.Select(c => ((c == null) || (c.StartsWith("C.") == false)) ? c : c.Substring(2))?.DefaultIfEmpty()?.Aggregate((total, next) => total += ", " + next);
         }
 
         [Obsolete("2018/10/01: Use ConverterFactory instead of this method")]
