@@ -115,7 +115,14 @@ namespace Bellelin.TV.BTAIntegration.Services.CatalogService
 
             // Every subcategory lookup is started before this await, so the requests run
             // concurrently.
-            await System.Threading.Tasks.Task.WhenAll(taskList.Keys).ConfigureAwait(false);
+            try
+            {
+                await System.Threading.Tasks.Task.WhenAll(taskList.Keys).ConfigureAwait(false);
+            }
+            catch (System.Exception)
+            {
+                // A failed lookup is replaced by a placeholder category below.
+            }
 
             try
             {
@@ -125,7 +132,7 @@ namespace Bellelin.TV.BTAIntegration.Services.CatalogService
                 // necessarily the order of ids.
                 foreach (var task in taskList.Keys)
                 {
-                    if (task.IsCompleted && task.Result.IsSuccess)
+                    if (task.Status == System.Threading.Tasks.TaskStatus.RanToCompletion && task.Result.IsSuccess)
                     {
                         listOfCategories.Add(task.Result.Category);
                     }
