@@ -16,9 +16,9 @@ namespace Bellelin.TV.BTAIntegration.Services.ChannelService
 		{
 			if (channelsResult == null) { throw new System.ArgumentNullException(nameof(channelsResult)); }
 
-			// Only the channel reply's error is looked at; an account-info error does not fill
-			// Error, and the account info then reaches the conversion as null.
-			Error = ConvertToError(channelsResult);
+			// The channel reply's error is looked at first; an account-info error fills
+			// Error otherwise, so the conversion only runs when both replies are valid.
+			Error = ConvertToError(channelsResult) ?? Converters.ConverterFactory.ErrorConverter.Convert(accountInfoResult.Response?.Error);
 
 			if (Error == null)
 			{
