@@ -19,10 +19,10 @@ namespace Bellelin.TV.BTAIntegration.Services.ConfigurationService
 		#region Constructors
 
 		/// <summary>
-		/// A null result fails at the base call while Response is read, before the null check runs.
+		/// A null result passes the base call and is then rejected by the null check.
 		/// </summary>
 		public GetServerListResult(BTA.Services.TaskBased.GetServerListResult result, Core.Conversion.IConverter<BTA.Model.Server, BTAIntegration.Model.Server> serverConverter)
-		: base(result.Response.HttpResponse)
+		: base(result?.Response?.HttpResponse)
 		{
 			ServerConverter = serverConverter ?? throw new System.ArgumentNullException(nameof(serverConverter));
 
