@@ -46,9 +46,9 @@ namespace Bellelin.TV.BTAIntegration.Services
         {
             // Null if any part of the reply chain is missing.
             string languageString = result.Response?.BTAResponse?.AccountInfo?.UILanguageType;
-            // Matches either the display name or the ISO name. If nothing matches, the default is
-            // returned instead of Undefined.
-            return Language.Languages.FirstOrDefault(l => l.Name == languageString || l.ISOName == languageString);
+            // Matches either the display name or the ISO name. If nothing matches, Undefined is
+            // returned.
+            return Language.Languages.Where(l => l.Name == languageString || l.ISOName == languageString).DefaultIfEmpty(Language.Undefined).First();
         }
     }
 }
