@@ -82,10 +82,10 @@ namespace Bellelin.TV.BTAIntegration.Services.HubService
             {
                 HubData = new HubData ()
                 {
-                    AccessPoints = res.Response.BTAResponse.Accesspoints
+                    AccessPoints = (res.Response?.BTAResponse?.Accesspoints ?? Enumerable.Empty<T_Accesspoint>())
                         .OrderBy(ap => ap.ListSort)
                         .Select(ap => AccessPointConverter.Convert(ap)),
-                    SwimLanesDefinitions = res.Response.BTAResponse.Swimlanes
+                    SwimLanesDefinitions = (res.Response?.BTAResponse?.Swimlanes ?? Enumerable.Empty<T_SwimlaneDef>())
                         .Select(sl => SwimLaneDefinitionConverter.Convert(sl))
                 }
             };
