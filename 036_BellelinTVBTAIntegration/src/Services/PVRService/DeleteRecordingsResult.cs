@@ -55,7 +55,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
                 // ordered as the back end returned them. Example: requested A, B, C; back end
                 // returns B, D; result is [B]. A repeated Id in the response yields a repeated
                 // entry.
-                this.Recordings = (responseRecordings.Select((IRecordingDataModel recording) => recordings.FirstOrDefault((IRecordingDataModel r) => r.Id == recording.Id)).Where((IRecordingDataModel r) => r != null)).ToList();
+                this.Recordings = ((responseRecordings ?? new List<IRecordingDataModel>()).Select((IRecordingDataModel recording) => recordings.FirstOrDefault((IRecordingDataModel r) => r.Id == recording.Id)).Where((IRecordingDataModel r) => r != null)).ToList();
             }
         }
 
