@@ -146,9 +146,9 @@ namespace Bellelin.TV.BTAIntegration.Services.PackageService
             // subscription.
             var taskList = contentSubscriptions.Select(subscription => GetPackageForSubscription(subscription, cancellationToken)).ToList();
             await Task.WhenAll(taskList).ConfigureAwait(false);
-            // A subscription whose category lookup failed yields a null entry, so the sequence can
-            // contain nulls; the count always equals the number of subscriptions.
-            return new Result<IEnumerable<IPackage>>(taskList.Select(task => task.Result));
+            // A subscription whose category lookup failed yields a null entry, which is left out,
+            // so the count can be less than the number of subscriptions.
+            return new Result<IEnumerable<IPackage>>(taskList.Select(task => task.Result).Where(package => package != null).ToList());
         }
 
         async Task<IPackage> 
