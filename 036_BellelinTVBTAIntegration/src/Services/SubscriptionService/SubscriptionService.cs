@@ -113,7 +113,7 @@ namespace Bellelin.TV.BTAIntegration.Services.SubscriptionService
                 }
             }
             // Every task is already complete here, so this adds no extra waiting.
-            await Task.WhenAll(tasks).ConfigureAwait(false);
+            await Task.WhenAll(tasks.Select(t => t.ContinueWith(_ => { }))).ConfigureAwait(false);
 
             return returnValue;
         }
