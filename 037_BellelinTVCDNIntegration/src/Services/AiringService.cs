@@ -322,7 +322,7 @@ namespace Bellelin.TV.CDNIntegration.Services
 
             object gate = new object();
 
-            var mre = new ManualResetEventSlim(false);
+            var mre = new ManualResetEventSlim(nrOfTasksToComplete == 0);
 
             Subject<IGetAiringsResult> observable = null;
 
@@ -539,9 +539,9 @@ namespace Bellelin.TV.CDNIntegration.Services
                     var site = getSiteTask.Result;
                     var currentTime = timeTask.Result;
                     var nextDateTime = currentAiring.Start.ToUniversalTime();
-                    // A missing replay window or maximum duration means no limit. The negated
-                    // MaxValue is very negative, which may overflow Add.
-                    var timeWindow = currentTime.Add(-(getReplayWindowTask.Result ?? TimeSpan.MaxValue));
+                    // A missing replay window or maximum duration means no limit. A missing
+                    // replay window maps to the earliest representable time.
+                    var timeWindow = getReplayWindowTask.Result.HasValue ? currentTime.Add(-getReplayWindowTask.Result.Value) : DateTime.MinValue;
                     var maximumProgramDuration = maximumProgramDurationTask.Result ?? TimeSpan.MaxValue;
                     var hasRetried = false;
 
@@ -827,7 +827,13 @@ namespace Bellelin.TV.CDNIntegration.Services
 
             var versionTask = GetCDNVersion();
 
-            await Task.WhenAll(airingTasksList).ConfigureAwait(false);
+            try
+            {
+                await Task.WhenAll(airingTasksList).ConfigureAwait(false);
+            }
+            catch (Exception)
+            {
+            }
 
             // Tasks that failed or returned an error are left out silently, so a partial result
             // still succeeds.
