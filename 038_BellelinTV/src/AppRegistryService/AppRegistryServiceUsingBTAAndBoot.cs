@@ -90,7 +90,7 @@ namespace Bellelin.TV.AppRegistryService
                 }
             }
 
-            return createApps(platform, channels, settings.AppRegistryConfigSettings.AppsConfigSettings.Apps);
+            return createApps(platform, channels, settings.AppRegistryConfigSettings.AppsConfigSettings.Apps ?? new List<TVBootIntegration.Model.BootConfigurationSettings.AppRegistrySettings.AppsSettings.App>());
         }
 
         /// <summary>
