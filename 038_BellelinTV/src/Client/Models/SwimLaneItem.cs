@@ -29,14 +29,22 @@ namespace Bellelin.TV.Client.Models
             UnSubscribeEvents();
         }
 
+        private PropertyChangedEventHandler _propertyChangedForwarder;
+
+        private static PropertyChangedEventHandler CreateForwarder(WeakReference<AiringSwimLaneItem> weakSelf)
+        {
+            return (s, e) => { if (weakSelf.TryGetTarget(out var self)) self.DecoratedObject_PropertyChanged(s, e); };
+        }
+
         protected virtual void UnSubscribeEvents()
         {
-            DecoratedObject.PropertyChanged -= DecoratedObject_PropertyChanged;
+            DecoratedObject.PropertyChanged -= _propertyChangedForwarder;
         }
 
         protected virtual void SubscribeEvents()
         {
-            DecoratedObject.PropertyChanged += DecoratedObject_PropertyChanged;
+            _propertyChangedForwarder = CreateForwarder(new WeakReference<AiringSwimLaneItem>(this));
+            DecoratedObject.PropertyChanged += _propertyChangedForwarder;
         }
 
         /// <summary>
@@ -197,14 +205,22 @@ namespace Bellelin.TV.Client.Models
             UnSubscribeEvents();
         }
 
+        private PropertyChangedEventHandler _propertyChangedForwarder;
+
+        private static PropertyChangedEventHandler CreateForwarder(WeakReference<ChannelSwimLaneItem> weakSelf)
+        {
+            return (s, e) => { if (weakSelf.TryGetTarget(out var self)) self.DecoratedObject_PropertyChanged(s, e); };
+        }
+
         protected virtual void UnSubscribeEvents()
         {
-            DecoratedObject.PropertyChanged -= DecoratedObject_PropertyChanged;
+            DecoratedObject.PropertyChanged -= _propertyChangedForwarder;
         }
 
         protected virtual void SubscribeEvents()
         {
-            DecoratedObject.PropertyChanged += DecoratedObject_PropertyChanged;
+            _propertyChangedForwarder = CreateForwarder(new WeakReference<ChannelSwimLaneItem>(this));
+            DecoratedObject.PropertyChanged += _propertyChangedForwarder;
         }
 
         protected virtual void DecoratedObject_PropertyChanged(object sender, PropertyChangedEventArgs args)
@@ -320,14 +336,22 @@ namespace Bellelin.TV.Client.Models
             UnSubscribeEvents();
         }
 
+        private PropertyChangedEventHandler _propertyChangedForwarder;
+
+        private static PropertyChangedEventHandler CreateForwarder(WeakReference<RecordingSwimLaneItem> weakSelf)
+        {
+            return (s, e) => { if (weakSelf.TryGetTarget(out var self)) self.DecoratedObject_PropertyChanged(s, e); };
+        }
+
         protected virtual void UnSubscribeEvents()
         {
-            DecoratedObject.PropertyChanged -= DecoratedObject_PropertyChanged;
+            DecoratedObject.PropertyChanged -= _propertyChangedForwarder;
         }
 
         protected virtual void SubscribeEvents()
         {
-            DecoratedObject.PropertyChanged += DecoratedObject_PropertyChanged;
+            _propertyChangedForwarder = CreateForwarder(new WeakReference<RecordingSwimLaneItem>(this));
+            DecoratedObject.PropertyChanged += _propertyChangedForwarder;
         }
 
         protected virtual void DecoratedObject_PropertyChanged(object sender, PropertyChangedEventArgs args)
