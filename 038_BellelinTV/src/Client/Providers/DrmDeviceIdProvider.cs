@@ -18,7 +18,7 @@ namespace Bellelin.TV.Client.Providers
         /// <summary>
         /// The token-less interface delegates to the cancellable one with no token.
         /// </summary>
-        Task<string> Bellelin.Core.Providers.IValueProvider<Task<string>>.GetValue() => ((IValueProvider<string>)this).GetValue();
+        Task<string> Bellelin.Core.Providers.IValueProvider<Task<string>>.GetValue() => ((IValueProvider<string>)this).GetValue((CancellationToken?)null);
 
         async Task<string> IValueProvider<string>.GetValue(CancellationToken? token)
         {
