@@ -72,9 +72,9 @@ namespace Bellelin.TV.Client.Services.SwimLanes
             var result =
                 await DecoratedObject.GetSwimLaneItems(swimLane, token).ConfigureAwait(false);
 
-            // Every fetch is stored, even one the cache could not have served, and it replaces the
-            // previous entry. A new entry's age starts at the moment it is stored.
-            if (swimLaneParam.Id != null)
+            // Every fetch that returned items is stored, even one the cache could not have served, and
+            // it replaces the previous entry. A new entry's age starts at the moment it is stored.
+            if (swimLaneParam.Id != null && result?.Result != null)
             {
                 var newCache = new CacheEntry {Items = result.Result};
                 _Cache.AddOrUpdate(swimLaneParam.Id, newCache, (swim, oldCache) => newCache);
