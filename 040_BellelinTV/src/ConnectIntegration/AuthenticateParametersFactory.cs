@@ -18,7 +18,7 @@ namespace Bellelin.TV.ConnectIntegration
             {
                 // A null string makes the wrapper build a default serialized state, so the service
                 // always gets parseable JSON.
-                castState = new AuthenticationStateWrapper(null);
+                castState = new AuthenticationStateWrapper((string)null);
             }
 
             return new AuthenticateParameters(castState);
