@@ -24,8 +24,9 @@ namespace Bellelin.Core.TaskBased
 
             // Reached when either the operation or the delay finishes first. The timer is left
             // running in both cases.
-            if(operation.CompletedSuccessfully())
+            if(operation.IsCompleted)
             {
+                await operation.ConfigureAwait(false);
                 return;
             }
 
@@ -50,9 +51,9 @@ namespace Bellelin.Core.TaskBased
 
             await Task.WhenAny(new Task[] { operation, delay }).ConfigureAwait(false);
 
-            if (operation.CompletedSuccessfully())
+            if (operation.IsCompleted)
             {
-                return operation.Result;
+                return await operation.ConfigureAwait(false);
             }
 
             throw new TaskTimeoutException
