@@ -85,10 +85,10 @@ namespace Bellelin.TV.Core
         /// </summary>
         public static bool IsAiringAt(this IAiringDataModel airingDataModel, DateTime moment)
         {
-            // Both bounds are exclusive, so an airing is not airing at its exact start or end
-            // instant.
+            // The start is inclusive and the end exclusive, so an airing is airing at its exact
+            // start instant but not at its end instant.
             return 
-                airingDataModel.Start < moment &&
+                airingDataModel.Start <= moment &&
                 moment < airingDataModel.End;
         }
 
@@ -103,9 +103,9 @@ namespace Bellelin.TV.Core
         /// <returns>true if the airing is airing at the given timeframe</returns>
         public static bool IsAiringAt(this IAiringDataModel airingDataModel, DateTime startTime, DateTime endTime)
         {
-            // True when either window edge falls strictly inside the airing, or the airing lies
-            // strictly inside the window. An airing of 10:00-11:00 against a window of exactly
-            // 10:00-11:00 returns false.
+            // True when either window edge falls inside the airing (start inclusive, end
+            // exclusive), or the airing lies strictly inside the window. An airing of 10:00-11:00
+            // against a window of exactly 10:00-11:00 returns true.
             return 
                 airingDataModel.IsAiringAt(startTime) ||
                 airingDataModel.IsAiringAt(endTime) ||
