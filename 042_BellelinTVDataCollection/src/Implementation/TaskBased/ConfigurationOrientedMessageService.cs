@@ -91,7 +91,8 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
             {
                 double d1 = ds.InitialWaitTime.TotalSeconds;
                 double d2 = ds.WaitTimeAfterSuccessfulRequest.TotalSeconds;
-                TimeSpan ts = TimeSpan.FromSeconds(Math.Pow(d1, retryCount) + d2 - 1);
+                double s = Math.Pow(d1, retryCount) + d2 - 1;
+                TimeSpan ts = s >= ds.MaxWaitTimeAfterUnsuccessfulRequest.TotalSeconds ? ds.MaxWaitTimeAfterUnsuccessfulRequest : TimeSpan.FromSeconds(s);
 
                 if (ts > ds.MaxWaitTimeAfterUnsuccessfulRequest)
                 {
