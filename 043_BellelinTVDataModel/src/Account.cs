@@ -48,7 +48,7 @@ namespace Bellelin.TV.DataModel
         /// Builds on the base object, which already holds "id", and then adds "accountNumber" to
         /// it.
         /// </summary>
-        private IJsonValue Serialize()
+        IJsonValue ISerializable<IJsonValue>.Serialize()
         {
             JsonObject jsonObject = base.Serialize() as JsonObject;
 
@@ -60,7 +60,7 @@ namespace Bellelin.TV.DataModel
             return jsonObject;
         }
 
-        private void Deserialize(IJsonValue value)
+        void ISerializable<IJsonValue>.Deserialize(IJsonValue value)
         {
             // The base call reads "id" first. It throws InvalidOperationException for a null or
             // non-object value before this method reads anything of its own.
