@@ -127,16 +127,15 @@ namespace Bellelin.TV.DataModel {
 
 			if (jsonObject.Properties.ContainsKey("typeOfChannel"))
 			{
-				// GetString is called directly, so a stored null may fail here instead of giving a
-				// null type.
-				string id = jsonObject.Properties["typeOfChannel"].GetString();
+				// A stored null gives a null type.
+				string id = JsonSerializer.DeserializeStringValue(jsonObject.Properties["typeOfChannel"]);
 				// An unknown id yields null.
 				this.TypeOfChannel = ChannelType.Values.FirstOrDefault(i => i.Id == id);
 			}
 
 			if (jsonObject.Properties.ContainsKey("SubTypeOfChannel"))
 			{
-				string name = jsonObject.Properties["SubTypeOfChannel"].GetString();
+				string name = JsonSerializer.DeserializeStringValue(jsonObject.Properties["SubTypeOfChannel"]);
 				this.SubTypeOfChannel = ChannelSubType.Values.FirstOrDefault(cst => cst.Name == name);
 			}
 
