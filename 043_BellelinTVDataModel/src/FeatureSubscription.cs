@@ -30,7 +30,7 @@ namespace Bellelin.TV.DataModel
 
         public PauseType Pause { get; set; }
 
-		private IJsonValue Serialize() {
+		public override IJsonValue Serialize() {
 
 			var jsonObject = base.Serialize() as JsonObject;
 
@@ -52,7 +52,7 @@ namespace Bellelin.TV.DataModel
 		/// <summary>
 		/// IsLocked and Icon are required keys; the four types are optional.
 		/// </summary>
-		private void Deserialize(IJsonValue value) {
+		public override void Deserialize(IJsonValue value) {
 
 			base.Deserialize(value);
 
