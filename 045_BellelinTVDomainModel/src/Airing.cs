@@ -1047,9 +1047,11 @@ namespace Bellelin.TV.DomainModel
             DetermineCanUnscheduleForSeriesRecording( subscription );
             DetermineHasEnded();
             // Awaited before DetermineCanWatch, which reads CanReplay and HasEnded. CanReplayOnTV
-            // and CanWatchOnTV are not refreshed here; they are computed on first read.
+            // and CanWatchOnTV are refreshed after it, in that order.
             await DetermineCanReplay( subscription ).ConfigureAwait( false );
             DetermineCanWatch();
+            DetermineCanReplayOnTV();
+            DetermineCanWatchOnTV();
         }
 
         private async Task< IChannel > GetChannel()
