@@ -215,9 +215,9 @@ namespace Bellelin.TV.DomainModel
          set
          {
             var currentValue = _CurrentAiring;
-            // Because of the trailing "|| value != null", any non-null assignment re-wires
-            // handlers and raises PropertyChanged, even when equal; null over null does nothing.
-            if (currentValue != null && !currentValue.Equals(value) || value != null)
+            // Only a different airing re-wires handlers and raises PropertyChanged; an equal
+            // airing, or null over null, does nothing.
+            if (!Equals(currentValue, value))
             {
                // Unhooking the old airing keeps it from pushing refreshes after it is replaced.
                if (currentValue != null)
