@@ -99,9 +99,9 @@ namespace Bellelin.TV.DomainModel.Converters
                     returnValue = DomainModWithValueAliasable.SubscriptionExpired;
                     break;
 
-                // Any code not listed above, including an undefined one, becomes NoError.
+                // Any code not listed above, including an undefined one, becomes Undefined.
                 default:
-                    returnValue = DomainModWithValueAliasable.NoError;
+                    returnValue = DomainModWithValueAliasable.Undefined;
                     break;
             }
 
