@@ -28,7 +28,7 @@ namespace Bellelin.TV.DomainModel
         {
             this._DecoratedObject = decoratedObject ?? throw new ArgumentNullException("decoratedObject");
         }
-        private IJsonValue Serialize()
+        public new IJsonValue Serialize()
         {
             // If the base output is not a JSON object, it is returned unchanged without the
             // feature fields.
@@ -46,7 +46,7 @@ namespace Bellelin.TV.DomainModel
             }
             return json;
         }
-        private void Deserialize(IJsonValue value)
+        public new void Deserialize(IJsonValue value)
         {
             // The base fields are restored first, so this class only reads its own keys.
             base.Deserialize(value);
