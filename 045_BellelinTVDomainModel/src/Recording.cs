@@ -561,6 +561,7 @@ namespace Bellelin.TV.DomainModel
             internalPercentageCompleted = Math.Min(internalPercentageCompleted, 100);
 
             // Set the data in the variables
+            RuntimeMinutes = (int)(RuntimeMilliseconds / 60000.0);
             NumberOfMinutesPassed = internalNumberOfMinutesPassed;
             // Each setter raises a notification only when its value changes; NumberOfMinutesPassed
             // also triggers a status recalculation in OnPropertyChanged.
