@@ -163,11 +163,10 @@ namespace Bellelin.TV.DomainModelServices
 
 			if(currentAiringsResult.IsSuccessful)
 			{
-				// The inner result is cast to the single-airing type, so this branch is taken only
-				// when the collection result is also an HttpDomainModelResult of IAiring;
-				// otherwise the HTTP responses are dropped and a plain or identifiable result is
-				// built.
-				var httpResult = currentAiringsResult as HttpDomainModelResult<IAiring>;
+				// When the collection result is an HttpDomainModelResult, its HTTP responses are
+				// carried over to the single-airing result; otherwise a plain or identifiable
+				// result is built.
+				var httpResult = currentAiringsResult as HttpDomainModelResult<ICollection<IAiring>>;
 				if(httpResult != null)
 				{
 					var identifiable = currentAiringsResult as IIdentifiable<string>;
@@ -190,7 +189,7 @@ namespace Bellelin.TV.DomainModelServices
 
 			// On failure the error is passed through unchanged, since GetCurrentAirings has
 			// already converted it to a domain error.
-			var httpr = currentAiringsResult as HttpDomainModelResult<IAiring>;
+			var httpr = currentAiringsResult as HttpDomainModelResult<ICollection<IAiring>>;
 			return httpr == null ?
 				(IDomainModelResult<IAiring>)new DomainModelResult<IAiring>(currentAiringsResult.Error) :
 				new HttpDomainModelResult<IAiring>(currentAiringsResult.Error, httpr.HttpResponses.ToArray());
