@@ -45,8 +45,7 @@ namespace Bellelin.TV.DomainModelServices {
         /// The program is checked against the cached settings task rather than a fresh fetch.
         /// </summary>
         Task<ProgramMetadataVisibility> IParentalControlService.GetMetadataVisibilityForProgram(IProgram program) {
-            ValidateCache();
-            return DecoratedObject.GetMetadataVisibilityForProgram(program,_GetParentalControlSettingsTask);
+            return DecoratedObject.GetMetadataVisibilityForProgram(program, GetValidatedSettingsTask());
         }
 
         Task<VODMetadataVisibility> IParentalControlService.GetMetadataVisibilityForVOD(IVOD vod,Task<IDomainModelResult<IParentalControlSettings>> getParentalControlSettingsTask) {
@@ -54,13 +53,11 @@ namespace Bellelin.TV.DomainModelServices {
         }
 
         Task<VODMetadataVisibility> IParentalControlService.GetMetadataVisibilityForVOD(IVOD vod) {
-            ValidateCache();
-            return DecoratedObject.GetMetadataVisibilityForVOD(vod,_GetParentalControlSettingsTask);
+            return DecoratedObject.GetMetadataVisibilityForVOD(vod, GetValidatedSettingsTask());
         }
 
         Task<IDomainModelResult<IParentalControlSettings>> IParentalControlService.GetParentalControlSettings() {
-            ValidateCache();
-            return _GetParentalControlSettingsTask;
+            return GetValidatedSettingsTask();
         }
 
         async Task<bool> IParentalControlService.SetParentalControlSettings(IParentalControlSettings settings, string currentPIN) {
@@ -79,6 +76,12 @@ namespace Bellelin.TV.DomainModelServices {
         void InvalidateCache() {
             lock (_CacheLock) {
                 _GetParentalControlSettingsTask = null;
+            }
+        }
+        private Task<IDomainModelResult<IParentalControlSettings>> GetValidatedSettingsTask() {
+            lock (_CacheLock) {
+                ValidateCache();
+                return _GetParentalControlSettingsTask;
             }
         }
         /// <summary>
