@@ -170,9 +170,9 @@ namespace Bellelin.TV.DomainModelServices
             var currentTime = timeTask.Result;
 
             // This is a check-then-lock-then-recheck pattern. The outer test skips the lock when
-            // the task can be reused. The inner expression also catches expiry, an account switch
-            // and a failed result.
-            if (!_GetSeriesDetailsTask.IsTaskReusable())
+            // the task can be reused and is still valid. The inner expression repeats the tests
+            // for expiry, an account switch and a failed result under the lock.
+            if (!_GetSeriesDetailsTask.IsTaskReusable() || _LastCachedOn + _CacheValidity < currentTime || currentAccount != _LastCachedForAccount || (_GetSeriesDetailsTask.IsCompleted && !_GetSeriesDetailsTask.Result.IsSuccessful))
             {
                 lock(_CacheLock)
                 {
