@@ -36,16 +36,19 @@ namespace Bellelin.TV.DomainModelServices
 
         Task<IDomainModelResult<IFeatureSubscription>> ISubscriptionService.GetFeatureSubscription( IAccount account, CancellationToken? token )
         {
-            // Checked once without the lock so cache hits stay lock-free; the locked method checks
-            // again before refetching.
-            if ( !this.IsCacheValid( _GetFeatureSubscriptionTask, _GetFeatureSubscriptionTaskStarted, account ) )
+            // Checked under the lock so the account, start time and task are read together; the
+            // locked method checks again before refetching.
+            lock ( _GetFeatureSubscriptionCacheLockObject )
             {
-                this.GetFeatureSubscription( account );
-            }
+                if ( !this.IsCacheValid( _GetFeatureSubscriptionTask, _GetFeatureSubscriptionTaskStarted, account ) )
+                {
+                    this.GetFeatureSubscription( account );
+                }
 
-            // Read after the refresh, so the caller gets the task stored by whichever thread won
-            // the lock.
-            return _GetFeatureSubscriptionTask;
+                // Read under the same lock as the refresh, so the caller gets the task stored for
+                // this account.
+                return _GetFeatureSubscriptionTask;
+            }
         }
 
         private void GetFeatureSubscription( IAccount account )
