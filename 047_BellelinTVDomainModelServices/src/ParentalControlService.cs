@@ -76,8 +76,10 @@ namespace Bellelin.TV.DomainModelServices {
             bool systemPcEnabled = parentalControlStatus.IsEnabled;
             var getParentalControlOperation = await getParentalControlSettingsTask.ConfigureAwait(false);
             var pcSettings = getParentalControlOperation.Result;
-            // A failed settings read counts as not set, but pcSettings is still dereferenced
-            // below, so a null result throws.
+            if (pcSettings == null) {
+                return new ProgramMetadataVisibility(true);
+            }
+            // A failed settings read counts as not set; without settings everything is shown.
             bool pcSettingsSet = getParentalControlOperation.IsSuccessful && pcSettings.Enabled;
             int showUnratedShows = program.ParentalRating?.Value ?? (pcSettings.ShowUnratedShows ? 0 : int.MaxValue);
             ParentalRating enforcedParentalRating = GetEnforcedParentalRating(program, pcSettings);
@@ -117,6 +119,9 @@ namespace Bellelin.TV.DomainModelServices {
             bool systemPcEnabled = parentalControlStatus.IsEnabled;
             var getParentalControlOperation = await getParentalControlSettingsTask.ConfigureAwait(false);
             var pcSettings = getParentalControlOperation.Result;
+            if (pcSettings == null) {
+                return new VODMetadataVisibility(true);
+            }
             bool pcSettingsSet = getParentalControlOperation.IsSuccessful && pcSettings.Enabled;
             int showUnratedShows = vod.ParentalRating?.Value ?? (pcSettings.ShowUnratedShows ? 0 : int.MaxValue);
             ParentalRating enforcedParentalRating = GetEnforcedParentalRating(vod, pcSettings);
