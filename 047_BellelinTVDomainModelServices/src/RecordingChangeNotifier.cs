@@ -31,6 +31,7 @@ namespace Bellelin.TV.DomainModelServices
 
         private readonly object _Lock_KeepBackgroundWorkerRunning = new object();
         private bool _KeepBackgroundWorkerRunning;
+        private CancellationTokenSource _BackgroundWorkerCancellation = new CancellationTokenSource();
         private Action _BackgroundWorkerAction;
         #endregion
 
@@ -72,6 +73,7 @@ namespace Bellelin.TV.DomainModelServices
                 if (!_KeepBackgroundWorkerRunning)
                 {
                     _KeepBackgroundWorkerRunning = true;
+                    _BackgroundWorkerCancellation = new CancellationTokenSource();
                     Task.Run(_BackgroundWorkerAction);
                 }
             }
@@ -90,11 +92,15 @@ namespace Bellelin.TV.DomainModelServices
         }
 
         /// <summary>
-        /// Only clears the flag; a load in progress finishes and the loop stops at its next check.
+        /// Clears the flag and cancels a pending delay; a load in progress finishes and the loop stops at its next check.
         /// </summary>
         protected virtual Task Stop()
         {
-            _KeepBackgroundWorkerRunning = false;
+            lock (_Lock_KeepBackgroundWorkerRunning)
+            {
+                _KeepBackgroundWorkerRunning = false;
+                _BackgroundWorkerCancellation?.Cancel();
+            }
             return Task.FromResult(true);
         }
         #endregion
@@ -104,15 +110,16 @@ namespace Bellelin.TV.DomainModelServices
         {
             try
             {
+                CancellationToken token = _BackgroundWorkerCancellation.Token;
                 if (_KeepBackgroundWorkerRunning)
                 {
                     LoadRecordings().GetAwaiter().GetResult(); //Wait for the load to finish before queueing the next
-                    if (_KeepBackgroundWorkerRunning)
+                    if (_KeepBackgroundWorkerRunning && !token.IsCancellationRequested)
                     {
                         // The next round is scheduled only after this load has finished, so polls
-                        // never overlap; if stopped during the delay, the continuation runs and
-                        // exits without loading.
-                        Task.Delay(GetDelay()).ContinueWith(waitTask => ExecuteLoadTask());
+                        // never overlap; if stopped during the delay, the delay is cancelled and
+                        // the continuation does not run.
+                        Task.Delay(GetDelay(), token).ContinueWith(waitTask => ExecuteLoadTask(), TaskContinuationOptions.OnlyOnRanToCompletion);
                     }
                 }
             }
