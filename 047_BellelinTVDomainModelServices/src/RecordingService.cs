@@ -246,9 +246,9 @@ namespace Bellelin.TV.DomainModelServices
                     if (original == null) { return null; }
 
                     return original.Where(rec => 
-                    (rec.Airing?.Channel?.Id == recording.Airing?.Channel?.Id || !string.IsNullOrWhiteSpace(recording.Airing?.Channel?.Id)) 
-                    && ((rec.Airing?.Program?.Id == recording.Airing?.Program?.Id || !string.IsNullOrWhiteSpace(recording.Airing?.Program?.SeriesId)) 
-                    || (rec.Airing?.Program?.SeriesId == recording.Airing?.Program?.SeriesId || !string.IsNullOrWhiteSpace(recording.Airing?.Program?.SeriesId)))).ToArray();
+                    (rec.Airing?.Channel?.Id == recording.Airing?.Channel?.Id) 
+                    && ((rec.Airing?.Program?.Id == recording.Airing?.Program?.Id) 
+                    || (rec.Airing?.Program?.SeriesId == recording.Airing?.Program?.SeriesId && !string.IsNullOrWhiteSpace(recording.Airing?.Program?.SeriesId)))).ToArray();
                 });
         }
 
@@ -309,9 +309,9 @@ namespace Bellelin.TV.DomainModelServices
                 return DomainModelResultFactory.Create(storedDataResult, (IList<IRecordingQuota>)quotaList);
             }
 
-            // A failed call with a null quota list returns null instead of an error result, so
+            // A successful call with a null quota list returns null instead of a result, so
             // callers must handle a null task result.
-            return storedDataResult.RecordingQuotaList == null
+            return storedDataResult.IsSuccess
                 ? null
                 : DomainModelResultFactory.Create<IList<IRecordingQuota>>(storedDataResult, _ErrorConverter.Convert(storedDataResult.Error));
         }
