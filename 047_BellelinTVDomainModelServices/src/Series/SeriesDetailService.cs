@@ -56,9 +56,15 @@ namespace Bellelin.TV.DomainModelServices.Series
                 return DomainModelResultFactory.Create<ICollection<ISeriesDetail>>(seriesRecordingsResult, _ErrorConverter.Convert(seriesRecordingsResult.Error));
             }
 
-            // The result of this call is used without a success check; a failed or empty
-            // recordings result yields series with no episodes, or fails if Result is null.
+            // A failed recordings call returns its error; a null Result yields series with no episodes.
             var recordings = await _DomainRecordingService.GetUsersRecordings().ConfigureAwait(false);
+
+            if (recordings == null || !recordings.IsSuccessful)
+            {
+                return DomainModelResultFactory.Create<ICollection<ISeriesDetail>>(seriesRecordingsResult, recordings?.Error);
+            }
+
+            var userRecordings = recordings.Result ?? Enumerable.Empty<IRecording>();
 
             // ToList runs the conversion now, so each series is matched once against the
             // recordings fetched above.
@@ -67,7 +73,7 @@ namespace Bellelin.TV.DomainModelServices.Series
                 {
                     // Episodes are grouped by comparing each recording's SeriesId with the series
                     // Id; a recording with no matching series is left out of every detail.
-                    var recordingsInSeries = recordings.Result.Where(rec => rec.SeriesId == seriesDetailDataModel.Id).ToList();
+                    var recordingsInSeries = userRecordings.Where(rec => rec.SeriesId == seriesDetailDataModel.Id).ToList();
                     return _SeriesDetailAndRecordingsDataToDomainModelConverter.Convert(new Tuple<ISeriesDetailDataModel, ICollection<IRecording>>(seriesDetailDataModel, recordingsInSeries));
                  })
                 .ToList();
@@ -199,13 +205,13 @@ namespace Bellelin.TV.DomainModelServices.Series
         }
 
         /// <summary>
-        /// episodesToKeep is accepted but the PVR call is always passed null in its place.
+        /// episodesToKeep is passed on to the PVR call.
         /// </summary>
         protected virtual async Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(IAiring airing, uint? episodesToKeep)
         {
             // The domain airing is converted to its data model before the PVR call; on success the
             // returned series recording is converted back to a domain detail.
-            var scheduleSeriesResult = await _RecordingService.ScheduleSeriesRecording(_AiringDomainToDataModelConverter.Convert(airing), null).ConfigureAwait(false);
+            var scheduleSeriesResult = await _RecordingService.ScheduleSeriesRecording(_AiringDomainToDataModelConverter.Convert(airing), episodesToKeep).ConfigureAwait(false);
             return scheduleSeriesResult.IsSuccess
                 ? DomainModelResultFactory.Create<ISeriesDetail>(scheduleSeriesResult, _SeriesDetailDataToDomainModelConverter.Convert(scheduleSeriesResult.SeriesRecording))
                 : DomainModelResultFactory.Create<ISeriesDetail>(scheduleSeriesResult, _ErrorConverter.Convert(scheduleSeriesResult.Error));
