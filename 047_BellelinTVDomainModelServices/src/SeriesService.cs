@@ -113,7 +113,7 @@ namespace Bellelin.TV.DomainModelServices
                     {
                         // FirstOrDefault returns the stored instance equal to the new season, so
                         // episodes land in the season the series already holds.
-                        var seasonToAdd = series.Seasons.FirstOrDefault(x => x == season);
+                        var seasonToAdd = series.Seasons.FirstOrDefault(x => x.Equals(season));
                         await AddEpisodeToSeason(episode, seasonToAdd, token).ConfigureAwait(false);
                     }
                 }
