@@ -174,8 +174,13 @@ namespace Bellelin.TV.DomainModelServices
             => GetRelatedRecordings(filter, recording, direction);
 
         protected virtual Task<IDomainModelResult<ICollection<IRecording>>> GetRelatedRecordings(RecordingsFilter filter, IRecording recording, SortDirection direction)
-        => FromCache<ICollection<IRecording>>(original => original
-                .Where(r => r.Airing?.Channel?.Id == recording.Airing?.Channel?.Id && (r.Airing?.Program?.Id == recording.Airing?.Program?.Id || string.IsNullOrWhiteSpace(recording.Airing?.Program?.SeriesId) == false && r.Airing?.Program?.SeriesId == recording.Airing?.Program?.SeriesId)).ToList());
+        => FromCache<ICollection<IRecording>>(original =>
+        {
+            var related = RecordingsHelper.Filter(original
+                .Where(r => r.Airing?.Channel?.Id == recording.Airing?.Channel?.Id && (r.Airing?.Program?.Id == recording.Airing?.Program?.Id || string.IsNullOrWhiteSpace(recording.Airing?.Program?.SeriesId) == false && r.Airing?.Program?.SeriesId == recording.Airing?.Program?.SeriesId)).ToList(), filter);
+            related = RecordingsHelper.Sort(related, direction);
+            return related.ToList();
+        });
 
         Task<IDomainModelResult<IRecording>> IRecordingService.GetRecording(string id, CancellationToken? token)
             => GetRecording(id);
