@@ -186,7 +186,7 @@ namespace Bellelin.TV.DomainModelServices
                 // null-session result.
                 if (!ReferenceEquals(airing, null))
                 {
-                    return OpenStreamingSession(user, account, airing, cancellationToken).Result;
+                    return await OpenStreamingSession(user, account, airing, cancellationToken).ConfigureAwait(false);
                 }
             }
 
