@@ -53,11 +53,10 @@ namespace Bellelin.TV.DomainModelServices
 														var recordings = validResult.Filter(filter);
                                                         recordings = recordings.Sort(direction);
 
-														// The return value of Group is not assigned, so
-														// grouping only takes effect if it changes the
-														// sequence in place.
+														// The grouped sequence returned by Group replaces
+														// the sorted one.
 														if (groupItems)
-															recordings.Group();
+															recordings = recordings.Group();
 
 														return
 															recordings.ToList();
