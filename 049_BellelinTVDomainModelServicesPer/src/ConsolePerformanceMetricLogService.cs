@@ -44,6 +44,8 @@ namespace Bellelin.TV.DomainModelServices.Performance
                 $"device={deviceIdTask.Result} " +
                 $"mac={macTask.Result} " +
                 $"duration={seconds:0.000}";
+
+            Console.WriteLine(message);
         }
     }
 }
