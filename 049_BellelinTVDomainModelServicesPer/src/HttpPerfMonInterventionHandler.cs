@@ -238,8 +238,9 @@ namespace Bellelin.TV.DomainModelServices.Performance
         : base
           (
             async token => {
-                // The metric is logged before the operation's value is awaited, so End is taken
-                // when the result is first read, not when the operation completes.
+                // The operation's value is awaited before the metric is logged, so End is taken
+                // when the operation completes.
+                var result = await operation.GetValue().ConfigureAwait(false);
                 await logService.Log
                 (
                     new PerformanceMetric()
@@ -250,9 +251,9 @@ namespace Bellelin.TV.DomainModelServices.Performance
                         Method = method
                     }
                 ).ConfigureAwait(false);
-                // Logging runs first; if Log faults, the operation's value is never fetched and
-                // the fault surfaces instead.
-                return await operation.GetValue().ConfigureAwait(false);
+                // Logging runs after the value is fetched; if Log faults, the fault surfaces
+                // instead of the value.
+                return result;
             }
         )
         {
