@@ -119,7 +119,7 @@ namespace Bellelin.TV.Renting.Implementation
                             Duration = TimeSpan.FromMinutes(detailLevel100.RuntimeInMinutes),
                             IsNewRelease = detailLevel100.IsNewRelease,
                             NumberOfRentals = (uint)detailLevel100.NumberOfRentals,
-                            Posters = new[] { new ImageSource { Url = new Uri(moviePosterServerUri, detailLevel100.Jpeg) } },
+                            Posters = moviePosterServerUri == null ? new ImageSource[0] : new[] { new ImageSource { Url = new Uri(moviePosterServerUri, detailLevel100.Jpeg) } },
                             ParentalRating = StringToParentalRatingConverter.Convert(detailLevel100.RatingCode),
                             AudioProfiles = new[] { new AudioProfile { Language = new Language { ISOLanguage = detailLevel100.AudioLanguage } } },
                             SubtitleLanguages = new[] { new Language { ISOLanguage = detailLevel100.SubtitleLanguage } },
@@ -128,7 +128,7 @@ namespace Bellelin.TV.Renting.Implementation
                             RentalPeriod = TimeSpan.FromMinutes(rentalItem.T_RentalItem?.RentalPeriodDuration ?? 0),
                             ContainedItem = movie,
                             Genre = detailLevel100.Genre,
-                            BackgroundImages = new[] { new ImageSource { Url = new Uri(moviePosterServerUri, detailLevel100.MovieBackgroundImage) } }
+                            BackgroundImages = moviePosterServerUri == null ? new ImageSource[0] : new[] { new ImageSource { Url = new Uri(moviePosterServerUri, detailLevel100.MovieBackgroundImage) } }
                         };
 
                         // After the loop this holds the last rental item's period, which becomes
