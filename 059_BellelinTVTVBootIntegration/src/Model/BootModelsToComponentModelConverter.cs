@@ -87,7 +87,7 @@ namespace Bellelin.TV.TVBootIntegration.Model
                 ?.ConfigurationOverrides
                 ?.Find(config => config.NetworkType == (clientProfileInformation.IsManagedNetwork ? "ManagedNetwork" : "Internet"));
 
-            if (clientProfileInformation.IsManagedNetwork && configOverride != null)
+            if (configOverride != null)
             {
                 settings.BTAConfigSettings.BTABaseUri = new Uri($"{configOverride.Scheme}{(string.IsNullOrWhiteSpace(configOverride.Scheme) ? "" : "://")}{configOverride.Address}{(string.IsNullOrWhiteSpace(configOverride.PortNumber) ? "" : ":")}{configOverride.PortNumber}{configOverride.Path}");
             }
