@@ -63,13 +63,13 @@ public sealed class TimeSpan : global::Java.Lang.Object, global::Java.IO.ISerial
 		}
 	}
 
-	[global::Android.Runtime.Register ("compareTo-N3vl5Ow", "(D)I", "")]
+	[global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "")]
 	public unsafe int CompareTo (global::Java.Lang.Object? other)
 	{
-		const string __id = "compareTo-N3vl5Ow.(D)I";
+		const string __id = "compareTo.(Ljava/lang/Object;)I";
 		try {
-			// The managed signature takes an object, but the registered JNI signature expects a
-			// double. The handle is packed into an argument slot meant for a double.
+			// The managed signature takes an object, and so does the registered JNI signature: the
+			// handle is passed as an object reference.
 			var __p0 = new global::Java.Interop.JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) other).PeerReference.Handle);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = __p0;
