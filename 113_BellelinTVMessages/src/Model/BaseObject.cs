@@ -19,25 +19,24 @@ namespace Bellelin.TV.Messages.Model
         public Dictionary<string, object> OtherProperties => this._OtherProperties;
 
         /// <summary>
-        /// A null Id on this instance throws NullReferenceException; on the other object it just
-        /// gives false.
+        /// A null Id equals only another null Id.
         /// </summary>
         public override bool Equals(object obj)
         {
             var other = obj as BaseObject;
             // Objects of different subclasses with equal Id count as equal, since only BaseObject
             // is checked.
-            return other != null && this.Id.Equals(
+            return other != null && string.Equals(this.Id,
                 other.Id);
         }
 
         /// <summary>
-        /// Throws while Id is null; changing Id after insertion into a set or dictionary loses the
+        /// A null Id hashes to 0; changing Id after insertion into a set or dictionary loses the
         /// entry.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.Id.GetHashCode();
+            return this.Id == null ? 0 : this.Id.GetHashCode();
         }
 
     }
