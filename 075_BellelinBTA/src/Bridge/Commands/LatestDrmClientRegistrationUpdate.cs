@@ -88,6 +88,12 @@ namespace Bellelin.BTA.Bridge.Commands
             await Task.WhenAll(getDrmClientRegistrationsTask, drmClientCapabilitiesTask, clearClientCapabilitiesTask)
              .ConfigureAwait(false);
 
+            // A failed registration query is reported as is, and no registration call is made.
+            if (getDrmClientRegistrationsTask.Result?.Response?.IsError == true)
+            {
+                return getDrmClientRegistrationsTask.Result.Response.Error;
+            }
+
             var supportedDrmClients = drmClientCapabilitiesTask.Result;
             // A null result, response or body gives null here. The diff methods then treat it as
             // "nothing registered", so every supported client is registered.
