@@ -54,6 +54,6 @@ namespace Bellelin.BTA.HTTP
             set => this.FieldValue = value != null ? String.Format(CultureInfo.InvariantCulture, "geo:{0},{1}", value.Latitude, value.Longitude) : null;
         }
 
-        private Regex _GeolocationRegex = new Regex(@"([0-9.]*),([0-9.]*)");
+        private Regex _GeolocationRegex = new Regex(@"(-?[0-9.]*),(-?[0-9.]*)");
     }
 }
