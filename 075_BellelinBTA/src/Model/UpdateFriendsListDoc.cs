@@ -35,7 +35,7 @@ namespace Bellelin.BTA.Model
 
 				rval = new XDocument(new XElement(BaseBTADoc<BTADocUpdateFriendsList>.TypeName,
                              new XElement(TypeName,
-                                typedObject.FacebookFriends.Serialize(this.FacebookFriends)
+                                typedObject.FacebookFriends.Serialize(typedObject.FacebookFriends)
              	)));
 			}
 					
