@@ -119,7 +119,7 @@ namespace Bellelin.BTA.Model
 		        // RatingsList is always emitted, even when there are no ratings; each rating's own
 		        // serialized form is added as a child.
 		        var list = new XElement(PropertyRatingsList);
-                foreach (T_RatingInformation i in typedObject.RatingsList)
+                foreach (T_RatingInformation i in typedObject.RatingsList ?? new List<T_RatingInformation>())
                 {
                     list.Add(i.Serialize());
                 }
