@@ -87,9 +87,9 @@ namespace Bellelin.SELTANEX.Bridge.Services.TaskBased
             // criterion and is returned without a retry.
             var initialResult = await initialTask.ConfigureAwait(false);
             // At most MAX_NUMBER_OF_RETRIES reinvokes run, each after the OnBeforeReinvoke delay;
-            // the caller's options are not passed on.
+            // the caller's options are passed on.
             return await HandleReinvoke(initialResult, methodToInjectHandlerOn, requestParametersPassedInAtMethodInvocation,
-                optionsAtInvoke: null,
+                optionsAtInvoke: requestOptionsPassedInAtMethodInvocation,
                 getReinvokeCriteria: result => result.CompletedSuccessfully() ?
                                                 result.Result?.Response :
                                                 default(ResponseType)).ConfigureAwait(false);
