@@ -103,10 +103,10 @@ namespace Bellelin.SELTANEX.Bridge.Services.TaskBased
             // HandleReinvoke.
             var initialResult = await initialTask.ConfigureAwait(false);
             // A result that did not complete successfully yields a null criterion, which
-            // RequiresReinvoke treats as no retry; the caller's options are not passed on to the
+            // RequiresReinvoke treats as no retry; the caller's options are passed on to the
             // reinvoke.
             return await HandleReinvoke(initialResult, methodToInjectHandlerOn, requestParametersPassedInAtMethodInvocation,
-                optionsAtInvoke: null,
+                optionsAtInvoke: requestOptionsPassedInAtMethodInvocation,
                 getReinvokeCriteria: result => result.CompletedSuccessfully() ?
                                                 result.Result?.Response :
                                                 default(ResponseType)).ConfigureAwait(false);
