@@ -35,18 +35,19 @@ namespace Bellelin.BTA.Model.BTATypes.BTATypesCommon
         public IEnumerable<XElement> Serialize(T_CharKeyVal typedObject)
         {
             var elements = new List<XElement>();
-            // This validates and serializes this instance and ignores typedObject. An invalid
-            // instance yields an empty list rather than an exception.
-            if (Validate())
+            var source = typedObject ?? this;
+            // This validates and serializes typedObject. An invalid object yields an empty list
+            // rather than an exception.
+            if (source.Validate())
             {
                 // Elements are written in the order key, keyDescription, value, valueDescription.
                 // A missing description is left out, not written empty.
-                elements.Add(new XElement(PropertyKey, Key));
-                if (KeyDescription != null)
-                    elements.Add(new XElement(PropertyKeyDescription, KeyDescription));
-                elements.Add(new XElement(PropertyValue, Value));
-                if (ValueDescription != null)
-                    elements.Add(new XElement(PropertyValueDescription, ValueDescription));
+                elements.Add(new XElement(PropertyKey, source.Key));
+                if (source.KeyDescription != null)
+                    elements.Add(new XElement(PropertyKeyDescription, source.KeyDescription));
+                elements.Add(new XElement(PropertyValue, source.Value));
+                if (source.ValueDescription != null)
+                    elements.Add(new XElement(PropertyValueDescription, source.ValueDescription));
             }
             return elements;
         }
