@@ -44,21 +44,22 @@ namespace Bellelin.BTA.Model
 		public IEnumerable<XElement> Serialize(T_CharKeyVal typedObject)
 		{
 			List<XElement> returnValue = new List<XElement>();
+			var source = typedObject ?? this;
 
-			if ( this.Validate() )
+			if ( source.Validate() )
 			{
 				// The order is key, keyDescription, value, valueDescription, and a null
 				// description is skipped. For example, Key "a" and Value "b" give the key element
 				// containing "a" followed by the value element containing "b".
-				returnValue.Add(new XElement(PropertyKey, this.Key));
-				if ( this.KeyDescription != null )
+				returnValue.Add(new XElement(PropertyKey, source.Key));
+				if ( source.KeyDescription != null )
 				{
-					returnValue.Add(new XElement(PropertyKeyDescription, this.KeyDescription));
+					returnValue.Add(new XElement(PropertyKeyDescription, source.KeyDescription));
 				}
-				returnValue.Add(new XElement(PropertyValue, this.Value));
-				if ( this.ValueDescription != null )
+				returnValue.Add(new XElement(PropertyValue, source.Value));
+				if ( source.ValueDescription != null )
 				{
-					returnValue.Add(new XElement(PropertyValueDescription, this.ValueDescription));
+					returnValue.Add(new XElement(PropertyValueDescription, source.ValueDescription));
 				}
 			}
 
