@@ -118,9 +118,8 @@ namespace Bellelin.BTA.Model
         /// <returns>The device metrics deserialized from the XML stream.</returns>
         public DeviceMetrics Deserialize(IEnumerable<XNode> serialized)
         {
-            // An IEnumerable of nodes is seldom itself an XElement, so this cast can pass null to
-            // the parser.
-            return _DeviceMetricsParser.Parse(serialized as XElement);
+            // The child nodes are wrapped in an enclosing element before they reach the parser.
+            return _DeviceMetricsParser.Parse(serialized == null ? null : new XElement(TypeName, serialized));
         }
 
         /// <summary>
