@@ -26,7 +26,7 @@ namespace Bellelin.BTA.Model
 		{
 			// Null or invalid input returns null instead of throwing. Callers that wrap the result
 			// in an XElement then get an empty element, because null content adds nothing.
-			if ( typedObject == null || this.Validate() == false )
+			if ( typedObject == null || typedObject.Validate() == false )
 			{
 				return null;
 			}
@@ -35,14 +35,14 @@ namespace Bellelin.BTA.Model
 			// "ChannelRef".
 			var returnValue = new List<XAttribute>();
 			
-			if ( this.Ref != null )
+			if ( typedObject.Ref != null )
 			{
 				// When both are set, "ref" comes before "extref".
-				returnValue.Add(new XAttribute(PropertyRef, this.Ref));
+				returnValue.Add(new XAttribute(PropertyRef, typedObject.Ref));
 			}
-			if ( this.ExtRef != null )
+			if ( typedObject.ExtRef != null )
 			{
-				returnValue.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+				returnValue.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
 			}
 			
 			return returnValue;
