@@ -51,9 +51,8 @@ namespace Bellelin.BTA.Model
 
             var uidList = new XElement(TypeName);
 
-            // Iterates this instance, not typedObject, so the items come from the object the
-            // method is called on.
-            foreach (var uid in this)
+            // Iterates typedObject, the list that was validated above.
+            foreach (var uid in typedObject)
             {
                 var uidElement = new XElement(PropertyUid, uid);
                 uidList.Add(uidElement);
