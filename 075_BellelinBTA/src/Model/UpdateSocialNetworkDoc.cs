@@ -132,15 +132,17 @@ namespace Bellelin.BTA.Model
         }
 
         /// <summary>
-        /// This writes this instance's values without calling Validate. A member left null writes
+        /// This writes typedObject's values without calling Validate. A member left null writes
         /// no element.
         /// </summary>
         public XElement Serialize(T_SocialPublishingUpdate typedObject)
         {
+            if (typedObject == null)
+                return null;
             return new XElement(TypeName,
-                this.Reco != null ? new XElement(PropertyReco, this.Reco) : null,
-                this.Rating != null ? new XElement(PropertyRating, this.Rating) : null,
-                this.Checkin != null ? new XElement(PropertyCheckin, this.Checkin) : null
+                typedObject.Reco != null ? new XElement(PropertyReco, typedObject.Reco) : null,
+                typedObject.Rating != null ? new XElement(PropertyRating, typedObject.Rating) : null,
+                typedObject.Checkin != null ? new XElement(PropertyCheckin, typedObject.Checkin) : null
             );
         }
 
