@@ -299,16 +299,16 @@ namespace Bellelin.BTA.Model
     public List<XAttribute> Serialize(T_WebAccess_ref typedObject)
     {
       // This returns null, rather than throwing, for a null argument or an invalid state. The
-      // attributes are read from this instance, not from typedObject.
-      if (typedObject == null || !Validate())
+      // attributes are read from typedObject.
+      if (typedObject == null || !typedObject.Validate())
         return null;
       List<XAttribute> result = new List<XAttribute>();
       // Each attribute is emitted only when its value is set, so the result holds one or two
       // attributes.
-      if (Ref != null)
-        result.Add(new XAttribute(PropertyRef, Ref));
-      if (ExtRef != null)
-        result.Add(new XAttribute(PropertyExtRef, ExtRef));
+      if (typedObject.Ref != null)
+        result.Add(new XAttribute(PropertyRef, typedObject.Ref));
+      if (typedObject.ExtRef != null)
+        result.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
       return result;
     }
 
