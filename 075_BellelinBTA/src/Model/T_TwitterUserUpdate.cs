@@ -70,9 +70,9 @@ namespace Bellelin.BTA.Model
 		{
 			// A null argument to XElement adds no content, so an unset part emits no element.
 			var xml = new XElement(TypeName,
-			    (UserInfo != null ? new XElement(PropertyUserInfo, typedObject): null),
-			    (SocialPublishing != null ? new XElement(PropertySocialPublishing, typedObject): null),
-			    (Authentication != null ? new XElement(PropertyAuthentication, typedObject): null));
+			    (typedObject.UserInfo != null ? new XElement(PropertyUserInfo, typedObject.UserInfo.Serialize(typedObject.UserInfo)): null),
+			    (typedObject.SocialPublishing != null ? new XElement(PropertySocialPublishing, typedObject.SocialPublishing.Serialize(typedObject.SocialPublishing)): null),
+			    (typedObject.Authentication != null ? new XElement(PropertyAuthentication, typedObject.Authentication.Serialize(typedObject.Authentication)): null));
 
 			return
 				xml;
