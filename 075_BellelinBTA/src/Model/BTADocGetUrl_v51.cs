@@ -140,8 +140,7 @@ namespace Bellelin.BTA.Model
                     throw new InvalidOperationException("Validate failed.");
                 }
 
-                // SessionBasedDeviceID and AcceptedMTPs are read from this instance and not from
-                // typedObject, but the null test on the session id is made on typedObject. The
+                // SessionBasedDeviceID and AcceptedMTPs are read from typedObject. The
                 // AcceptedMTPs element is always written, and it is empty when the value is null.
                 result = new XDocument(
                     new XElement(
@@ -152,8 +151,8 @@ namespace Bellelin.BTA.Model
                         typedObject.UrlTvChannel != null ? typedObject.UrlTvChannel.Serialize(typedObject.UrlTvChannel) :
                         typedObject.UrlCatchupTv != null ? typedObject.UrlCatchupTv.Serialize(typedObject.UrlCatchupTv) :
                         typedObject.AiredProgram?.Serialize(typedObject.AiredProgram),
-                        typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, this.SessionBasedDeviceID),
-                        new XElement(PropertyAcceptedMTPs, this.AcceptedMTPs)
+                        typedObject.SessionBasedDeviceID == null ? null : new XElement(PropertySessionBasedDeviceId, typedObject.SessionBasedDeviceID),
+                        new XElement(PropertyAcceptedMTPs, typedObject.AcceptedMTPs)
                     )));
             }
 
