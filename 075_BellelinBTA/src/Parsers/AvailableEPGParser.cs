@@ -1,5 +1,6 @@
 using Bellelin.BTA.Model;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -50,9 +51,9 @@ namespace Bellelin.BTA.Parsers
                     switch (attributeName)
                     {
                         case "date":
-                            // Without a culture argument, DateTime.Parse follows the current
-                            // thread culture, so the accepted date text depends on it.
-                            value.Date = DateTime.Parse(attribute.Value);
+                            // Like the delta parser, this uses the invariant culture, so the same
+                            // text parses the same on every device.
+                            value.Date = DateTime.Parse(attribute.Value, CultureInfo.InvariantCulture);
                             break;
 
                         case "maxScheduleID":
