@@ -29,6 +29,7 @@ namespace Bellelin.BTA.Parsers
             if (element != null)
             {
                 t_SocialReco_Item = new T_SocialReco_Item();
+                bool programAdded = false;
                 foreach (XElement current in element.Elements())
                 {
                     string name = current.Name.ToString();
@@ -55,9 +56,13 @@ namespace Bellelin.BTA.Parsers
                         t_SocialReco_Item.Add(_MovieRefParser.Parse(current));
                         continue;
                     }
-                    // The program parser gets the ProgRefNo or ChannelRef element itself,
-                    // whichever one appeared.
-                    t_SocialReco_Item.Add(_SocialProgramParser.Parse(current));
+                    // ProgRefNo and ChannelRef together describe one program, parsed from the item
+                    // element once, at the first of them.
+                    if (!programAdded)
+                    {
+                        t_SocialReco_Item.Add(_SocialProgramParser.Parse(element));
+                        programAdded = true;
+                    }
                 }
                 // Attributes are read but none are stored.
                 foreach (XAttribute attribute in element.Attributes())
