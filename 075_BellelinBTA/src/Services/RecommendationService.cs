@@ -94,7 +94,7 @@ namespace Bellelin.BTA.Services
         /// </summary>
         protected override string AddRecordersToQueryString(string queryString)
         {
-            return ContentTypes.Exists(c => c == C_ContentType.Npvr) ? base.AddRecordersToQueryString(queryString) : queryString;
+            return ContentTypes?.Exists(c => c == C_ContentType.Npvr) == true ? base.AddRecordersToQueryString(queryString) : queryString;
         }
 
         /// <summary>
@@ -103,12 +103,12 @@ namespace Bellelin.BTA.Services
         /// </summary>
         protected override string AddStartDateToQueryString(string queryString)
         {
-            return ContentTypes.Exists(c => c == C_ContentType.Epg) ? base.AddStartDateToQueryString(queryString) : queryString;
+            return ContentTypes?.Exists(c => c == C_ContentType.Epg) == true ? base.AddStartDateToQueryString(queryString) : queryString;
         }
 
         protected override string AddEndDateToQueryString(string queryString)
         {
-            return ContentTypes.Exists(c => c == C_ContentType.Epg) ? base.AddEndDateToQueryString(queryString) : queryString;
+            return ContentTypes?.Exists(c => c == C_ContentType.Epg) == true ? base.AddEndDateToQueryString(queryString) : queryString;
         }
 
         /// <summary>
