@@ -86,7 +86,7 @@ namespace Bellelin.BTA.Services.TaskBased
             // Parameter objects that expose IValidatable are checked here. A failed validation
             // stops the call before any request is built, so the server never sees an invalid
             // series recording request.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
@@ -166,7 +166,7 @@ namespace Bellelin.BTA.Services.TaskBased
             }
 
             // A failed validation throws ArgumentException and no delete request is sent.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
@@ -246,7 +246,7 @@ namespace Bellelin.BTA.Services.TaskBased
 
             // An invalid duplicate request is stopped here, before the client or the request is
             // touched.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
@@ -321,7 +321,7 @@ namespace Bellelin.BTA.Services.TaskBased
             }
 
             // An invalid list request is rejected here, before any network activity.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
@@ -396,7 +396,7 @@ namespace Bellelin.BTA.Services.TaskBased
             }
 
             // An invalid update request is rejected here, before any network activity.
-            if (!(requestParameters as IValidatable)?.Validate().GetValueOrDefault(true))
+            if (!((requestParameters as IValidatable)?.Validate()).GetValueOrDefault(true))
             {
                 throw new ArgumentException("Invalid argument", "requestParameters");
             }
