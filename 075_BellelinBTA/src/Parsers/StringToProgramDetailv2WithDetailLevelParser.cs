@@ -19,8 +19,8 @@ namespace Bellelin.BTA.Parsers
         public ProgramDetailv2DetailLevel DetailLevel { get; }
 
         /// <summary>
-        /// Returns null for empty lines or lines starting with "-1". Any parse error leaves a
-        /// partly filled object rather than null.
+        /// Returns null for empty lines or lines starting with "-1", and for a parse error before
+        /// the trailing optional fields.
         /// </summary>
         protected override ProgramDetailv2 Parse(string line)
         {
@@ -206,6 +206,7 @@ namespace Bellelin.BTA.Parsers
                 }
                 catch (Exception)
                 {
+                    returnValue = null;
                 }
             }
             return returnValue;
