@@ -49,7 +49,7 @@ namespace Bellelin.TV.Core.PublishSubscribePattern.TaskBased
                     await receiver.ReceiveMessage(message, cancellationToken).ConfigureAwait(false);
             }
             else
-                await Task.WhenAll(receivers.Select(receiver => receiver.ReceiveMessage(message, cancellationToken)).Where(task => task != null)).ConfigureAwait(false);
+                await Task.WhenAll(receivers.Select(receiver => { try { return receiver.ReceiveMessage(message, cancellationToken); } catch (Exception ex) { return Task.FromException(ex); } }).Where(task => task != null)).ConfigureAwait(false);
         }
 
         Task IPublisher.Publish<TMessage>(TMessage message, CancellationToken? cancellationToken)
