@@ -53,8 +53,11 @@ namespace Bellelin.Core.PublishSubscribePattern.TaskBased
                         .ConfigureAwait(false);
             }
             else
-                await Task.WhenAll(receivers.Select(receiver => 
-                    receiver.ReceiveMessage(message, cancellationToken)))
+                await Task.WhenAll(receivers.Select(receiver =>
+                {
+                    try { return receiver.ReceiveMessage(message, cancellationToken); }
+                    catch (Exception ex) { return Task.FromException(ex); }
+                }))
                     .ConfigureAwait(false);
         }
 
