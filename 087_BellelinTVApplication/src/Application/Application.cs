@@ -53,7 +53,7 @@ namespace Bellelin.TV.Application.Application
             // The value provider builds a new combined task on each call; OnHomeScreenReady routes
             // it through a synchronizer keyed by name so overlapping calls can share one in-flight
             // operation.
-            _GetOnHomeScreenReadyValueProvider = new ValueProvider<Task>(() => Task.WhenAll(new[] { PublishOnHomeScreenReady(), CheckIfAppRatingIsRequired() }));
+            _GetOnHomeScreenReadyValueProvider = new ValueProvider<Task>(() => Task.WhenAll(new[] { PublishOnHomeScreenReady(), CheckIfAppRatingIsRequired() ?? Task.CompletedTask }));
             // ExecutionAndPublication makes sure only one environment provider chain is ever
             // built, even if several threads read ActiveBellelinEnvironmentProvider at once.
             _LazyActiveBellelinEnvironmentProvider = new Lazy<IValueProvider<Selberio.Core.EnvironmentType>>(() => CreateActiveBellelinEnvironmentProvider(this), LazyThreadSafetyMode.ExecutionAndPublication);
