@@ -37,7 +37,7 @@ namespace Bellelin.TV.Application.Authentication
             // then throws NullReferenceException.
             var authenticateResult = (source as LogOnResult)?.AuthenticateResult as AuthenticateResult;
             Selberio.Authentication.Session session = null;
-            if (authenticateResult.Status == AuthenticateResult.StatusType.Success)
+            if (authenticateResult?.Status == AuthenticateResult.StatusType.Success)
             {
                 session = new Selberio.Authentication.Session();
 
@@ -48,7 +48,7 @@ namespace Bellelin.TV.Application.Authentication
                     session.Cookies.AddRange((authenticateResult as AuthenticateResultWrapper).Cookies);
                 }
             }
-            else if (authenticateResult.Status == AuthenticateResult.StatusType.CredentialsRequired)
+            else if (authenticateResult?.Status == AuthenticateResult.StatusType.CredentialsRequired)
             {
                 // When credentials are needed the caller's handler builds the session; any other
                 // status returns null.
