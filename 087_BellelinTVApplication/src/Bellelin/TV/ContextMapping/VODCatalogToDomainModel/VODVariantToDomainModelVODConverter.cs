@@ -133,6 +133,8 @@ namespace Bellelin.TV.ContextMapping.VODCatalogToDomainModel
             public DomainModel.ParentalRating ParentalRating => Convert(Variant.ParentalRating);
             private DomainModel.ParentalRating Convert(VODCatalog.ParentalRating parentalRating)
             {
+                if (parentalRating == null)
+                    return null;
                 return DomainModel.ParentalRating.AvailableParentalRatings
                     .FirstOrDefault(domainRating => domainRating.Value == parentalRating.Value);
             }
