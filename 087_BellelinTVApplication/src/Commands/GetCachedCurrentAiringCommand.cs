@@ -94,7 +94,10 @@ namespace Bellelin.TV.Application.Commands
             return null;
 
         // Waits for any load still in flight instead of starting a second one.
-        await currentLoading.ConfigureAwait(false);
+        await Task.WhenAny(currentLoading).ConfigureAwait(false);
+        // A failed load counts as stale, so the caller starts a new one.
+        if (currentLoading.Status != TaskStatus.RanToCompletion)
+            return null;
         // A single ended entry makes the whole list stale.
         if (currentLoading.Result?.Where(a => !a.IsAiringNow).Count() > 0)
             return null;
