@@ -60,7 +60,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             Dictionary<string, IEnumerable<string>> linkMap = this.LinkMainMovieIdsWithTheirCorrespondingVariantIds(source.DisplayList);
             // Duplicate movies with the same ExternalId keep only the first one, so ToDictionary
             // cannot throw on a repeated key.
-            var movieMap = source.Movies.GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
+            var movieMap = source.Movies.Where(movie => movie?.MovieDetailLevel100?.ExternalId != null).GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
             var mainMovieIds = this.GetMainMovieIds(source.DisplayList);
 
             var credits = this.GetAllMovieCredits(source.DisplayList);
@@ -85,7 +85,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             }
 
             Dictionary<string, IEnumerable<string>> linkMap = this.LinkMainMovieIdsWithTheirCorrespondingVariantIds(source.DisplayList);
-            var movieMap = source.Movies.GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
+            var movieMap = source.Movies.Where(movie => movie?.MovieDetailLevel100?.ExternalId != null).GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
             var mainMovieIds = this.GetMainMovieIds(source.DisplayList);
 
             var credits = this.GetAllMovieCredits(source.DisplayList);
@@ -154,7 +154,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                     }
 
                     // The first reference with a Ref is taken as the main movie. When no entry has
-                    // a Ref, mainMovie is null and the next map write throws.
+                    // a Ref, mainMovie is null and the item is skipped.
                     T_Movie_ref mainMovie = movieRefsList?.Where(item => item?.Ref != null).FirstOrDefault();
 
                     var variantIds = movieRefsList.Where(item => item?.ExtRef != null)
@@ -162,7 +162,10 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
 
                     // A main id seen in more than one display item keeps only the variants of the
                     // last one.
-                    movieRefsMap[mainMovie.Ref] = variantIds;
+                    if (mainMovie != null)
+                    {
+                        movieRefsMap[mainMovie.Ref] = variantIds;
+                    }
                 }
             }
 
