@@ -108,11 +108,21 @@ namespace Bellelin.TV.Application.DataCollection
 		}
 
 		/// <summary>
-		/// The deserialized result is discarded, so this instance's properties are not changed.
+		/// Copies the deserialized values onto this instance.
 		/// </summary>
 		public virtual void Deserialize(string json)
 		{
-			json.DeserializeFromJson<EventMessage>(null);
+			var message = json.DeserializeFromJson<EventMessage>(null);
+			Type = message.Type;
+			Category = message.Category;
+			Action = message.Action;
+			Mac = message.Mac;
+			HardwareType = message.HardwareType;
+			DeviceName = message.DeviceName;
+			AppVersion = message.AppVersion;
+			CCVersion = message.CCVersion;
+			if (message.Time != default(DateTime))
+				Time = message.Time;
 		}
 
         /// <summary>
