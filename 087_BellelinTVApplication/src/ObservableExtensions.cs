@@ -40,11 +40,11 @@ namespace Bellelin.TV.Application
           ) );
         }
 
-        // This handle is never assigned, so the check always passes and every activation adds
-        // another subscription to the second source.
+        // The handle is stored, so a later activation does not add another subscription to the
+        // second source.
         if (disposable2 == null) 
         {
-          observable2.Subscribe( new Observer<TResult>(
+          disposable2 = observable2.Subscribe( new Observer<TResult>(
           (next ) => {
             latestObservable2 = next;
             result.PushNext( combinationResultFunction(latestObservable1, latestObservable2) );
