@@ -249,6 +249,7 @@ namespace Bellelin.TV.Application.Player
 		public override Task<IResult> Load(IPlayableItem playableItem, CancellationToken? cancellationToken)
 		{
 			_HasStartedPlaying = false;
+			OriginalChannel = null;
 
 			return base.Load(playableItem, cancellationToken);
 		}
@@ -614,7 +615,7 @@ namespace Bellelin.TV.Application.Player
 				if (returnValue.IsSuccessful == false && returnValue.Error.Code == (int)ErrorCode.UnderFeature 
 					&& returnValue.Error.Details == null)
 				{
-					if (UserFeatureSubscription.Replay != ReplayType.ReplayPlus && CurrentMediaPosition < timeSpan)
+					if (UserFeatureSubscription?.Replay != ReplayType.ReplayPlus && CurrentMediaPosition < timeSpan)
 					{
 						returnValue = new Bellelin.Player.Result(new Error
 						{
@@ -638,7 +639,9 @@ namespace Bellelin.TV.Application.Player
 			else if (UserFeatureSubscription == null)
 			{
 				// This fills in UserFeatureSubscription, which the check below reads.
-				await LoadFeatureSubscription().ConfigureAwait(false);
+				var subscriptionResult = await LoadFeatureSubscription().ConfigureAwait(false);
+				if (UserFeatureSubscription == null)
+					return new Bellelin.Player.Result(subscriptionResult.Error);
 			}
 
 			// Before playback has started, any initial position may be set. After that, moving
