@@ -118,6 +118,10 @@ namespace Bellelin.TV.Application.Player.Players
                     if (cancellationTokenSource?.Token is { CanBeCanceled: true } token)
                         cancellationTokenSource.Cancel();
                 }
+                // A session opened for a load that is abandoned here is closed, as it never
+                // becomes the loaded item.
+                if (cancellationTokenSource.Token.IsCancellationRequested && request.IsSuccessful && request.Result != null)
+                    await StreamingSessionService.CloseStreamingSession(request.Result, CancellationToken.None).ConfigureAwait(false);
                 cancellationTokenSource.Token.ThrowIfCancellationRequested();
 
                 if (!request.IsSuccessful)
