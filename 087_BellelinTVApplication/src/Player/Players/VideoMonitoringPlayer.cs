@@ -167,7 +167,9 @@ namespace Bellelin.TV.Application.Player.Players
             if (channel != null)
             {
                 // The current airing becomes the baseline, so the programme that is already
-                // showing when playback starts is not reported as a change.
+                // showing when playback starts is not reported as a change. The previous
+                // channel's handler is removed first.
+                this.UnregisterChannelListener();
                 this._ChannelToBeListening = channel;
                 this._LastReportedAiring = ((IChannel)channel).CurrentAiring;
                 channel.PropertyChanged += this.Channel_PropertyChanged;
@@ -216,9 +218,9 @@ namespace Bellelin.TV.Application.Player.Players
                             Airing = this._AiringToMessageAiringConverter.Convert(newAiring),
                             Channel = this._ChannelToMessageChannelConverter.Convert(channel),
                             Program = this._ProgramToMessageProgramConverter.Convert(newAiring.Program),
-                            PreviousAiring = this._AiringToMessageAiringConverter.Convert(this._LastReportedAiring),
-                            PreviousChannel = this._ChannelToMessageChannelConverter.Convert(this._LastReportedAiring.Channel),
-                            PreviousProgram = this._ProgramToMessageProgramConverter.Convert(this._LastReportedAiring.Program)
+                            PreviousAiring = this._AiringToMessageAiringConverter.Convert(previousAiring),
+                            PreviousChannel = this._ChannelToMessageChannelConverter.Convert(previousAiring.Channel),
+                            PreviousProgram = this._ProgramToMessageProgramConverter.Convert(previousAiring.Program)
                         }
                     ).ConfigureAwait(false);
 
