@@ -107,9 +107,8 @@ namespace Bellelin.TV.Application.Player
                     return removeResult;
                 if (_PlayList.Count > 0)
                 {
-                    // Load clears the queue and re-adds only this item, so items after the head
-                    // are dropped. For example, a queue of A, B, C becomes B alone.
-                    var loadResult = await Load(_PlayList[0], cancellationToken: System.Threading.CancellationToken.None).ConfigureAwait(false);
+                    // The base Load keeps the queue, so items after the head stay queued.
+                    var loadResult = await base.Load(_PlayList[0], System.Threading.CancellationToken.None).ConfigureAwait(false);
                     if (!loadResult.IsSuccessful)
                         return loadResult;
                     return await Play().ConfigureAwait(false);
