@@ -44,6 +44,7 @@ namespace Bellelin.TV.Application.Providers
             {
                 lock (_GetAccountConfigurationLock)
                 {
+                    task = _GetAccountConfigurationTask;
                     if (!_GetAccountConfigurationTask.IsTaskReusable())
                     {
                         task = _GetAccountConfigurationTask = _ConfigurationService.GetAccountConfigurationSettings();
