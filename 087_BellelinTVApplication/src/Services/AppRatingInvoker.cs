@@ -269,7 +269,7 @@ namespace Bellelin.TV.Application.Services
             // one. Example: ResetVersion "2.1", app 2.0 and no VersionReset gives true. After
             // Reset stores VersionReset "2.1", the result is false until a higher ResetVersion
             // arrives.
-            var appRatingCountersEvaluation = appRatingCountersVersion != null && appRatingCountersVersion <= bootConfigVersion ? true : false;
+            var appRatingCountersEvaluation = appRatingCountersVersion != null && appRatingCountersVersion >= bootConfigVersion ? true : false;
             return appVersion <= bootConfigVersion && !appRatingCountersEvaluation ? true : false;
         }
 
