@@ -280,11 +280,11 @@ namespace Bellelin.TV.Application.Services
             if(Version.TryParse(appRatingCounters?.VersionReset, out Version tmpCurrentResetVersion))
                 currentResetVersion = tmpCurrentResetVersion;
 
-            // A reset already stored at or below the configured reset version counts as done. For
+            // A reset already stored at or above the configured reset version counts as done. For
             // example, with ResetVersion "2.1", app 2.0 and no stored VersionReset, a reset is
-            // required. After Reset stores "2.1", 2.1 <= 2.1 and no further reset happens. A later
+            // required. After Reset stores "2.1", 2.1 >= 2.1 and no further reset happens. A later
             // ResetVersion "3.0" with app 2.5 triggers one again.
-            var isResetRequiredOrAlreadyReset = currentResetVersion != null && currentResetVersion <= resetVersion;
+            var isResetRequiredOrAlreadyReset = currentResetVersion != null && currentResetVersion >= resetVersion;
             // A reset only applies to app versions up to and including the configured reset
             // version.
             var isResetRequired = currentVersion <= resetVersion && !isResetRequiredOrAlreadyReset;
