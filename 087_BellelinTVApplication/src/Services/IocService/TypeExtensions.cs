@@ -57,7 +57,7 @@ namespace Bellelin.TV.Application.Services.IocService
 		/// </summary>
 		public static ConstructorInfo[] GetConstructors<TKey>( this Type type, Func<ConstructorInfo, bool> whereSelector, Func<ConstructorInfo, TKey> orderSelector )
 		{
-			return type.GetTypeInfo().DeclaredConstructors.Where(whereSelector).OrderBy(orderSelector).ToArray();
+			return type.GetTypeInfo().DeclaredConstructors.Where(ci => !ci.IsStatic).Where(whereSelector).OrderBy(orderSelector).ToArray();
 		}
 
 		public static object Construct( this Type type, Func<Type, object> getParameterFunction )
