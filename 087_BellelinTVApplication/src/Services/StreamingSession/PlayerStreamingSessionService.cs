@@ -474,7 +474,8 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             IConverter<TModel, TDataModel> modelToDataConverter,
             Func<Bellelin.TV.DataModel.IStreamingSession, TResult> streamingSessionConverterFunc,
             IReadOnlyList<Bellelin.TV.DomainModel.StreamingConfiguration> supportedStreamingConfigurations,
-            CancellationToken? cancellationToken)
+            CancellationToken? cancellationToken,
+            bool isRetryAfterRegistration = false)
         {
             // The device is registered only when it carries no SessionId yet; once set, later
             // calls reuse it until the backend reports it unknown, which triggers the
@@ -511,7 +512,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             if (streamInformationOutput.Result.Response.IsError)
             {
                 // Session Based Device not found?
-                if (IsSessionBasedDeviceNotFoundError<TResult, TModel, TDataModel>(streamInformationOutput.Result.Response.Error))
+                if (!isRetryAfterRegistration && IsSessionBasedDeviceNotFoundError<TResult, TModel, TDataModel>(streamInformationOutput.Result.Response.Error))
                 {
                     // Try registering it again?
                     var retryNewSessionBasedDevice = await this.SessionBasedDeviceService.Register(
@@ -534,7 +535,8 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                         modelToDataConverter: modelToDataConverter,
                         streamingSessionConverterFunc: streamingSessionConverterFunc,
                         supportedStreamingConfigurations: supportedStreamingConfigurations,
-                        cancellationToken: cancellationToken).ConfigureAwait(false);
+                        cancellationToken: cancellationToken,
+                        isRetryAfterRegistration: true).ConfigureAwait(false);
                 }
                 else if (streamInformationOutput.Result.Response.Error.Code == "0xbe104838" &&
                     model is IVODVariant vodVariant &&
