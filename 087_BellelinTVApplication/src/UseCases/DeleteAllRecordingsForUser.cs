@@ -81,7 +81,7 @@ namespace Bellelin.TV.Application.UseCases
                     {
                         if (taskDel.IsCompleted && taskDel.Result.IsSuccessful)
                         {
-                            await PublishRecordingChange(recording, RecordingChangeType.RecordingForAiringDeleted).ConfigureAwait(false);
+                            await PublishRecordingChange(singleRecordingToDelete, RecordingChangeType.RecordingForAiringDeleted).ConfigureAwait(false);
                         }
                     });
                     // Tasks are kept in start order, so results below are read in the same
