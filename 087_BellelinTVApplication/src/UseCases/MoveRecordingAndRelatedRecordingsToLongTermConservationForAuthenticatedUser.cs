@@ -40,14 +40,20 @@ namespace Bellelin.TV.Application.UseCases
 
                 IRecording recording = recordingParameters.Recording;
 
-                // Related recordings come back in ascending order. Result is read without checking
-                // IsSuccessful, and any exception from this goes to the catch below.
-                List<IRecording> relatedRecordings = (await _RecordingService.GetRelatedRecordings(
+                // Related recordings come back in ascending order. A failed lookup is reported as
+                // the error, and any exception from this goes to the catch below.
+                var relatedResult = await _RecordingService.GetRelatedRecordings(
                         RecordingsFilter.HasMinimumCompleteness,
                         recordingParameters.Recording,
                         SortDirection.Ascending,
                         cancellationToken)
-                    .ConfigureAwait(false)).Result.ToList();
+                    .ConfigureAwait(false);
+                if (!relatedResult.IsSuccessful)
+                {
+                    result.Error = relatedResult.Error;
+                    return result;
+                }
+                List<IRecording> relatedRecordings = relatedResult.Result.ToList();
 
                 // The requested recording goes first, so it is processed before any related one.
                 relatedRecordings.Insert(0, recording);
@@ -87,9 +93,9 @@ namespace Bellelin.TV.Application.UseCases
                 recordings.RemoveAt(0);
             }
 
-            // recording is null only when the list was empty on entry, and that ends the
-            // recursion.
-            if (recording != null)
+            // recording is unfinished only when the list ran out without a finished one, and that
+            // ends the recursion.
+            if (recording?.IsRecordingFinished == true)
             {
                 recording.LTCType = LTCType.LongTermConservation;
 
