@@ -29,9 +29,9 @@ namespace Bellelin.TV.AppRating.Model.Messages
             // Prepare.
             var formFeedback = ObjectExtensions.DeserializeFromXDocument(_FormFeedback, serialized);
             
-            // A failed deserialization stores null here, after which Serialize throws
-            // NullReferenceException.
-            _FormFeedback = formFeedback;
+            // A failed deserialization keeps the current form.
+            if (formFeedback != null)
+                _FormFeedback = formFeedback;
         }
         
         XDocument ISerializable<XDocument>.Serialize() { return Serialize(); }
