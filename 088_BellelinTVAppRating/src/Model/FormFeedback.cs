@@ -83,9 +83,8 @@ namespace Bellelin.TV.AppRating.Model
         [DataMember(Name = "DateTime")]
         public string DateTimeString
         {
-            // "Z" is appended literally and the value is not converted to UTC, so a local time is
-            // written as if it were UTC.
-            get { return DateTime.ToString("yyyy-MM-ddTHH:mm:ssZ"); }
+            // The value is converted to UTC before the literal "Z" is appended.
+            get { return DateTime.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"); }
             // DateTime.Parse throws on malformed text, and XmlSerializer turns that into a
             // failure, so the helper returns null.
             set { DateTime = DateTime.Parse(value); }
