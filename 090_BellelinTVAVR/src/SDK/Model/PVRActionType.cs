@@ -45,14 +45,14 @@ namespace Bellelin.TV.AVR.SDK.Model
 		{
 			if (_Values == null)
 			{
-				// The order here is the order Values enumerates. Deleted is declared above but not
-				// in this list, so code that walks Values to match a name will not find it.
+				// The order here is the order Values enumerates.
 				_Values = new List<PVRActionType>()
 				{
 					PVRActionType.Scheduled,
 					PVRActionType.ScheduledSeries,
 					PVRActionType.Cancelled,
 					PVRActionType.CancelledSeries,
+					PVRActionType.Deleted,
 					PVRActionType.Started,
 					PVRActionType.Stopped,
                     PVRActionType.InitialPlay,
