@@ -243,7 +243,7 @@ namespace Bellelin.TV.AVRIntegration
             DTVChannelChangeMessage transMessage = this._LiveChannelMessage;
             if (transMessage != null)
             {
-                DateTime messageTime = this._LiveChannelMessage.Timestamp;
+                DateTime messageTime = transMessage.Timestamp;
                 DateTime currentTime = this.TimeService.GetCurrentTime();
                 TimeSpan? threshold = (await OrchestratorSettingsProvider.GetSettings().ConfigureAwait(false)).DTVChannelMessageThreshold;
                 bool invoke = false;
