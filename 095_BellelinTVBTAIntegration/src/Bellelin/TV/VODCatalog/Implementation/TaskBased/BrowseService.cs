@@ -971,8 +971,8 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             var globalData = await BTAGlobalDataService.GetGlobalData(await CreateGetGlobalDataRequestParameters());
 
             // Main ids are taken in display-list order, so the result keeps the backend's sort
-            // order.
-            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(GetMainMovieIds(titles.DisplayList).Select(mainMovieId => ComposeMovieWithVariants(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, priceList, globalData, systemInformation)).Where(vod => vod != null).ToList());
+            // order. Main ids absent from the returned movies are skipped.
+            return Bellelin.TV.BTAIntegration.Model.Result<IEnumerable<IVOD>>.FromValue(GetMainMovieIds(titles.DisplayList).Select(mainMovieId => ComposeMovieWithVariants(movieMap.ContainsKey(mainMovieId) ? movieMap[mainMovieId] : null, linkMap[mainMovieId], movieMap, priceList, globalData, systemInformation)).Where(vod => vod != null).ToList());
                 ;
         }
     }
