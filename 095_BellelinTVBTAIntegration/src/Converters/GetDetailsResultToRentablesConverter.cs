@@ -37,11 +37,11 @@ namespace Bellelin.TV.BTAIntegration.Converters
             // belong together.
             T_DisplayItem movieRefList = display.FirstOrDefault(item => item.Any(obj => obj is T_Movie_ref movieRef && movieRef.Ref == variant.MovieDetailLevel100.ExternalId));
             ICollection<string> siblingRatingsInIdentifiers = null;
-            // The cast assumes every entry of a matching display item is a movie reference; any
-            // other entry type throws. Siblings exclude the variant itself, so a lone variant gets
-            // an empty list, while a variant found in no display item gets null.
+            // Entries of a matching display item that are not movie references are skipped.
+            // Siblings exclude the variant itself, so a lone variant gets an empty list, while a
+            // variant found in no display item gets null.
             if (movieRefList != null)
-               siblingRatingsInIdentifiers = movieRefList.Where(i => ((T_Movie_ref)i).Ref != variant.MovieDetailLevel100.ExternalId).Select(i => ((T_Movie_ref)i).ExtRef).ToList();
+               siblingRatingsInIdentifiers = movieRefList.OfType<T_Movie_ref>().Where(i => ((T_Movie_ref)i).Ref != variant.MovieDetailLevel100.ExternalId).Select(i => ((T_Movie_ref)i).ExtRef).ToList();
 
             IRentable rentable = _MovieToRentableConverter.Convert(Tuple.Create(variant, siblingRatingsInIdentifiers, language));
             // Variants the inner converter rejects are dropped, so the result may be shorter than
