@@ -46,12 +46,10 @@ namespace Bellelin.TV.BTAIntegration.Converters
 			List<IContentItem> contentItems = new List<IContentItem>();
 			// Films are listed before programmes in the combined result.
 			IEnumerable<IContentItem> movieResults = source.BTAResponse?.Movies?.Select(x => VODConverter.Convert(x));
-			// ProgramList is dereferenced without a null check, so a response with no program list
-			// throws here.
-			IEnumerable<IContentItem> programResults = source.BTAResponse?.ProgramList.Select(x => AiringConverter.Convert(x));
+			// A response with no program list gives a null sequence here.
+			IEnumerable<IContentItem> programResults = source.BTAResponse?.ProgramList?.Select(x => AiringConverter.Convert(x));
 
-			// When both sequences are null the list stays empty; when only films are present,
-			// AddRange on a null programResults throws.
+			// When both sequences are null the list stays empty; a null sequence is skipped.
 			if (movieResults != null || programResults != null)
 			{
 				if (movieResults != null)
@@ -59,7 +57,10 @@ namespace Bellelin.TV.BTAIntegration.Converters
 					contentItems.AddRange(movieResults);
 				}
 
-				contentItems.AddRange(programResults);
+				if (programResults != null)
+				{
+					contentItems.AddRange(programResults);
+				}
 			}
 
 			return contentItems;
