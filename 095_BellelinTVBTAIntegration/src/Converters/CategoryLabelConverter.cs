@@ -16,9 +16,8 @@ namespace Bellelin.TV.BTAIntegration.Converters
             // Strips a leading "C." prefix, so "C.Sports" becomes "Sports"; null entries pass
             // through unchanged.
             var labels = categories?.Select(c => c?.StartsWith("C.") == true ? c.Substring(2) : c);
-            // Joins with ", "; an empty list makes Aggregate throw, while a null list returns
-            // null.
-            return labels ?.Aggregate((total, next) => total += $", {next}");
+            // Joins with ", "; an empty or null list returns null.
+            return labels ?.DefaultIfEmpty().Aggregate((total, next) => total += $", {next}");
         }
     }
 }
