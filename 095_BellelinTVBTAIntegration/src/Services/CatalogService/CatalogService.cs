@@ -485,7 +485,14 @@ namespace Bellelin.TV.BTAIntegration.Services.CatalogService
                 tasks.Add(GetCategory(id, contentLanguages, displayLanguage), id);
             }
             // All single category requests run at the same time, and this waits for all of them.
-            await Task.WhenAll(tasks.Keys).ConfigureAwait(false);
+            try
+            {
+                await Task.WhenAll(tasks.Keys).ConfigureAwait(false);
+            }
+            catch (Exception)
+            {
+                // A failed lookup is replaced by a placeholder category below.
+            }
             try
             {
                 List<DataModel.ICategory> returnValue = new List<DataModel.ICategory>();
@@ -493,7 +500,7 @@ namespace Bellelin.TV.BTAIntegration.Services.CatalogService
                 {
                     // Categories that failed are kept as id-only placeholders instead of being
                     // dropped. The caller therefore gets one entry per requested id.
-                    if (task.IsCompleted && task.Result.IsSuccess)
+                    if (task.Status == TaskStatus.RanToCompletion && task.Result.IsSuccess)
                     {
                         returnValue.Add(task.Result.Category);
                     }
