@@ -28,10 +28,10 @@ namespace Bellelin.TV.BTAIntegration.Services.ConfigurationService
         #region Constructors
 
         public GetServerListResult(Bellelin.BTA.Services.GetServerListResult result, IConverter<Server, BTAServer> serverConverter)
-            : base(result.Response.HttpResponse)
+            : base(result?.Response?.HttpResponse)
         {
-            // The converter is checked before the result; the base call has already dereferenced
-            // the result.
+            // The converter is checked before the result; the base call tolerates a null result
+            // or response.
             ServerConverter = serverConverter ?? throw new ArgumentNullException(nameof(serverConverter));
             if (result == null) throw new ArgumentNullException(nameof(result));
             
