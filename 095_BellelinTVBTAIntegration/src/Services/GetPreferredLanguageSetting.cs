@@ -55,15 +55,14 @@ namespace Bellelin.TV.BTAIntegration.Services {
 
         /// <summary>
         /// Matches the back-end value against either the display name or the ISO name. When nothing
-        /// matches, including a null value from the null-conditional chain, FirstOrDefault returns
-        /// the default for Language.
+        /// matches, including a null value from the null-conditional chain, Undefined is returned.
         /// </summary>
         protected internal Language ConvertValidResponse(GetAccountInfoResult result) {
             var preferredLanguage = result.Response
                                           ?.BTAResponse
                                           ?.AccountInfo
                                           ?.UILanguageType;
-            return Language.Languages.FirstOrDefault(l => l.Name == preferredLanguage || l.ISOName == preferredLanguage);
+            return Language.Languages.FirstOrDefault(l => l.Name == preferredLanguage || l.ISOName == preferredLanguage) ?? Language.Undefined;
         }
 
         #endregion
