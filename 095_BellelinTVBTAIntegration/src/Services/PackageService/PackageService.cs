@@ -238,9 +238,9 @@ namespace Bellelin.TV.BTAIntegration.Services.PackageService
 
             await Task.WhenAll(packageTasks).ConfigureAwait(false);
 
-            // Entries can be null when a subscription's categories request fails or returns no
-            // categories, so the collection may hold nulls alongside real packages.
-            return new Result<IEnumerable<IPackage>>(packageTasks.Select(task => task.Result).ToList());
+            // A subscription whose categories request fails or returns no categories gives a
+            // null package, which is left out.
+            return new Result<IEnumerable<IPackage>>(packageTasks.Select(task => task.Result).Where(package => package != null).ToList());
         }
 
         /// <summary>
