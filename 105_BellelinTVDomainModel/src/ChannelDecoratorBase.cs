@@ -29,9 +29,11 @@ namespace Bellelin.TV.DomainModel
 
 			// Change notifications from the wrapped channel are raised again from this decorator
 			// under the same property name. Listeners on the decorator then see the inner
-			// channel's changes. This subscription also keeps the decorator reachable from the
-			// wrapped channel while that channel lives.
-			DecoratedObject.PropertyChanged += HandleDecoratingPropertyChanged;
+			// channel's changes. The handler reaches the decorator only through a weak reference, so
+			// the wrapped channel does not keep the decorator alive and the finalizer can run.
+			var weakSelf = new WeakReference<ChannelDecoratorBase>(this);
+			_DecoratingPropertyChangedForwarder = (s, e) => { if (weakSelf.TryGetTarget(out var self)) self.HandleDecoratingPropertyChanged(s, e); };
+			DecoratedObject.PropertyChanged += _DecoratingPropertyChangedForwarder;
 		}
 
 		/// <summary>
@@ -44,7 +46,7 @@ namespace Bellelin.TV.DomainModel
 			if (DecoratedObject != null)
 			{
 				// This detaches the handler added in the constructor.
-				DecoratedObject.PropertyChanged -= HandleDecoratingPropertyChanged;
+				DecoratedObject.PropertyChanged -= _DecoratingPropertyChangedForwarder;
 			}
 		}
 
@@ -57,6 +59,7 @@ namespace Bellelin.TV.DomainModel
 		/// </summary>
 		protected virtual IChannel DecoratedObject { get; }
 
+		private readonly PropertyChangedEventHandler _DecoratingPropertyChangedForwarder;
 
 		/// <summary>
 		/// Handles the decorating property changed event to correctly notify the decorated property changed subscribers.
