@@ -131,8 +131,9 @@ namespace Bellelin.TV.Client.Services.SwimLanes
 		private void UpdateCache(ISwimLane swimLane, Language uiLanguage, string shopLanguage, IList<ISwimLaneItem> items)
 		{
 			string swimLaneId = swimLane?.Id;
-			// Stores nothing unless CanCache allows it and yields a duration.
-			if (swimLaneId != null && this.CanCache(swimLane, uiLanguage, shopLanguage, out TimeSpan? allowedCacheDuration) && allowedCacheDuration.HasValue)
+			// Stores nothing for a failed fetch without items, or unless CanCache allows it and
+			// yields a duration.
+			if (swimLaneId != null && items != null && this.CanCache(swimLane, uiLanguage, shopLanguage, out TimeSpan? allowedCacheDuration) && allowedCacheDuration.HasValue)
 			{
 				CacheEntry newCacheEntry = new CacheEntry(allowedCacheDuration.Value) { Items = items };
 				SwimLaneItemKey cacheKey = new SwimLaneItemKey(swimLaneId, uiLanguage.ISOName, shopLanguage);
