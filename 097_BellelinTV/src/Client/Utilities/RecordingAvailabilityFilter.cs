@@ -16,7 +16,7 @@ namespace Bellelin.TV.Client.Utilities
         All = None,
         NoFilter = None,
         // Every recording that can still be watched, whatever its conservation class (146's recordings screen): the
-        // availability-end filter only (GetFilters ANDs its filters, so ShortTerm | LongTerm together keep none).
+        // availability-end filter only.
         Available = LastChance
     }
 }

@@ -50,12 +50,13 @@ namespace Bellelin.TV.Client.Utilities
                 filters.Add((recording) => (recording.CanWatch == keepWatchable));
             }
 
+            // Passing both ShortTerm and LongTerm adds one filter that keeps either kind.
             if ((recordingAvailabilityFilter & RecordingAvailabilityFilter.ShortTerm) == RecordingAvailabilityFilter.ShortTerm)
             {
-                filters.Add((recording) => recording.LTCType == LTCType.ShortTermConservation);
+                var alsoLongTerm = (recordingAvailabilityFilter & RecordingAvailabilityFilter.LongTerm) == RecordingAvailabilityFilter.LongTerm;
+                filters.Add((recording) => recording.LTCType == LTCType.ShortTermConservation || (alsoLongTerm && recording.LTCType == LTCType.LongTermConservation));
             }
-
-            if ((recordingAvailabilityFilter & RecordingAvailabilityFilter.LongTerm) == RecordingAvailabilityFilter.LongTerm)
+            else if ((recordingAvailabilityFilter & RecordingAvailabilityFilter.LongTerm) == RecordingAvailabilityFilter.LongTerm)
             {
                 filters.Add((recording) => recording.LTCType == LTCType.LongTermConservation);
             }
