@@ -23,10 +23,11 @@ namespace Bellelin.Core.TaskBased
             // Cancels the delay so its timer does not keep running once the operation has won the
             // race.
             cancellationTokenSource.Cancel();
-            // A fault or cancellation inside the operation is reported as a timeout too, not only
-            // an expired delay.
-            if (operation.CompletedSuccessfully())
+            // A fault or cancellation inside the operation is rethrown as it is; only an expired
+            // delay is reported as a timeout.
+            if (operation.IsCompleted)
             {
+                await operation.ConfigureAwait(false);
                 return;
             }
             else
@@ -46,9 +47,9 @@ namespace Bellelin.Core.TaskBased
             var timeoutTask = Task.Delay(defaultTimeout, cancellationTokenSource.Token);
             await Task.WhenAny(operation, timeoutTask).ConfigureAwait(false);
             cancellationTokenSource.Cancel();
-            if (operation.CompletedSuccessfully())
+            if (operation.IsCompleted)
             {
-                return operation.Result;
+                return await operation.ConfigureAwait(false);
             }
             else
             {
