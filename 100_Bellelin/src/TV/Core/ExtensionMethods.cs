@@ -47,15 +47,15 @@ namespace Bellelin.TV.Core
 
         public static bool IsAiringAt(this IAiringDataModel airingDataModel, DateTime moment)
         {
-            // Both ends are exclusive, so a broadcast is not airing at the exact moment it starts
-            // or ends.
-            return airingDataModel.Start < moment && moment < airingDataModel.End;
+            // The start is inclusive and the end exclusive, so a broadcast is airing at the exact
+            // moment it starts but not at the moment it ends.
+            return airingDataModel.Start <= moment && moment < airingDataModel.End;
         }
 
         public static bool IsAiringAt(this IAiringDataModel airingDataModel, DateTime startTime, DateTime endTime)
         {
-            // Covers broadcasts overlapping either end of the period or lying fully inside it;
-            // because the bounds are strict, one that exactly matches the period is not counted.
+            // Covers broadcasts overlapping either end of the period or lying fully inside it; one
+            // that exactly matches the period is counted, as it is airing at the period's start.
             return airingDataModel.IsAiringAt(startTime) || airingDataModel.IsAiringAt(endTime) || (startTime < airingDataModel.Start && airingDataModel.End < endTime);
         }
     }
