@@ -94,7 +94,8 @@ namespace Bellelin.TV.DataCollection.Services
                 // waitTime = base^1 + additionalSeconds (== base + additionalSeconds)
                 // After 2nd unsuccessful retry:
                 // waitTime = base^2 + additionalSeconds
-                var calculatedWaitTime = TimeSpan.FromSeconds(Math.Pow(baseSeconds, retryCount) + additionalSeconds - 1);
+                var calculatedWaitTimeInSeconds = Math.Pow(baseSeconds, retryCount) + additionalSeconds - 1;
+                var calculatedWaitTime = calculatedWaitTimeInSeconds >= dataCollectionSettings.MaxWaitTimeAfterUnsuccessfulRequest.TotalSeconds ? dataCollectionSettings.MaxWaitTimeAfterUnsuccessfulRequest : TimeSpan.FromSeconds(calculatedWaitTimeInSeconds);
 
                 // Wait the longest allowed time or the just calculated wait time, whichever is the smaller.
                 if (calculatedWaitTime > dataCollectionSettings.MaxWaitTimeAfterUnsuccessfulRequest)
