@@ -127,7 +127,7 @@ namespace Bellelin.TV.DomainModelServices
                 // Season's equality.
                 if (series.Seasons.Contains(season))
                 {
-                    ISeason seriesSeason = series.Seasons.FirstOrDefault(x => x == season);
+                    ISeason seriesSeason = series.Seasons.FirstOrDefault(x => x.Equals(season));
 
                     foreach (IEpisode episode in season.Episodes)
                     {
