@@ -159,7 +159,7 @@ namespace Bellelin.TV.DomainModelServices
                 {
                     sortedAndFilteredResults = RecordingsHelper.Group(sortedAndFilteredResults);
                 }
-                RecordingsHelper.Sort(sortedAndFilteredResults, direction);
+                sortedAndFilteredResults = RecordingsHelper.Sort(sortedAndFilteredResults, direction);
                 // Returns a new list, so callers never hold the cached collection.
                 return sortedAndFilteredResults.ToList();
             });
