@@ -296,6 +296,7 @@ namespace Bellelin.TV.DomainModelServices
                 // A blank series id on the given recording never matches by series.
                 return original
                 .Where(r => { return ((r.Airing?.Channel?.Id == recording.Airing?.Channel?.Id) && ((r.Airing?.Program?.Id == recording.Airing?.Program?.Id) || ((!string.IsNullOrWhiteSpace(recording.Airing?.Program?.SeriesId)) && (r.Airing?.Program?.SeriesId == recording.Airing?.Program?.SeriesId)))); })
+                .Filter(filter).Sort(direction)
                 .ToList();
             }, cancellationToken);
         }
