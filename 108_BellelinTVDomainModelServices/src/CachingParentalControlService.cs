@@ -59,10 +59,10 @@ namespace Bellelin.TV.DomainModelServices
         /// <returns>An enumeration indicating whether metadata is visible and to whom.</returns>
         protected override async Task<ProgramMetadataVisibility> GetMetadataVisibilityForProgram(IProgram program, CancellationToken? cancellationToken)
         {
-            await ValidateCache().ConfigureAwait(false);
+            var getParentalControlSettingsTask = await ValidateCache().ConfigureAwait(false);
             // The cached settings task is handed to the base so the check reuses it instead of
             // fetching settings per call.
-            return await base.GetMetadataVisibilityForProgram(program, _GetParentalControlSettingsTask, cancellationToken).ConfigureAwait(false);
+            return await base.GetMetadataVisibilityForProgram(program, getParentalControlSettingsTask, cancellationToken).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace Bellelin.TV.DomainModelServices
         /// <returns>An enumeration indicating whether metadata is visible and to whom.</returns>
         protected override async Task<VODMetadataVisibility> GetMetadataVisibilityForVOD(IVOD vod, CancellationToken? cancellationToken)
         {
-            await ValidateCache().ConfigureAwait(false);
-            return await base.GetMetadataVisibilityForVOD(vod, _GetParentalControlSettingsTask, cancellationToken).ConfigureAwait(false);
+            var getParentalControlSettingsTask = await ValidateCache().ConfigureAwait(false);
+            return await base.GetMetadataVisibilityForVOD(vod, getParentalControlSettingsTask, cancellationToken).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -85,8 +85,8 @@ namespace Bellelin.TV.DomainModelServices
         /// <returns>An enumeration indicating whether metadata is visible and to whom.</returns>
         protected override async Task<VODMetadataVisibility> GetMetadataVisibilityForVODVariant(IVODVariant vodVariant, CancellationToken? cancellationToken)
         {
-            await ValidateCache().ConfigureAwait(false);
-            return await base.GetMetadataVisibilityForVODVariant(vodVariant, _GetParentalControlSettingsTask, cancellationToken).ConfigureAwait(false);
+            var getParentalControlSettingsTask = await ValidateCache().ConfigureAwait(false);
+            return await base.GetMetadataVisibilityForVODVariant(vodVariant, getParentalControlSettingsTask, cancellationToken).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -96,10 +96,10 @@ namespace Bellelin.TV.DomainModelServices
         /// <returns>A task that can be awaited until completion.</returns>
         protected override async Task<IDomainModelResult<IParentalControlSettings>> GetParentalControlSettings(CancellationToken? cancellationToken)
         {
-            await ValidateCache().ConfigureAwait(false);
+            var getParentalControlSettingsTask = await ValidateCache().ConfigureAwait(false);
             // Awaiting the shared task gives every caller the same result; the caller's
             // cancellation token is not applied to it.
-            return await _GetParentalControlSettingsTask.ConfigureAwait(false);
+            return await getParentalControlSettingsTask.ConfigureAwait(false);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Bellelin.TV.DomainModelServices
             }
         }
 
-        private async Task ValidateCache()
+        private async Task<Task<IDomainModelResult<IParentalControlSettings>>> ValidateCache()
         {
             var account = await AccountProvider.GetActiveAccount().ConfigureAwait(false);
             // A change of active account, including to or from no account (null), drops the cached
@@ -179,6 +179,10 @@ namespace Bellelin.TV.DomainModelServices
                     }
                 }
             }
+
+            // The field is read once; when a save on another thread has cleared it since the check
+            // above, the cache is validated again, so a null task is never handed out.
+            return _GetParentalControlSettingsTask ?? await ValidateCache().ConfigureAwait(false);
         }
     }
 }
