@@ -92,6 +92,9 @@ namespace Bellelin.TV.DomainModelServices
       var isFeatureEnabled = parentalControlStatus.IsEnabled;
       var getParentalControlSettingsResult = await getParentalControlSettingsTask.ConfigureAwait(false);
       var settings = getParentalControlSettingsResult.Result;
+      // Without settings the service counts as disabled, so metadata is visible.
+      if (settings == null)
+        return new ProgramMetadataVisibility(true);
       // Settings are read even when the call failed; settings.Enabled is only consulted when
       // IsSuccessful is true, but the unrated-show and rating lookups above and below still
       // dereference settings.
@@ -143,6 +146,8 @@ namespace Bellelin.TV.DomainModelServices
     {
       var getParentalControlSettingsResult = await getParentalControlSettingsTask.ConfigureAwait(false);
       var settings = getParentalControlSettingsResult.Result;
+      if (settings == null)
+        return new ProgramMetadataVisibility(true);
       var programAge = program.ParentalRating?.Value ?? (settings.ShowUnratedShows ? 0 : int.MaxValue);
 
       // Under the V2 rule anything rated below Rated18 is shown without consulting the lock state,
