@@ -32,6 +32,7 @@ namespace Bellelin.TV.DomainModelServices
 		private readonly object _Lock_RetrieveRecordings = new object();
 		private readonly object _Lock_KeepBackgroundWorkerRunning = new object();
 		private bool _KeepBackgroundWorkerRunning = false;
+		private CancellationTokenSource _BackgroundWorkerCancellation = new CancellationTokenSource();
 
 		private Action _BackgroundWorkerAction;
 
@@ -70,6 +71,7 @@ namespace Bellelin.TV.DomainModelServices
 				if (!_KeepBackgroundWorkerRunning)
 				{
 					_KeepBackgroundWorkerRunning = true;
+					_BackgroundWorkerCancellation = new CancellationTokenSource();
 					// The worker is fire-and-forget, so Start returns before the first fetch has
 					// completed.
 					Task.Run(_BackgroundWorkerAction);
@@ -86,9 +88,13 @@ namespace Bellelin.TV.DomainModelServices
 
 		protected virtual Task Stop()
 		{
-			// Stop only clears the flag. A fetch that is already in progress still completes and
-			// publishes.
-			_KeepBackgroundWorkerRunning = false;
+			// Stop clears the flag and cancels a pending delay. A fetch that is already in progress
+			// still completes and publishes.
+			lock (_Lock_KeepBackgroundWorkerRunning)
+			{
+				_KeepBackgroundWorkerRunning = false;
+				_BackgroundWorkerCancellation.Cancel();
+			}
 			return Task.FromResult(true);
 		}
 
@@ -96,20 +102,21 @@ namespace Bellelin.TV.DomainModelServices
 		{
 			try
 			{
+				CancellationToken token = _BackgroundWorkerCancellation.Token;
 				if (_KeepBackgroundWorkerRunning)
 				{
 					LoadRecordings()
 						.GetAwaiter().GetResult();
 
-					if (_KeepBackgroundWorkerRunning)
+					if (_KeepBackgroundWorkerRunning && !token.IsCancellationRequested)
 					{
 						// The next poll is scheduled as a continuation, not a loop, so no thread
-						// is held during the wait. A Stop during the wait takes effect when the
-						// next run checks the flag.
-						Task.Delay(GetDelay()).ContinueWith((waitTask) => 
+						// is held during the wait. A Stop during the wait cancels the delay, and
+						// the continuation does not run.
+						Task.Delay(GetDelay(), token).ContinueWith((waitTask) => 
 						{
 							ExecuteLoadTask();
-						});
+						}, TaskContinuationOptions.OnlyOnRanToCompletion);
 					}
 				}
 			}
