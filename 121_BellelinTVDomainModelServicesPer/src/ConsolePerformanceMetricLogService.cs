@@ -47,8 +47,8 @@ namespace Bellelin.TV.DomainModelServices.Performance
             // duration=1.250.
             var duration = (entry.End - entry.Start).TotalSeconds;
 
-            // The tag is built and kept local; Log never writes or returns it.
             string tag = $@"[PerfLog] {className}{methodName} {thread}{device} {mac} " + string.Format($@"duration={duration:0.000}");
+            Console.WriteLine(tag);
         }
 
         #endregion
