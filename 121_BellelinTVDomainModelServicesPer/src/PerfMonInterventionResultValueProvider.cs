@@ -6,8 +6,8 @@ using System.Threading.Tasks;
 namespace Bellelin.TV.DomainModelServices.Performance
 {
     /// <summary>
-    /// Wraps the operation's result: on GetValue it logs the record first and only then fetches the
-    /// result.
+    /// Wraps the operation's result: on GetValue it fetches the result first and only then logs the
+    /// record.
     /// </summary>
     internal class PerfMonInterventionResultValueProvider<TResult> : ValueProvider<TResult>
     {
@@ -21,18 +21,19 @@ namespace Bellelin.TV.DomainModelServices.Performance
                     Start = await getStartTime.ConfigureAwait(false)
                 };
 
-                // End is taken when the value is requested, not when the operation finishes, so
-                // the duration covers the call up to that request.
+                // The caller's token is not passed on; the operation always receives null.
+                var result = await operation.GetValue(null).ConfigureAwait(false);
+
+                // End is taken when the operation finishes, so the duration covers the whole call.
                 perf.End = DateTime.Now;
                 perf.Class = @class; // for console
                 perf.Method = method; // for console
 
-                // A failing log call stops the result from being fetched, and logging runs again
-                // on each GetValue.
+                // A failing log call surfaces instead of the result, and logging runs again on
+                // each GetValue.
                 await logService.Log(perf, null).ConfigureAwait(false);
 
-                // The caller's token is not passed on; the operation always receives null.
-                return await operation.GetValue(null).ConfigureAwait(false);
+                return result;
             })
         { }
     }
