@@ -51,8 +51,7 @@ namespace Bellelin.TV.Renting.Implementation
 
 			// A null source or missing rented list gives null, not an empty list.
 			List<T_RentedItem> rentedItems = source?.Item1?.Rented?.RentedItems;
-			// Unlike the details converter, this Uri is used without a null check when poster and
-			// background images are built.
+			// As in the details converter, a null Uri leaves the poster and background images empty.
 			Uri moviePosterServerUri = this.BTAResponseGetServerListToMoviePosterServerUri.Convert(source?.Item2);
 
 			// MovieList can be null
@@ -149,7 +148,7 @@ namespace Bellelin.TV.Renting.Implementation
 							Duration = TimeSpan.FromMinutes(movieDetailLevel100.RuntimeInMinutes),
 							IsNewRelease = movieDetailLevel100.IsNewRelease,
 							NumberOfRentals = (uint?)movieDetailLevel100.NumberOfRentals,
-							Posters = new ImageSource[] { new ImageSource { Url = new Uri(moviePosterServerUri, movieDetailLevel100.Jpeg) } },
+							Posters = moviePosterServerUri == null ? new ImageSource[0] : new ImageSource[] { new ImageSource { Url = new Uri(moviePosterServerUri, movieDetailLevel100.Jpeg) } },
 							ParentalRating = this.StringToParentalRatingConverter.Convert(movieDetailLevel100.RatingCode),
 							AudioProfiles = new[] { new AudioProfile() { Language = new Language() { ISOLanguage = movieDetailLevel100.AudioLanguage } } },
 							SubtitleLanguages = new[] { new Language() { ISOLanguage = movieDetailLevel100.SubtitleLanguage } },
@@ -158,7 +157,7 @@ namespace Bellelin.TV.Renting.Implementation
 							RentalPeriod = new TimeSpan(rentalItem?.RentalPeriodDuration ?? default(long)),
 							ContainedItem = t_movie,
 							Genre = movieDetailLevel100.Genre,
-							BackgroundImages =
+							BackgroundImages = moviePosterServerUri == null ? new ImageSource[0] :
 								new ImageSource[]
 								{
 									new ImageSource
