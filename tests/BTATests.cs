@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using Bellelin.BTA.Model;
 using Bellelin.BTA.Services;
@@ -71,6 +73,41 @@ namespace Tests
             Assert.Null(result.Response.Error);
             var server = Assert.Single(result.Response.BTAResponse.ServerList);
             Assert.Equal(("VES", "VCAS", "vcas.example:8080"), (server.Type, server.Name, server.Address));
+        }
+
+        private static T Fake<T>(out List<string> calls, Func<System.Reflection.MethodInfo, object[], object> handler = null)
+        {
+            object proxy = System.Reflection.DispatchProxy.Create(typeof(T), typeof(VodJobTests.Fake));
+            var fake = (VodJobTests.Fake)proxy;
+            fake.Handler = handler;
+            calls = fake.Calls;
+            return (T)proxy;
+        }
+
+        /// <summary>
+        /// Devices: at log-in the app compares this device with the registered ones; a device that is not among
+        /// them differs from the server's record, so its details are sent.
+        /// </summary>
+        [Fact]
+        public async Task DeviceMissingFromTheRegisteredListIsUpdated()
+        {
+            var deviceList = new GetDeviceListResult(XmlReply(
+                "<BTAResponse><MaxPersonalDevices>5</MaxPersonalDevices><RegisteredDevices>" +
+                "<Device><DeviceID>tv-2</DeviceID><DeviceName>Kitchen</DeviceName><DeviceType>Personal Device</DeviceType><DeviceMDP>OTT</DeviceMDP></Device>" +
+                "</RegisteredDevices></BTAResponse>"));
+            var registration = Fake<Bellelin.BTA.Bridge.Services.TaskBased.IDeviceRegistrationService>(out var registrationCalls,
+                (m, a) => m.Name == "GetDeviceList" ? Task.FromResult(deviceList) : null);
+            var deviceInformation = Fake<Bellelin.BTA.Bridge.Services.TaskBased.IDeviceInformationProvider>(out _,
+                (m, a) => Task.FromResult(new Bellelin.BTA.Bridge.Services.TaskBased.DeviceInformation { Id = "tv-1", DeviceName = "Living room" }));
+            var parameters = Fake<INetworkTypeSpecificRequestParameters>(out _);
+            var factory = Fake<Bellelin.Core.FactoryPattern.TaskBased.IFactory<INetworkTypeSpecificRequestParameters>>(out _, (m, a) => Task.FromResult(parameters));
+            var networkParameters = Fake<Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.Core.FactoryPattern.TaskBased.IFactory<INetworkTypeSpecificRequestParameters>>>(out _, (m, a) => Task.FromResult(factory));
+            Bellelin.BTA.Bridge.Services.TaskBased.IUpdateDeviceRegistrationManager manager =
+                new Bellelin.BTA.Bridge.Services.TaskBased.UpdateDeviceRegistrationManager(networkParameters, deviceInformation, registration);
+
+            await manager.UpdateCurrentDeviceRegistration();
+
+            Assert.Contains("UpdateDevice", registrationCalls);
         }
     }
 }

@@ -39,6 +39,8 @@ namespace Tests
 
             Assert.Equal(new[] { 45 }, airings.Where(a => a.IsAiringAt(day.AddHours(19).AddMinutes(10))).Select(a => a.ProgramObject.RuntimeMinutes));
             Assert.Equal(new[] { 75 }, airings.Where(a => a.IsAiringAt(day.AddHours(20))).Select(a => a.ProgramObject.RuntimeMinutes));
+            // At the very minute the drama starts it is on, and the news that ends then is not.
+            Assert.Equal(new[] { 75 }, airings.Where(a => a.IsAiringAt(day.AddHours(19.75))).Select(a => a.ProgramObject.RuntimeMinutes));
             Assert.Empty(airings.Where(a => a.IsAiringAt(day.AddHours(22))));
         }
 

@@ -94,6 +94,19 @@ namespace Tests
         }
 
         /// <summary>The app's secure key/value store, kept in memory.</summary>
+        /// <summary>
+        /// The registration and token requests are signed with ES256, whose signature is always r and s as 32 bytes
+        /// each, also when a number is shorter.
+        /// </summary>
+        [Fact]
+        public void EveryES256SignatureIsSixtyFourBytes()
+        {
+            Bellelin.Core.IJWTSigner signer = new Bellelin.Authorization.IAM.JWT.BouncyCastleES256Signer(
+                System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(1, 32), i => (byte)i)));
+            for (int i = 0; i < 2000; i++)
+                Assert.Equal(64, Microsoft.IdentityModel.Tokens.Base64UrlEncoder.DecodeBytes(signer.CreateSignature("header.payload" + i)).Length);
+        }
+
         private sealed class SecureStore : IValueProvider<string, string>, IValueStorage<string, string>
         {
             private readonly Dictionary<string, string> _Values = new Dictionary<string, string>();

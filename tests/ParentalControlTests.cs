@@ -30,5 +30,28 @@ namespace Tests
             Thread.Sleep(1000);
             Assert.False(status.IsEnabled);
         }
+
+        /// <summary>
+        /// When the parental control settings cannot be read, a programme's details stay visible instead of the
+        /// visibility check failing.
+        /// </summary>
+        [Fact]
+        public void AFailedSettingsReadLeavesAProgrammeVisible()
+        {
+            var service = (Bellelin.TV.DomainModelServices.IParentalControlService)new Bellelin.TV.DomainModelServices.ParentalControlService(
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.Services.ParentalControlService.IParentalControlService>((m, a) => null),
+                new ValueProvider<Bellelin.TV.DomainModelServices.ParentalControl.ParentalControlStatus.IParentalControlStatus>(
+                    new GracePeriodParentalControlStatus(new ValueProvider<TimeSpan>(TimeSpan.FromMinutes(5)))),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.Conversion.IConverter<Bellelin.TV.Services.ParentalControlService.IGetParentalControlSettingsResult, Bellelin.TV.DomainModel.IDomainModelResult<Bellelin.TV.DomainModel.IParentalControlSettings>>>((m, a) => null),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.Conversion.IConverter<Bellelin.TV.DomainModel.IParentalControlSettings, Bellelin.TV.DataModel.IParentalControlSettings>>((m, a) => null),
+                new ValueProvider<bool>(false));
+            var program = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.DomainModel.IProgram>((m, a) => null);
+            var failedRead = System.Threading.Tasks.Task.FromResult<Bellelin.TV.DomainModel.IDomainModelResult<Bellelin.TV.DomainModel.IParentalControlSettings>>(
+                new Bellelin.TV.DomainModel.DomainModelResult<Bellelin.TV.DomainModel.IParentalControlSettings>(new Bellelin.TV.DomainModel.ExceptionError(new TimeoutException())));
+
+            var visibility = service.GetMetadataVisibilityForProgram(program, failedRead).GetAwaiter().GetResult();
+
+            Assert.True(visibility.ShowTitle);
+        }
     }
 }

@@ -62,6 +62,22 @@ namespace Tests
             Assert.Equal(timeout, Assert.Single(log.Logged).TimeSpan);
         }
 
+        [Fact]
+        public async Task AReceiverThatFailsAtOnceKeepsTheMessageFromNoOtherAndItsErrorIsNoTimeout()
+        {
+            var manager = new SubscriptionManager();
+            ISubscriptionManager subscriptions = manager;
+            int reached = 0;
+            await subscriptions.Subscribe(new Receiver<AppResumedContext>(message => throw new InvalidOperationException("receiver down")));
+            await subscriptions.Subscribe(new Receiver<AppResumedContext>(message => reached++));
+            var log = new TimeoutLog();
+            IPublisher publisher = new TimeoutLoggingPublisher(new Publisher(manager, false), new ValueProvider<TimeSpan>(TimeSpan.FromSeconds(10)), log);
+
+            await Assert.ThrowsAsync<InvalidOperationException>(() => publisher.Publish(new AppResumedContext()));
+            Assert.Equal(1, reached);
+            Assert.Empty(log.Logged);
+        }
+
         private sealed class TimeoutLog : ILogService<TaskTimeoutException>
         {
             public List<TaskTimeoutException> Logged { get; } = new List<TaskTimeoutException>();

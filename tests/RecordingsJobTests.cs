@@ -241,5 +241,34 @@ namespace Tests
             public FixedClock(DateTime now) { _Now = now; }
             public DateTime GetCurrentTime() => _Now;
         }
+
+        /// <summary>
+        /// Series details: a recorded episode of the same season as the programme lands in that season of the series.
+        /// </summary>
+        [Fact]
+        public void ARelatedRecordingOfTheSameSeasonIsAddedToThatSeason()
+        {
+            IProgram Program(string id, string title) => StreamingSessionPlayerTests.CallProxy.Create<IProgram>((m, a) => m.Name switch
+            {
+                "get_Id" => id,
+                "get_Title" => title,
+                "get_SeriesId" => "S1",
+                "get_SeasonNumber" => (int?)2,
+                _ => null,
+            });
+            var first = Program("P1", "Episode 1");
+            var second = Program("P2", "Episode 2");
+            var airing = StreamingSessionPlayerTests.CallProxy.Create<IAiring>((m, a) => m.Name == "get_Program" ? second : null);
+            var recording = StreamingSessionPlayerTests.CallProxy.Create<IRecording>((m, a) => m.Name == "get_Airing" ? airing : null);
+            var recordings = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.DomainModelServices.IRecordingService>((m, a) =>
+                m.Name == "GetUsersRecordings"
+                    ? System.Threading.Tasks.Task.FromResult<IDomainModelResult<ICollection<IRecording>>>(new DomainModelResult<ICollection<IRecording>>(new List<IRecording> { recording }))
+                    : null);
+
+            var series = ((Bellelin.TV.DomainModelServices.ISeriesService)new Bellelin.TV.DomainModelServices.SeriesService(recordings))
+                .GetSeries(first, null).GetAwaiter().GetResult().Result;
+
+            Assert.Equal(2, Assert.Single(series.Seasons).Episodes.Count);
+        }
     }
 }

@@ -205,6 +205,10 @@ namespace Tests
             clock.Now = clock.Now.AddDays(4);
             Assert.Null((await later.GetLastViewedPosition(airing)).Result);
             Assert.Equal(TimeSpan.FromMinutes(42.5), (await later.GetLastViewedPosition(movie)).Result.Position);
+
+            // With no account id the position is kept and comes back all the same.
+            await PositionStore(files, clock, null).SetLastViewedPosition(movie, TimeSpan.FromMinutes(12));
+            Assert.Equal(TimeSpan.FromMinutes(12), (await ((ILastViewedPositionProvider)PositionStore(files, clock, null)).GetLastViewedPosition(movie)).Result?.Position);
         }
 
         sealed class Progress : ITransferProgress
