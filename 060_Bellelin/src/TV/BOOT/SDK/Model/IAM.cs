@@ -8,7 +8,7 @@ namespace Bellelin.TV.BOOT.SDK.Model
     /// Plain holder for identity settings. The tag name constants match the element names that
     /// IAMParser reads.
     /// </summary>
-    public class IAM
+    public partial class IAM
     {
         public const string TAGNAME_AUDIENCE = "Audience";
 
