@@ -67,15 +67,14 @@ namespace Bellelin.TVBoot.SDK.Parsers
                     switch (elementName)
                     {
                         case TAGNAME_REDDEVILSTEAMID:
-                            // element.Value is never null for an element, so an empty element
-                            // reaches int.Parse and throws instead of giving null.
-                            worldCup2018.RedDevilsTeamId = element.Value == null
+                            // An empty element gives null rather than reaching int.Parse.
+                            worldCup2018.RedDevilsTeamId = string.IsNullOrEmpty(element.Value)
                                 ? (int?)null
                                 : int.Parse(element.Value);
                             break;
 
                         case TAGNAME_SPORTID:
-                            worldCup2018.SportId = element.Value == null
+                            worldCup2018.SportId = string.IsNullOrEmpty(element.Value)
                                 ? (int?)null
                                 : int.Parse(element.Value);
                             break;
