@@ -107,11 +107,11 @@ namespace Bellelin.TVCDN.SDK.Services.EPG.TaskBased
             Task<HttpResponse> getHttpResponseTask = httpClient.ExecuteRequest(request, token);
             Task<IConverter<HttpResponse, IResult<Model.Responses.ResponseGetSchedule_v42>>> getConverterTask = this.GetScheduleResultConverterProvider.GetValue(token);
 
-            // No ConfigureAwait(false) here, unlike the other awaits, so this continuation resumes
-            // on the captured context.
+            // ConfigureAwait(false) here, like the other awaits, so this continuation does not
+            // resume on the captured context.
             await Task.WhenAll(
                 getHttpResponseTask,
-                getConverterTask);
+                getConverterTask).ConfigureAwait(false);
 
             // Result is read only after WhenAll, so it does not block.
             HttpResponse httpResponse = getHttpResponseTask.Result;
