@@ -92,9 +92,9 @@ namespace Bellelin.GoogleCast.Android
                 {
                     if (routeInfo.MatchesSelector(MediaRouteSelector))
                     {
-                        // Dictionary.Add throws on a duplicate id, so a route already recorded by
-                        // OnRouteAdded would fail here.
-                        _DicoveredDeviceIds.Add(routeInfo.Id, false);
+                        // The indexer keeps a single entry per id, so a route already recorded by
+                        // OnRouteAdded is simply recorded again.
+                        _DicoveredDeviceIds[routeInfo.Id] = false;
 
                         // Routes without cast device extras are recorded but not reported.
                         var castDevice = CastDevice.GetFromBundle(routeInfo.Extras);
