@@ -50,7 +50,8 @@ namespace Bellelin.GoogleCast.Player.Android
                 Dictionary<string, IJsonValue> _DictJsonValue = _JsonReader.ReadObject().Properties;
                 // The envelope must carry an object under "data". Anything else, including a null
                 // entry, ends processing with nothing published.
-                IJsonValue dataType = _DictJsonValue[DataKey];
+                IJsonValue dataType;
+                _DictJsonValue.TryGetValue(DataKey, out dataType);
                 if (dataType != null && dataType.ValueType == JsonValueType.Object)
                 {
                     Dictionary<string, IJsonValue> dicInfoMessage = dataType.GetObject().Properties;
