@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Linq;
 using Bellelin.Sports.SDK.Model.FootballEPGRetriever;
 
@@ -38,9 +39,9 @@ namespace Bellelin.Sports.SDK.Parsers
 			output.Logo = current.Value;
 						break;
 						case "Criterion":
-			// A double, so averages such as "1.75" parse. double.Parse uses the current culture,
-			// so a comma-decimal culture reads "1.75" differently from "1,75".
-			output.Criterion = double.Parse(current.Value);
+			// A double, so averages such as "1.75" parse. double.Parse uses the invariant culture,
+			// so "1.75" reads the same whatever the device culture.
+			output.Criterion = double.Parse(current.Value, CultureInfo.InvariantCulture);
 						break;
 				default:
 					break;
