@@ -1,6 +1,7 @@
 namespace Bellelin.Sports.SDK.Parsers
 {
     using System;
+    using System.Globalization;
     using System.Xml.Linq;
 
     using Bellelin.Sports.SDK.Model.FootballEPGRetriever;
@@ -114,9 +115,9 @@ namespace Bellelin.Sports.SDK.Parsers
                             break;
 
                         case @"CreationDateTime":
-                            // Parsed with the current culture, not the "be" culture used by the
-                            // guide parsers.
-                            result.Created = DateTime.Parse(item.Value);
+                            // Parsed with the "be" culture used by the guide parsers, not the
+                            // current culture.
+                            result.Created = DateTime.Parse(item.Value, CultureInfo.GetCultureInfo("be"));
                             break;
 
                         // The element name is "Matchid" with a lower-case i; "MatchId" would be
