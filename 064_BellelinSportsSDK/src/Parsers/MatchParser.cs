@@ -195,7 +195,7 @@ namespace Bellelin.Sports.SDK.Parsers
 						case ("MatchVideo"):
 							// Only a MatchVideo child reaches the video parser. A match without
 							// one parses even when no video parser was supplied.
-							result.MatchVideo = _VideoParser.Parse(element);
+							result.MatchVideo = _VideoParser?.Parse(element);
                             break;
 						case ("Category"):
 							result.Category = element.Value;
