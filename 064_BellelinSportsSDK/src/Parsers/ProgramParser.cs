@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -103,13 +104,12 @@ namespace Bellelin.Sports.SDK.Parsers
                             result.PlayDay = Int32.Parse(elem.Value);
                             break;
                         case "Price":
-                            // Double.Parse uses the current culture, so "12.5" reads as 125 under
-                            // a culture whose decimal separator is a comma and whose group
-                            // separator is a dot.
-                            result.Price = Double.Parse(elem.Value);
+                            // Double.Parse uses the invariant culture, so "12.5" reads as 12.5
+                            // whatever the decimal and group separators of the machine's culture.
+                            result.Price = Double.Parse(elem.Value, CultureInfo.InvariantCulture);
                             break;
                         case "PriceHD":
-                            result.HDPrice = Double.Parse(elem.Value);
+                            result.HDPrice = Double.Parse(elem.Value, CultureInfo.InvariantCulture);
                             break;
                         case "StartAfter":
                             result.StartAfter = Int32.Parse(elem.Value);
