@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 
 using Bellelin.Sports.SDK.Model.FootballEPGRetriever;
@@ -45,9 +46,9 @@ namespace Bellelin.Sports.SDK.Parsers
                             result.AwayTeamLogo = elem.Value;
                             break;
                         case "Result":
-                            // Culture-dependent, like every Double.Parse call. "0.75" under a
-                            // comma-decimal culture reads as 75.
-                            result.Result = Double.Parse(elem.Value);
+                            // Parsed with the invariant culture, so "0.75" reads as 0.75
+                            // whatever the current culture.
+                            result.Result = Double.Parse(elem.Value, CultureInfo.InvariantCulture);
                             break;
                         case "TeamHomeShortName":
                             result.HomeTeamShortName = elem.Value;
