@@ -1,5 +1,6 @@
 using Bellelin.Sports.SDK.Model.FootballEPGRetriever;
 
+using System.Globalization;
 using System.Xml.Linq;
 
 namespace Bellelin.Sports.SDK.Parsers
@@ -39,13 +40,12 @@ namespace Bellelin.Sports.SDK.Parsers
                             output.AwayTeamLogo = element.Value;
                             break;
                         case "TeamHomeResult":
-                            // double.Parse uses the current culture, so "0.5" parses as a half
-                            // only where the culture's decimal separator is a point, and it can
-                            // throw or give a different value elsewhere.
-                            output.HomeTeamResult = double.Parse(element.Value);
+                            // double.Parse uses the invariant culture, so "0.5" parses as a half
+                            // whatever the current culture's decimal separator is.
+                            output.HomeTeamResult = double.Parse(element.Value, CultureInfo.InvariantCulture);
                             break;
                         case "TeamAwayResult":
-                            output.AwayTeamResult = double.Parse(element.Value);
+                            output.AwayTeamResult = double.Parse(element.Value, CultureInfo.InvariantCulture);
                             break;
                         case "HasUserVoted":
                             // HasUserVoted is a plain bool, so an empty element throws here,
