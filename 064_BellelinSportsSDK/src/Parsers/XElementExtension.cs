@@ -61,18 +61,18 @@ namespace Bellelin.Sports.SDK.Parsers
         {
             XAttribute xAttribute = null;
 
-            string nodeNameToSearch = null;
+            string nodeNameToSearch = string.IsNullOrWhiteSpace(prefix) ? name : null;
 
-            // An explicit prefix picks its bound namespace; otherwise the element's default
-            // namespace is used.
-            XNamespace xNamespace = !string.IsNullOrWhiteSpace(prefix) ? xElement.GetNamespaceOfPrefix(prefix) : xElement.GetDefaultNamespace();
+            // An explicit prefix picks its bound namespace; otherwise the attribute is looked up
+            // without a namespace, as unprefixed attributes are never in the default namespace.
+            XNamespace xNamespace = !string.IsNullOrWhiteSpace(prefix) ? xElement.GetNamespaceOfPrefix(prefix) : XNamespace.None;
 
             if (!string.IsNullOrWhiteSpace(xNamespace?.NamespaceName))
             {
                 nodeNameToSearch = $"{{{xNamespace.NamespaceName}}}{name}";
             }
 
-            // With no resolved namespace no lookup runs, so the result is null.
+            // With a prefix that resolves to no namespace no lookup runs, so the result is null.
             if (!string.IsNullOrWhiteSpace(nodeNameToSearch))
             {
                 xAttribute = xElement.Attribute(nodeNameToSearch);
