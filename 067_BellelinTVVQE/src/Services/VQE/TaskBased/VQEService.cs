@@ -4,6 +4,7 @@ using Bellelin.TV.BrokerCDN.SDK.Services;
 using Bellelin.TV.VQE.Bridge.TaskBased;
 using Bellelin.TVCDN.Bridge.TaskBased;
 using System;
+using System.Globalization;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -129,9 +130,9 @@ namespace Bellelin.TV.VQE.Services.VQE.TaskBased
             {
                 stringBuilder.Append(paramName);
                 stringBuilder.Append(" = ");
-                // Lowering the case turns the bool text True into true; ToString uses the current
-                // culture, so a double may be written with a comma as its decimal mark.
-                stringBuilder.Append(paramValue.ToString().ToLower());
+                // Lowering the case turns the bool text True into true; the value is formatted with
+                // the invariant culture, so a double is written with a dot as its decimal mark.
+                stringBuilder.Append(Convert.ToString(paramValue, CultureInfo.InvariantCulture).ToLower());
                 stringBuilder.Append(";");
                 stringBuilder.AppendLine();
             }
