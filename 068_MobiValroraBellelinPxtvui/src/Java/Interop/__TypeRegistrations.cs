@@ -61,10 +61,10 @@ namespace Java.Interop {
 		static Type lookup_mobi_valrora_bellelin_pxtvui_ui_views_player_package (string klass)
 		{
 			if (package_mobi_valrora_bellelin_pxtvui_ui_views_player_mappings == null) {
-				// The slash in the managed name marks a nested type, PlaybackControlsHelper's
+				// The plus sign in the managed name marks a nested type, PlaybackControlsHelper's
 				// inner class, as Type.GetType expects.
 				package_mobi_valrora_bellelin_pxtvui_ui_views_player_mappings = new string[]{
-					"mobi/valrora/bellelin/pxtvui/ui/views/player/PlaybackControlsHelper$OnPlayerControlsInteractionListener$DefaultImpls:Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Player.PlaybackControlsHelper/OnPlayerControlsInteractionListenerDefaultImpls",
+					"mobi/valrora/bellelin/pxtvui/ui/views/player/PlaybackControlsHelper$OnPlayerControlsInteractionListener$DefaultImpls:Mobi.Valrora.Bellelin.Pxtvui.UI.Views.Player.PlaybackControlsHelper+OnPlayerControlsInteractionListenerDefaultImpls",
 				};
 			}
 
