@@ -45,7 +45,7 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Base.Fragment {
 		// The raw JNI class handle for this Java type, taken from the shared _members.
 		internal static IntPtr class_ref {
 			get {
-				return JniPeerMembers.JniPeerType.PeerReference.Handle;
+				return _members.JniPeerType.PeerReference.Handle;
 			}
 		}
 	
