@@ -15,10 +15,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player
     public partial class BasePlayerActivity
     {
         /// <summary>
-        /// Explicit interface property declared here so IPlayerActivity.RootView has its own
-        /// backing storage, separate from the abstract RootView override.
+        /// Explicit interface property declared here so IPlayerActivity.RootView forwards to
+        /// the abstract RootView property.
         /// </summary>
-        ConstraintLayout Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IPlayerActivity.RootView { get; set; }
+        ConstraintLayout Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IPlayerActivity.RootView { get { return RootView; } set { RootView = value; } }
     }
 
     /// <summary>
