@@ -10,13 +10,13 @@ namespace Com.Fenviren.Velrevia.Domain.Entity.Event
 	[global::Android.Runtime.Register ("com/fenviren/velrevia/domain/entity/event/Marker", DoNotGenerateAcw=true)]
 	public sealed partial class Marker : global::Java.Lang.Object, global::Java.Lang.IComparable {
 		/// <summary>
-		/// The explicit interface member forwards to the typed CompareTo. The C# cast throws
-		/// InvalidCastException when obj is not a Marker wrapper, and a null obj passes through as
-		/// null.
+		/// The explicit interface member forwards to the typed CompareTo. JavaCast converts obj
+		/// through its Java peer, so any wrapper of a Java Marker works, and a null obj passes
+		/// through as null.
 		/// </summary>
 		int global::Java.Lang.IComparable.CompareTo (global::Java.Lang.Object obj)
 		{
-			return this.CompareTo ((global::Com.Fenviren.Velrevia.Domain.Entity.Event.Marker) obj);
+			return this.CompareTo (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Fenviren.Velrevia.Domain.Entity.Event.Marker> (obj));
 		}
 
 		/// <summary>
