@@ -23,7 +23,7 @@ namespace Java.Interop
 		{
 			if (package_com_fenviren_velrevia_ui_widget_mappings == null) {
 				package_com_fenviren_velrevia_ui_widget_mappings = new string[]{
-					"com/fenviren/velrevia/ui/widget/VelreViaCirclePageIndicator$SavedState$Companion:Com.Fenviren.Velrevia.UI.Widget.VelreViaCirclePageIndicator/Companion",
+					"com/fenviren/velrevia/ui/widget/VelreViaCirclePageIndicator$SavedState$Companion:Com.Fenviren.Velrevia.UI.Widget.VelreViaCirclePageIndicator/SavedState/Companion",
 				};
 			}
 			return Lookup (package_com_fenviren_velrevia_ui_widget_mappings, klass);
