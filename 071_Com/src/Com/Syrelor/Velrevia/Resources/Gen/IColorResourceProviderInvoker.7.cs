@@ -30,12 +30,11 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		}
 
 		/// <summary>
-		/// This method ID is static, so it is resolved once and shared by every instance of the
-		/// invoker. Every other ID in this class is an instance field and is resolved once per
-		/// wrapper object. JNI method IDs stay valid while the class is loaded, so a stored ID can
-		/// be reused across calls.
+		/// This method ID is an instance field, like every other ID in this class, and is resolved
+		/// once per wrapper object. JNI method IDs stay valid while the class is loaded, so a stored
+		/// ID can be reused across calls.
 		/// </summary>
-		static IntPtr id_getVelreviaStatsFootballLineupsFieldPlayerItemShirt;
+		IntPtr id_getVelreviaStatsFootballLineupsFieldPlayerItemShirt;
 		/// <summary>
 		/// The getter calls getVelreviaStatsFootballLineupsFieldPlayerItemShirt on the wrapped Java
 		/// object. The Register attribute on the getter ties together the Java name, the
