@@ -91,6 +91,6 @@ namespace IO.Ktor.Http.Content {
 		/// Peer members are bound to the Java class name, and ByteArrayContent is passed as the
 		/// managed peer type.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/ktor/http/content/ByteArrayContent", typeof (IO.Ktor.Http.Content.OutgoingContent.ByteArrayContent));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/ktor/http/content/ByteArrayContent", typeof (global::IO.Ktor.Http.Content.ByteArrayContent));
 			}
 }
