@@ -85,9 +85,9 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		{
 			var result = await initialTask.ConfigureAwait(false);
 
-			// Options passed in are dropped here; retries always run with null options.
+			// Options passed in are forwarded so retries run with the caller's options.
 			var resultToReturn = await HandleReinvoke(result,
-			                                          methodToInjectHandlerOn, requestParametersPassedInAtMethodInvocation, null,
+			                                          methodToInjectHandlerOn, requestParametersPassedInAtMethodInvocation, requestOptionsPassedInAtMethodInvocation,
 			                                          retryCriteria => (BTABaseHttpResponse)(Bellelin.Core.TaskBased.TaskExtensions.CompletedSuccessfully(retryCriteria)
 			                                                                                    ? retryCriteria.Result?.Response
 			                                                                                    : null)
