@@ -88,7 +88,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
 		/// Override this to change when an update is sent. By default, any difference in the
 		/// compared fields counts.
 		/// </summary>
-		protected virtual bool IsDeviceRegistrationUpdateNeeded(DeviceInformation device, T_RegisteredDevice2 matchedDevice) => !AreThePropertiesValuesOfTheDevicesIdentical(device, matchedDevice);
+		protected virtual bool IsDeviceRegistrationUpdateNeeded(DeviceInformation device, T_RegisteredDevice2 matchedDevice) => matchedDevice == null || !AreThePropertiesValuesOfTheDevicesIdentical(device, matchedDevice);
 
 		protected virtual bool AreThePropertiesValuesOfTheDevicesIdentical(DeviceInformation device, T_RegisteredDevice2 matchedDevice)
 		{
