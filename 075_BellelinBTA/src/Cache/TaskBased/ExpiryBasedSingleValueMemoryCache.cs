@@ -47,6 +47,7 @@ namespace Bellelin.BTA.Cache.TaskBased
 
         protected override async Task<bool> IsValueStillValid(CancellationToken? token)
         {
+            DateTime cachedValueSetAt;
             _lock.EnterReadLock();
             try
             {
@@ -57,20 +58,22 @@ namespace Bellelin.BTA.Cache.TaskBased
                     return false;
                 }
 
-                // The lifetime is read on every check, so a change in the provider takes effect at
-                // once.
-                var cachedValueLifeSpanDuration = await CachedValueLifeSpanDurationProvider.GetValue(token).ConfigureAwait(false);
-
-                var currentDateTime = DateTime.Now;
-
-                // Valid while now minus lifetime is before the set time: with a 5 minute lifetime
-                // and a set at 10:00, 10:04 is valid and 10:05 is not.
-                return currentDateTime.Subtract(cachedValueLifeSpanDuration) < CachedValueSetAt;
+                cachedValueSetAt = CachedValueSetAt;
             }
             finally
             {
                 _lock.ExitReadLock();
             }
+
+            // The lifetime is read on every check, so a change in the provider takes effect at
+            // once.
+            var cachedValueLifeSpanDuration = await CachedValueLifeSpanDurationProvider.GetValue(token).ConfigureAwait(false);
+
+            var currentDateTime = DateTime.Now;
+
+            // Valid while now minus lifetime is before the set time: with a 5 minute lifetime
+            // and a set at 10:00, 10:04 is valid and 10:05 is not.
+            return currentDateTime.Subtract(cachedValueLifeSpanDuration) < cachedValueSetAt;
         }
     }
 }
