@@ -293,7 +293,8 @@ namespace Bellelin.BTA.Model
 					program.Options = new List<ProgramDetailOption>();
 					for (var i = 0; i < fieldCount; i++)
 					{
-						var option = ProgramDetailOption.Values.FirstOrDefault(v => v.Name == fields[++fieldIndex]);
+						var optionName = fields[++fieldIndex];
+						var option = ProgramDetailOption.Values.FirstOrDefault(v => v.Name == optionName);
 						if (option != null)
 						{
 							program.Options.Add(option);
@@ -330,8 +331,10 @@ namespace Bellelin.BTA.Model
 						program.Subcategories.AddRange(cat);
 					}
 
-					program.MPAARating = MPAARating.Values.FirstOrDefault(v => v.Name == fields[++fieldIndex]);
-					program.VChipRating = VChipRating.Values.FirstOrDefault(v => v.Name == fields[++fieldIndex]);
+					var mpaaName = fields[++fieldIndex];
+					program.MPAARating = MPAARating.Values.FirstOrDefault(v => v.Name == mpaaName);
+					var vchipName = fields[++fieldIndex];
+					program.VChipRating = VChipRating.Values.FirstOrDefault(v => v.Name == vchipName);
 					int? yor = string.IsNullOrEmpty(fields[++fieldIndex]) ? default(int?) : int.Parse(fields[fieldIndex]);
 					// A year of 0 is treated the same as an empty field and stored as null.
 					if (yor.HasValue && yor.Value == 0)
@@ -503,7 +506,8 @@ namespace Bellelin.BTA.Model
 					schedule.Qualifier4 = string.IsNullOrEmpty(fieldValue) ? new List<string>() : new List<string>(fieldValue.Split(new char[] { ',' }));
 					fieldValue = fields[++fieldIndex];
 					schedule.Qualifier5 = string.IsNullOrEmpty(fieldValue) ? new List<string>() : new List<string>(fieldValue.Split(new char[] { ',' }));
-					schedule.PPVRateType = PPVRateType.Values.FirstOrDefault(p => p.Name == fields[++fieldIndex]);
+					var rateTypeName = fields[++fieldIndex];
+					schedule.PPVRateType = PPVRateType.Values.FirstOrDefault(p => p.Name == rateTypeName);
 					// The invariant culture makes "4.99" parse the same way whatever the current
 					// culture is.
 					schedule.PPVPrice = string.IsNullOrEmpty(fields[++fieldIndex]) ? default(float?) : float.Parse(fields[fieldIndex], NumberFormatInfo.InvariantInfo);
