@@ -81,7 +81,8 @@ namespace Bellelin.BTA.Model
 					schedule.ProgramReferenceNumber = fields[++fieldIndex];
 					schedule.ProgramStartTime = (long.Parse(fields[++fieldIndex])).ToDateTimeWithBase1970Jan1st();
 					schedule.DurationInMinutes = int.Parse(fields[++fieldIndex]);
-					schedule.PPVRateType = PPVRateType.Values.FirstOrDefault(p => p.Name == fields[++fieldIndex]);
+					var rateTypeName = fields[++fieldIndex];
+					schedule.PPVRateType = PPVRateType.Values.FirstOrDefault(p => p.Name == rateTypeName);
 					// The invariant culture keeps the decimal point independent of the current
 					// culture.
 					schedule.PPVPrice = string.IsNullOrEmpty(fields[++fieldIndex]) ? default(float?) : float.Parse(fields[fieldIndex], NumberFormatInfo.InvariantInfo);
