@@ -34,9 +34,9 @@ namespace Bellelin.BTA.Model
 		{
 			base.Parse(document);
 
-			// The ?. guards only a missing root; if the root exists but lacks
-			// MinimumInterfaceVersion, reading Value throws.
-			MinimumInterfaceVersion = document.Root?.Element(PropertyMinimumInterfaceVersion).Value;
+			// The ?. guards leave the version null when the root or the
+			// MinimumInterfaceVersion element is missing.
+			MinimumInterfaceVersion = document.Root?.Element(PropertyMinimumInterfaceVersion)?.Value;
 			// A missing root or element passes null to the limits parsers.
 			RequestLimits = _RequestLimitsParser.Parse(document.Root?.Element(PropertyRequestLimits));
 			BatchLimits = _BatchLimitsParser.Parse(document.Root?.Element(PropertyBatchLimits));
