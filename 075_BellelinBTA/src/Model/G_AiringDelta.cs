@@ -6,6 +6,7 @@ namespace Bellelin.BTA.Model
 	/// <summary>
 	/// G_AiringDelta
 	/// </summary>
+	[DataContract]
 	public class G_AiringDelta
 	{
 		/// <summary>
