@@ -26,12 +26,16 @@ namespace Bellelin.BTA.Model
 
         public XElement Serialize(T_BatchRequest typedObject)
         {
-            XElement result = new XElement(T_BatchRequest.TypeName, new XAttribute(PropertyId, Id));
-            if (this.Value != null)
+            if (typedObject == null)
+            {
+                return null;
+            }
+            XElement result = new XElement(T_BatchRequest.TypeName, new XAttribute(PropertyId, typedObject.Id));
+            if (typedObject.Value != null)
             {
                 // Value is added as text, so any markup inside it is escaped instead of parsed as
                 // XML.
-                result.Add(this.Value);
+                result.Add(typedObject.Value);
             }
             return result;
         }
