@@ -30,7 +30,7 @@ namespace Bellelin.BTA.Model
         {
             // This returns null, not an empty list, when the argument is null or the reference is
             // invalid.
-            if (typedObject == null || !this.Validate())
+            if (typedObject == null || !typedObject.Validate())
             {
                 return null;
             }
@@ -38,14 +38,14 @@ namespace Bellelin.BTA.Model
             // The order is "ref" first, then "extref". Each attribute is added only when its
             // property is non-null.
             List<XAttribute> serializedProperties = new List<XAttribute>();
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyRef, this.Ref));
+                serializedProperties.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                serializedProperties.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return serializedProperties;
