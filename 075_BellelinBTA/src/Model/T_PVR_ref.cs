@@ -30,21 +30,21 @@ namespace Bellelin.BTA.Model
         {
             // Null is returned, not an empty list, when the argument is null or the reference is
             // invalid.
-            if (typedObject == null || !this.Validate())
+            if (typedObject == null || !typedObject.Validate())
             {
                 return null;
             }
 
             // "ref" is added before "extref", and each only if non-null.
             List<XAttribute> serializedProperties = new List<XAttribute>();
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyRef, this.Ref));
+                serializedProperties.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                serializedProperties.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return serializedProperties;
