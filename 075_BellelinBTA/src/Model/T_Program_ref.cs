@@ -29,21 +29,21 @@ namespace Bellelin.BTA.Model
         public List<XAttribute> Serialize(T_Program_ref typedObject)
         {
             // Invalid or null input yields null instead of an empty attribute list.
-            if (typedObject == null || !this.Validate())
+            if (typedObject == null || !typedObject.Validate())
             {
                 return null;
             }
 
             // The attribute order is "ref" then "extref". Null properties are left out.
             List<XAttribute> serializedProperties = new List<XAttribute>();
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyRef, this.Ref));
+                serializedProperties.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                serializedProperties.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return serializedProperties;
