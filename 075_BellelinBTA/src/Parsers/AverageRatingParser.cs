@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 using Bellelin.BTA.Model;
 
@@ -58,9 +59,9 @@ namespace Bellelin.BTA.Parsers
 					switch (atName)
 					{
 						case "value":
-							// int.Parse with the current culture; a decimal average such as "3.5"
-							// throws FormatException.
-							res.Value = int.Parse(at.Value);
+							// Parsed with the invariant culture; a decimal average such as "3.5"
+							// is rounded to the nearest whole value.
+							res.Value = (int)Math.Round(decimal.Parse(at.Value, NumberStyles.Number, CultureInfo.InvariantCulture), MidpointRounding.AwayFromZero);
 							break;
 					}
 				}
