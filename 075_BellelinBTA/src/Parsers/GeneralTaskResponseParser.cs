@@ -25,7 +25,7 @@ namespace Bellelin.BTA.Parsers
                 switch (nodeName)
                 {
                     case "TaskID":
-                        Int32.Parse(child.Value);
+                        result.TaskID = Int32.Parse(child.Value);
                         break;
 
                     case "TaskStatus":
