@@ -39,9 +39,9 @@ namespace Bellelin.BTA.Parsers
                             output.CurrentNumberOfRegistrationExceptions = int.Parse(elem.Value);
                             break;
                         case "NextExpiration":
-                            // The value must fit in an Int64 and is then converted by
-                            // ToDateTimeWithBase1970Jan1st. Empty text throws FormatException.
-                            output.ExpiresAt = long.Parse(elem.Value).ToDateTimeWithBase1970Jan1st();
+                            // The value must fit in an Int64 and is read as a tick count.
+                            // Empty text throws FormatException.
+                            output.ExpiresAt = new System.DateTime(long.Parse(elem.Value), System.DateTimeKind.Utc);
                             break;
                         case "MaxRegistrationExceptions":
                             // MaxRegistrationExceptions is stored in MaxNumberOfRegistrations.
