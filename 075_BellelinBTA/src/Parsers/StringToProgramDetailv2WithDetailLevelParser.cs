@@ -121,7 +121,7 @@ namespace Bellelin.BTA.Parsers
                     returnValue.BlacklistIntervalInSeconds = int.Parse(fields[i++]);
 
                     // 23   IsBlacklisted               - Deprecated - int (Values: 0 to 1) 0             Is Program Blacklisted
-                    returnValue.IsBlacklisted = bool.Parse(fields[i++]);
+                    returnValue.IsBlacklisted = ParseFlag(fields[i++]);
 
                     // 24   IsOTTBlacklisted            boolean                              FALSE         Indicates of this the program has been blacklisted for OTT users (FALSE or TRUE)
                     returnValue.IsOTTBlacklisted = bool.Parse(fields[i++]);
@@ -180,12 +180,12 @@ namespace Bellelin.BTA.Parsers
                         // 33   SeriesGroupId           alphanum 30                              SW1234        NULL if not in a group. String e.g. “SW1234”
                         returnValue.SeriesGroupId = fields[i++];
 
-                        // An empty value means unknown (null). bool.Parse accepts only True or
-                        // False, so "0" or "1" throws and stops parsing here.
+                        // An empty value means unknown (null). Values may be 0 or 1, or True or
+                        // False.
                         if (fields[i].Length > 0 )
                         {
                             // 34   HasSupportForVisuallyImpaired   optional int   [0,1]          0             can be empty. [0-1]
-                            returnValue.HasSupportForVisuallyImpaired = bool.Parse(fields[i]);
+                            returnValue.HasSupportForVisuallyImpaired = ParseFlag(fields[i]);
                         }
                         else
                             returnValue.HasSupportForVisuallyImpaired = null ; i++;
@@ -193,7 +193,7 @@ namespace Bellelin.BTA.Parsers
                         if (fields[i].Length > 0)
                         {
                             // 35   HasSupportForHearingImpaired    optional int   [0,1]          0             can be empty. [0-1] 
-                            returnValue.HasSupportForHearingImpaired = bool.Parse(fields[i]);
+                            returnValue.HasSupportForHearingImpaired = ParseFlag(fields[i]);
                         }
                         else
                             returnValue.HasSupportForHearingImpaired = null ; i++;
@@ -210,6 +210,12 @@ namespace Bellelin.BTA.Parsers
                 }
             }
             return returnValue;
+        }
+
+        private static bool ParseFlag(string value)
+        {
+            // Accepts 0 or 1 as well as True or False.
+            return value == "1" || (value != "0" && bool.Parse(value));
         }
     }
 }
