@@ -115,7 +115,7 @@ namespace Bellelin.BTA.SDK.HTTP
             fullPath,
             _StoredHttpResponseValueProvider,
             fullPath,
-            cancellationToken),
+            (CancellationToken?)null),
           new SemaphoreSlim(1));
         // The index is saved only after the lock is released; between the two steps the saved
         // mapping can lag behind the index in memory.
@@ -272,10 +272,13 @@ namespace Bellelin.BTA.SDK.HTTP
             // Maybe it just got deleted (assuming it once existed)
             return null;
           }
-          // The wait result is not checked, so after one second the read goes ahead without
-          // holding the lock, and the finally block still releases it.
-          await fileLock.WaitAsync(TimeSpan.FromSeconds(1))
-                        .ConfigureAwait(false);
+          // If the lock is not obtained within one second, the lookup is tried again.
+          if (!await fileLock.WaitAsync(TimeSpan.FromSeconds(1))
+                        .ConfigureAwait(false))
+          {
+            cancellationToken?.ThrowIfCancellationRequested();
+            continue;
+          }
           try
           {
             filepathCopy = path;
