@@ -129,11 +129,12 @@ namespace Bellelin.BTA.SDK.HTTP
                     {
                         JsonObject itemDetail = jsonItemInStorage.GetObject();
                         String fileName = itemDetail.Properties[_FileNameKey].GetString();
-                        // First throws if no listed file name ends with the stored file name, so a
-                        // response file deleted from the folder makes initialization fail.
+                        // An entry is skipped if no listed file name ends with the stored file name,
+                        // so a response file deleted from the folder is left out of the index.
                         // Matching is by suffix, so a shorter name can match a longer file name
                         // that ends with it.
-                        String responseFilePath = storageFiles.First(f => f.EndsWith(fileName));
+                        String responseFilePath = storageFiles.FirstOrDefault(f => f.EndsWith(fileName));
+                        if (responseFilePath == null) continue;
 
                         String cacheKey = itemDetail.Properties[_CacheKeyJsonKey].GetString();
                         // Dates must be stored in exactly the _DateTimeFormat layout. Invariant
