@@ -41,9 +41,9 @@ namespace Bellelin.BTA.SDK.HTTP
 
 				return value;
 			}
-			// TotalMilliseconds is a double, so a value like 1500.5 ms is written as "1500.5" and
-			// would then read back as null.
-			set => this.FieldValue = value.HasValue ? value.Value.TotalMilliseconds.ToString() : null;
+			// TotalMilliseconds is a double, so it is truncated to whole milliseconds to keep
+			// the value readable by the getter.
+			set => this.FieldValue = value.HasValue ? ((long)value.Value.TotalMilliseconds).ToString() : null;
 		}
 	}
 }
