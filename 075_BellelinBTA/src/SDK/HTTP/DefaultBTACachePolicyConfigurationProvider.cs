@@ -62,7 +62,7 @@ namespace Bellelin.BTA.SDK.HTTP
 		private static readonly Regex RegExInvalidate_GetAccountInfo = RegExMatch_GetAccountInfo;
 		private static readonly Regex RegExInvalidate_GetConsent = RegExMatch_GetConsent;
 		private static readonly Regex RegExInvalidate_GetSTBRegistrationInfo = RegExMatch_GetSTBRegistrationInfo;
-		private static readonly Regex RegExInvalidate_GetRentedItems = RegExMatch_ItemRental;
+		private static readonly Regex RegExInvalidate_GetRentedItems = RegExMatch_GetRentedItems;
 
 		/// <summary>
 		/// Order is significant: the first matching rule wins, so a broad pattern placed earlier
