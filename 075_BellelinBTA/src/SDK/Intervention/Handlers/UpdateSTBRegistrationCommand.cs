@@ -85,9 +85,10 @@ namespace Bellelin.BTA.SDK.Intervention.Handlers
                 // check if update neeeded
                 if (this.NeedsToUpdate(lSTBRegistrationInfo, lRemoteRegistrationInfo))
                 {
-                    // The backend's box name overwrites the local one before sending, so an update
-                    // never renames the box; the change also stays on the cached local object.
-                    lSTBRegistrationInfo.Name = lRemoteRegistrationInfo.STBName;
+                    // The backend's box name, when there is one, overwrites the local one before
+                    // sending, so an update never renames the box; the change also stays on the
+                    // cached local object. With no backend record the local name is sent.
+                    lSTBRegistrationInfo.Name = lRemoteRegistrationInfo?.STBName ?? lSTBRegistrationInfo.Name;
                     // update remote STBRegistrationInfo
                     await this.UpdateSTBRegistrationInfo(lSTBRegistrationInfo, token).ConfigureAwait(false);
                 }
