@@ -291,11 +291,10 @@ namespace Bellelin.BTA.Services
         protected virtual string AddStartDateToQueryString(string queryString) => queryString.AddValueToQueryString(PropertyStartDate, StartDate);
         protected virtual string AddEndDateToQueryString(string queryString) => queryString.AddValueToQueryString(PropertyEndDate, EndDate);
         /// <summary>
-        /// The date is converted to UTC before its date part is taken. A local time just after
-        /// midnight in a zone ahead of UTC therefore sends the previous day: 2024-03-05 00:30 at
-        /// +01:00 is sent as 2024-03-04.
+        /// The date part is taken as given, without conversion to UTC, so the calendar day the
+        /// caller set is the day that is sent.
         /// </summary>
-        protected string AddDateToQueryString(string queryString) => queryString.AddValueToQueryString(PropertyDate, Date?.ToUniversalTime().ToString("yyyy-MM-dd"));
+        protected string AddDateToQueryString(string queryString) => queryString.AddValueToQueryString(PropertyDate, Date?.ToString("yyyy-MM-dd"));
         protected string AddRootCategoryIdToQueryString(string queryString) => queryString.AddValueToQueryString(PropertyRootCategoryId, RootCategoryId);
         protected string AddCategoryIdToQueryString(string queryString) => queryString.AddValueToQueryString(PropertyCategoryId, CategoryId);
         protected string AddSeriesIdToQueryString(string queryString) => queryString.AddValueToQueryString(PropertySeriesId, SeriesId);
