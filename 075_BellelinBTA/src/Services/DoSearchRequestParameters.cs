@@ -111,8 +111,6 @@ namespace Bellelin.BTA.Services
             queryString = AddRentedToQueryString(queryString);
             queryString = AddInvoicePricesToQueryString(queryString);
             queryString = AddSocialToQueryString(queryString);
-            // The movie rating is added a second time here, after it was already added above.
-            queryString = AddMovieRatingToQueryString(queryString);
 
             return queryString;
         }
