@@ -51,7 +51,7 @@ namespace Bellelin.BTA.Services.TaskBased {
             // ConfigureAwait(false) lets the continuation run off the caller's synchronization
             // context. A caller that blocks on the returned task then cannot deadlock against it.
             HttpRequest request = await BuildDoSearchHttpRequest(requestParameters).ConfigureAwait(false);
-            HttpResponse response = await ((IHttpClient)HttpClient).ExecuteRequest(request, null).ConfigureAwait(false);
+            HttpResponse response = await ((IHttpClient)HttpClient).ExecuteRequest(request, token).ConfigureAwait(false);
             
             return ParseDoSearchResponse(response);
         }
@@ -113,7 +113,7 @@ namespace Bellelin.BTA.Services.TaskBased {
             }
             
             HttpRequest request = await BuildSearchHttpRequest(requestParameters).ConfigureAwait(false);
-            HttpResponse response = await ((IHttpClient)HttpClient).ExecuteRequest(request, null).ConfigureAwait(false);
+            HttpResponse response = await ((IHttpClient)HttpClient).ExecuteRequest(request, token).ConfigureAwait(false);
             
             return ParseSearchResponse(response);
         }
