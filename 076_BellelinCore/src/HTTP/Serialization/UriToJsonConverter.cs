@@ -53,10 +53,11 @@ namespace Bellelin.Core.HTTP.Serialization
 
 				var jsonProperties = json.GetObject().Properties;
 
-				// This always uses the one-argument Uri constructor, which throws on a relative
-				// string even though a relative Uri can be written out.
+				// This uses UriKind.RelativeOrAbsolute, so a relative string is read back as well
+				// as an absolute one.
 				returnValue = new Uri(
-					jsonProperties[PropertyNameOriginalString].GetString()
+					jsonProperties[PropertyNameOriginalString].GetString(),
+					UriKind.RelativeOrAbsolute
 				);
 			}
 
