@@ -53,7 +53,8 @@ namespace Bellelin.Core.HTTP.UserAgents.TaskBased
             
             try
             {
-                httpWebResponse = (HttpWebResponse)await httpWebRequest.GetResponseAsync().ConfigureAwait(false);
+                using ((token ?? CancellationToken.None).Register(httpWebRequest.Abort))
+                    httpWebResponse = (HttpWebResponse)await httpWebRequest.GetResponseAsync().ConfigureAwait(false);
             }
             catch (OperationCanceledException)
             {
@@ -72,6 +73,9 @@ namespace Bellelin.Core.HTTP.UserAgents.TaskBased
             }
             catch (WebException we)
             {
+                if (we.Status == WebExceptionStatus.RequestCanceled)
+                    token?.ThrowIfCancellationRequested();
+
                 // WebException carries the server's reply for error statuses; it is null when no
                 // reply arrived, for example on a failed connection.
                 httpWebResponse = (HttpWebResponse)we.Response;
