@@ -185,7 +185,7 @@ namespace Bellelin.Core.HTTP1_1
                 // "charset=utf-8". Spaces next to '=' are kept. A parameter without '=' gets a
                 // null value.
                 valueParts[i] = valueParts[i].Trim();
-                var innerParameter = valueParts[i].Split('=');
+                var innerParameter = valueParts[i].Split(new[] { '=' }, 2);
 
                 parameters.Add(new Tuple<string, string>(innerParameter[0],
                                                                 innerParameter.Count() > 1 ? innerParameter[1] : null));
