@@ -269,9 +269,11 @@ namespace Bellelin.Core.HTTP1_1
 			if (TryParseDate1(date1, out year, out month, out day) == false)
 				return false;
 
-			// Range checks on day and month come before this, but invalid days such as 31 Feb
-			// still throw here instead of returning false. The same is true in the other two
-			// parsers.
+			// Days that do not exist in the month, such as 31 Feb, and year 0 are rejected here,
+			// as in the other two parsers.
+			if (year < 1 || day > DateTime.DaysInMonth(year, month))
+				return false;
+
 			dateTime = new DateTime(year, month, day, hour, minute, second, DateTimeKind.Utc);
 			// The day name must match the real weekday of the date, so a date with an inconsistent
 			// day name is rejected.
@@ -298,6 +300,9 @@ namespace Bellelin.Core.HTTP1_1
 				return false;
 
 			if (TryParseDate2(splitInput[1], out year, out month, out day) == false)
+				return false;
+
+			if (day > DateTime.DaysInMonth(year, month))
 				return false;
 
 			dateTime = new DateTime(year, month, day, hour, minute, second, DateTimeKind.Utc);
@@ -335,6 +340,9 @@ namespace Bellelin.Core.HTTP1_1
 
 			month = MonthName.GetMonth(splitInput[1]);
 			if (month == 0)
+				return false;
+
+			if (year < 1 || day < 1 || day > DateTime.DaysInMonth(year, month))
 				return false;
 
 			dateTime = new DateTime(year, month, day, hour, minute, second, DateTimeKind.Utc);
@@ -427,7 +435,7 @@ namespace Bellelin.Core.HTTP1_1
 
 		/// <summary>
 		/// This throws ArgumentNullException on null input and FormatException on text that does
-		/// not match; invalid calendar dates throw from the DateTime constructor.
+		/// not match or names a day that does not exist in its month.
 		/// </summary>
 		public static HttpDateTime Parse(string input) {
 			HttpDateTime value;
