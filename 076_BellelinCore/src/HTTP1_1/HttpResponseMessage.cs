@@ -25,8 +25,8 @@ namespace Bellelin.Core.HTTP1_1
     internal class HttpResponseMessage : HttpMessage
     {
         /// <summary>
-        /// Requires exactly three space-separated parts with the last ending in CRLF. "HTTP/1.1 200
-        /// OK\r\n" passes, but "HTTP/1.1 404 Not Found\r\n" splits into four parts and fails. Tabs
+        /// Requires three parts split on the first two spaces, with the last ending in CRLF. "HTTP/1.1 200
+        /// OK\r\n" passes, and so does "HTTP/1.1 404 Not Found\r\n", as the reason phrase may hold spaces. Tabs
         /// do not count as separators.
         /// </summary>
         protected override bool IsValidStartLine()
@@ -40,7 +40,7 @@ namespace Bellelin.Core.HTTP1_1
             {
                 return false;
             }
-            string[] startLine = value.Split(' ');
+            string[] startLine = value.Split(new[] { ' ' }, 3);
 
             return startLine != null && startLine.Length == 3 && startLine[2].EndsWith("\r\n");
         }
@@ -57,7 +57,7 @@ namespace Bellelin.Core.HTTP1_1
             }
 
             // Safe to index up to 2 because the check above guarantees three parts.
-            string[] startLine = StartLine.Split(' ');
+            string[] startLine = StartLine.Split(new[] { ' ' }, 3);
 
             // The trailing two characters, the CRLF, are cut from the reason phrase.
             return new StatusLine()
