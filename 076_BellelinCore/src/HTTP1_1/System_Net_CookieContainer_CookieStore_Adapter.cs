@@ -59,8 +59,8 @@ namespace Bellelin.Core.HTTP1_1
             if (cookies[cookie.Name] != null)
             {
               // CookieContainer has no remove method, so the matching entry is expired by setting
-              // Expires to DateTime.MinValue.
-              cookies[cookie.Name].Expires = DateTime.MinValue;
+              // Expired to true.
+              cookies[cookie.Name].Expired = true;
             }
         }
 
