@@ -81,10 +81,11 @@ namespace Bellelin.Core.HTTP1_1.TaskBased {
 		}
 
 		protected virtual async Task<HttpResponse> HandleReExecution(InvokeContext context, CancellationToken? token) {
-			// Awaiting first means a faulted or canceled task throws here, so the exception and
-			// cancel callbacks are never reached from this path; only a completed response is
-			// checked.
-			var response = await context.LastInvokedTask.ConfigureAwait(false);
+			// Waiting without taking the result lets a faulted or canceled task reach the exception
+			// and cancel callbacks; the result, or its exception, is taken only when no
+			// re-execution is asked for.
+			await Task.WhenAny(context.LastInvokedTask).ConfigureAwait(false);
+			HttpResponse response;
 
 			// The check is asked again after every re-execution through the recursive call below,
 			// so a callback that keeps returning true repeats the request with no upper bound.
@@ -95,12 +96,14 @@ namespace Bellelin.Core.HTTP1_1.TaskBased {
 				// The same request object is sent again, so anything the callbacks change on it
 				// carries into the next attempt.
 				context.LastInvokedTask = context.InvokeMethod(context.HttpRequest);
-				response = await context.LastInvokedTask.ConfigureAwait(false);
+				await Task.WhenAny(context.LastInvokedTask).ConfigureAwait(false);
 
 				await OnAfterReExecution(context, token).ConfigureAwait(false);
 				// Recursion replaces the response with the result of the next round; one stack
 				// frame is added per repetition.
 				response = await HandleReExecution(context, token).ConfigureAwait(false);
+			} else {
+				response = await context.LastInvokedTask.ConfigureAwait(false);
 			}
 
 			return response;
