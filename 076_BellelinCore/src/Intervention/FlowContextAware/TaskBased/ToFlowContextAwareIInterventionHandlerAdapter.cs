@@ -96,10 +96,11 @@ namespace Bellelin.Core.Intervention.FlowContextAware.TaskBased
             // more than once does not run the handler again.
             return new ValueProvider<TMethodParameters>(cancellationToken =>
             {
-                // Each read with a token adds another registration that cancels the shared source.
-                // A null token adds none, and cancelling after the task has finished has no effect
-                // on its result.
-                cancellationToken?.Register(() => cts.Cancel());
+                // Each read with a token adds a registration that cancels the shared source until
+                // the task finishes. A null token adds none, and cancelling after the task has
+                // finished has no effect on its result.
+                var registration = cancellationToken?.Register(() => cts.Cancel());
+                task.ContinueWith(_ => registration?.Dispose(), TaskScheduler.Default);
                 return task;
             });
         }
@@ -178,15 +179,16 @@ namespace Bellelin.Core.Intervention.FlowContextAware.TaskBased
             {
                 // Registering on every read means any reader's token can cancel both the pending
                 // result and the handler.
-                cancellationToken?.Register(() => cts.Cancel());
+                using (cancellationToken?.Register(() => cts.Cancel()))
+                {
+                    // If the operation faulted or was cancelled, awaiting rethrows here and the
+                    // handler is never called.
+                    var result = await getOperationValue.ConfigureAwait(false);
 
-                // If the operation faulted or was cancelled, awaiting rethrows here and the
-                // handler is never called.
-                var result = await getOperationValue.ConfigureAwait(false);
-
-                // The handler gets this stage's own token, not the caller's, so caller
-                // cancellation reaches it only through the registration above.
-                return await handler.OnAfterOperation(result, cts.Token).ConfigureAwait(false);
+                    // The handler gets this stage's own token, not the caller's, so caller
+                    // cancellation reaches it only through the registration above.
+                    return await handler.OnAfterOperation(result, cts.Token).ConfigureAwait(false);
+                }
             });
         }
 
