@@ -52,10 +52,11 @@ namespace Bellelin.Core.Intervention.FlowContextAware.TaskBased
             // The wrapped before step has already started here; the provider only awaits it, then
             // hands back the original arguments unchanged.
             return new ValueProvider<TMethodParameters>(async cancellationToken => {
-                cancellationToken?.Register(() => cts.Cancel(false));
-
-                await dummyTask.ConfigureAwait(false);
-                return contextAtMethodInvocation;
+                using (cancellationToken?.Register(() => cts.Cancel(false)))
+                {
+                    await dummyTask.ConfigureAwait(false);
+                    return contextAtMethodInvocation;
+                }
             });
         }
 
@@ -90,12 +91,13 @@ namespace Bellelin.Core.Intervention.FlowContextAware.TaskBased
             else if (_VoidReturningParameterlessHandler != null)
                 dummyTask = _VoidReturningParameterlessHandler.OnAfterOperation(onBeforeOperation.GetValue(cts.Token), operation.GetValue(cts.Token), onOperation, cts.Token);
             return new ValueProvider<TMethodReturn>(async cancellationToken => {
-                cancellationToken?.Register(() => cts.Cancel(false));
-
-                await dummyTask.ConfigureAwait(false);
-                // The result is awaited after the handler's task, so a fault in the handler
-                // surfaces before the result is read.
-                return await operation.GetValue(cancellationToken).ConfigureAwait(false);
+                using (cancellationToken?.Register(() => cts.Cancel(false)))
+                {
+                    await dummyTask.ConfigureAwait(false);
+                    // The result is awaited after the handler's task, so a fault in the handler
+                    // surfaces before the result is read.
+                    return await operation.GetValue(cancellationToken).ConfigureAwait(false);
+                }
             });
         }
 
