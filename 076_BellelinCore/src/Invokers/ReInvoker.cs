@@ -82,6 +82,13 @@ namespace Bellelin.Core.Invokers
 		/// </summary>
 		private async Task<TReturn> HandleReinvoke<TReturn>(InvokeContext<TReturn> context, Func<Task<TReturn>, TReinvokeCriteria> getReinvokeCriteria, CancellationToken? token)
 		{
+			// A faulted or cancelled task at the limit is returned before it is judged, so its own
+			// exception reaches the caller.
+			if (MaxNumberOfReinvokesReached(context.CurrentReinvokeCount)
+				&& (context.LastInvokedTask.IsFaulted || context.LastInvokedTask.IsCanceled))
+				return await context.LastInvokedTask
+									.ConfigureAwait(false);
+
 			// The criteria are taken from the task itself, so a faulted or cancelled task can also
 			// be judged.
 			var						reinvokeCriteria				= getReinvokeCriteria(context.LastInvokedTask);
@@ -98,8 +105,8 @@ namespace Bellelin.Core.Invokers
 
 			context.LastInvokedTask	= context.InvokeMethod(context.Parameters, context.Options);
 			// The new attempt is awaited before the counter and the after-hook run, so hooks only
-			// see finished attempts; an exception here ends the loop without further retries.
-			await context.LastInvokedTask
+			// see finished attempts; a fault stays on the task and is judged on the next pass.
+			await Task.WhenAny(context.LastInvokedTask)
 						.ConfigureAwait(false);
 
 			context.CurrentReinvokeCount++;
