@@ -43,12 +43,27 @@ namespace Bellelin.Core.Observer
 						{
 							var disposable = observables[observable];
 							disposable?.Dispose();
-							observables[observable] = SubscribeObservable(observable);
+							observables[observable] = PendingSubscription.Instance;
 						}
 						IsObserving = true;
+						foreach (var observable in observables.Keys)
+						{
+							var subscription = SubscribeObservable(observable);
+							if (observables[observable] != null)
+								observables[observable] = subscription;
+							else
+								subscription?.Dispose();
+						}
 					}
 				}
 			}
+		}
+
+		private sealed class PendingSubscription : IDisposable
+		{
+			public static readonly PendingSubscription Instance = new PendingSubscription();
+
+			public void Dispose() { }
 		}
 
 		protected virtual IDisposable SubscribeObservable(IObservable<TObserved> observable)
