@@ -127,9 +127,9 @@ namespace Bellelin.Core.ObserverPattern
 							}
 							catch (Exception ex)
 							{
-								// A throwing receiver faults the whole task at once, and the
-								// remaining receivers are skipped for this value.
-								_ObservableCompletionSource.TrySetException(ex);
+								// A throwing receiver's error is kept and faults the task at
+								// OnCompleted, and the remaining receivers are skipped for this value.
+								_Errors.Add(ex);
 							}
 						}
 					}
