@@ -23,13 +23,10 @@ namespace Bellelin.Core.ObserverPattern
 			catch (Exception ex)
 			{
 				observer.OnError(ex);
+				return;
 			}
-			finally
-			{
-				// Runs after OnError too, so observers get OnError followed by OnCompleted on
-				// failure.
-				observer.OnCompleted();
-			}
+			// Only reached on success, so observers get a single terminal notification.
+			observer.OnCompleted();
 		}
 
 		public static async void ReportTaskToObserver<TResult>(Func<IProgress<TResult>, Task<TResult>> progressReportingTaskRetrievalDelegate, IObserver<TResult> observer)
@@ -40,20 +37,18 @@ namespace Bellelin.Core.ObserverPattern
 				throw new ArgumentNullException(nameof(observer));
 			try
 			{
-				// Progress<T> posts to the synchronization context captured here, so progress
-				// OnNext calls can come after the final result, or even after OnCompleted.
-				var progress = new Progress<TResult>(value => { observer.OnNext(value); });
+				// Progress is reported synchronously, so progress OnNext calls come before the
+				// final result and OnCompleted.
+				var progress = new SynchronousProgress<TResult>(value => { observer.OnNext(value); });
 				var result = await progressReportingTaskRetrievalDelegate(progress).ConfigureAwait(false);
 				observer.OnNext(result);
 			}
 			catch (Exception ex)
 			{
 				observer.OnError(ex);
+				return;
 			}
-			finally
-			{
-				observer.OnCompleted();
-			}
+			observer.OnCompleted();
 		}
 
 		public static async void ReportTaskToObserver<TResult, TProgress>(Func<IProgress<TProgress>, Task<TResult>> progressReportingTaskRetrievalDelegate, IObserver<Tuple<TProgress, TResult>> observer)
@@ -66,7 +61,7 @@ namespace Bellelin.Core.ObserverPattern
 			{
 				TResult result = default;
 				// The closure sees result as it is at call time: default until the await finishes.
-				var progress = new Progress<TProgress>(value => { observer.OnNext(new Tuple<TProgress, TResult>(value, result)); });
+				var progress = new SynchronousProgress<TProgress>(value => { observer.OnNext(new Tuple<TProgress, TResult>(value, result)); });
 				result = await progressReportingTaskRetrievalDelegate(progress).ConfigureAwait(false);
 				// The final item pairs a default progress value with the result.
 				observer.OnNext(new Tuple<TProgress, TResult>(default, result));
@@ -74,10 +69,23 @@ namespace Bellelin.Core.ObserverPattern
 			catch (Exception ex)
 			{
 				observer.OnError(ex);
+				return;
 			}
-			finally
+			observer.OnCompleted();
+		}
+
+		private sealed class SynchronousProgress<T> : IProgress<T>
+		{
+			private readonly Action<T> _handler;
+
+			public SynchronousProgress(Action<T> handler)
 			{
-				observer.OnCompleted();
+				_handler = handler;
+			}
+
+			public void Report(T value)
+			{
+				_handler(value);
 			}
 		}
 	}
