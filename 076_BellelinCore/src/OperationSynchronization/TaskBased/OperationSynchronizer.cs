@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellelin.Core.Collections;
@@ -51,12 +52,11 @@ namespace Bellelin.Core.OperationSynchronization.TaskBased
 														// call that arrives after this starts a fresh run
 														// instead of getting a finished task.
 														synchronizationContext.TryRemove(key, out _);       // We don't need to check whether it actually got removed or not, since even if it doesn't business goes on as usual.
-														// Rethrowing t.Exception wraps the original
-														// AggregateException inside another, so awaiting
-														// callers see nested aggregates rather than the
-														// first inner error.
+														// The first inner error is rethrown with its original
+														// stack, so awaiting callers see that error rather
+														// than an AggregateException.
 														if (t.IsFaulted)
-															throw t.Exception;
+															ExceptionDispatchInfo.Capture(t.Exception.InnerException).Throw();
 														// Cancellation is turned into a new
 														// TaskCanceledException that does not carry the
 														// original token, so the continuation ends canceled
@@ -87,7 +87,7 @@ namespace Bellelin.Core.OperationSynchronization.TaskBased
 														synchronizationContext.TryRemove(key, out _); // We don't need to check whether it actually got removed or not, since even if it doesn't business goes on as usual.
 
 														if (t.IsFaulted)
-															throw t.Exception;
+															ExceptionDispatchInfo.Capture(t.Exception.InnerException).Throw();
 														if (t.IsCanceled)
 															throw new TaskCanceledException();
 														return;
@@ -114,7 +114,7 @@ namespace Bellelin.Core.OperationSynchronization.TaskBased
 														synchronizationContext.TryRemove(key, out _); // We don't need to check whether it actually got removed or not, since even if it doesn't business goes on as usual.
 
 														if (t.IsFaulted)
-															throw t.Exception;
+															ExceptionDispatchInfo.Capture(t.Exception.InnerException).Throw();
 														if (t.IsCanceled)
 															throw new TaskCanceledException();
 														// Reading Result is safe at this point because the
@@ -144,7 +144,7 @@ namespace Bellelin.Core.OperationSynchronization.TaskBased
 														synchronizationContext.TryRemove(key, out _); // We don't need to check whether it actually got removed or not, since even if it doesn't business goes on as usual.
 
 														if (t.IsFaulted)
-															throw t.Exception;
+															ExceptionDispatchInfo.Capture(t.Exception.InnerException).Throw();
 														if (t.IsCanceled)
 															throw new TaskCanceledException();
 														return t.Result;
