@@ -27,12 +27,14 @@ namespace Bellelin.Core.Providers.TaskBased
 
             // A completed task is reused while the value stays equal, which saves an allocation
             // per call. For example, returning 5 twice gives back the same Task instance.
-            if (HasCachedTaskDifferentValueFrom(result))
+            Task<TValue> cachedTask = _CachedTaskValue;
+            if (cachedTask == null || !object.Equals(result, cachedTask.Result))
             {
-                _CachedTaskValue = Task.FromResult(result);
+                cachedTask = Task.FromResult(result);
+                _CachedTaskValue = cachedTask;
             }
 
-            return _CachedTaskValue;
+            return cachedTask;
         }
 
         /// <summary>
