@@ -23,12 +23,15 @@ namespace Bellelin.Core.Providers.TaskBased
 
             // A completed task is reused while the value stays equal, which saves an allocation
             // per call. For example, returning 5 twice gives back the same Task instance.
-            if (HasCachedTaskDifferentValueFrom(result))
+            lock (_CachedTaskLock)
             {
-                UpdateCachedTaskWithValue(result);
-            }
+                if (HasCachedTaskDifferentValueFrom(result))
+                {
+                    UpdateCachedTaskWithValue(result);
+                }
 
-            return _CachedTaskValue;
+                return _CachedTaskValue;
+            }
         }
 
         /// <summary>
@@ -48,5 +51,7 @@ namespace Bellelin.Core.Providers.TaskBased
         }
 
         private Task<TValue> _CachedTaskValue;
+
+        private readonly object _CachedTaskLock = new object();
     }
 }
