@@ -43,7 +43,7 @@ namespace Bellelin.Core.PublishSubscribePattern.TaskBased
             CancellationToken? cancellationToken)
         {
             // Receivers are enumerated only once, at the time of publishing.
-            var receivers = SubscriptionManager.GetReceivers<TMessage>();
+            var receivers = SubscriptionManager.GetReceivers<TMessage>().ToList();
 
             if (_AwaitCompletionOfSendingAMessageBeforeSendingANextMessage)
             {
