@@ -100,7 +100,7 @@ namespace Bellelin.Core.RFCs {
 		/// <summary>
 		/// The pattern matching notion <b>CTL</b> of <see cref="RFC5234"/>.
 		/// </summary>
-		public static readonly string Pattern_CTL = string.Format("[{0}-{1}|{2}]", '\x00'/* 000 */, '\x1F'/* 31 */, '\x7F'/* 127 */);
+		public static readonly string Pattern_CTL = string.Format("[{0}-{1}{2}]", '\x00'/* 000 */, '\x1F'/* 31 */, '\x7F'/* 127 */);
 
 		/// <summary>
 		/// The pattern matching notion <b>DIGIT</b> of <see cref="RFC5234"/>.
@@ -115,7 +115,7 @@ namespace Bellelin.Core.RFCs {
 		/// <summary>
 		/// The pattern matching notion <b>HEXDIG</b> of <see cref="RFC5234"/>.
 		/// </summary>
-		public static readonly string Pattern_HEXDIG = string.Format("[{0}ABCDEF]", RegExEscape(Pattern_DIGIT));
+		public static readonly string Pattern_HEXDIG = string.Format("[{0}-{1}ABCDEF]", '0', '9');
 
 		/// <summary>
 		/// The pattern matching operator <b>HTAB</b> of <see cref="RFC5234"/>, denoted as a <see cref="string"/>.
@@ -145,13 +145,13 @@ namespace Bellelin.Core.RFCs {
 		/// <summary>
 		/// The pattern matching <see cref="RFC5234"/> notion <b>WSP</b>, describing <see cref="string"/> <b>SP</b> and <see cref="string"/> <b>HTAB</b>.
 		/// </summary>
-		public static readonly string Pattern_WSP = string.Format("[({0})({1})]", RegExEscape(Pattern_SP), RegExEscape(Pattern_HTAB));
+		public static readonly string Pattern_WSP = string.Format("[{0}{1}]", RegExEscape(Pattern_SP), RegExEscape(Pattern_HTAB));
 
 		/// <summary>
 		/// The pattern matching notion <b>LWSP</b> of <see cref="RFC5234"/>.
 		/// <para>Whitespace is [*WSP] or [*([CRLF]WSP)].</para>
 		/// </summary>
-		public static readonly string Pattern_LWSP = string.Format("[({0})(({1})({0}))]*", RegExEscape(Pattern_WSP), RegExEscape(Pattern_CRLF));
+		public static readonly string Pattern_LWSP = string.Format("({0}|{1}{0})*", Pattern_WSP, Pattern_CRLF);
 
 		/// <summary>
 		/// Indicates whether the input <see cref="string"/> <c>value</c> matches notion <b>ALPHA</b>.
