@@ -236,7 +236,7 @@ namespace Bellelin.Core.RFCs
         private static void ParseSetCookieString(string setCookieString, out string cookiePair, out string[] cookieAVs)
         {
             setCookieString = setCookieString.Replace("; ", "\0");
-            var splits = setCookieString.Split('\0');
+            var splits = setCookieString.Split('\0', ';');
             cookiePair = splits[0];
             if (splits.Length < 2)
             {
@@ -982,7 +982,7 @@ namespace Bellelin.Core.RFCs
                 cookie.Path = defaultPath;
             }
 
-            av = attributeValues.LastOrDefault(t => t.Name == "Secure");
+            av = attributeValues.LastOrDefault(t => string.Equals(t.Name, "Secure", StringComparison.OrdinalIgnoreCase));
             if (av != null)
             {
                 cookie.IsSecureOnly = true;
@@ -992,7 +992,7 @@ namespace Bellelin.Core.RFCs
                 cookie.IsSecureOnly = false;
             }
 
-            av = attributeValues.LastOrDefault(t => t.Name == "HttpOnly");
+            av = attributeValues.LastOrDefault(t => string.Equals(t.Name, "HttpOnly", StringComparison.OrdinalIgnoreCase));
             if(av != null)
             {
                 cookie.IsHttpOnly = true;
@@ -1145,7 +1145,7 @@ namespace Bellelin.Core.RFCs
             {
                 var isSecureProtocol = IsSecureProtocol(request);
                 var canonicalizedRequestHost = GetCanonicalizedHostName(request.Uri);
-                var requestPath = request.Uri.PathAndQuery;
+                var requestPath = request.Uri.AbsolutePath;
                 var cookies = cookieStore.GetCookies();
                 if(cookies != null)
                 {
@@ -1168,7 +1168,7 @@ namespace Bellelin.Core.RFCs
 
             var isSecureProtocol = IsSecureProtocol(request);
             var canonicalizedRequestHost = GetCanonicalizedHostName(request.Uri);
-            var requestPath = request.Uri.PathAndQuery;
+            var requestPath = request.Uri.AbsolutePath;
             return IsCookieApplicable(cookie, isSecureProtocol, canonicalizedRequestHost, requestPath);
         }
         /// <summary>
@@ -1196,7 +1196,7 @@ namespace Bellelin.Core.RFCs
             if (result)
             {
                 // and
-                result = !cookie.IsSecureOnly || (cookie.IsSecureOnly = isSecureProtocol);              // update the flag or determine that it's currently secure and secure-only is satisfied.
+                result = !cookie.IsSecureOnly || isSecureProtocol;                                      // the cookie is not secure-only, or the request uses a secure protocol.
             }
             if (result)
             {
