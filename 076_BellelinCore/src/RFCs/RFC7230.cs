@@ -36,7 +36,7 @@ namespace Bellelin.Core.RFCs
 		/// </summary>
 		public static string AddPatternBounds ( string pattern , bool addLead , bool addTrail )
 		{
-			return string.Format ( "{0}{1}{2}" , addLead ? "^" : string.Empty , pattern , addTrail ? "$" : string.Empty );
+			return string.Format ( "{0}{1}{2}" , addLead ? "^" : string.Empty , pattern , addTrail ? "\\z" : string.Empty );
 		}
 
 		/// <summary>
