@@ -102,7 +102,7 @@ namespace Bellelin.Core.Specifications.ISO.ISO639_2
             {
                 return true;
             }
-            if (cmp1 == null)
+            if (ReferenceEquals(cmp1, null))
             {
                 return false;
             }
