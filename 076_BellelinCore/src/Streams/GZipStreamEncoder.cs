@@ -30,7 +30,7 @@ namespace Bellelin.Core.Streams
             // resizes, e.g. 3000 bytes take 3.
             var chunkSize = 1024;
             var buffer = new byte[chunkSize];
-            byte[] result = null;
+            byte[] result = new byte[0];
 
             int read;
             while ((read = stream.Read(buffer, 0, chunkSize)) > 0)
@@ -40,7 +40,7 @@ namespace Bellelin.Core.Streams
                 Array.Copy(buffer, 0, result, start, read);
             }
 
-            // Null when the decompressed stream is empty, not an empty array.
+            // An empty array when the decompressed stream is empty.
             return result;
         }
     }
