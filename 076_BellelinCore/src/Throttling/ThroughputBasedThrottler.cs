@@ -52,7 +52,7 @@ namespace Bellelin.Core.Throttling
                 var delayAndInterval = MaximumAllowedThroughput.Duration;
                 // Created lazily on the first enqueue; the first batch is delivered only after one
                 // full Duration, never immediately.
-                _Timer = new Timer(_ => Dequeue(), null, delayAndInterval, delayAndInterval);
+                _Timer = new Timer(_ => Dequeue(), null, delayAndInterval, Timeout.InfiniteTimeSpan);
             }
         }
 
@@ -82,6 +82,9 @@ namespace Bellelin.Core.Throttling
                 // The handler runs while the lock is held, so Enqueue calls block until it
                 // returns, and a slow handler delays every producer.
                 _MessagesHandler(items);
+
+                // The timer fires once per arming and is armed again only after the handler returns.
+                _Timer?.Change(MaximumAllowedThroughput.Duration, Timeout.InfiniteTimeSpan);
             }
         }
         #endregion

@@ -33,6 +33,9 @@ namespace Bellelin.Core
         {
         }
 
+        /// <summary>Arms the timer again, as System.Threading.Timer.Change does.</summary>
+        public bool Change(TimeSpan dueTime, TimeSpan period) => _Timer.Change(dueTime, period);
+
         private void OnTick(object state)
         {
             if (_Cancelled) return;
