@@ -209,8 +209,8 @@ namespace Bellelin.GoogleCast.Discovery
 				xValue = Recording.GetHashCode();
 			else if (Movie != null)
 				xValue = Movie.GetHashCode();
-			// SessionId is never null here because the constructor starts it at an empty string.
-			return SessionId.GetHashCode() ^ MediaType.GetHashCode() ^ xValue;
+			// SessionId is left out here because Equals does not compare it.
+			return MediaType.GetHashCode() ^ xValue;
 		}
 
 		public static bool operator ==(GoogleCastMediaMetaData x, GoogleCastMediaMetaData y)
