@@ -111,7 +111,7 @@ namespace Bellelin.GoogleCast.Discovery
 
 		public override int GetHashCode()
 		{
-			return PlaybackStatus.Name.GetHashCode() ^ PlaybackBufferIndicator.Name.GetHashCode() ^ PlaybackPosition.GetHashCode() ^ PlaybackSpeed.GetHashCode() ^ InvalidStatus.GetHashCode();
+			return (PlaybackStatus?.Name.GetHashCode() ?? 0) ^ (PlaybackBufferIndicator?.Name.GetHashCode() ?? 0) ^ PlaybackPosition.GetHashCode() ^ PlaybackSpeed.GetHashCode() ^ InvalidStatus.GetHashCode();
 		}
 
 		public static bool operator ==(GoogleCastPlaybackInfo x, GoogleCastPlaybackInfo y)
