@@ -42,7 +42,7 @@ namespace Bellelin.GoogleCast.Discovery
 
 		public override int GetHashCode()
 		{
-			return PlayerControlStatus.Name.GetHashCode();
+			return PlayerControlStatus?.Name?.GetHashCode() ?? 0;
 		}
 
 		public static bool operator ==(GoogleCastPlayerControlInfo x, GoogleCastPlayerControlInfo y)
