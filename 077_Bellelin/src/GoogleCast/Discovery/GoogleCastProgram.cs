@@ -320,11 +320,12 @@ namespace Bellelin.GoogleCast.Discovery
 
         /// <summary>
         /// Hash values are combined with XOR. A null or empty Title or EpisodeTitle contributes
-        /// nothing, and nullable members contribute only when they hold a value.
+        /// nothing, and nullable members contribute only when they hold a value. BlackListInterval
+        /// and ReplayWindow are left out, as in Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            int h = Id.GetHashCode() ^
+            int h = (Id != null ? Id.GetHashCode() : 0) ^
                     BlackListed.GetHashCode() ^
                     IsEpisodeOfSeries.GetHashCode() ^
                     IsVisuallyImpairedSupported.GetHashCode() ^
@@ -343,16 +344,6 @@ namespace Bellelin.GoogleCast.Discovery
             if (Rating != null)
             {
                 h ^= Rating.GetHashCode();
-            }
-
-            if (BlackListInterval != null)
-            {
-                h ^= BlackListInterval.GetHashCode();
-            }
-
-            if (ReplayWindow != null)
-            {
-                h ^= ReplayWindow.GetHashCode();
             }
 
             if (!string.IsNullOrEmpty(EpisodeTitle))
