@@ -132,7 +132,7 @@ namespace Bellelin.GoogleCast.Discovery
         {
             int h = Start.GetHashCode() ^
                     Duration.GetHashCode() ^
-                    Id.GetHashCode();
+                    (Id?.GetHashCode() ?? 0);
 
 
             if (Emission != null)
