@@ -125,6 +125,7 @@ namespace Bellelin.TV.GoogleCast.Models
                 }
             }
 
+            Roles.Clear();
             // Only non-empty string entries are added. Other JSON types and empty strings are
             // skipped.
             if (properties.TryGetValue(RolesKey, out var jsonRoles))
