@@ -35,6 +35,8 @@ namespace Bellelin.LiveTV.API.InformationModel
 
 		public override int GetHashCode() => this.GetValueBasedHashCode( Value );
 
+		public override bool Equals( object obj ) => Equals( obj as ValueObject<TValueType> );
+
 		/// <summary>
 		/// The public IEquatable entry point routes to the protected virtual Equals, so subclasses
 		/// can override the comparison.
