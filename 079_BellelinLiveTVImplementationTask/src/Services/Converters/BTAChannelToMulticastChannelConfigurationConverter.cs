@@ -26,7 +26,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Converters
                 var channelId = new ChannelIdentifier(channel.ExternalId);
 
                 // Only streams that carry multicast settings are candidates.
-                var multicastStreams = channel.ChannelStreams.FindAll(s => s.ChannelUrl.Multicast != null).ToList();
+                var multicastStreams = channel.ChannelStreams.FindAll(s => s.ChannelUrl?.Multicast != null).ToList();
                 // First throws when no profile matches any multicast stream, so a channel without
                 // one fails conversion. Example: profiles A, B with only B matched picks B's
                 // stream.
