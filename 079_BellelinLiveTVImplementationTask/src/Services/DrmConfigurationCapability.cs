@@ -141,9 +141,13 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
             if (result.Response.BTAResponse.AccountInfo.SubscriberId.Value != accountIdentifier.Value) { return new ErrorResponseModel(Error.Unknown); }
 
             // The server list is fetched only after the account check passes, so there are two
-            // sequential backend calls. A BTAException from the second call is not caught here.
-            return new SuccessResponseModel(await this.GetVCasServer(cancellationToken).ConfigureAwait(false),
-                                            result.Response.BTAResponse.AccountInfo.SubscriberIdHash);
+            // sequential backend calls. A BTAException from the second call also becomes an error response.
+            try
+            {
+                return new SuccessResponseModel(await this.GetVCasServer(cancellationToken).ConfigureAwait(false),
+                                                result.Response.BTAResponse.AccountInfo.SubscriberIdHash);
+            }
+            catch (BTAException btaException) { return new ErrorResponseModel(this.BtaErrorToErrorConverter.Convert(btaException.Error)); }
         }
 
         /// <summary>
