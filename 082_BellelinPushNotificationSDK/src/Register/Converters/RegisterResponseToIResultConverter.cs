@@ -30,8 +30,8 @@ namespace Bellelin.PushNotification.SDK.Register.Converters
         protected virtual ISerializer<ErrorBody, string> ErrorBodySerializer { get; }
 
         /// <summary>
-        /// The payload is read twice on the error path; a non-JSON body makes Deserialize throw
-        /// rather than fall back to HttpError.
+        /// The payload is read twice on the error path; a body that cannot be deserialized
+        /// falls back to HttpError.
         /// </summary>
         protected override IResult Convert(HttpResponse source)
         {
@@ -43,10 +43,22 @@ namespace Bellelin.PushNotification.SDK.Register.Converters
 			if (AcceptedSuccessfulHttpStatusCodes.Contains(source.StatusCode))
 				return new RegisterResponse(source);
 			else if (!String.IsNullOrEmpty(source.PayloadAsString()))
-				return new RegisterResponse(source)
+			{
+				try
 				{
-					Error = ErrorBodySerializer.Deserialize(source.PayloadAsString())
-				};
+					return new RegisterResponse(source)
+					{
+						Error = ErrorBodySerializer.Deserialize(source.PayloadAsString())
+					};
+				}
+				catch (Exception)
+				{
+					return new RegisterResponse(source)
+					{
+						Error = new HttpError(source)
+					};
+				}
+			}
 			else
 				return new RegisterResponse(source)
 				{
