@@ -157,7 +157,7 @@ namespace Tests
         }
 
         [Fact]
-        public async Task ThePushSdkRegistersTheTokenAtItsAddressWithoutThePort()
+        public async Task ThePushSdkRegistersTheTokenAtItsAddressWithItsPort()
         {
             var native = new BootTests.RecordingClient("{}");
             var http = Bellelin.PushNotification.SDK.Factory.CreateHttpClient(native, new ValueProvider<string>("token"),
@@ -170,7 +170,7 @@ namespace Tests
 
             Assert.True(result.IsSuccessful);
             var request = native.Requests.Single();
-            Assert.Equal(new Uri("http://localhost/pns/application/stand-in/device/device_1"), request.Uri);
+            Assert.Equal(new Uri("http://localhost:5107/pns/application/stand-in/device/device_1"), request.Uri);
             Assert.Contains(token, Encoding.UTF8.GetString(request.Payload));
         }
 

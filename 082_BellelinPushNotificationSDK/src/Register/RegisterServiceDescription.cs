@@ -20,7 +20,7 @@ namespace Bellelin.PushNotification.SDK.Register
 			// Port -1 drops an explicit port that equals the scheme default from the built URI.
 			UriBuilder uriBuilder = new UriBuilder(baseUri)
 			{
-				Port = -1
+				Port = baseUri.IsDefaultPort ? -1 : baseUri.Port
 			};
 
 			uriBuilder.Path += $"/application/{parameters?.ApplicationCode}" +
