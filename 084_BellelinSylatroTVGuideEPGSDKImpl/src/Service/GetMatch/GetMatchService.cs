@@ -45,9 +45,9 @@ namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service.GetMatch
             // Building the request awaits the URL provider, and the token is passed on to that
             // provider.
             var request = await CreateGetMatchRequest(requestModel, cancellationToken).ConfigureAwait(false);
-            // Null is passed instead of the caller's token, so the caller's token does not reach
-            // the HTTP call. ConfigureAwait(false) avoids coming back on the caller's context.
-            var response = await ((IHttpClient)HttpClient).ExecuteRequest(request, null).ConfigureAwait(false);
+            // The caller's token is passed on to the HTTP call. ConfigureAwait(false) avoids
+            // coming back on the caller's context.
+            var response = await ((IHttpClient)HttpClient).ExecuteRequest(request, cancellationToken).ConfigureAwait(false);
             // Runs the converter on the response as it came back.
             var responseModel = ResponseConverter.Convert(response);
             return responseModel;
