@@ -51,6 +51,17 @@ namespace Bellelin.Streaming.API.InformationModel
         }
 
         /// <summary>
+        /// Determines whether the specified object is equal to the current
+        /// object.
+        /// </summary>
+        /// <param name="obj">The object to compare with the current object.</param>
+        /// <returns>true if the object is equal to the current instance; otherwise, false.</returns>
+        public override bool Equals(object obj)
+        {
+            return this.Equals(obj as ValueObject<TValueType>);
+        }
+
+        /// <summary>
         /// Gets the hash code of the object.
         /// </summary>
         /// <returns>Value based hash code of this <see cref="ValueObject{TValueType}"/> object instance.</returns>
