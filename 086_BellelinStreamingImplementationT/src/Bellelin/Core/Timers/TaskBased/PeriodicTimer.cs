@@ -11,6 +11,7 @@ namespace Bellelin.Core.Timers.TaskBased
     public class PeriodicTimer : IRunnable
     {
         private bool _isRunning = false;
+        private int _generation = 0;
 
         public PeriodicTimer(TimeSpan interval, Func<Task> operation)
         {
@@ -25,7 +26,8 @@ namespace Bellelin.Core.Timers.TaskBased
         {
             // The flag is checked only between cycles, so Stop ends the loop after the current run
             // and pause, not mid-run.
-            while (_isRunning)
+            int generation = _generation;
+            while (_isRunning && generation == _generation)
             {
                 await Operation().ConfigureAwait(continueOnCapturedContext: false);
                 await Task.Delay(Interval).ConfigureAwait(continueOnCapturedContext: false);
@@ -34,6 +36,7 @@ namespace Bellelin.Core.Timers.TaskBased
 
         protected void Start()
         {
+            _generation++;
             _isRunning = true;
             // Run is not awaited; Start returns at once and exceptions from Operation end the loop
             // unobserved.
