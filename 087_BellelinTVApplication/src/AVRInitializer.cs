@@ -352,10 +352,12 @@ namespace Bellelin.TV.Application
             protected virtual Bellelin.TV.AVRIntegration.Orchestrator GetConcreteInstanceOfOrchestrator(Bellelin.Core.InversionOfControl.IIoCService iocService)
             {
             Bellelin.TV.AVRIntegration.Orchestrator rv;
-            // The branch below tests for null, so it relies on a keyed resolve yielding null
-            // rather than throwing when "DiagnosticsLoggingService" is absent. HTTP client
-            // creation, by contrast, guards its optional lookups with a catch.
-            var                             diagnosticsLoggingService                   = iocService.ResolveToInstance<Bellelin.Core.Diagnostics.TaskBased.ILogService<string>>("DiagnosticsLoggingService");
+            // The branch below tests for null. A missing "DiagnosticsLoggingService" registration
+            // is caught and treated as null, as HTTP client creation does for its optional
+            // lookups.
+            Bellelin.Core.Diagnostics.TaskBased.ILogService<string> diagnosticsLoggingService;
+            try { diagnosticsLoggingService = iocService.ResolveToInstance<Bellelin.Core.Diagnostics.TaskBased.ILogService<string>>("DiagnosticsLoggingService"); }
+            catch (Bellelin.Core.InversionOfControl.ResolutionNotRegisteredException) { diagnosticsLoggingService = null; }
 
                 // Without diagnostics logging, a plain Orchestrator is built. Otherwise
                 // LoggingOrchestrator receives the same nine dependencies plus the diagnostics
