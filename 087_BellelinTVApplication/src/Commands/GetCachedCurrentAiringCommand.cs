@@ -98,8 +98,8 @@ namespace Bellelin.TV.Application.Commands
         // A failed load counts as stale, so the caller starts a new one.
         if (currentLoading.Status != TaskStatus.RanToCompletion)
             return null;
-        // A single ended entry makes the whole list stale.
-        if (currentLoading.Result?.Where(a => !a.IsAiringNow).Count() > 0)
+        // A single ended entry, or an empty list, makes the whole list stale.
+        if (currentLoading.Result?.Where(a => !a.IsAiringNow).Count() > 0 || currentLoading.Result?.Count == 0)
             return null;
 
         return currentLoading.Result;
