@@ -208,9 +208,9 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
 
                 // rentalPeriod is reassigned on every pass, so it ends with the last item's value.
                 // A null item or a missing duration gives a zero TimeSpan, not null. The value is
-                // used as ticks by the TimeSpan constructor.
+                // read as minutes.
                 var durationTicks = rentalItem?.RentalPeriodDuration;
-                rentalPeriod = new TimeSpan(durationTicks.GetValueOrDefault());
+                rentalPeriod = TimeSpan.FromMinutes(durationTicks.GetValueOrDefault());
             }
 
             // Availability of the rented offer is the actual rental window from start to expiry,
