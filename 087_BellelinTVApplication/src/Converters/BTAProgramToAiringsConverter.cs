@@ -48,7 +48,8 @@ namespace Bellelin.TV.Application.Converters
             Task setImageSourcesTask = ServerProvider.SetImageSources(airingDataModels);
 
             // This blocks the calling thread until both tasks finish.
-            Task.WhenAll(setImageSourcesTask, getChannelsTask).GetAwaiter().GetResult();
+            Task.WhenAny(Task.WhenAll(setImageSourcesTask, getChannelsTask)).GetAwaiter().GetResult();
+            setImageSourcesTask.GetAwaiter().GetResult();
 
             System.Collections.Generic.IEnumerable<IAiring> result = new System.Collections.Generic.List<IAiring>();
 
