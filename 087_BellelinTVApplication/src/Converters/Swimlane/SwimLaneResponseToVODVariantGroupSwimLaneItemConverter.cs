@@ -104,10 +104,10 @@ namespace Bellelin.TV.Application.Converters.Swimlane
                            .ToList()
                            .ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
 
-            // Display order decides group order. The dictionary indexer throws
-            // KeyNotFoundException if a displayed Ref has no movie with that ExternalId in the
-            // movie list.
+            // Display order decides group order. A displayed Ref with no movie of that
+            // ExternalId in the movie list is skipped.
             return GetMainMovieIds(displayList)
+                   .Where(vodId => movieMap.ContainsKey(vodId))
                    .Select(vodId => ComposeVODVariantGroup(movieMap[vodId], ExtractVODVariantIdsForMovie(vodId, displayList), priceList?.Where(price => price?.MovieRef?.Ref == vodId)))
                    .Where(item => item != null)
                    .ToList();
