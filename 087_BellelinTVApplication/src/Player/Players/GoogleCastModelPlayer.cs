@@ -99,6 +99,7 @@ namespace Bellelin.TV.Application.Player.Players
             }
             else
             {
+                this._LoadNextCancellationTokenSource?.Cancel();
                 this._LoadedItem.PushNext(value);
             }
         }
@@ -107,7 +108,16 @@ namespace Bellelin.TV.Application.Player.Players
         #region Services
         protected virtual async Task SendNextForGoogleCastPlayableItem(IGoogleCastPlayableItem? googleCastPlayableItem, CancellationToken? cancellationToken)
         {
-            var googleCastPlayableItemWithDomainModel = await this.GetPlayableItemWithDomainModel(googleCastPlayableItem, cancellationToken).ConfigureAwait(false);
+            IPlayableItem? googleCastPlayableItemWithDomainModel;
+            try
+            {
+                googleCastPlayableItemWithDomainModel = await this.GetPlayableItemWithDomainModel(googleCastPlayableItem, cancellationToken).ConfigureAwait(false);
+            }
+            catch (Exception ex) when (ex is not OperationCanceledException)
+            {
+                // A failed service call falls back to publishing the original cast item.
+                googleCastPlayableItemWithDomainModel = null;
+            }
 
             // Checked after the await so that a lookup superseded by a newer item never pushes a
             // stale result over the newer one.
