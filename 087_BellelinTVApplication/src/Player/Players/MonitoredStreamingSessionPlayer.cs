@@ -54,7 +54,14 @@ namespace Bellelin.TV.Application.Player.Players
             // back to LoadedItem and completion and error signals are ignored.
             this.LoadedItem.Subscribe(new Observer<IPlayableItem>(async (item) => {
                 _CurrentPlayableItem = _CurrentPlayableItem = item;
-                await PublishSessionCreatedMessage(item).ConfigureAwait(false);
+                try
+                {
+                    await PublishSessionCreatedMessage(item).ConfigureAwait(false);
+                }
+                catch (Exception exception)
+                {
+                    System.Diagnostics.Debug.WriteLine(exception);
+                }
             }, () => { }, (exception) => { }));
         }
 
