@@ -169,9 +169,8 @@ namespace Bellelin.TV.Application.Player.Services
         {
             IEnumerable<IPlayer> players = GetPlayers(player);
             // Matches when any player in the input's chain is in a device's chain, and returns
-            // null if nothing matches. A device stored with a null chain throws here during
-            // enumeration.
-            return Devices.Where(kvp => kvp.Value.Any(p => players.Contains(p))).Select(kvp => kvp.Key).FirstOrDefault();
+            // null if nothing matches. Devices stored with a null chain are skipped.
+            return Devices.Where(kvp => kvp.Value != null && kvp.Value.Any(p => players.Contains(p))).Select(kvp => kvp.Key).FirstOrDefault();
         }
 
         Task<IDevice> IValueProvider<IPlayer, IDevice>.GetValue(IPlayer input, CancellationToken? token)
