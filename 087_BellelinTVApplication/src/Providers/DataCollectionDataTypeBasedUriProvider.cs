@@ -56,7 +56,7 @@ namespace Bellelin.TV.Application.Providers
                 // The boot settings result is dereferenced without a null check here, unlike in
                 // the continuation above.
                 var settings = (await GetBootConfigurationSettings().ConfigureAwait(false)).DataCollectionConfigSettings;
-                uri = settings.BaseUri;
+                uri = settings?.BaseUri;
                 servicePaths = settings?.ServicePaths;
             }
 
