@@ -71,7 +71,7 @@ namespace Bellelin.TV.Application.Providers.LineNumbers
 
 			if (activeLineNumber is not null)
 			{
-				var matchingLineNumber = availableLineNumbersResponse.Result?.FirstOrDefault(c => c.Value == activeLineNumber.Value);
+				var matchingLineNumber = availableLineNumbersResponse?.Result?.FirstOrDefault(c => c.Value == activeLineNumber.Value);
 				// The stored copy is replaced when the account's line with the same value has
 				// changed provisioned state, so the stored flag follows the account.
 				if (matchingLineNumber is not null && matchingLineNumber.IsProvisionedOnBEP != activeLineNumber.IsProvisionedOnBEP) // A change in Provisionned state.
@@ -90,7 +90,7 @@ namespace Bellelin.TV.Application.Providers.LineNumbers
 				// The stored number is gone or unprovisioned, so if the account has any
 				// provisioned line a fresh one is asked for and saved, even when the answer comes
 				// back unprovisioned.
-				if (availableLineNumbersResponse.Result?.Any(a => a.IsProvisionedOnBEP) ?? false)
+				if (availableLineNumbersResponse?.Result?.Any(a => a.IsProvisionedOnBEP) ?? false)
 				{
 					var retrievedLineNumber = await lineNumberRetrievalDelegate(cancellationToken).ConfigureAwait(false);
 
