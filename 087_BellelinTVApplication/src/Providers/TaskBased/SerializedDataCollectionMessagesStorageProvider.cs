@@ -66,10 +66,10 @@ namespace Bellelin.TV.Application.Providers.TaskBased
             var rawValue = default(string);
             rawValue = LocalProvider.GetValue(_StorageKey);
 
-            // When nothing is stored under the key, this returns a null Task, not a Task whose
-            // result is null. Callers must check the Task itself before awaiting it.
+            // When nothing is stored under the key, this returns a completed Task whose result is
+            // null.
             if (rawValue == null)
-                return null;
+                return Task.FromResult<IJsonValue>(null);
 
             // The reader is disposed once the value is parsed. The Task is already completed, so
             // nothing reads from the stream afterwards.
