@@ -32,6 +32,8 @@ namespace Bellelin.TV.Application.Services
         private readonly ManualResetEventSlim _HeartBeatManualResetEvent = new ManualResetEventSlim(false);
         private bool _KeepSignalingHeartBeat;
         private Func<Task> _HeartBeatSignalBackgroundWorker;
+        private int _HeartBeatGeneration;
+        private readonly AsyncLocal<int> _HeartBeatRunGeneration = new AsyncLocal<int>();
         #endregion
 
         #region Constructors
@@ -76,7 +78,10 @@ namespace Bellelin.TV.Application.Services
                 // does not end the wait immediately and cause back-to-back ticks.
                 _HeartBeatManualResetEvent.Reset();
 
-                while (_KeepSignalingHeartBeat)
+                // Each run only continues while it is the most recently started one.
+                var generation = _HeartBeatRunGeneration.Value;
+
+                while (_KeepSignalingHeartBeat && generation == Volatile.Read(ref _HeartBeatGeneration))
                 {
                     // A tick is published at once on start, before the first wait.
                     await SignalTimeProgressed().ConfigureAwait(false);
@@ -114,6 +119,7 @@ namespace Bellelin.TV.Application.Services
         {
             // The flag must be set before the worker starts, or its loop would exit immediately.
             _KeepSignalingHeartBeat = true;
+            _HeartBeatRunGeneration.Value = Interlocked.Increment(ref _HeartBeatGeneration);
 
             // The worker runs unobserved on the thread pool, so an exception thrown inside it is
             // not seen by the caller and silently ends ticking.
