@@ -176,10 +176,10 @@ namespace Bellelin.TV.Application.Services.Search
             // when no VOD hit has an id.
             creditsTask = _CreditService.GetCredits(customer, rentItemIds, cancellationToken);
 
-            // Global data and system information are fetched only when the device reports no
+            // Global data and system information are fetched only when the device reports a
             // network connection. Otherwise both stay null in VodRelatedData and reach
             // VerifyAndSetIfVodIsDownloadable as null.
-            if (await networkConnectionTypeTask.ConfigureAwait(continueOnCapturedContext: false) == NetworkConnectionType.None)
+            if (await networkConnectionTypeTask.ConfigureAwait(continueOnCapturedContext: false) != NetworkConnectionType.None)
             {
                 // The household and device identifiers are both required to build the global data
                 // request.
@@ -356,7 +356,7 @@ namespace Bellelin.TV.Application.Services.Search
         {
             /// <summary>
             /// Every value may be null. GlobalData and SystemInformation are only filled when the
-            /// device has no network connection.
+            /// device has a network connection.
             /// </summary>
             internal VodRelatedData(IEnumerable<IRental> rentals, IEnumerable<IPackageItemId> packageIds,IDictionary<string, IEnumerable<ICredit>> credits, GetGlobalDataResult globalData, ISystemInformation systemInformation)
             {
