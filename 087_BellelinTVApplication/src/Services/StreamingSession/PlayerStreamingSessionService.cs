@@ -47,6 +47,11 @@ namespace Bellelin.TV.Application.Services.StreamingSession
         protected IValueProvider<ICustomer> CustomerProvider { get; }
 
         /// <summary>
+        /// Set for the reopen that follows an automatic rental, so that reopen does not rent again.
+        /// </summary>
+        private static readonly AsyncLocal<bool> rentRetryInProgress = new AsyncLocal<bool>();
+
+        /// <summary>
         /// Used to look up existing rentals, fetch rent offers and rent VOD variants.
         /// </summary>
         protected IRentService RentService { get; }
@@ -539,6 +544,7 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                         isRetryAfterRegistration: true).ConfigureAwait(false);
                 }
                 else if (streamInformationOutput.Result.Response.Error.Code == "0xbe104838" &&
+                    !rentRetryInProgress.Value &&
                     model is IVODVariant vodVariant &&
                     vodVariant is IVODVariantRetailInformation information &&
                     information.State == VODVariantRetailState.Subscribed)
@@ -547,13 +553,12 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                     var rentalResult = await RentVodVariant(vodVariant, information.PriceOffers).ConfigureAwait(false);
 
                     // The retry is taken only after a successful rental, and the reopen runs the
-                    // full sequence again. If GetUrl then returns the same code and the variant is
-                    // still Subscribed, RentVodVariant runs once more; if it finds the rental from
-                    // the previous pass, it returns that rental as a success without renting
-                    // again.
+                    // full sequence again. If GetUrl then returns the same code, the rent path is
+                    // not taken again and the GetUrl error is returned.
                     if (rentalResult.IsSuccessful)
                     {
                         // Retry opening of streaming session, but this time there should be a rental registration on the back-end
+                        rentRetryInProgress.Value = true;
                         return await this.OpenStreamingSessionForSessionBasedDevice<TResult, TModel, TDataModel>(
                             user: user, account: account, model: model, trailer: trailer, device: device,
                             modelToDataConverter: modelToDataConverter,
