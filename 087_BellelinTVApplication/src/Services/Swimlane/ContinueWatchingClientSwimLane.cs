@@ -126,6 +126,10 @@ namespace Bellelin.TV.Application.Services.Swimlane
             var input = await this.GetCheckGetModelsInput().ConfigureAwait(false);
             var positions = input.Item1;
             var config = input.Item2;
+            if (positions == null || config == null)
+            {
+                return Enumerable.Empty<Task<ISwimLaneItem>>();
+            }
 
             var currentTime = await TimeService.GetCurrentTime().ConfigureAwait(false);
             // Duration() makes the age check symmetric, so a timestamp ahead of the service clock
