@@ -98,7 +98,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             cancellationToken?.ThrowIfCancellationRequested();
 
             // This is only a check that at least one visible non-leaf category exists. The mapping
-            // below still runs over every category in the result.
+            // below wraps only such categories; leaf and hidden ones pass through unchanged.
             var nonLeafCategories = getCategoryTaskResult.Result
                 .Where(cat => !cat.IsLeaf
                               && !cat.IsHidden);
@@ -123,7 +123,9 @@ namespace Bellelin.TV.Application.Services.VODCatalog
             // every enumeration.
             return new Result<IEnumerable<ICategory>>(
                 getCategoryTaskResult.Result
-                                     .Select(category => MapPackagesOnCategory(category, packages))
+                                     .Select(category => category.IsLeaf || category.IsHidden
+                                         ? category
+                                         : MapPackagesOnCategory(category, packages))
                                      .ToList());
         }
 
