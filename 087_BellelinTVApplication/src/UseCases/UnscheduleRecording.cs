@@ -69,12 +69,15 @@ namespace Bellelin.TV.Application.UseCases
 				// Refresh the status before reading IsRecordingNow and IsRecordingFinished, so the
 				// change type reflects the recording's state after cancellation rather than a
 				// stale one.
-				await result.Result.Result.RequestStatusRefresh().ConfigureAwait(false);
+				if (result.Result.Result is not null)
+				{
+					await result.Result.Result.RequestStatusRefresh().ConfigureAwait(false);
+				}
 				// Deleted only when the recording is neither in progress nor finished. Both flags
 				// are nullable, so null counts as "not true". For example, IsRecordingNow null and
 				// IsRecordingFinished false gives Deleted, while IsRecordingFinished true gives
 				// Changed.
-				var changeType = (result.Result.Result.IsRecordingNow != true && result.Result.Result.IsRecordingFinished != true) ? RecordingChangeType.Deleted : RecordingChangeType.Changed;
+				var changeType = (result.Result.Result?.IsRecordingNow != true && result.Result.Result?.IsRecordingFinished != true) ? RecordingChangeType.Deleted : RecordingChangeType.Changed;
 				// The recording and airing notifications are published concurrently, with no
 				// ordering between them. Both are complete before reporting starts.
 				await Task.WhenAll(
