@@ -49,14 +49,8 @@ namespace Bellelin.TV.Application.UseCases
             // cancellation token; the update itself cannot be cancelled through it.
             Task<IDomainModelResult<ISeriesDetail>> updateSeriesRecordingTask = _SeriesDetailService.UpdateSeriesRecording(seriesDetail);
 
-            await Task.WhenAll(userTask, updateSeriesRecordingTask)
+            await updateSeriesRecordingTask
                 .ConfigureAwait(false);
-
-            ResponseModel response = new ResponseModel()
-            {
-                User = userTask.Result,
-                Result = updateSeriesRecordingTask.Result
-            };
 
             // The announcement carries the detail the caller passed in, not the one the service
             // returned. Subscribers therefore see the requested options.
@@ -65,6 +59,16 @@ namespace Bellelin.TV.Application.UseCases
                 await PublishSeriesDetailChange(seriesDetail, SeriesDetailChangeType.UpdateSeriesRecording)
                 .ConfigureAwait(false);
             }
+
+            // A failed or cancelled user lookup leaves User null; the saved result is still
+            // returned.
+            await Task.WhenAny(userTask).ConfigureAwait(false);
+
+            ResponseModel response = new ResponseModel()
+            {
+                User = userTask.Status == TaskStatus.RanToCompletion ? userTask.Result : null,
+                Result = updateSeriesRecordingTask.Result
+            };
 
             return response;
         }
