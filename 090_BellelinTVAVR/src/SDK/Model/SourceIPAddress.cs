@@ -6,7 +6,7 @@ namespace Bellelin.TV.AVR.SDK.Model
     /// <summary>
     /// Serialized as a list of Address items under the contract name TypeName.
     /// </summary>
-    [DataContract(Name = TypeName)]
+    [CollectionDataContract(Name = TypeName, ItemName = PropertyAddressItem)]
     public class SourceIPAddress : List<Address>
     {
         public const string TypeName = "SourceIPAddress";
