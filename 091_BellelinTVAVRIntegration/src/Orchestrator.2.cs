@@ -292,7 +292,13 @@ namespace Bellelin.TV.AVRIntegration
                             {
                                 case AssetType.CatchUp:
                                     {
-                                        await LogCUPlayingEvent(sei, cancellationToken);
+                                        await this.LogCUTVMessage(default(DateTime?),
+                                                                  urpa.Channel,
+                                                                  urpa.Program,
+                                                                  urpa.AssetType.Convert(),
+                                                                  CUTVAction.Stop,
+                                                                  sei.FirstAuditState?.UserProfile?.LangID ?? ApplicationConstants.WideLanguage_English,
+                                                                  cancellationToken);
                                     }
                                     break;
                                 case AssetType.TimeShift:
