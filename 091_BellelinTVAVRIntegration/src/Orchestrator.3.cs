@@ -194,6 +194,11 @@ namespace Bellelin.TV.AVRIntegration
                             bool bLivePVR = streamingSession.LiveMode == LiveMode.Catchup;
                             bool bLivePVREnd = false;
 
+                            if (streamingSession.StartPosition.HasValue)
+                            {
+                                applicationStartPosition = (int)streamingSession.StartPosition.Value.Position;
+                            }
+
                             if (streamingSession.EndPosition.HasValue)
                             {
                                 applicationEndPosition = (int)streamingSession.EndPosition.Value.Position;
