@@ -274,7 +274,7 @@ namespace Bellelin.TV.AVRIntegration
 
             // Playing, pause and trick-play times come from a new accumulator, so they hold its
             // starting values.
-            DataInfo dInfo = new DataInfo(context.LostFocusAt, EventType.Off, accESet.AccumulatedPlayingTime, accESet.AccumulatedPauseTime, accESet.AccumulatedTrickPlayTime, null, null, info.Compression, info.Sound, info.IsHD, info.IsUHD, null, null, null, info.Channel, info.Program, null);
+            DataInfo dInfo = new DataInfo(context.LostFocusAt, EventType.Off, accESet.AccumulatedPlayingTime, accESet.AccumulatedPauseTime, accESet.AccumulatedTrickPlayTime, null, null, info?.Compression, info?.Sound, info?.IsHD, info?.IsUHD, null, null, null, info?.Channel, info?.Program, null);
             await this.LogCUPlayingEvent(dInfo, cancellationToken);
 
 
@@ -334,7 +334,7 @@ namespace Bellelin.TV.AVRIntegration
             EventInfo info = context.OtherProperties.GetValueOrDefault("Info") as EventInfo;
 
             // Unlike the lost-focus handler, this passes whether a live channel is playing.
-            DataInfo dInfo = new DataInfo(context.SuspendedAt, EventType.Off, _IsChannelPlaying, null, null, null, null, info.Compression, info.Sound, info.IsHD, info.IsUHD, null, null, null, info.Channel, info.Program, null);
+            DataInfo dInfo = new DataInfo(context.SuspendedAt, EventType.Off, _IsChannelPlaying, null, null, null, null, info?.Compression, info?.Sound, info?.IsHD, info?.IsUHD, null, null, null, info?.Channel, info?.Program, null);
             await this.LogCUPlayingEvent(dInfo, cancellationToken);
 
 
@@ -623,6 +623,11 @@ namespace Bellelin.TV.AVRIntegration
             lock (_StreamingEventInfos)
             {
                 info = _StreamingEventInfos.FirstOrDefault();
+            }
+
+            if (info == null)
+            {
+                return;
             }
 
             await this.HandleUserRequestsControl(info, context, cancellationToken);
