@@ -632,7 +632,7 @@ namespace Bellelin.BTA.SDK.Semantics
             // Throws on a null swimlane. A null ItemDisplayLimit also means no limit.
             if (swimlane.ClientUiClass != "Channel_Wall")
             {
-                toret = swimlane.ItemDisplayLimit;
+                toret = swimlane.ItemDisplayLimit == _BEPNoTileLimitValue ? (int?)null : swimlane.ItemDisplayLimit;
             }
             return toret;
         }
