@@ -49,16 +49,16 @@ namespace Bellelin.TV.BEPContentManagement
             if (startTileName != null)
             {
                 if (startTileName.Equals(T_SwimlaneDef.StartTileNameEnum.PictureInGuide))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (startTileName.Equals(T_SwimlaneDef.StartTileNameEnum.GoToRecordings))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (startTileName.Equals(T_SwimlaneDef.StartTileNameEnum.GoToEpg))
                     startTile = CreateTileWithNavigationAction(response, swimlane, btaStartTile, language, screenType,
                         backgroundImageServer, NavigationActionContext.NavigationTarget.Epg);
                 else if (startTileName.Equals(T_SwimlaneDef.StartTileNameEnum.GoToVodCategory))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (startTileName.Equals(T_SwimlaneDef.StartTileNameEnum.GoToRentals))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (startTileName.Equals(T_SwimlaneDef.StartTileNameEnum.GoToNetflix))
                     startTile = CreateTileWithNavigationAction(response, swimlane, btaStartTile, language, screenType,
                         backgroundImageServer, NavigationActionContext.NavigationTarget.Netflix);
@@ -166,16 +166,16 @@ namespace Bellelin.TV.BEPContentManagement
             if (endTileName != null)
             {
                 if (endTileName.Equals(T_SwimlaneDef.EndTileNameEnum.PictureInGuide))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (endTileName.Equals(T_SwimlaneDef.EndTileNameEnum.GoToRecordings))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (endTileName.Equals(T_SwimlaneDef.EndTileNameEnum.GoToEpg))
                     endTile = CreateTileWithNavigationAction(response, swimlane, btaEndTile, language, screenType,
                         backgroundImageServer, NavigationActionContext.NavigationTarget.Epg);
                 else if (endTileName.Equals(T_SwimlaneDef.EndTileNameEnum.GoToVodCategory))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (endTileName.Equals(T_SwimlaneDef.EndTileNameEnum.GoToRentals))
-                    Debugger.Break();
+                    { if (Debugger.IsAttached) Debugger.Break(); }
                 else if (endTileName.Equals(T_SwimlaneDef.EndTileNameEnum.GoToNetflix))
                     endTile = CreateTileWithNavigationAction(response, swimlane, btaEndTile, language, screenType,
                         backgroundImageServer, NavigationActionContext.NavigationTarget.Netflix);
