@@ -87,9 +87,9 @@ namespace Bellelin.TV.BEPContentManagement
                 tilesAlreadyLoaded.AddRange(currentBatchOfTiles);
                 tileGroup.LoadedTiles = tilesAlreadyLoaded;
                 numberOfTilesFound += currentBatchOfTiles.Count;
-                // Reaching the limit exactly stops paging; otherwise one more page is requested
-                // just to learn whether any tiles remain.
-                if (itemDisplayLimit == _BEPNoTileLimitValue || numberOfTilesFound != itemDisplayLimit)
+                // Reaching the limit exactly, or a swimlane without paging parameters, stops paging;
+                // otherwise one more page is requested just to learn whether any tiles remain.
+                if ((itemDisplayLimit == _BEPNoTileLimitValue || numberOfTilesFound != itemDisplayLimit) && LocalSwimlaneSemantics.ContainsPagingParameters(swimlane))
                 {
                     // Looks ahead at the page after the one just loaded, based on the page count
                     // read before the increment.
