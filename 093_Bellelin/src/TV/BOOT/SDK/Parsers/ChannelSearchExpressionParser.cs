@@ -66,9 +66,16 @@ namespace Bellelin.TV.BOOT.SDK.Parsers
                             continue;
                         }
 
-                        // An invalid pattern makes the Regex constructor throw, which aborts the
-                        // whole parse.
-                        output.Expression = element.Value is null ? null : new Regex(element.Value);
+                        // An invalid pattern makes the Regex constructor throw; the expression is
+                        // then left null.
+                        try
+                        {
+                            output.Expression = element.Value is null ? null : new Regex(element.Value);
+                        }
+                        catch (ArgumentException)
+                        {
+                            output.Expression = null;
+                        }
 
                         break;
                 }
