@@ -121,7 +121,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 					.Select(
 						vodId =>
 						{
-							T_Movie vodMovie = movieMap[vodId];
+							_ = movieMap.TryGetValue(vodId, out T_Movie vodMovie);
 
 							IEnumerable<string> vodVariantIds = this.ExtractVODVariantIdsForMovie(vodId, displayList);
 
