@@ -168,7 +168,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             if (list.Any() != true)
             {
                 // No ids at all gives a null output, not an empty list.
-                return new Result<IEnumerable<ICategory>>(null);
+                return new Result<IEnumerable<ICategory>>((IEnumerable<ICategory>)null);
             }
 
             IEnumerable<Language> allLanguages =
