@@ -67,6 +67,11 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             var detailsResult = getDetailsResultTask.Result;
 
+            if (detailsResult?.Response?.IsError == true)
+            {
+                return new V2BTAModel.Result<IVOD>(BTAErrorConverter.Convert(detailsResult.Response.Error));
+            }
+
             var bTAMovies = detailsResult.Response?.BTAResponse?.G_Titles?.Movies;
 
             // Empty is treated the same as null, so a response with no movies gives an empty
