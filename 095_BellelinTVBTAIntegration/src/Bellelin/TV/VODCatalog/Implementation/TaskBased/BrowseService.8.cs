@@ -148,7 +148,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
 			var (movies, priceList) = getMoviesTask.Result;
 
-			return new Result<IEnumerable<IVODVariant>>(movies?.Select(movie => GetVODVariant(movie, movie.MovieDetailLevel100.Ratings.G_Ratings, priceList, systemInformation)).Where(vodVariant => vodVariant != null).ToList());
+			return new Result<IEnumerable<IVODVariant>>(movies?.Select(movie => GetVODVariant(movie, movie.MovieDetailLevel100.Ratings?.G_Ratings, priceList, systemInformation)).Where(vodVariant => vodVariant != null).ToList());
 		}
 
 		public async Task<Bellelin.API.IResult<IEnumerable<IVOD>>> GetVODs(ICategory category, IEnumerable<Segment> segments, Bellelin.API.VODCatalog.IVODSortingOption vodSortingOption, uint offset, uint limit)
