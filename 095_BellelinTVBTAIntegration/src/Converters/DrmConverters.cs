@@ -602,7 +602,10 @@ namespace Bellelin.TV.BTAIntegration.Converters
                     // Breaks into an attached debugger when the back end reports a general server
                     // error; with no debugger attached the call does nothing and conversion goes
                     // on.
-                    System.Diagnostics.Debugger.Break();
+                    if (System.Diagnostics.Debugger.IsAttached)
+                    {
+                        System.Diagnostics.Debugger.Break();
+                    }
 
                     break;
                 case "0xbe100729":
