@@ -59,7 +59,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
 						Responsible = qp.Responsible
 					}).ToList()
 				},
-				DisplayNames = source.DisplayNames?.ToDictionary((T_DisplayName displayName) => Language.Languages.FirstOrDefault((Language l) => l.ISOName == displayName.Language), (T_DisplayName displayName) => displayName.Name)
+				DisplayNames = source.DisplayNames?.Where((T_DisplayName displayName) => Language.Languages.Any((Language l) => l.ISOName == displayName.Language)).GroupBy((T_DisplayName displayName) => Language.Languages.First((Language l) => l.ISOName == displayName.Language)).ToDictionary((IGrouping<Language, T_DisplayName> g) => g.Key, (IGrouping<Language, T_DisplayName> g) => g.First().Name)
 			};
 		}
 	}
