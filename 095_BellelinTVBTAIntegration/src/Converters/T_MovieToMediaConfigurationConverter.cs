@@ -21,17 +21,17 @@ namespace Bellelin.TV.BTAIntegration.Converters
             IMediaConfiguration converted = null;
             if (source != null)
             {
-                // Only StreamQuality guards MovieDetailLevel100 with "?."; the lines after it
-                // dereference it directly, so a movie without detail level throws here.
+                // Every property guards MovieDetailLevel100 with "?.", so a movie without
+                // detail level converts with empty values.
                 converted =
                     new MediaConfiguration()
                     {
                         StreamQuality = source.MovieDetailLevel100?.IsHdContent == true ? "HD" : "SD",
-                        IsStreamableOnOTT = source.MovieDetailLevel100.AvailableMdps?.Any(m => m.MDPId == "OTT"),
-                        IsStreamableOnTV = source.MovieDetailLevel100.AvailableMdps?.Any(m => m.MDPId == "IPTV"),
-                        SubtitleLanguage = source.MovieDetailLevel100.SubtitleLanguage,
-                        AudioLanguage = source.MovieDetailLevel100.AudioLanguage,
-                        ResourceId = source.MovieDetailLevel100.ExternalId
+                        IsStreamableOnOTT = source.MovieDetailLevel100?.AvailableMdps?.Any(m => m.MDPId == "OTT"),
+                        IsStreamableOnTV = source.MovieDetailLevel100?.AvailableMdps?.Any(m => m.MDPId == "IPTV"),
+                        SubtitleLanguage = source.MovieDetailLevel100?.SubtitleLanguage,
+                        AudioLanguage = source.MovieDetailLevel100?.AudioLanguage,
+                        ResourceId = source.MovieDetailLevel100?.ExternalId
                     };
             }
             return converted;
