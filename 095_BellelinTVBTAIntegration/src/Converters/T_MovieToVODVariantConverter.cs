@@ -105,7 +105,6 @@ namespace Bellelin.TV.BTAIntegration.Converters
 				},
 				VideoProfiles = new[] { new Model.VideoProfile() { BitrateMbps = (ulong)movieInfo.Bitrate / 1000, Quality = movieInfo.IsHdContent ? VideoResolutionStandard.HD : VideoResolutionStandard.SD } },
 				DRMProfiles = DistributionToDRMProfileConverter.Convert(movieInfo.MediaDistributionProfiles),
-				ReleaseDate = new DateTime((int)movieInfo.ReleaseYear, 1, 1),
 				ContainedItem = movie,
 				SeriesId = movieInfo.SeriesId,
 				SeriesTitle = movieInfo.SeriesTitle,
@@ -117,6 +116,11 @@ namespace Bellelin.TV.BTAIntegration.Converters
 				ContainedPriceItems = priceList?.ToArray(),
 				VODPackageIdList = movieInfo.VodPackageList?.Select(id => new PackageItemId(id.ToString())).ToArray()
             };
+
+			if (movieInfo.ReleaseYear >= 1 && movieInfo.ReleaseYear <= 9999)
+			{
+				vodVariant.ReleaseDate = new DateTime((int)movieInfo.ReleaseYear, 1, 1);
+			}
 
 			return vodVariant;
 		}
