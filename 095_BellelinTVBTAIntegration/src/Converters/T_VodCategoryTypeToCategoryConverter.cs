@@ -47,12 +47,16 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 detail = category.CategoryDetails?.FirstOrDefault();
             }
 
-            // The category name is set only when the category has no details at all. With any
-            // detail present the name stays null.
+            // The category name comes from the chosen detail; without any detail the category's
+            // own name is used.
             if (detail == null)
             {
                 //if there is no detail for category then CategoryName should be used for compatibility
                 categoryName = category.CategoryName;
+            }
+            else
+            {
+                categoryName = detail.DisplayName;
             }
 
             // No fallback here: if no poster matches a non-null language, the image path stays
