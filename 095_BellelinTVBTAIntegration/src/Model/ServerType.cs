@@ -54,6 +54,7 @@ namespace Bellelin.TV.BTAIntegration.Model
 		{
 			PosterDefault,
 			PosterMovie,
+			PosterMovieBackground,
 			PosterEpg
 		};
 	}
