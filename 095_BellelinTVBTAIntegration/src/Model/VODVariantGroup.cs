@@ -67,13 +67,13 @@ namespace Bellelin.TV.BTAIntegration.Model
 
 			var otherVariants = Variants;
 			// Main ids must match, and the variant lists must both be null or both be set with
-			// this list's ids all contained in the other. Except is one-way and ignores
-			// duplicates, so [a] equals [a,b] but [a,b] does not equal [a]; the relation is not
-			// symmetric.
+			// the same ids. Except is one-way and ignores duplicates, so it is applied in both
+			// directions; [a] equals [a,a], but [a] and [a,b] are not equal either way.
 			return MainVODVariant.Id.Equals(currentVariantGroups.MainVODVariant.Id) 
 				&& ((otherVariants == null && currentVariantGroups.Variants == null) 
 				|| (otherVariants != null && currentVariantGroups.Variants != null
-				&& !otherVariants.Except(currentVariantGroups.Variants).Any()));
+				&& !otherVariants.Except(currentVariantGroups.Variants).Any()
+				&& !currentVariantGroups.Variants.Except(otherVariants).Any()));
 		}
 
 		/// <summary>
@@ -82,9 +82,8 @@ namespace Bellelin.TV.BTAIntegration.Model
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			// Returns the reference-based hash, so two groups that Equals calls equal usually hash
-			// differently, and hashed collections will treat them as separate keys.
-			return base.GetHashCode();
+			// Based on the main variant's id only, so groups that Equals calls equal hash the same.
+			return MainVODVariant.Id?.GetHashCode() ?? 0;
 		}
 
 		#region IVODVariant Implementation
