@@ -23,9 +23,9 @@ namespace Bellelin.TV.BTAIntegration.Services.AccountService
 
         protected virtual async Task<IGetAccountProfileResult> GetAccountProfile(string accountId, ProfileType accountProfileType, CancellationToken? token)
         {
-            // The call always requests ProfileType.ControlCenterGroup; the accountProfileType
-            // argument is not passed through.
-            return await _AccountProfilingCapability.GetAccountProfileForAccountId(ProfileType.ControlCenterGroup, accountId, token).ConfigureAwait(false);
+            // The call requests the profile type given by the accountProfileType
+            // argument.
+            return await _AccountProfilingCapability.GetAccountProfileForAccountId(accountProfileType, accountId, token).ConfigureAwait(false);
         }
 
         /// <summary>
