@@ -44,7 +44,7 @@ namespace Bellelin.TV.BTAIntegration.Services.AccountService
             // A missing reply, account info or field list yields null here and the converter
             // receives null; fields are kept when any of their names matches, so one field can
             // serve several profile types.
-            var userDefinedFields = result.Response?.BTAResponse?.AccountInfo?.UserDefinedFields?.Fields
+            var userDefinedFields = result.Response?.BTAResponse?.AccountInfo?.UserDefinedFields?.Fields?
                 .Where(c => c.Names.Any(name => name == accountProfileType.Name)).ToList();
 
             return ConverterFactory.UserDefinedFieldsToAccountProfileConverter.Convert(userDefinedFields);
