@@ -57,12 +57,11 @@ namespace Bellelin.TVBoot.SDK.Parsers
                     switch (inputElement.Name.ToString())
                     {
                     case ELEMENTNAME_REDDEVILSTEAMID:
-                        // Element.Value is never null, so this check always passes; an empty team
-                        // id element reaches int.Parse and throws instead of giving null.
-                        worldCup2018.RedDevilsTeamId = inputElement.Value != null ? (int?)int.Parse(inputElement.Value) : null;
+                        // An empty element gives null rather than reaching int.Parse.
+                        worldCup2018.RedDevilsTeamId = !string.IsNullOrEmpty(inputElement.Value) ? (int?)int.Parse(inputElement.Value) : null;
                         break;
                     case ELEMENTNAME_SPORTID:
-                        worldCup2018.SportId = inputElement.Value != null ? (int?)int.Parse(inputElement.Value) : null;
+                        worldCup2018.SportId = !string.IsNullOrEmpty(inputElement.Value) ? (int?)int.Parse(inputElement.Value) : null;
                         break;
                     case ELEMENTNAME_SPORTSSDKSERVICEENDPOINT:
                         worldCup2018.SportsSdkServiceEndPoint = inputElement.Value;
