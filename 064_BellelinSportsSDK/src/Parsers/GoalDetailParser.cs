@@ -1,6 +1,7 @@
 namespace Bellelin.Sports.SDK.Parsers
 {
     using System;
+    using System.Globalization;
     using System.Xml.Linq;
 
     using Bellelin.Sports.SDK.Model.FootballEPGRetriever;
@@ -60,9 +61,9 @@ namespace Bellelin.Sports.SDK.Parsers
                             break;
 
                         case @"CreationDateTime":
-                            // Unlike the guide parsers, this uses the current culture, so the same
-                            // text can parse differently, or fail, depending on the machine.
-                            result.Created = DateTime.Parse(item.Value);
+                            // Parsed with the "be" culture used by the guide parsers, not the
+                            // current culture.
+                            result.Created = DateTime.Parse(item.Value, CultureInfo.GetCultureInfo("be"));
                             break;
                     }
                 }
