@@ -142,7 +142,8 @@ namespace Java.Interop
 			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			if (managedType == null)
 				return null;
-			return Type.GetType (managedType);
+			// Nested managed types are listed with '/'; Type.GetType needs '+' between them.
+			return Type.GetType (managedType.Replace ('/', '+'));
 		}
 
 		static Type lookup_com_solralor_android_drm_package (string klass)
