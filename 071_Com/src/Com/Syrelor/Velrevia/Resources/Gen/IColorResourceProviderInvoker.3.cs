@@ -22,7 +22,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// while the Java class stays loaded, so one lookup serves every later call. If two threads
 		/// race on the first read, both store the same ID.
 		/// </summary>
-		static IntPtr id_getVelreviaControllerTimewheelProgressArrowTopBkg;
+		IntPtr id_getVelreviaControllerTimewheelProgressArrowTopBkg;
 		/// <summary>
 		/// Calls into the Java provider on every read and caches nothing, so each read may give a
 		/// different wrapper for the same colour.
@@ -82,10 +82,10 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Cached per process and shared by every instance, since a method ID belongs to the class,
-		/// not to an object.
+		/// Cached per wrapper object, since the ID is looked up on this object's own class
+		/// (class_ref).
 		/// </summary>
-		static IntPtr id_getVelreviaControllerTimewheelProgressShadow;
+		IntPtr id_getVelreviaControllerTimewheelProgressShadow;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaControllerTimewheelProgressShadow {
 			[Register ("getVelreviaControllerTimewheelProgressShadow", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaControllerTimewheelProgressShadowHandler")]
 			get {
@@ -129,7 +129,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Zero until the first read of VelreviaControllerTimewheelStartBarBkg.
 		/// </summary>
-		static IntPtr id_getVelreviaControllerTimewheelStartBarBkg;
+		IntPtr id_getVelreviaControllerTimewheelStartBarBkg;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaControllerTimewheelStartBarBkg {
 			[Register ("getVelreviaControllerTimewheelStartBarBkg", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaControllerTimewheelStartBarBkgHandler")]
 			get {
@@ -167,7 +167,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Method ID looked up by exact name and signature on the first read.
 		/// </summary>
-		static IntPtr id_getVelreviaControllerTimewheelZebraOverlay;
+		IntPtr id_getVelreviaControllerTimewheelZebraOverlay;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaControllerTimewheelZebraOverlay {
 			[Register ("getVelreviaControllerTimewheelZebraOverlay", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaControllerTimewheelZebraOverlayHandler")]
 			get {
@@ -205,7 +205,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Lookup fails at run time if the Java getter is renamed or its return type changes.
 		/// </summary>
-		static IntPtr id_getVelreviaErrorButtonCloseBkg;
+		IntPtr id_getVelreviaErrorButtonCloseBkg;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaErrorButtonCloseBkg {
 			[Register ("getVelreviaErrorButtonCloseBkg", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaErrorButtonCloseBkgHandler")]
 			get {
@@ -239,7 +239,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Cached method ID for the close button text colour.
 		/// </summary>
-		static IntPtr id_getVelreviaErrorButtonCloseText;
+		IntPtr id_getVelreviaErrorButtonCloseText;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaErrorButtonCloseText {
 			[Register ("getVelreviaErrorButtonCloseText", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaErrorButtonCloseTextHandler")]
 			get {
@@ -273,7 +273,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Filled on the first read.
 		/// </summary>
-		static IntPtr id_getVelreviaErrorButtonRetryBkg;
+		IntPtr id_getVelreviaErrorButtonRetryBkg;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaErrorButtonRetryBkg {
 			[Register ("getVelreviaErrorButtonRetryBkg", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaErrorButtonRetryBkgHandler")]
 			get {
@@ -307,7 +307,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Zero means not yet looked up.
 		/// </summary>
-		static IntPtr id_getVelreviaErrorButtonRetryText;
+		IntPtr id_getVelreviaErrorButtonRetryText;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaErrorButtonRetryText {
 			[Register ("getVelreviaErrorButtonRetryText", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaErrorButtonRetryTextHandler")]
 			get {
@@ -341,7 +341,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Method ID cache for the error text getter.
 		/// </summary>
-		static IntPtr id_getVelreviaErrorText;
+		IntPtr id_getVelreviaErrorText;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaErrorText {
 			[Register ("getVelreviaErrorText", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaErrorTextHandler")]
 			get {
@@ -379,7 +379,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Cached after the first lookup.
 		/// </summary>
-		static IntPtr id_getVelreviaFilterItemBkgSelected;
+		IntPtr id_getVelreviaFilterItemBkgSelected;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaFilterItemBkgSelected {
 			[Register ("getVelreviaFilterItemBkgSelected", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaFilterItemBkgSelectedHandler")]
 			get {
@@ -413,7 +413,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Method ID for the selected border getter.
 		/// </summary>
-		static IntPtr id_getVelreviaFilterItemBkgSelectedBorder;
+		IntPtr id_getVelreviaFilterItemBkgSelectedBorder;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaFilterItemBkgSelectedBorder {
 			[Register ("getVelreviaFilterItemBkgSelectedBorder", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaFilterItemBkgSelectedBorderHandler")]
 			get {
@@ -447,7 +447,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Zero until the first read.
 		/// </summary>
-		static IntPtr id_getVelreviaFilterItemBkgUnselected;
+		IntPtr id_getVelreviaFilterItemBkgUnselected;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaFilterItemBkgUnselected {
 			[Register ("getVelreviaFilterItemBkgUnselected", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaFilterItemBkgUnselectedHandler")]
 			get {
@@ -481,7 +481,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Cached method ID.
 		/// </summary>
-		static IntPtr id_getVelreviaFilterItemBkgUnselectedBorder;
+		IntPtr id_getVelreviaFilterItemBkgUnselectedBorder;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaFilterItemBkgUnselectedBorder {
 			[Register ("getVelreviaFilterItemBkgUnselectedBorder", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaFilterItemBkgUnselectedBorderHandler")]
 			get {
@@ -518,7 +518,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Method ID for the selected title getter.
 		/// </summary>
-		static IntPtr id_getVelreviaFilterItemTitleSelected;
+		IntPtr id_getVelreviaFilterItemTitleSelected;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaFilterItemTitleSelected {
 			[Register ("getVelreviaFilterItemTitleSelected", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaFilterItemTitleSelectedHandler")]
 			get {
@@ -552,7 +552,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Zero until the first lookup.
 		/// </summary>
-		static IntPtr id_getVelreviaFilterItemTitleUnselected;
+		IntPtr id_getVelreviaFilterItemTitleUnselected;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaFilterItemTitleUnselected {
 			[Register ("getVelreviaFilterItemTitleUnselected", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaFilterItemTitleUnselectedHandler")]
 			get {
@@ -589,7 +589,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Cached method ID.
 		/// </summary>
-		static IntPtr id_getVelreviaMarkerFilterConfirm;
+		IntPtr id_getVelreviaMarkerFilterConfirm;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaMarkerFilterConfirm {
 			[Register ("getVelreviaMarkerFilterConfirm", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaMarkerFilterConfirmHandler")]
 			get {
@@ -623,7 +623,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Method ID for the confirm background getter.
 		/// </summary>
-		static IntPtr id_getVelreviaMarkerFilterConfirmBkg;
+		IntPtr id_getVelreviaMarkerFilterConfirmBkg;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaMarkerFilterConfirmBkg {
 			[Register ("getVelreviaMarkerFilterConfirmBkg", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaMarkerFilterConfirmBkgHandler")]
 			get {
@@ -657,7 +657,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Zero until the first read.
 		/// </summary>
-		static IntPtr id_getVelreviaMarkerFilterConfirmBkgBorder;
+		IntPtr id_getVelreviaMarkerFilterConfirmBkgBorder;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaMarkerFilterConfirmBkgBorder {
 			[Register ("getVelreviaMarkerFilterConfirmBkgBorder", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaMarkerFilterConfirmBkgBorderHandler")]
 			get {
@@ -691,7 +691,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Cached method ID.
 		/// </summary>
-		static IntPtr id_getVelreviaMarkerFilterTeamDivider;
+		IntPtr id_getVelreviaMarkerFilterTeamDivider;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaMarkerFilterTeamDivider {
 			[Register ("getVelreviaMarkerFilterTeamDivider", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaMarkerFilterTeamDividerHandler")]
 			get {
@@ -728,7 +728,7 @@ namespace Com.Syrelor.Velrevia.Resources.Gen {
 		/// <summary>
 		/// Filled on the first read of VelreviaMatchcastCameraBkgSelected.
 		/// </summary>
-		static IntPtr id_getVelreviaMatchcastCameraBkgSelected;
+		IntPtr id_getVelreviaMatchcastCameraBkgSelected;
 		public global::Com.Syrelor.Resources.Entity.ColorKMM VelreviaMatchcastCameraBkgSelected {
 			[Register ("getVelreviaMatchcastCameraBkgSelected", "()Lcom/syrelor/resources/entity/ColorKMM;", "GetGetVelreviaMatchcastCameraBkgSelectedHandler")]
 			get {
