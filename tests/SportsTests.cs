@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Linq;
 using Bellelin.Sports.SDK.Model.Responses;
 using Xunit;
@@ -74,6 +75,73 @@ namespace Tests
             var live = Assert.Single(latest.MatchList);
             Assert.Equal(4712, live.Id);
             Assert.True(live.IsLive);
+        }
+
+        /// <summary>
+        /// The service writes prices with a decimal point; a device set to a Belgian (comma-decimal)
+        /// culture still reads them as the same amounts.
+        /// </summary>
+        [Fact]
+        public void ProgramPricesAreReadTheSameUnderABelgianCulture()
+        {
+            var reply = XDocument.Parse(@"
+<Response>
+  <ErrorNr>0</ErrorNr>
+  <Message>OK</Message>
+  <Result>
+    <Price>12.5</Price>
+    <PriceHD>15.5</PriceHD>
+  </Result>
+</Response>");
+
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("nl-BE");
+            try
+            {
+                var response = new ResponseProgram();
+                response.Parse(reply);
+
+                Assert.Equal(12.5, response.Program.Price);
+                Assert.Equal(15.5, response.Program.HDPrice);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>
+        /// Team vote results come with a decimal point and read the same under a Belgian culture.
+        /// </summary>
+        [Fact]
+        public void TeamVoteResultsAreReadTheSameUnderABelgianCulture()
+        {
+            var reply = XDocument.Parse(@"
+<Response>
+  <ErrorNr>0</ErrorNr>
+  <Message>OK</Message>
+  <Result>
+    <CompetitionMatchId>4711</CompetitionMatchId>
+    <TeamHomeResult>0.55</TeamHomeResult>
+    <TeamAwayResult>0.45</TeamAwayResult>
+  </Result>
+</Response>");
+
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("nl-BE");
+            try
+            {
+                var response = new ResponseTeamVoteResult();
+                response.Parse(reply);
+
+                Assert.Equal(4711, response.TeamVoteResult.CompetitionMatchId);
+                Assert.Equal(0.55, response.TeamVoteResult.HomeTeamResult);
+                Assert.Equal(0.45, response.TeamVoteResult.AwayTeamResult);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }
