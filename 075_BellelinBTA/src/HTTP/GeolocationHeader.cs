@@ -30,7 +30,7 @@ namespace Bellelin.BTA.HTTP
                 var fieldValue = this.FieldValue;
 
                 // The first two captured number groups are read as latitude and longitude.
-                var match = _GeolocationRegex.Match(fieldValue);
+                var match = fieldValue != null ? _GeolocationRegex.Match(fieldValue) : null;
 
                 if (match != null)
                 {
