@@ -54,7 +54,7 @@ namespace Bellelin.BTA.HTTP
                 // The pattern takes the first "number,number" pair it finds, which skips the
                 // "geo:" prefix written by the setter. For example, "geo:48.85,2.35" gives groups
                 // "48.85" and "2.35".
-                Match match = _GeolocationRegex.Match(value);
+                Match match = value != null ? _GeolocationRegex.Match(value) : null;
                 if (match != null)
                 {
                     double latitude, longitude;
