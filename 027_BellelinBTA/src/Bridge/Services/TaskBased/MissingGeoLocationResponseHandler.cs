@@ -180,7 +180,7 @@ namespace Bellelin.BTA.Bridge.Services.TaskBased
                                 initialResult,
                                 methodToInjectHandlerOn,
                                 requestParametersPassedInAtMethodInvocation,
-                                null,
+                                requestOptionsPassedInAtMethodInvocation,
                                 task => task
                                             .CompletedSuccessfully() is false
                                         ? default(ResponseType)
