@@ -6,6 +6,7 @@ namespace Bellelin.BTA.Model
     /// <summary>
     /// Represent a simple list/array of T_DeltaEPG .
     /// </summary>
+    [DataContract]
     public class G_AiringDelta
     {
         public const string PropertyDeltaEPGVersion = "DeltaEPGVersion";
