@@ -36,7 +36,7 @@ namespace Bellelin.BTA.Model
                 }
                 // A null BatchRequestList yields a BatchDoc holding only the id attribute; each
                 // request serializes to its own element.
-                result = new XDocument(new XElement(BaseBTADoc<BTADocGetBatch>.TypeName, new XElement(BTADocGetBatch.TypeName, typedObject.BatchRequestList?.Select(b => b.Serialize(b)), new XAttribute(BTADocGetBatch.PropertyId, this.Id))));
+                result = new XDocument(new XElement(BaseBTADoc<BTADocGetBatch>.TypeName, new XElement(BTADocGetBatch.TypeName, typedObject.BatchRequestList?.Select(b => b.Serialize(b)), new XAttribute(BTADocGetBatch.PropertyId, typedObject.Id))));
             }
             return result;
         }
