@@ -47,13 +47,12 @@ namespace Bellelin.BTA.Model
             {
                 if (typedObject.Validate())
                 {
-                    // The id attribute takes this instance's Id, while the requests come from
-                    // typedObject.
+                    // The id attribute and the requests both come from typedObject.
                     xdocument = new XDocument(
                         new XElement(BaseBTADoc<BTADocGetBatch>.TypeName,
                             new XElement(BTADocGetBatch.TypeName,
                                         typedObject.BatchRequestList?.Select(b => b.Serialize(b)),
-                                        new XAttribute(BTADocGetBatch.PropertyId, Id))));
+                                        new XAttribute(BTADocGetBatch.PropertyId, typedObject.Id))));
                 }
                 else
                     throw new System.InvalidOperationException("Validate failed.");
@@ -93,15 +92,17 @@ namespace Bellelin.BTA.Model
 
 
         /// <summary>
-        /// Builds the element from this instance and ignores the argument.
+        /// Builds the element from the argument; a null argument gives null.
         /// </summary>
         public XElement Serialize(T_BatchRequest typedObject)
         {
+            if (typedObject == null) return null;
+
             var xml = new XElement(T_BatchRequest.TypeName,
-                new XAttribute(T_BatchRequest.PropertyId, Id));
+                new XAttribute(T_BatchRequest.PropertyId, typedObject.Id));
 
             // Without a value the element carries only its id attribute.
-            if (this.Value != null) xml.Add(this.Value);
+            if (typedObject.Value != null) xml.Add(typedObject.Value);
 
             return xml;
         }
@@ -112,8 +113,7 @@ namespace Bellelin.BTA.Model
         }
 
         /// <summary>
-        /// A non-T_BatchRequest argument becomes null, but the output still comes from this
-        /// instance.
+        /// A non-T_BatchRequest argument becomes null and gives null.
         /// </summary>
         public object Serialize(object typedObject)
         {
