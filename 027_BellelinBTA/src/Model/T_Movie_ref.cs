@@ -47,13 +47,13 @@ namespace Bellelin.BTA.Model
         #region Serialization
 
         /// <summary>
-        /// Serializes this instance; the argument is only null-checked. Returns null, not an
-        /// exception, when validation fails.
+        /// Serializes the argument. Returns null, not an exception, when it is null or
+        /// validation fails.
         /// </summary>
         public List<XAttribute> Serialize(T_Movie_ref typedObject)
         {
             if (typedObject == null
-                || this.Validate() == false)
+                || typedObject.Validate() == false)
             {
                 return null;
             }
@@ -61,14 +61,14 @@ namespace Bellelin.BTA.Model
             var rtn = new List<XAttribute>();
 
             // Null fields produce no attribute; ref precedes extref.
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+                rtn.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                rtn.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return rtn;
