@@ -47,13 +47,13 @@ namespace Bellelin.BTA.Model
         #region Serialization
 
         /// <summary>
-        /// Writes this instance and only null-checks the argument; returns null instead of throwing
-        /// when validation fails.
+        /// Writes the argument; returns null instead of throwing when it is null or validation
+        /// fails.
         /// </summary>
         public List<XAttribute> Serialize(T_PVR_ref typedObject)
         {
             if (typedObject == null
-                || this.Validate() == false)
+                || typedObject.Validate() == false)
             {
                 return null;
             }
@@ -61,14 +61,14 @@ namespace Bellelin.BTA.Model
             var rtn = new List<XAttribute>();
 
             // Attributes appear only for non-null fields, ref first.
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+                rtn.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                rtn.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return rtn;
