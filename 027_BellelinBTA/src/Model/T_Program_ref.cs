@@ -47,13 +47,12 @@ namespace Bellelin.BTA.Model
         #region Serialization
 
         /// <summary>
-        /// Writes this instance and only null-checks the argument; returns null on failed
-        /// validation.
+        /// Writes the argument; returns null when it is null or validation fails.
         /// </summary>
         public List<XAttribute> Serialize(T_Program_ref typedObject)
         {
             if (typedObject == null
-                || this.Validate() == false)
+                || typedObject.Validate() == false)
             {
                 return null;
             }
@@ -61,14 +60,14 @@ namespace Bellelin.BTA.Model
             var rtn = new List<XAttribute>();
 
             // Null fields are skipped; ref comes before extref.
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+                rtn.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                rtn.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return rtn;
