@@ -31,21 +31,21 @@ namespace Bellelin.BTA.Model
         {
             // A null argument or an invalid reference gives null rather than an empty list, so
             // callers must check for null.
-            if (typedObject == null || !this.Validate())
+            if (typedObject == null || !typedObject.Validate())
             {
                 return null;
             }
 
             // The result holds zero, one or two attributes: "ref" first, then "extref".
             List<XAttribute> serializedProperties = new List<XAttribute>();
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyRef, this.Ref));
+                serializedProperties.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                serializedProperties.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                serializedProperties.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return serializedProperties;
