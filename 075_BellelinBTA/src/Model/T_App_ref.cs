@@ -15,18 +15,21 @@ namespace Bellelin.BTA.Model
 
 		public XElement Serialize(T_App_ref typedObject)
 		{
+			if ( typedObject == null )
+				return null;
+
 			// Unlike T_Channel_ref, there is no validation here. With both references null, the
 			// result is a bare AppRef element.
 			XElement returnValue = new XElement(TypeName);
 
-			if ( this.Ref != null )
+			if ( typedObject.Ref != null )
 			{
 				// Each attribute is written only when its value is non-null.
-				returnValue.Add(new XAttribute(PropertyRef, this.Ref));
+				returnValue.Add(new XAttribute(PropertyRef, typedObject.Ref));
 			}
-			if ( this.ExtRef != null )
+			if ( typedObject.ExtRef != null )
 			{
-				returnValue.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+				returnValue.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
 			}
 			return returnValue;
 		}
