@@ -47,13 +47,13 @@ namespace Bellelin.BTA.Model
         #region Serialization
 
         /// <summary>
-        /// Serializes this instance, not the argument, which is only null-checked. Returns null
-        /// rather than throwing on a null argument or failed validation.
+        /// Serializes the argument. Returns null rather than throwing on a null argument or failed
+        /// validation.
         /// </summary>
         public List<XAttribute> Serialize(T_ContentCategory_ref typedObject)
         {
             if (typedObject == null
-                || this.Validate() == false)
+                || typedObject.Validate() == false)
             {
                 return null;
             }
@@ -61,14 +61,14 @@ namespace Bellelin.BTA.Model
             var rtn = new List<XAttribute>();
 
             // Attributes are added only for non-null fields, ref first, then extref.
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+                rtn.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                rtn.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return rtn;
