@@ -29,22 +29,24 @@ namespace Bellelin.BTA.Model
         #region Serialization
 
         /// <summary>
-        /// Writes the current instance, not the argument, and performs no validation, so an
-        /// instance with neither field set yields a bare AppRef element.
+        /// Writes the argument and performs no validation, so an instance with neither field set
+        /// yields a bare AppRef element; a null argument gives null.
         /// </summary>
         public XElement Serialize(T_App_ref typedObject)
         {
+            if (typedObject == null) return null;
+
             XElement rtn = new XElement(TypeName);
             // Each attribute is added only when set, so a null field leaves no attribute rather
             // than an empty one.
-            if (this.Ref != null)
+            if (typedObject.Ref != null)
             {
-                rtn.Add(new XAttribute(PropertyRef, this.Ref));
+                rtn.Add(new XAttribute(PropertyRef, typedObject.Ref));
             }
 
-            if (this.ExtRef != null)
+            if (typedObject.ExtRef != null)
             {
-                rtn.Add(new XAttribute(PropertyExtRef, this.ExtRef));
+                rtn.Add(new XAttribute(PropertyExtRef, typedObject.ExtRef));
             }
 
             return rtn;
