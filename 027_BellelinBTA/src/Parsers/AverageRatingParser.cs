@@ -1,5 +1,6 @@
 using Bellelin.BTA.Model;
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 
 namespace Bellelin.BTA.Parsers
@@ -61,9 +62,9 @@ namespace Bellelin.BTA.Parsers
                     switch (a.Name.ToString())
                     {
                         case "value":
-                            // Value is an integer; a fractional average such as "3.5" throws
-                            // FormatException.
-                            rating.Value = int.Parse(a.Value);
+                            // Value is an integer; a fractional average such as "3.5" is rounded
+                            // to the nearest whole value.
+                            rating.Value = (int)Math.Round(decimal.Parse(a.Value, NumberStyles.Number, CultureInfo.InvariantCulture), MidpointRounding.AwayFromZero);
                             break;
 
                         default:
