@@ -32,9 +32,8 @@ namespace Bellelin.BTA.Parsers
                 switch (localName)
                 {
                     case "TaskID":
-                        // The value is parsed only to check it; the number is not stored, yet a
-                        // non-integer TaskID still throws and fails the parse.
-                        int.Parse(item.Value);
+                        // A non-integer TaskID throws and fails the parse.
+                        result.TaskID = int.Parse(item.Value);
                         break;
                     case "TaskStatus":
                         // An unknown status name gives null TaskStatus rather than an exception;
