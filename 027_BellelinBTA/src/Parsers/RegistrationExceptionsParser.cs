@@ -28,9 +28,8 @@ namespace Bellelin.BTA.Parsers
                             break;
                         case "NextExpiration":
                             foundElement = true;
-                            // The value is a long count from 1970-01-01, converted by the
-                            // extension method.
-                            result.ExpiresAt = long.Parse(el.Value).ToDateTimeWithBase1970Jan1st();
+                            // The value is a tick count.
+                            result.ExpiresAt = new System.DateTime(long.Parse(el.Value), System.DateTimeKind.Utc);
                             break;
                         case "MaxRegistrationExceptions":
                             foundElement = true;
