@@ -55,7 +55,7 @@ namespace Bellelin.BTA.Parsers
                     programDetailv2.Actor5 = fields[++fieldIndex];
                     programDetailv2.Actor6 = fields[++fieldIndex];
                     programDetailv2.BlacklistIntervalInSeconds = int.Parse(fields[++fieldIndex]);
-                    programDetailv2.IsBlacklisted = bool.Parse(fields[++fieldIndex]);
+                    programDetailv2.IsBlacklisted = ParseFlag(fields[++fieldIndex]);
                     programDetailv2.IsOTTBlacklisted = bool.Parse(fields[++fieldIndex]);
                     programDetailv2.OTTBlacklistIntervalInSeconds = int.Parse(fields[++fieldIndex]);
                     programDetailv2.PosterFileName = fields[++fieldIndex];
@@ -91,5 +91,8 @@ namespace Bellelin.BTA.Parsers
         private static void NotifyUnhandledProperty(string category, int fieldIndex, string value, string propertyName)
         {
         }
+
+        // Accepts 0 or 1 as well as True or False.
+        private static bool ParseFlag(string value) => value == "1" || (value != "0" && bool.Parse(value));
     }
 }
