@@ -46,7 +46,7 @@ namespace Bellelin.BTA.Parsers
                     ++fieldIndex;
                     programDetailv2.VChipRating = VChipRating.Values.FirstOrDefault(v => v.Name == fields[fieldIndex]);
                     programDetailv2.BlacklistIntervalInSeconds = int.Parse(fields[++fieldIndex]);
-                    programDetailv2.IsBlacklisted = bool.Parse(fields[++fieldIndex]);
+                    programDetailv2.IsBlacklisted = ParseFlag(fields[++fieldIndex]);
                     programDetailv2.IsOTTBlacklisted = bool.Parse(fields[++fieldIndex]);
                     programDetailv2.OTTBlacklistIntervalInSeconds = int.Parse(fields[++fieldIndex]);
                     programDetailv2.PosterFileName = fields[++fieldIndex];
@@ -89,5 +89,8 @@ namespace Bellelin.BTA.Parsers
         private static void NotifyUnhandledProperty(string category, int fieldIndex, string value, string propertyName)
         {
         }
+
+        // Accepts 0 or 1 as well as True or False.
+        private static bool ParseFlag(string value) => value == "1" || (value != "0" && bool.Parse(value));
     }
 }
