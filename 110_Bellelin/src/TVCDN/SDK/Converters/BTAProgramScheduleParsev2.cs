@@ -115,7 +115,7 @@ namespace Bellelin.TVCDN.SDK.Converters
 						// These fields have no empty-to-null handling, so an empty value ends
 						// parsing at this point.
 						programDetail.BlacklistIntervalInSeconds=int.Parse( fields[ currentFieldIndex ] ) ;												currentFieldIndex++ ;
-						programDetail.IsBlacklisted				=bool.Parse( fields[ currentFieldIndex ] ) ;											currentFieldIndex++ ;
+						programDetail.IsBlacklisted				=ParseFlag( fields[ currentFieldIndex ] ) ;											currentFieldIndex++ ;
 						programDetail.IsOTTBlacklisted			=bool.Parse( fields[ currentFieldIndex ] ) ;											currentFieldIndex++ ;
 						programDetail.OTTBlacklistIntervalInSeconds	=int.Parse( fields[ currentFieldIndex ] ) ;											currentFieldIndex++ ;
 						programDetail.PosterFileName			=fields[ currentFieldIndex++ ] ;
@@ -143,8 +143,8 @@ namespace Bellelin.TVCDN.SDK.Converters
 						programDetail.ForceInfoPageInvocation	=bool.Parse( fields[ currentFieldIndex ] ) ;											currentFieldIndex++ ;
 						programDetail.DisableNPVR				=bool.Parse( fields[ currentFieldIndex ] ) ;											currentFieldIndex++ ;
 						programDetail.SeriesGroupId				=fields[ currentFieldIndex++ ] ;
-						programDetail.HasSupportForVisuallyImpaired	=String.IsNullOrEmpty( fields[ currentFieldIndex ] ) ? null : (bool?)bool.Parse( fields[ currentFieldIndex ] ) ;	currentFieldIndex++ ;
-						programDetail.HasSupportForHearingImpaired	=String.IsNullOrEmpty( fields[ currentFieldIndex ] ) ? null : (bool?)bool.Parse( fields[ currentFieldIndex ] ) ;	currentFieldIndex++ ;
+						programDetail.HasSupportForVisuallyImpaired	=String.IsNullOrEmpty( fields[ currentFieldIndex ] ) ? null : (bool?)ParseFlag( fields[ currentFieldIndex ] ) ;	currentFieldIndex++ ;
+						programDetail.HasSupportForHearingImpaired	=String.IsNullOrEmpty( fields[ currentFieldIndex ] ) ? null : (bool?)ParseFlag( fields[ currentFieldIndex ] ) ;	currentFieldIndex++ ;
 						programDetail.AssetIdentifier			=fields[ currentFieldIndex++ ] ;	
 				}
 				catch	( Exception )
@@ -237,5 +237,8 @@ namespace Bellelin.TVCDN.SDK.Converters
 		private static void NotifyUnhandledProperty( string	category, int fieldIndex, string value, string propertyName )
 		{
 		}
+
+		// Accepts 0 or 1 as well as True or False.
+		private static bool	ParseFlag( string value ) => value == "1" || ( value != "0" && bool.Parse( value ) ) ;
 	}
 }
