@@ -115,7 +115,7 @@ namespace Bellelin.TVCDN.SDK.Converters
                     // The blacklist and flag fields have no empty-value handling, so an empty
                     // field ends parsing here.
                     programDetail.BlacklistIntervalInSeconds = Int32.Parse(fields[fieldIndex]); fieldIndex++;
-                    programDetail.IsBlacklisted = Boolean.Parse(fields[fieldIndex]); fieldIndex++;
+                    programDetail.IsBlacklisted = ParseFlag(fields[fieldIndex]); fieldIndex++;
                     programDetail.IsOTTBlacklisted = Boolean.Parse(fields[fieldIndex]); fieldIndex++;
                     programDetail.OTTBlacklistIntervalInSeconds = Int32.Parse(fields[fieldIndex]); fieldIndex++;
                     programDetail.PosterFileName = fields[fieldIndex]; fieldIndex++;
@@ -241,6 +241,9 @@ namespace Bellelin.TVCDN.SDK.Converters
         private static void NotifyUnhandledProperty(string category, int fieldIndex, String value, String propertyName)
         {
         }
+
+        // Accepts 0 or 1 as well as True or False.
+        private static bool ParseFlag(String value) => value == "1" || (value != "0" && Boolean.Parse(value));
         #endregion
     }
 }
