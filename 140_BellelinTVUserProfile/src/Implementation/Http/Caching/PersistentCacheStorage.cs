@@ -141,9 +141,9 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Caching
                 {
                     var cachedItemJsonObject = cachedItemObject.GetObject();
                     var fileName = cachedItemJsonObject.Properties[_FileNameKey].GetString();
-                    // First throws if an indexed file is missing from the folder. That exception
-                    // faults the initialization task, and every later call waits on that task.
-                    var contentPath = allFiles.First(c => c.EndsWith(fileName));
+                    // An indexed file missing from the folder is left out of the index.
+                    var contentPath = allFiles.FirstOrDefault(c => c.EndsWith(fileName));
+                    if (contentPath == null) continue;
                     var cacheKey = cachedItemJsonObject.Properties[_CacheKeyJsonKey].GetString();
                     var lastServedAt =
                         DateTime.ParseExact(
