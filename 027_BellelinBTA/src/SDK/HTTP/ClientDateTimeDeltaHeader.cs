@@ -47,8 +47,8 @@ namespace Bellelin.BTA.SDK.HTTP
             }
             set
             {
-                // NOTE: It is counted in milliseconds!
-                FieldValue = value?.TotalMilliseconds.ToString();
+                // NOTE: It is counted in whole milliseconds, so the getter can read it back!
+                FieldValue = ((long?)value?.TotalMilliseconds)?.ToString();
             }
         }
     }
