@@ -434,16 +434,15 @@ namespace Bellelin.BTA.Services
 		public DateTime? Date { get; set; }
 
 		/// <summary>
-		/// Converts to UTC before taking the day, so a local time near midnight can move to the
-		/// neighbouring date. The format string contains no culture-specific parts, but the current
-		/// culture's calendar still applies.
+		/// Takes the day as given, without conversion to UTC, so the calendar day the caller set is
+		/// the day that is sent. The format string contains no culture-specific parts, but the
+		/// current culture's calendar still applies.
 		/// </summary>
 		protected virtual string AddDateToQueryString(string queryString)
 		{
 			if (Date != null)
 			{
-				// When Kind is Unspecified, ToUniversalTime treats the value as local time.
-				return Selberio.Core.NetExtensionMethods.AddToQueryString(queryString, PropertyDate, Date.Value.ToUniversalTime().ToString("yyyy-MM-dd"), true);
+				return Selberio.Core.NetExtensionMethods.AddToQueryString(queryString, PropertyDate, Date.Value.ToString("yyyy-MM-dd"), true);
 			}
 
 			return queryString;
