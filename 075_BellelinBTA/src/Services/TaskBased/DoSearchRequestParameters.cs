@@ -167,7 +167,6 @@ namespace Bellelin.BTA.Services.TaskBased
             queryString = AddRentedToQueryString(queryString);
             queryString = AddInvoicePricesToQueryString(queryString);
             queryString = AddSocialToQueryString(queryString);
-            queryString = AddMovieRatingToQueryString(queryString);
 
             return queryString;
         }
