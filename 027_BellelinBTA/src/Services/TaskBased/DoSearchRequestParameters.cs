@@ -128,8 +128,6 @@ namespace Bellelin.BTA.Services.TaskBased
             qs = AddRentedToQueryString(qs);
             qs = AddInvoicePricesToQueryString(qs);
             qs = AddSocialToQueryString(qs);
-            // The movie rating is appended a second time here, after the social flag.
-            qs = AddMovieRatingToQueryString(qs);
 
             return qs;
         }
