@@ -109,5 +109,24 @@ namespace Tests
 
             Assert.Contains("UpdateDevice", registrationCalls);
         }
+
+        /// <summary>
+        /// Devices: the device list reply also says when the next registration exception expires, a tick count.
+        /// </summary>
+        [Fact]
+        public void DeviceListReplyReadsWhenTheNextRegistrationExceptionExpires()
+        {
+            var result = new GetDeviceListResult(XmlReply(
+                "<BTAResponse><MaxPersonalDevices>5</MaxPersonalDevices><RegisteredDevices>" +
+                "<Device><DeviceID>tv-2</DeviceID><DeviceName>Kitchen</DeviceName><DeviceType>Personal Device</DeviceType><DeviceMDP>OTT</DeviceMDP></Device>" +
+                "</RegisteredDevices><RegistrationExceptions><CurrentRegistrationExceptions>0</CurrentRegistrationExceptions>" +
+                "<MaxExceptionsReachedDevices /><MaxRegistrationExceptions>6</MaxRegistrationExceptions>" +
+                "<NextExpiration>635968512000000000</NextExpiration></RegistrationExceptions></BTAResponse>"));
+
+            var exceptions = result.Response.BTAResponse.RegistrationExceptions;
+
+            Assert.Equal(6, exceptions.MaxNumberOfRegistrations);
+            Assert.Equal(new DateTime(2016, 4, 21, 16, 0, 0, DateTimeKind.Utc), exceptions.ExpiresAt);
+        }
     }
 }

@@ -46,5 +46,24 @@ namespace Tests
             Assert.Equal(BEPBroadcastIdentifier.ContainmentMode.Airing,
                 IdentifierFactory.CreateBroadcastIdentifier(new Bellelin.BTA.Model.Airing(), new ProgramDetailv2()).Containment);
         }
+
+        /// <summary>
+        /// Guide data: a program line is read field by field, so a rating that is not the first known one still
+        /// leaves the rating, the year and the director in their own fields.
+        /// </summary>
+        [Fact]
+        public void AProgramLineWithA12RatingKeepsItsYearAndDirector()
+        {
+            var line = string.Join("|", "P-1", "42", "Evening film", "0", "0", "95", "", "MV", "Movie", "",
+                "R12", "R12", "2020", "", "BE", "Jane Doe", "0", "0",
+                "false", "false", "false", "0", "false", "false", "0", "false", "", "", "", "", "", "", "", "", "", "", "false", "false");
+
+            var program = BTAProgramScheduleParser.ParseProgramDetail(line);
+
+            Assert.Same(MPAARating.R12, program.MPAARating);
+            Assert.Same(VChipRating.R12, program.VChipRating);
+            Assert.Equal(2020, program.YearOfRelease);
+            Assert.Equal("Jane Doe", program.Director);
+        }
     }
 }
