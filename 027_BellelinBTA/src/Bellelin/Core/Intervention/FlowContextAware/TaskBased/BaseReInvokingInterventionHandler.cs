@@ -107,10 +107,11 @@ namespace Bellelin.Core.Intervention.FlowContextAware.TaskBased {
             return
                 new ValueProvider<TMethodReturn>(
                     cancellationToken => {
-                        // Each GetValue call with a token adds another registration; cancelling
-                        // any of them cancels the shared loop.
+                        // Each GetValue call with a token adds a registration, removed when the
+                        // loop ends; cancelling any of them cancels the shared loop.
                         if(cancellationToken != null) {
-                            cancellationToken.Value.Register(() => cts.Cancel());
+                            var registration = cancellationToken.Value.Register(() => cts.Cancel());
+                            tcs.Task.ContinueWith(_ => registration.Dispose(), TaskScheduler.Default);
                         }
 
                         return tcs.Task;
