@@ -79,16 +79,16 @@ namespace DrabeTec.Droid.Services
                 var androidRequest = androidRequestBuilder.Build();
 
                 var call = _client.NewCall(androidRequest);
-                // The registration is never disposed, so the callback stays attached to the token
-                // after the call completes. If it fires after completion, TrySetCanceled does
-                // nothing.
+                // The registration is disposed once the call completes, so the callback does not
+                // stay attached to a long-lived token.
                 if (token != default)
                 {
-                    token.Value.Register(() =>
+                    var registration = token.Value.Register(() =>
                     {
                         call.Cancel();
                         tcs.TrySetCanceled();
                     });
+                    tcs.Task.ContinueWith(_ => registration.Dispose(), TaskScheduler.Default);
                 }
 
                 call.Enqueue(new Callback(tcs));
