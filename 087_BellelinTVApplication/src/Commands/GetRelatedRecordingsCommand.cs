@@ -63,15 +63,14 @@ namespace Bellelin.TV.Application.Commands
       return Execute(parameter?.Id, CancellationToken.None).ContinueWith(t =>
       {
         // Rethrows the outcome of the inner task so callers of the returned task see cancellation
-        // and faults. A fault is rethrown as the whole AggregateException, and the continuation
-        // wraps it again.
+        // and faults. A fault is rethrown as its first inner error, not as an AggregateException.
         if(t.IsCanceled)
         {
           throw new TaskCanceledException();
         }
         else if(t.IsFaulted)
         {
-          throw t.Exception;
+          System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(t.Exception.InnerException).Throw();
         }
 
         // A null response or null domain result gives a null list rather than an exception.
