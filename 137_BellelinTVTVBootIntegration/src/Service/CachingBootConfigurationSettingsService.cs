@@ -105,7 +105,7 @@ namespace Bellelin.TV.TVBootIntegration.Service
 
                         // Rethrowing keeps a failure visible to callers; the timestamp is still
                         // set, but CacheIsInvalid rejects the faulted task anyway.
-                        if (task.IsFaulted) { throw task.Exception; }
+                        if (task.IsFaulted) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(task.Exception.InnerException).Throw(); }
                         // A cancellation of the inner request is reported as cancellation rather
                         // than as a successful null result.
                         if (task.IsCanceled) { throw new TaskCanceledException(); }
