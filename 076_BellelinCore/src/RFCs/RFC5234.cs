@@ -44,14 +44,14 @@ namespace Bellelin.Core.RFCs {
 		public static string RegExEscape(string pattern) => pattern.Replace("[", "\\[").Replace("]", "\\]");
 
 		/// <summary>
-		/// Adds leading and/or trailing bounds of <c>"^"</c> and <c>"$"</c> respectively to <see cref="string"/> <c>pattern</c>, depending on boolean pair <c>(addLead, addTrail)</c>, returning the bounded <see cref="string"/>.
+		/// Adds leading and/or trailing bounds of <c>"^"</c> and <c>"\z"</c> respectively to <see cref="string"/> <c>pattern</c>, depending on boolean pair <c>(addLead, addTrail)</c>, returning the bounded <see cref="string"/>.
 		/// <para>When both are <c>false</c>, <c>pattern</c> is returned as given.</para>
 		/// </summary>
 		/// <param name="pattern">The <see cref="string"/> to bound.</param>
 		/// <param name="addLead">Whether leading bound <c>"^"</c> should be added.</param>
-		/// <param name="addTrail">Whether trailing bound <c>"$"</c> should be added.</param>
-		/// <returns>A <see cref="string"/> bounded with specified <c>"^"</c> and/or <c>"$"</c>.</returns>
-		public static string AddPatternBounds(string pattern, bool addLead, bool addTrail) => string.Format("{0}{1}{2}", addLead ? "^" : string.Empty, pattern, addTrail ? "$" : string.Empty);
+		/// <param name="addTrail">Whether trailing bound <c>"\z"</c> should be added.</param>
+		/// <returns>A <see cref="string"/> bounded with specified <c>"^"</c> and/or <c>"\z"</c>.</returns>
+		public static string AddPatternBounds(string pattern, bool addLead, bool addTrail) => string.Format("{0}{1}{2}", addLead ? "^" : string.Empty, pattern, addTrail ? "\\z" : string.Empty);
 
 		/// <summary>
 		/// Indicates whether input <see cref="string"/> <c>value</c> matches unbounded parameter <c>unboundedPattern</c>.
@@ -62,11 +62,10 @@ namespace Bellelin.Core.RFCs {
 		private static bool IsPatternMatch(string unboundedPattern, string value) {
 			// Both anchors are added so the whole value has to match, not just some substring of
 			// it. Most patterns here are a single character class, so the bounded form accepts
-			// exactly one character: "^[0-9]$" accepts "7" but rejects "12" and "a7". The pattern
+			// exactly one character: "^[0-9]\z" accepts "7" but rejects "12" and "a7". The pattern
 			// goes in unescaped, so any regex metacharacters it holds are read as regex syntax,
-			// not as literal text. In .NET, "$" also matches just before a final "\n", so a
-			// bounded pattern can accept a value that has one trailing line feed after the matched
-			// text.
+			// not as literal text. The end anchor is "\z", so a trailing line feed after the
+			// matched text is not accepted.
 			string applyBounds = AddPatternBounds(unboundedPattern, true, true);
 			// The static Regex.IsMatch overload throws ArgumentNullException when value is null,
 			// so callers must pass a non-null string. An empty value fails every pattern that
