@@ -5,10 +5,9 @@ namespace Bellelin.Core.RFCs
     public static class RFC2616
     {
         /// <summary>
-        /// The character class also contains a literal '|', so '|' counts as a control character
-        /// here.
+        /// Code points 0 to 31 and 127.
         /// </summary>
-        public static readonly string Pattern_CTL = $@"[{(char)0}-{'\x1F'}|{'\x7F'}]";
+        public static readonly string Pattern_CTL = $@"[{(char)0}-{'\x1F'}{'\x7F'}]";
 
         public const char HT = '\x09';
         public static readonly string Pattern_HT = HT.ToString();
@@ -37,7 +36,7 @@ namespace Bellelin.Core.RFCs
                 ;
 
         public static string AddPatternBounds(string pattern, bool addLead, bool addTrail)
-            => $"{(addLead ? "^" : string.Empty)}{pattern}{(addTrail ? "$" : string.Empty)}";
+            => $"{(addLead ? "^" : string.Empty)}{pattern}{(addTrail ? @"\z" : string.Empty)}";
 
         /// <summary>
         /// Negative means unbounded. E.g. (1,-1) gives "+", (0,-1) "*", (3,3) "{3}", (3,-1) "{3,}",
