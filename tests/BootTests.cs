@@ -136,6 +136,65 @@ namespace Tests
             Assert.Equal(45, settings.BTAConfigSettings.BTATimeout);
         }
 
+        /// <summary>
+        /// BootInitializer (087) puts the boot client behind 076's CookieHandlingUserAgent: a cookie the
+        /// server sets with its attributes after a bare ';' comes back as its name and value alone.
+        /// </summary>
+        [Fact]
+        public async Task ACookieSetWithAttributesAfterABareSemicolonIsSentBackAsItsNameAndValue()
+        {
+            var native = new CookieSettingClient("session=abc;Path=/tv;HttpOnly");
+            Bellelin.Core.HTTP1_1.TaskBased.IHttpClient agent = new Bellelin.Core.HTTP1_1.TaskBased.CookieHandlingUserAgent(native, new CookieStore(), new SyncClock());
+
+            await agent.ExecuteRequest(new HttpRequest { RequestMethod = RequestMethods.GET, Uri = new Uri("https://boot.example.test/tv/config.xml") });
+            await agent.ExecuteRequest(new HttpRequest { RequestMethod = RequestMethods.GET, Uri = new Uri("https://boot.example.test/tv/config.xml") });
+
+            Assert.Equal("session=abc", native.Requests[1].Headers.Single(h => h.FieldName.Value == CookieHeader.Name).FieldValue);
+        }
+
+        /// <summary>A cookie set Secure over https is kept off every later plain http request, not only the first.</summary>
+        [Fact]
+        public async Task ASecureCookieIsNotSentOverPlainHttp()
+        {
+            var native = new CookieSettingClient("session=abc; Path=/; Secure");
+            Bellelin.Core.HTTP1_1.TaskBased.IHttpClient agent = new Bellelin.Core.HTTP1_1.TaskBased.CookieHandlingUserAgent(native, new CookieStore(), new SyncClock());
+
+            await agent.ExecuteRequest(new HttpRequest { RequestMethod = RequestMethods.GET, Uri = new Uri("https://boot.example.test/tv/config.xml") });
+            await agent.ExecuteRequest(new HttpRequest { RequestMethod = RequestMethods.GET, Uri = new Uri("http://boot.example.test/tv/config.xml") });
+            await agent.ExecuteRequest(new HttpRequest { RequestMethod = RequestMethods.GET, Uri = new Uri("http://boot.example.test/tv/config.xml") });
+            await agent.ExecuteRequest(new HttpRequest { RequestMethod = RequestMethods.GET, Uri = new Uri("https://boot.example.test/tv/config.xml") });
+
+            Assert.DoesNotContain(native.Requests[1].Headers, h => h.FieldName.Value == CookieHeader.Name);
+            Assert.DoesNotContain(native.Requests[2].Headers, h => h.FieldName.Value == CookieHeader.Name);
+            Assert.Equal("session=abc", native.Requests[3].Headers.Single(h => h.FieldName.Value == CookieHeader.Name).FieldValue);
+        }
+
+        /// <summary>The native HTTP client: sets the cookie on its first reply and records the requests.</summary>
+        internal class CookieSettingClient : Bellelin.Core.HTTP1_1.TaskBased.IHttpClient
+        {
+            private readonly string _SetCookie;
+
+            public CookieSettingClient(string setCookie) => _SetCookie = setCookie;
+
+            public List<HttpRequest> Requests { get; } = new List<HttpRequest>();
+
+            public Task<HttpResponse> ExecuteRequest(HttpRequest request, CancellationToken? cancellationToken = null)
+            {
+                Requests.Add(request);
+                var response = new HttpResponse { StatusCode = StatusCodes.OK, Payload = new byte[0] };
+                if (Requests.Count == 1)
+                    response.Headers.Add(new SetCookieHeader(_SetCookie));
+                return Task.FromResult(response);
+            }
+
+            public Task<HttpResponse> ExecuteRequest(HttpRequest request) => ExecuteRequest(request, null);
+        }
+
+        internal class SyncClock : Bellelin.Core.Time.ITimeService
+        {
+            public DateTime GetCurrentTime() => new DateTime(2024, 5, 1, 20, 0, 0, DateTimeKind.Utc);
+        }
+
         /// <summary>The native HTTP client: answers every request with the document and records the requests.</summary>
         internal class RecordingClient : Bellelin.Core.HTTP1_1.TaskBased.IHttpClient
         {
