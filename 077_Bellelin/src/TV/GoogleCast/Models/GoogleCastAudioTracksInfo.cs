@@ -44,6 +44,7 @@ namespace Bellelin.TV.GoogleCast.Models
 
             var properties = jsonObject.Properties;
 
+            AvailableMediaTracks.Clear();
             // A missing "tracks" key, or one that is not an array, adds no tracks. Each entry is
             // parsed as a GoogleCastTrackInfo, and any exception from that parse leaves this
             // method.
