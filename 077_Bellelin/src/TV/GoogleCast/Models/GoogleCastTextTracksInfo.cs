@@ -44,6 +44,7 @@ namespace Bellelin.TV.GoogleCast.Models
 
             var properties = jsonObject.Properties;
 
+            AvailableMediaTracks.Clear();
             // A missing or non-array "tracks" value adds nothing. Every entry is parsed as a
             // GoogleCastTrackInfo, and a failure there propagates to the caller.
             if (properties.TryGetValue(TracksKey, out var jsonTracks))
