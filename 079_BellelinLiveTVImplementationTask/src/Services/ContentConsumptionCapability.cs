@@ -176,7 +176,7 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
 
             // Only streams with multicast settings are usable for IPTV delivery; streams without
             // them are dropped before matching against profiles.
-            var multicastStreams = channel.ChannelStreams.FindAll(s => s.ChannelUrl.Multicast!= null).ToList();
+            var multicastStreams = channel.ChannelStreams.FindAll(s => s.ChannelUrl?.Multicast!= null).ToList();
             if (!multicastStreams.Any())
                 throw new LiveTvServiceException("no multicast stream configured");
 
