@@ -115,18 +115,25 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
 
             if(consumptionContext == ConsumptionContext.ConsumptionContextForIPTV)
             {
-                T_Channel channel = await GetChannel(channelIdentifier).ConfigureAwait(false);
-                if (channel == null)
-                    return new ErrorResponseModel(API.InformationModel.Error.ChannelNotFound);
+                try
+                {
+                    T_Channel channel = await GetChannel(channelIdentifier).ConfigureAwait(false);
+                    if (channel == null)
+                        return new ErrorResponseModel(API.InformationModel.Error.ChannelNotFound);
 
-                // Both lookups start before either is awaited so the global data and TM info calls
-                // run concurrently; reading Result afterwards does not block because WhenAll has
-                // completed.
-                var getSortedMtpListTask = GetSortedMtpList();
-                var getVCasServerTask = GetVCasServer(cancellationToken);
-                await Task.WhenAll(getSortedMtpListTask, getVCasServerTask).ConfigureAwait(false);
+                    // Both lookups start before either is awaited so the global data and TM info calls
+                    // run concurrently; reading Result afterwards does not block because WhenAll has
+                    // completed.
+                    var getSortedMtpListTask = GetSortedMtpList();
+                    var getVCasServerTask = GetVCasServer(cancellationToken);
+                    await Task.WhenAll(getSortedMtpListTask, getVCasServerTask).ConfigureAwait(false);
 
-                return BuildResponseForIpTv(channel, getSortedMtpListTask.Result, getVCasServerTask.Result, accountInfoResult.Response.BTAResponse.AccountInfo.SubscriberIdHash);
+                    return BuildResponseForIpTv(channel, getSortedMtpListTask.Result, getVCasServerTask.Result, accountInfoResult.Response.BTAResponse.AccountInfo.SubscriberIdHash);
+                }
+                catch(BTAException ex)
+                {
+                    return new ErrorResponseModel(BtaErrorToErrorConverter.Convert(ex.Error));
+                }
             }
             else if(consumptionContext == ConsumptionContext.ConsumptionContextForOTT)
             {
@@ -160,9 +167,8 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services
         {
             
             var getChannelsResult = await ServiceHelper.GetEntitledChannels(BTAGlobalDataService, MacAddressProvider, AccountIdAndDeviceIdProvider).ConfigureAwait(false);
-            // An error result is turned into a BTAException here, but it is thrown outside the try
-            // block in OpenLiveTvSession, so it propagates to the caller instead of becoming an
-            // ErrorResponseModel.
+            // An error result is turned into a BTAException here, which OpenLiveTvSession turns
+            // into an ErrorResponseModel.
             if (getChannelsResult.Response.IsError)
                 throw new BTAException(getChannelsResult.Response.Error);
             // Returns null when the channel is not in the entitled list, which the caller maps to
