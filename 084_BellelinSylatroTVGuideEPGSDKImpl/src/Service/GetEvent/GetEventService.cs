@@ -36,9 +36,8 @@ namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service.GetEvent
             // The URL is built before anything is sent, so a null base URL from the provider fails
             // here and no request goes out.
             var request = await CreateGetEventRequest(requestModel, cancellationToken).ConfigureAwait(false);
-            // The cancellation token is not passed on to the send, so cancelling only affects
-            // resolving the base URL.
-            var httpResponse = await ((IHttpClient)HttpClient).ExecuteRequest(request, null).ConfigureAwait(false);
+            // The cancellation token is passed on to the send as well as to resolving the base URL.
+            var httpResponse = await ((IHttpClient)HttpClient).ExecuteRequest(request, cancellationToken).ConfigureAwait(false);
             var responseResult = ResponseConverter.Convert(httpResponse);
             return responseResult;
         }
