@@ -13,7 +13,7 @@ namespace Bellelin.TV.AVR.SDK.Model
     /// <summary>
     /// A list of Address entries serialized under the data-contract name in TypeName.
     /// </summary>
-    [DataContract(Name = TypeName)]
+    [CollectionDataContract(Name = TypeName, ItemName = PropertyAddressItem)]
     public class SourceIPAddress : List<Address>
     {
         public const string TypeName = "SourceIPAddress";
