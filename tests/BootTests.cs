@@ -90,6 +90,29 @@ namespace Tests
             Assert.Equal("key-7", c.IAM.KeyId);
         }
 
+        /// <summary>
+        /// A channel search expression whose pattern is not a valid regular expression (an unclosed group) is left out;
+        /// the rest of the configuration, the other expressions included, is still read.
+        /// </summary>
+        [Fact]
+        public async Task AChannelSearchExpressionWithAnInvalidPatternIsLeftOut()
+        {
+            var document = ConfigurationDocument.Replace(@"  </ChannelSearchExpressions>", @"    <ChannelSearchExpression>
+      <Id>sport-2</Id>
+      <Expression><![CDATA[^sport (two$]]></Expression>
+    </ChannelSearchExpression>
+  </ChannelSearchExpressions>");
+            var service = Factory.CreateConfigurationService(Factory.CreateHttpClient(new RecordingClient(document), new FixedTime()),
+                                                             new ValueProvider<Uri>(() => new Uri("https://boot.example.test/tv/")));
+
+            var result = await service.GetConfiguration();
+
+            Assert.False(result.IsError);
+            var c = result.Response.Configuration;
+            Assert.Equal("news-1", Assert.Single(c.ChannelSearchExpressions).Id);
+            Assert.Equal(new Uri("https://epg.example.test/v2/"), c.BTAEPGBaseUrl);
+        }
+
         private const string IntegrationDocument = @"<configuration>
   <IAM_BaseURLs><BTA>https://bta.example.test/</BTA></IAM_BaseURLs>
   <epg-base-url>https://epg.example.test/v2/</epg-base-url>
