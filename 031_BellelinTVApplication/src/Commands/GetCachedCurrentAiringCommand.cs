@@ -124,8 +124,9 @@ namespace Bellelin.TV.Application.Commands
                 // verify valid state of list (no items without current programs)
                 Int32? count = getAllAirings.Result?.Where(a => !a.IsAiringNow).Count();
                 // A null list yields count null, which defaults to 1 and is treated as stale; e.g.
-                // a list with 0 finished airings is reused, one with 2 is not.
-                if(count.GetValueOrDefault(1) > 0)
+                // a list with 0 finished airings is reused, one with 2 is not. An empty list is
+                // stale too, so airings that start later are found.
+                if(count.GetValueOrDefault(1) > 0 || getAllAirings.Result.Count == 0)
                 {
                     result = null;
                 } else
