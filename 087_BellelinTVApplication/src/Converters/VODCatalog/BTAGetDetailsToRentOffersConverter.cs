@@ -90,11 +90,11 @@ namespace Bellelin.TV.Application.Converters.VODCatalog
                 }
             }
 
-            // RentalPeriodDuration is read as ticks, so a value of 36000000000 gives one hour.
+            // RentalPeriodDuration is read as minutes, so a value of 60 gives one hour.
             return new RentOffer(new RentItemId(movieId))
             {
                 Availability = new Bellelin.Core.Range.Range<DateTime>(rentalItem.RentalPeriodStartDate, rentalItem.RentalPeriodEndDate),
-                RentalPeriodDuration = new TimeSpan(rentalItem.RentalPeriodDuration),
+                RentalPeriodDuration = TimeSpan.FromMinutes(rentalItem.RentalPeriodDuration),
                 PriceOptions = CreatePriceList(specificPricing, currentCredits),
                 RentItems = item != null ? new List<IIdentifiable<IRentItemId>> { item } : null
             };
