@@ -154,7 +154,7 @@ namespace Bellelin.TV.Renting.Implementation
 							SubtitleLanguages = new[] { new Language() { ISOLanguage = movieDetailLevel100.SubtitleLanguage } },
 							VideoProfiles = new[] { new VideoProfile() { BitrateMbps = ((ulong)movieDetailLevel100.Bitrate / 1000), Quality = movieDetailLevel100.IsHdContent ? VideoResolutionStandard.HD : VideoResolutionStandard.SD } },
 							Availability = new ComparableBoundsCheckableRange<DateTime>(movieDetailLevel100.LicenseBeginDate, movieDetailLevel100.LicenseEndDate),
-							RentalPeriod = new TimeSpan(rentalItem?.RentalPeriodDuration ?? default(long)),
+							RentalPeriod = TimeSpan.FromMinutes(rentalItem?.RentalPeriodDuration ?? default(long)),
 							ContainedItem = t_movie,
 							Genre = movieDetailLevel100.Genre,
 							BackgroundImages = moviePosterServerUri == null ? new ImageSource[0] :
