@@ -65,6 +65,12 @@ namespace Bellelin.TV.Application.Player.Players
                 }
             }
 
+            // A mappable item also supersedes a lookup still running for an earlier cast item.
+            if (_LoadNextCancellationTokenSource != null)
+            {
+                _LoadNextCancellationTokenSource.Cancel();
+            }
+
             _LoadedItem.PushNext(value);
         }
 
@@ -135,7 +141,16 @@ namespace Bellelin.TV.Application.Player.Players
 
         protected virtual async Task SendNextForGoogleCastPlayableItem(IGoogleCastPlayableItem googleCastPlayableItem, CancellationToken? cancellationToken)
         {
-            var playableItemWithDomainModel = await this.GetPlayableItemWithDomainModel(googleCastPlayableItem, cancellationToken).ConfigureAwait(false);
+            IPlayableItem playableItemWithDomainModel;
+            try
+            {
+                playableItemWithDomainModel = await this.GetPlayableItemWithDomainModel(googleCastPlayableItem, cancellationToken).ConfigureAwait(false);
+            }
+            catch (Exception ex) when (!(ex is OperationCanceledException))
+            {
+                // A failed service call falls back to publishing the original cast item.
+                playableItemWithDomainModel = null;
+            }
             // Checked after the await so that a lookup superseded while it ran pushes nothing.
             cancellationToken?.ThrowIfCancellationRequested();
             // Falls back to the raw cast item so subscribers still receive something when no
