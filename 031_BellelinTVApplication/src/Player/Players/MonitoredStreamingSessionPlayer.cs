@@ -43,8 +43,15 @@ namespace Bellelin.TV.Application.Player.Players
 
                                                                 // Called for null items too; a null session after
                                                                 // conversion suppresses the message.
-                                                                await PublishSessionCreatedMessage(item)
-                                                                      .ConfigureAwait(false);
+                                                                try
+                                                                {
+                                                                    await PublishSessionCreatedMessage(item)
+                                                                          .ConfigureAwait(false);
+                                                                }
+                                                                catch (Exception exception)
+                                                                {
+                                                                    System.Diagnostics.Debug.WriteLine(exception);
+                                                                }
                                                             },
                                                             () => { },
                                                             exception => { }));
