@@ -46,7 +46,9 @@ namespace Bellelin.TV.Application.Services
                     // Clears any Set left behind by an earlier Stop so the waits in this run
                     // actually block.
                     _HeartBeatManualResetEvent.Reset();
-                    while (_KeepSignalingHeartBeat)
+                    // Each run only continues while it is the most recently started one.
+                    var generation = _HeartBeatRunGeneration.Value;
+                    while (_KeepSignalingHeartBeat && generation == Volatile.Read(ref _HeartBeatGeneration))
                     {
                         await SignalTimeProgressed().ConfigureAwait(false);
 
@@ -80,9 +82,10 @@ namespace Bellelin.TV.Application.Services
         protected virtual void Start()
         {
             _KeepSignalingHeartBeat = true;
+            _HeartBeatRunGeneration.Value = Interlocked.Increment(ref _HeartBeatGeneration);
 
             // Fire-and-forget: the task is not kept, so a fault in the worker is never observed.
-            // Calling Start twice runs two loops at once.
+            // A later Start ends the loop of an earlier one at its next check.
             Task.Run(() => _HeartBeatSignalBackgroundWorker());
         }
 
@@ -138,6 +141,8 @@ namespace Bellelin.TV.Application.Services
         #region Fields
         private volatile bool _KeepSignalingHeartBeat;
         private Func<Task> _HeartBeatSignalBackgroundWorker;
+        private int _HeartBeatGeneration;
+        private readonly AsyncLocal<int> _HeartBeatRunGeneration = new AsyncLocal<int>();
         private readonly ManualResetEventSlim _HeartBeatManualResetEvent = new ManualResetEventSlim(false);
         #endregion
     }
