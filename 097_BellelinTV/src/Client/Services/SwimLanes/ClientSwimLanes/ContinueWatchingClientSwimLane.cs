@@ -75,6 +75,10 @@ namespace Bellelin.TV.Client.Services.SwimLanes.ClientSwimLanes
 
             var streamPositions = input.Item1;
             var config = input.Item2;
+            if (streamPositions == null || config == null)
+            {
+                return Enumerable.Empty<Task<IBaseDomainModel>>();
+            }
 
             // Sorting newest first before Take keeps the most recent positions when more than
             // ItemLimit pass the age filter. Duration() makes the age check symmetric, so
