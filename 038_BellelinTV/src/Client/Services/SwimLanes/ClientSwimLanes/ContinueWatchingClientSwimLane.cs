@@ -47,7 +47,7 @@ namespace Bellelin.TV.Client.Services.SwimLanes.ClientSwimLanes
 
             await Task.WhenAll(configTask, positionsTask).ConfigureAwait(false);
             IList<IStreamPosition> positions = positionsTask.Result?.Result;
-            BootConfigurationSettings.ContinueWatchingSettings config = configTask.Result.ContinueWatchingConfigSettings;
+            BootConfigurationSettings.ContinueWatchingSettings config = configTask.Result?.ContinueWatchingConfigSettings;
             if (positions == null || config == null)
             {
                 return new List<ISwimLaneItem>();
