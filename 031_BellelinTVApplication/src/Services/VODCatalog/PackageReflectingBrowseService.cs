@@ -134,8 +134,8 @@ namespace Bellelin.TV.Application.Services.VODCatalog
                 return categoriesResult;
             cancellationToken?.ThrowIfCancellationRequested();
 
-            // Only decides whether packages are worth fetching; the mapping below still runs over
-            // every category, leaf and hidden ones included.
+            // Only decides whether packages are worth fetching; the mapping below leaves leaf and
+            // hidden categories unchanged.
             var categoriesNotLeafNotHidden = categoriesResult.Result.Where(cat => !cat.IsLeaf && !cat.IsHidden);
             if (categoriesNotLeafNotHidden?.Any() != true)
                 return categoriesResult;
@@ -150,7 +150,7 @@ namespace Bellelin.TV.Application.Services.VODCatalog
 
             // Select is lazy, so each enumeration of the result runs MapPackagesOnCategory again
             // and builds new PackageCategory objects.
-            return new Result<IEnumerable<ICategory>>(categoriesResult.Result.Select(category => MapPackagesOnCategory(category, packages)));
+            return new Result<IEnumerable<ICategory>>(categoriesResult.Result.Select(category => category.IsLeaf || category.IsHidden ? category : MapPackagesOnCategory(category, packages)));
         }
 
         /// <summary>
