@@ -42,13 +42,15 @@ namespace Bellelin.TV.Application.UseCases {
          if(response.Result.IsSuccessful) {
             // The status is refreshed first, so the deleted-or-updated choice below reads current
             // flags.
-            await response.Result.Result.RequestStatusRefresh().ConfigureAwait(false);
+            if (response.Result.Result != null) {
+               await response.Result.Result.RequestStatusRefresh().ConfigureAwait(false);
+            }
             // A recording that is running or finished (either flag true) counts as Updated, since
             // it still exists. A null or false flag on both counts as Deleted.
-            var unscheduleType = response.Result.Result.IsRecordingNow != true && response.Result.Result.IsRecordingFinished != true ?
+            var unscheduleType = response.Result.Result?.IsRecordingNow != true && response.Result.Result?.IsRecordingFinished != true ?
                RecordingChangeType.Deleted : RecordingChangeType.Updated;
 
-            // Since it was a success, we can be sure to be dealing with a non-nullable value
+            // A success may carry no recording; then only the airing change is published.
             await Task.WhenAll(PublishRecordingChange(response.Result.Result, unscheduleType),
                PublishAiringChange(recording.Airing?.Id, unscheduleType)).ConfigureAwait(false);
          }
