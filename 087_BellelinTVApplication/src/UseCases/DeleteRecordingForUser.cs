@@ -103,7 +103,10 @@ namespace Bellelin.TV.Application.UseCases
 
         // The status is refreshed before anything is published, so subscribers that read the
         // recording see the post-delete status.
-        await deletedRecording.RequestStatusRefresh().ConfigureAwait(false);
+        if (deletedRecording is not null)
+        {
+          await deletedRecording.RequestStatusRefresh().ConfigureAwait(false);
+        }
 
         // The recording and airing notifications are sent concurrently. Their relative order is
         // not fixed.
