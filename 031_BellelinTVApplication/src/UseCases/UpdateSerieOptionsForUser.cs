@@ -48,13 +48,7 @@ namespace Bellelin.TV.Application.UseCases
             // other.
             Task<IDomainModelResult<ISeriesDetail>> seriesDetailsTask = _SeriesDetailService.UpdateSeriesRecording(seriesDetail);
 
-            await Task.WhenAll(userTask, seriesDetailsTask).ConfigureAwait(false);
-
-            var result = new ResponseModel()
-            {
-                User = userTask.Result,
-                Result = seriesDetailsTask.Result
-            };
+            await seriesDetailsTask.ConfigureAwait(false);
 
             // The change is announced only after a successful update, and the response is returned
             // only once publishing finishes.
@@ -63,6 +57,15 @@ namespace Bellelin.TV.Application.UseCases
                 // The caller's seriesDetail is published, not the detail returned by the service.
                 await this.PublishSeriesDetailChange(seriesDetail, SeriesDetailChangeType.RecordingChange).ConfigureAwait(false);
             }
+
+            // A failed user lookup leaves User null; the saved result is still returned.
+            await Task.WhenAny(userTask).ConfigureAwait(false);
+
+            var result = new ResponseModel()
+            {
+                User = userTask.Status == TaskStatus.RanToCompletion ? userTask.Result : null,
+                Result = seriesDetailsTask.Result
+            };
 
 
             return result;
