@@ -85,13 +85,15 @@ namespace Bellelin.TV.Application.UseCases
       var userTask = this._UserProvider.GetValue(cancellationToken);
       var deleteTask = this._RecordingService.DeleteRecording(recording, cancellationToken);
 
-      // Both tasks finish here, so the .Result reads below do not block. If either task faults,
-      // WhenAll rethrows, and no publish or usage report is sent.
-      await Task.WhenAll(userTask, deleteTask).ConfigureAwait(false);
+      // Both tasks finish here, so the .Result reads below do not block. If the delete faults,
+      // the await rethrows, and no publish or usage report is sent. A failed or cancelled user
+      // lookup only leaves User null.
+      await deleteTask.ConfigureAwait(false);
+      await Task.WhenAny(userTask).ConfigureAwait(false);
 
       var result = new ResponseModel
       {
-        User = userTask.Result,
+        User = userTask.Status == TaskStatus.RanToCompletion ? userTask.Result : null,
         Result = deleteTask.Result
       };
 
