@@ -83,19 +83,20 @@ namespace Bellelin.TV.Application.UseCases
         {
             var userTask = _UserProvider.GetValue(cancellationToken);
             // The user lookup and the deletion start together and are not linked, so the user is
-            // fetched even when the deletion fails. If either task faults, WhenAll rethrows and no
-            // response is built.
+            // fetched even when the deletion fails. If the deletion faults, the await rethrows and
+            // no response is built; a failed or cancelled user lookup only leaves User null.
             var recordingDeleteTask = _RecordingService.DeleteRecordings(recordings, cancellationToken);
 
-            await Task.WhenAll(userTask, recordingDeleteTask).ConfigureAwait(false);
+            await recordingDeleteTask.ConfigureAwait(false);
+            await Task.WhenAny(userTask).ConfigureAwait(false);
 
             var response = new ResponseModel
             {
-                User = userTask.Result,
+                User = userTask.Status == TaskStatus.RanToCompletion ? userTask.Result : null,
                 Result = recordingDeleteTask.Result
             };
 
-            // Result is safe to read here because WhenAll has already completed the task.
+            // Result is safe to read here because the task has already completed.
             if(recordingDeleteTask.Result.IsSuccessful)
             {
                 // Both publish steps run only after the service reports success, so subscribers
