@@ -43,11 +43,13 @@ namespace Bellelin.TV.Application.UseCases
             // wait for the user.
             var deleteRecordingTask = _RecordingService.DeleteRecording(recording);
 
-            await Task.WhenAll(getUserTask, deleteRecordingTask).ConfigureAwait(false);
+            // A failed user lookup leaves User null; the delete's result is still returned.
+            await deleteRecordingTask.ConfigureAwait(false);
+            await Task.WhenAny(getUserTask).ConfigureAwait(false);
 
             var response = new ResponseModel()
             {
-                User = getUserTask.Result,
+                User = getUserTask.Status == TaskStatus.RanToCompletion ? getUserTask.Result : null,
                 Result = deleteRecordingTask.Result
             };
 
