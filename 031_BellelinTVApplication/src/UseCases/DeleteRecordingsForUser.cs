@@ -50,10 +50,12 @@ namespace Bellelin.TV.Application.UseCases
             var getUserTask = _UserProvider.GetCurrentUser();
             var deleteRecordingTask = _RecordingService.DeleteRecordings(recordings, cancellationToken);
 
-            // If either task faults, the exception is raised here and nothing is published.
-            await Task.WhenAll(getUserTask, deleteRecordingTask).ConfigureAwait(false);
+            // If the delete faults, the exception is raised here and nothing is published. A
+            // failed user lookup only leaves User null.
+            await deleteRecordingTask.ConfigureAwait(false);
+            await Task.WhenAny(getUserTask).ConfigureAwait(false);
 
-            var response = new ResponseModel { User = getUserTask.Result, Result = deleteRecordingTask.Result };
+            var response = new ResponseModel { User = getUserTask.Status == TaskStatus.RanToCompletion ? getUserTask.Result : null, Result = deleteRecordingTask.Result };
 
             if (deleteRecordingTask.Result.IsSuccessful)
             {
