@@ -64,9 +64,9 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             var mainMovieIds = this.GetMainMovieIds(source.DisplayList);
 
             var credits = this.GetAllMovieCredits(source.DisplayList);
-            // Each main id must be a key in both movieMap and linkMap, or the indexer throws
-            // KeyNotFoundException. Items that map to null are dropped.
-            var result = mainMovieIds.Select(mainMovieId => this.MapMovieInfoToSwimLaneItem(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, source.Pricing, source.Rented, credits)).Where(item => item != null).ToList();
+            // Main ids that are not a key in both movieMap and linkMap are skipped. Items that
+            // map to null are dropped.
+            var result = mainMovieIds.Where(mainMovieId => movieMap.ContainsKey(mainMovieId) && linkMap.ContainsKey(mainMovieId)).Select(mainMovieId => this.MapMovieInfoToSwimLaneItem(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, source.Pricing, source.Rented, credits)).Where(item => item != null).ToList();
 
             return result;
         }
@@ -93,7 +93,7 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             // returned. Only the per-movie mapping runs inside the callback.
             result = new Subject<IVOD>(() =>
             {
-                foreach (var mainMovieId in mainMovieIds)
+                foreach (var mainMovieId in mainMovieIds.Where(id => movieMap.ContainsKey(id) && linkMap.ContainsKey(id)))
                 {
                     var item = this.MapMovieInfoToSwimLaneItem(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, source.Pricing, source.Rented, credits);
                     if (item != null)
@@ -102,8 +102,8 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
                     }
                 }
 
-                // Completion is pushed after all items. If a mapping throws on a missing id,
-                // completion is not reached.
+                // Completion is pushed after all items. Main ids missing from either map are
+                // skipped.
                 result.PushCompleted();
             });
 
