@@ -60,10 +60,8 @@ namespace Bellelin.TV.Application.ContextMappers.SwimLaneContextMapping
             // Movies sharing an ExternalId are collapsed to the first one, so ToDictionary cannot
             // throw on duplicate keys; later duplicates are ignored.
             var movieMap = source.Movies.Where(movie => movie?.MovieDetailLevel100?.ExternalId != null).GroupBy(movie => movie.MovieDetailLevel100.ExternalId).Select(g => g.First()).ToList().ToDictionary(movie => movie.MovieDetailLevel100.ExternalId, movie => movie);
-            // The indexers throw KeyNotFoundException when a display item references a main id
-            // with no matching movie, so every Ref in the display list must have a movie in
-            // Movies.
-            return GetMainMovieIds(source.DisplayList).Select(mainMovieId => MapMovieInfoToSwimLaneItem(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, source.Pricing, source.Rented)).Where(Item => Item != null).ToList();
+            // A main id with no matching movie in Movies is skipped.
+            return GetMainMovieIds(source.DisplayList).Where(mainMovieId => movieMap.ContainsKey(mainMovieId)).Select(mainMovieId => MapMovieInfoToSwimLaneItem(movieMap[mainMovieId], linkMap[mainMovieId], movieMap, source.Pricing, source.Rented)).Where(Item => Item != null).ToList();
         }
 
         IEnumerable<IVOD> IConverter<BTAResponseGetNte2Swimlane, IEnumerable<IVOD>>.Convert(BTAResponseGetNte2Swimlane source)
