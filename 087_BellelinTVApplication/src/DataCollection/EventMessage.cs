@@ -93,12 +93,13 @@ namespace Bellelin.TV.Application.DataCollection
 	        set;
 	    }
 	    /// <summary>
-	    /// Write-only, so it is filled on deserialization but never emitted; converts Unix seconds,
+	    /// Filled on deserialization and emitted on serialization; converts Unix seconds,
 	    /// e.g. 60 gives one minute after the epoch.
 	    /// </summary>
 	    [System.Runtime.Serialization.DataMember(Name="event_time")]
 	    public virtual long Timestamp
 	    {
+	        get { return new DateTimeOffset(Time).ToUnixTimeSeconds(); }
 	        set { Time = DateTimeExtensions.FromUnixTimeSeconds(default(DateTime), value); }
 	    }
 
