@@ -28,11 +28,10 @@ namespace Bellelin.TV.Application.DataCollection
 		public virtual string Action { get; set; }
 
 		/// <summary>
-		/// Write-only: a Unix-seconds value sets Time. With no getter it can be filled on
-		/// deserialization but is never written when serializing.
+		/// Time as Unix seconds: filled on deserialization and written when serializing.
 		/// </summary>
 		[DataMember(Name = "event_time")]
-		public virtual long Timestamp { set => Time = default(DateTime).FromUnixTimeSeconds(value); }
+		public virtual long Timestamp { get => new DateTimeOffset(Time).ToUnixTimeSeconds(); set => Time = default(DateTime).FromUnixTimeSeconds(value); }
 
 		[DataMember(Name = "mac")]
 		public virtual string Mac { get; set; }
