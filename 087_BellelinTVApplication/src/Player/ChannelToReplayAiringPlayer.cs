@@ -729,6 +729,7 @@ namespace Bellelin.TV.Application.Player
 			try
 			{
 				await base.Stop().ConfigureAwait(false);
+				ReplayingAiring = null;
 				// The class's own Load is used so that _HasStartedPlaying is reset for the
 				// channel.
 				var loadResult = await Load(ChannelToPlayableItemConverter.Convert(OriginalChannel), CancellationToken.None).ConfigureAwait(false);
