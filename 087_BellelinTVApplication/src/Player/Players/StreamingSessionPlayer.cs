@@ -160,6 +160,10 @@ namespace Bellelin.TV.Application.Player.Players
 
             if (currentLoadedItem == null)
             {
+                // A load still opening its session is cancelled, so it does not start playback
+                // after this Stop.
+                if (_CurrentLoadingCancellationTokenSource?.Token is { CanBeCanceled: true } pendingToken)
+                    _CurrentLoadingCancellationTokenSource.Cancel();
                 return result;
             }
 
