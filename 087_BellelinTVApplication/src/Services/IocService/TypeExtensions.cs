@@ -52,8 +52,9 @@ namespace Bellelin.TV.Application.Services.IocService
 		}
 
 		/// <summary>
-		/// Uses DeclaredConstructors, so non-public and static constructors can be included, unlike
-		/// the single-argument overload. A null type throws here instead of returning null.
+		/// Uses DeclaredConstructors, so non-public constructors can be included, unlike the
+		/// single-argument overload; static constructors are left out. A null type throws here
+		/// instead of returning null.
 		/// </summary>
 		public static ConstructorInfo[] GetConstructors<TKey>( this Type type, Func<ConstructorInfo, bool> whereSelector, Func<ConstructorInfo, TKey> orderSelector )
 		{
