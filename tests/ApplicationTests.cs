@@ -111,6 +111,38 @@ namespace Tests
             Assert.Null(none.UnscheduledSeries);
         }
 
+        /// <summary>
+        /// Cancelling a recording (087 UnscheduleRecording): the service may confirm the cancellation without handing a
+        /// recording back; the cancellation is still answered as done and the recordings of the airing are announced as
+        /// deleted, with no recording change of its own.
+        /// </summary>
+        [Fact]
+        public async Task CancellingARecordingTheServiceHandsNoRecordingBackForIsStillAnnounced()
+        {
+            var airing = Proxy<IAiring>.With("get_Id", "airing-7");
+            var recording = Proxy<IRecording>.With("get_Airing", airing);
+            var bus = new Bus();
+            object Argument(Type type)
+            {
+                if (type.IsInstanceOfType(bus)) return bus;
+                var fake = System.Reflection.DispatchProxy.Create(type, typeof(VodJobTests.Fake));
+                if (type == typeof(IRecordingService))
+                    ((VodJobTests.Fake)fake).Handler = (m, a) => m.Name == "UnscheduleRecording"
+                        ? Task.FromResult<IDomainModelResult<IRecording>>(new DomainModelResult<IRecording>((IRecording)null)) : null;
+                return fake;
+            }
+            var constructor = typeof(Bellelin.TV.Application.UseCases.UnscheduleRecording).GetConstructors().Single();
+            var useCase = (Bellelin.TV.Application.UseCases.UnscheduleRecording)constructor.Invoke(constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray());
+
+            var answer = await useCase.Execute(recording, null);
+
+            Assert.True(answer.Result.IsSuccessful);
+            var airingNotice = Assert.Single(bus.Sent.OfType<Bellelin.TV.Messages.RecordingsForAiringUpdatedContext>());
+            Assert.Equal("airing-7", airingNotice.AiringId);
+            Assert.Equal(Bellelin.TV.Messages.RecordingChangeType.Deleted, airingNotice.ChangeType);
+            Assert.Empty(bus.Sent.OfType<Bellelin.TV.Messages.RecordingChangedContext>());
+        }
+
         /// <summary>An interface answering one getter with a fixed value and every other member with its default.</summary>
         public class Proxy<T> : System.Reflection.DispatchProxy
         {

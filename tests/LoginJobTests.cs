@@ -56,6 +56,22 @@ namespace Tests
             Assert.IsType<DrabeTec.Droid.ViewModels.LineNumberSelectionViewModelImpl>(selection);
         }
 
+        /// <summary>
+        /// A failed sign-in is reported to data collection (087 ErrorReportingIAMAuthCommand) as an error event message;
+        /// the message sent carries, besides the error, the time the error happened (event_time, in Unix seconds).
+        /// </summary>
+        [Fact]
+        public void ASignInErrorReportCarriesTheTimeOfTheError()
+        {
+            var before = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var report = new Bellelin.TV.Application.DataCollection.ErrorEventMessage { Category = "IAM", Action = "STOP", Code = "invalid_grant" };
+
+            var sent = ((SELTEREL.JSON.ISerializable<SELTEREL.JSON.IJsonValue>)report).Serialize().GetObject();
+
+            Assert.Equal("invalid_grant", sent.Properties["error_code"].GetString());
+            Assert.InRange((long)sent.Properties["event_time"].GetNumber(), before, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
+        }
+
         static LineNumber Line(string number, bool onBep) =>
             (LineNumber)Activator.CreateInstance(typeof(LineNumber), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { number, onBep }, null);
 
