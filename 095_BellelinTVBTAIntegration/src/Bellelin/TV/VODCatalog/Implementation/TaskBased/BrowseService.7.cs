@@ -42,7 +42,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
         {
             if (vodId?.MainVodId == null)
             {
-                return new V2BTAModel.Result<IVOD>(null);
+                return new V2BTAModel.Result<IVOD>((IVOD)null);
             }
 
             var getDetailsRequestParameter = CreateGetDetailsRequestParameterWithMovieIds(vodId);
@@ -78,7 +78,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             // result.
             if (!bTAMovies?.Any() ?? true)
             {
-                return new V2BTAModel.Result<IVOD>(null);
+                return new V2BTAModel.Result<IVOD>((IVOD)null);
             }
 
             // The parent movie is matched by exact, case-sensitive external id. When the id
@@ -87,7 +87,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
             if (parentMovieDetails == null)
             {
-                return new V2BTAModel.Result<IVOD>(null);
+                return new V2BTAModel.Result<IVOD>((IVOD)null);
             }
 
             var variants = new Dictionary<string, IEnumerable<string>>
@@ -151,7 +151,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             var detailsResult = getDetailsResultTask.Result;
             if (detailsResult?.Response == null)
             {
-                return new V2BTAModel.Result<IVODVariantGroup>(null);
+                return new V2BTAModel.Result<IVODVariantGroup>((IVODVariantGroup)null);
             }
 
             if (detailsResult.Response.IsError)
@@ -162,7 +162,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             var globalDataDetails = detailsResult.Response.BTAResponse;
             if (globalDataDetails == null)
             {
-                return new V2BTAModel.Result<IVODVariantGroup>(null);
+                return new V2BTAModel.Result<IVODVariantGroup>((IVODVariantGroup)null);
             }
 
             // Both movies and a display list are required. The display list is used to work out
@@ -170,13 +170,13 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
             if ((!globalDataDetails.G_Titles?.Movies?.Any() ?? true) ||
                 (!globalDataDetails.G_Titles?.DisplayList?.Any() ?? true))
             {
-                return new V2BTAModel.Result<IVODVariantGroup>(null);
+                return new V2BTAModel.Result<IVODVariantGroup>((IVODVariantGroup)null);
             }
 
             var movie = globalDataDetails.G_Titles?.Movies?.FirstOrDefault(m => m.MovieDetailLevel100.ExternalId.Equals(id.Id, StringComparison.Ordinal));
             if (movie == null)
             {
-                return new V2BTAModel.Result<IVODVariantGroup>(null);
+                return new V2BTAModel.Result<IVODVariantGroup>((IVODVariantGroup)null);
             }
 
             V1BTAModel.T_Pricing pricing = null;
