@@ -43,7 +43,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 				// at all, any option is let through.
 				if (defaultSortingOption?.Result != null && defaultSortingOption.Result.Any() && defaultSortingOption.Result.All(item => item?.Order != vodSortingOption.Order))
 				{
-					return new Result<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>(null);
+					return new Result<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>((IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>)null);
 				}
 			}
 
@@ -77,7 +77,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 			// response below gives an empty list.
 			if (getDetailsResult == null || getDetailsResult?.Response == null)
 			{
-				return new Result<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>(null);
+				return new Result<IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>>((IEnumerable<Bellelin.API.VODCatalog.IVODVariantGroup>)null);
 			}
 
 			if (getDetailsResult.Response.IsError)
