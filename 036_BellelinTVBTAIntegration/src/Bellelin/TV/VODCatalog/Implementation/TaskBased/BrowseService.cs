@@ -319,7 +319,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 			// A missing main id, no returned movies, or a main movie absent from the response all
 			// yield a successful result holding null.
 			if (vodId?.MainVoidId == null)
-				return new Result<IVOD>(null);
+				return new Result<IVOD>((IVOD)null);
 
 			// call btaGlobalData
 			var contentselectors = GetSegmentValue(segments);
@@ -328,13 +328,13 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
 			var movies = result.Response?.BTAResponse?.G_Titles?.Movies;
 			if (movies == null || !movies.Any())
-				return new Result<IVOD>(null);
+				return new Result<IVOD>((IVOD)null);
 
 			// determine main
 			var mainId = vodId.MainVoidId;
 			var mainMovie = movies.FirstOrDefault(m => m.MovieDetailLevel100.ExternalId == mainId);
 			if (mainMovie == null)
-				return new Result<IVOD>(null);
+				return new Result<IVOD>((IVOD)null);
 
 			var linkMap = new Dictionary<string, IEnumerable<string>>();
 
@@ -403,7 +403,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 				// shares the given name. A category with no options accepts any sort.
 				var sortingOptions = await GetCategorySortingOptions(category, null).ConfigureAwait(false);
 				if (sortingOptions?.Result?.Any() == true && sortingOptions.Result.All(a => a.Name != vodSortingOption.Name))
-					return new Result<IEnumerable<IVOD>>(null);
+					return new Result<IEnumerable<IVOD>>((IEnumerable<IVOD>)null);
 			}
 
 			// call btaGlobalData
@@ -413,7 +413,7 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 
 			if (result?.Response == null)
 			{
-				return new Result<IEnumerable<IVOD>>(null);
+				return new Result<IEnumerable<IVOD>>((IEnumerable<IVOD>)null);
 			}
 
 			if (result.Response.IsError)
