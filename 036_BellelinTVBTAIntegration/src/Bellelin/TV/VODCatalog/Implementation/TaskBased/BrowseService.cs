@@ -326,6 +326,9 @@ namespace Bellelin.TV.VODCatalog.Implementation.TaskBased
 			var requestParameters = await CreateGetDetailsRequestParameterWithMovieIds(vodId, contentselectors).ConfigureAwait(false);
 			var result = await BTAGlobalDataService.GetDetails(requestParameters).ConfigureAwait(false);
 
+			if (result?.Response?.IsError == true)
+				return new Result<IVOD>(BTAErrorConverter.Convert(result.Response.Error));
+
 			var movies = result.Response?.BTAResponse?.G_Titles?.Movies;
 			if (movies == null || !movies.Any())
 				return new Result<IVOD>((IVOD)null);
