@@ -84,7 +84,10 @@ namespace Bellelin.TV.BTAIntegration.Converters
                         errorCode = ErrorCode.GeneralError;
                         // Pauses only when a debugger is attached; without one execution continues
                         // and GeneralError is returned.
-                        System.Diagnostics.Debugger.Break();
+                        if (System.Diagnostics.Debugger.IsAttached)
+                        {
+                            System.Diagnostics.Debugger.Break();
+                        }
                         break;
 
                     default:
