@@ -45,7 +45,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                     Parameters = source.EndTileParameters.OrderBy(qp => qp.ListSort).Select(qp => new QueryParameter { Name = qp.Name, Value = qp.ValueToken, Responsible = qp.Responsible }).ToList()
                 },
 
-                DisplayNames = source.DisplayNames.ToDictionary(displayName => Language.Languages.FirstOrDefault(l => l.ISOName == displayName.Language), displayName => displayName.Name)
+                DisplayNames = source.DisplayNames.Where(displayName => Language.Languages.Any(l => l.ISOName == displayName.Language)).GroupBy(displayName => Language.Languages.First(l => l.ISOName == displayName.Language)).ToDictionary(g => g.Key, g => g.First().Name)
             };
         }
     }
