@@ -27,8 +27,8 @@ namespace Bellelin.TV.BTAIntegration.Converters.SwimLanes
             {
                 Id = source.ExternalId,
                 Type = this._AccesspointTypeConverter.Convert(source.AccesspointType),
-                DisplayNames = source.DisplayNames?.ToDictionary(displayName => Selberio.Core.Language.Languages.FirstOrDefault(l => l.ISOName == displayName.Language), displayName => displayName.Name),
-                Posters = source.ApPosters?.ToDictionary(poster => Selberio.Core.Language.Languages.FirstOrDefault(l => l.ISOName == poster.Language), poster => poster.Name),
+                DisplayNames = source.DisplayNames?.Where(displayName => Selberio.Core.Language.Languages.Any(l => l.ISOName == displayName.Language)).GroupBy(displayName => Selberio.Core.Language.Languages.First(l => l.ISOName == displayName.Language)).ToDictionary(g => g.Key, g => g.First().Name),
+                Posters = source.ApPosters?.Where(poster => Selberio.Core.Language.Languages.Any(l => l.ISOName == poster.Language)).GroupBy(poster => Selberio.Core.Language.Languages.First(l => l.ISOName == poster.Language)).ToDictionary(g => g.Key, g => g.First().Name),
                 SwimLaneIds = source.ApSwimLanes
                     .OrderBy(slRef => int.Parse(slRef.ListSort))
                     .Select(slRef => slRef.Ref).ToList(),
