@@ -19,13 +19,13 @@ namespace Bellelin.TV.BTAIntegration.Converters.SwimLanes
                 Id = source.ExternalID,
                 Type = source.AccesspointType.Name,
                 DisplayNames = source.DisplayNames
-                    .ToDictionary<T_DisplayName, Language, string>(displayName =>
-                            Language.Languages.FirstOrDefault(l => l.ISOName == displayName.Language),
-                        displayName => displayName.Name),
+                    .Where(displayName => Language.Languages.Any(l => l.ISOName == displayName.Language))
+                    .GroupBy(displayName => Language.Languages.First(l => l.ISOName == displayName.Language))
+                    .ToDictionary(g => g.Key, g => g.First().Name),
                 Posters = source.ApPosters
-                    .ToDictionary<T_LanguagePoster, Language, string>(poster =>
-                            Language.Languages.FirstOrDefault(l => l.ISOName == poster.Language),
-                        poster => poster.Name),
+                    .Where(poster => Language.Languages.Any(l => l.ISOName == poster.Language))
+                    .GroupBy(poster => Language.Languages.First(l => l.ISOName == poster.Language))
+                    .ToDictionary(g => g.Key, g => g.First().Name),
                 SwimLaneIds = source.ApSwimLanes
                     .OrderBy(slRef => int.Parse(slRef.ListSort))
                     .Select(slRef => slRef.Ref).ToList()
