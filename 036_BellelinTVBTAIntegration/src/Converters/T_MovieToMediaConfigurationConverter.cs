@@ -14,11 +14,11 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 mediaConfiguration = new MediaConfiguration()
                 {
                     StreamQuality = source.MovieDetailLevel100?.IsHdContent == true ? "HD" : "SD",
-                    IsStreamableOnOTT = source.MovieDetailLevel100.AvailableMdps?.Any(m => m.MDPId == "OTT"),
-                    IsStreamableOnTV = source.MovieDetailLevel100.AvailableMdps?.Any(m => m.MDPId == "IPTV"),
-                    SubtitleLanguage = source.MovieDetailLevel100.SubtitleLanguage,
-                    AudioLanguage = source.MovieDetailLevel100.AudioLanguage,
-                    ResourceId = source.MovieDetailLevel100.ExternalId
+                    IsStreamableOnOTT = source.MovieDetailLevel100?.AvailableMdps?.Any(m => m.MDPId == "OTT"),
+                    IsStreamableOnTV = source.MovieDetailLevel100?.AvailableMdps?.Any(m => m.MDPId == "IPTV"),
+                    SubtitleLanguage = source.MovieDetailLevel100?.SubtitleLanguage,
+                    AudioLanguage = source.MovieDetailLevel100?.AudioLanguage,
+                    ResourceId = source.MovieDetailLevel100?.ExternalId
                 };
             return mediaConfiguration;
         }
