@@ -92,7 +92,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                     }
                 },
                 DRMProfiles = _MediaDistributionProfilesBidirectionalConverter.Convert(movieDetailLevel.MediaDistributionProfiles),
-                ReleaseDate = new DateTime(movieDetailLevel.ReleaseYear, 1, 1),
+                ReleaseDate = movieDetailLevel.ReleaseYear >= 1 && movieDetailLevel.ReleaseYear <= 9999 ? new DateTime(movieDetailLevel.ReleaseYear, 1, 1) : (DateTime?)null,
                 ContainedItem = source,
                 SeriesId = movieDetailLevel.SeriesId,
                 SeriesTitle = movieDetailLevel.SeriesTitle,
@@ -107,8 +107,8 @@ namespace Bellelin.TV.BTAIntegration.Converters
                 DescriptiveListOfAudioLanguages = movieDetailLevel.AudioLanguages,
                 DescriptiveListOfSubtitleLanguages = movieDetailLevel.SubtitleLanguages
             };
-            // Only the release year is known, so ReleaseDate is always January 1st of that year.
-            // For example, 2015 becomes 2015-01-01.
+            // Only the release year is known, so ReleaseDate is January 1st of that year, or unset
+            // when the year is unknown (0). For example, 2015 becomes 2015-01-01.
             return vodVariant;
         }
 
