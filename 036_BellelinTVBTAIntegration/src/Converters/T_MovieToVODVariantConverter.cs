@@ -78,7 +78,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
                         Quality = details.IsHdContent ? VideoResolutionStandard.HD : VideoResolutionStandard.SD
                     }
                 },
-                ReleaseDate = new DateTime(details.ReleaseYear, 1, 1),
+                ReleaseDate = details.ReleaseYear >= 1 && details.ReleaseYear <= 9999 ? new DateTime(details.ReleaseYear, 1, 1) : (DateTime?)null,
                 ContainedItem = movie,
                 SeriesId = details.SeriesId,
                 SeriesTitle = details.SeriesTitle,
