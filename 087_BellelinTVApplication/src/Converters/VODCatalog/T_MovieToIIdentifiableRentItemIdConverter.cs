@@ -190,8 +190,8 @@ namespace Bellelin.TV.Application.Converters.VODCatalog
             rentItem.BackgroundImages = backgroundPosterServer?.BuildImageSources(movie.MovieBackgroundImage)?.Select(x => x as ImageSourceAdapter).Where(x => x != null).ToList();
             rentItem.ParentalRating = _StringToParentalRatingConverter.Convert(movie.RatingCode);
             // Only the year is known, so the release date is pinned to 1 January of that year; a
-            // year outside 1 to 9999 makes the DateTime constructor throw.
-            rentItem.ReleaseDate = new DateTime(movie.ReleaseYear, 1, 1);
+            // year outside 1 to 9999 (0 when unknown) leaves it unset.
+            if (movie.ReleaseYear >= 1 && movie.ReleaseYear <= 9999) rentItem.ReleaseDate = new DateTime(movie.ReleaseYear, 1, 1);
             rentItem.Duration = TimeSpan.FromMinutes(movie.RuntimeInMinutes);
             rentItem.Genre = movie.Genre;
             rentItem.SuperGenre = movie.SuperGenre;
@@ -235,7 +235,7 @@ namespace Bellelin.TV.Application.Converters.VODCatalog
             rentItem.Actors = movie.Actors?.Select(a => new Person() { Name = a }).ToList();
             rentItem.Directors = movie.Directors?.Select(a => new Person() { Name = a }).ToList();
             rentItem.ParentalRating = _StringToParentalRatingConverter.Convert(movie.RatingCode);
-            rentItem.ReleaseDate = new DateTime(movie.ReleaseYear, 1, 1);
+            if (movie.ReleaseYear >= 1 && movie.ReleaseYear <= 9999) rentItem.ReleaseDate = new DateTime(movie.ReleaseYear, 1, 1);
             rentItem.Duration = TimeSpan.FromMinutes(movie.RuntimeInMinutes);
             rentItem.Genre = movie.Genre;
             rentItem.SuperGenre = movie.SuperGenre;
