@@ -41,10 +41,12 @@ namespace Bellelin.TV.BTAIntegration.Converters
             // first detail matches at once. If none matches, the first detail is used.
             var detail = bTACategory.CategoryDetails?.FirstOrDefault((T_VODCategoryDetail f) => (string.Compare(f.LanguageType, displayLanguage?.ISOName, StringComparison.OrdinalIgnoreCase) == 0 || displayLanguage == null))
                          ?? bTACategory.CategoryDetails?.FirstOrDefault();
-            // The category's own name is used only when there is no detail at all; when a detail
-            // exists, Name stays null and the detail's name is never copied.
+            // The name comes from the chosen detail; the category's own name is used only when
+            // there is no detail at all.
             if (detail == null)
                 name = bTACategory.CategoryName;
+            else
+                name = detail.DisplayName;
 
             // Unlike the name, the poster has no first-entry fallback, so a language with no
             // poster gives a null file name.
