@@ -62,7 +62,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
 
 				// The QREnabled user-defined field holds a whole number of hours. For example, "3"
 				// gives a 3 hour delay.
-				var customUsage = source.UserDefinedFields?.Fields.FirstOrDefault(t => t.Names.Contains("QREnabled"));
+				var customUsage = source.UserDefinedFields?.Fields?.FirstOrDefault(t => t.Names.Contains("QREnabled"));
 				if (customUsage != null)
 				{
 					// The parse result is ignored. Text that is not a number parses as 0, which
