@@ -76,5 +76,29 @@ namespace Tests
             IConverter<Tuple<T_Channel, BTAConfigurationSettings, ClientProfile>, IChannelDataModel> converter = new ChannelConverter();
             Assert.Null(converter.Convert(Tuple.Create<T_Channel, BTAConfigurationSettings, ClientProfile>(Channel(), null, ClientProfile.InternetClient)));
         }
+
+        /// <summary>
+        /// A VOD catalogue category (095 T_VodCategoryTypeToCategoryConverter, which the category lists rest on) is
+        /// named by its category detail in the viewer's language.
+        /// </summary>
+        [Fact]
+        public void ACategoryIsNamedInTheViewersLanguage()
+        {
+            var category = new T_VodCategoryType
+            {
+                ExternalCategoryId = "C-movies",
+                CategoryName = "Movies",
+                CategoryDetails = new T_VODCategoryDetails
+                {
+                    new T_VODCategoryDetail { LanguageType = "nl", DisplayName = "Films" },
+                    new T_VODCategoryDetail { LanguageType = "fr", DisplayName = "Cinéma" },
+                },
+            };
+            var server = new Bellelin.TV.BTAIntegration.Model.Server("Poster-Default-Adele_CPD", Bellelin.TV.BTAIntegration.Model.ServerType.PosterDefault, new Uri("http://tv.test/"), null, null);
+            IConverter<Tuple<T_VodCategoryType, System.Collections.Generic.ICollection<Selberio.Core.Language>, Selberio.Core.Language>, Bellelin.TV.DataModel.ICategory> converter =
+                new T_VodCategoryTypeToCategoryConverter(new Bellelin.Core.Providers.TaskBased.ValueProvider<Bellelin.TV.BTAIntegration.Model.ServerType, Bellelin.TV.BTAIntegration.Model.Server>(server));
+
+            Assert.Equal("Cinéma", converter.Convert(Tuple.Create(category, (System.Collections.Generic.ICollection<Selberio.Core.Language>)null, Selberio.Core.Language.French)).Name);
+        }
     }
 }

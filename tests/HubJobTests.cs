@@ -55,6 +55,32 @@ namespace Tests
             Assert.Equal(new[] { "C-series" }, accessPoints[2].SwimLanes.Select(l => l.Id));
         }
 
+        /// <summary>
+        /// A hub swimlane named, beside its Dutch name, also in a language the app has none of (German here) keeps
+        /// its Dutch name: the swimlane converter does not fail, so neither does the hub built from it.
+        /// </summary>
+        [Fact]
+        public async Task ASwimlaneAlsoNamedInAnotherLanguageKeepsItsDutchName()
+        {
+            Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");
+            Android.Content.PM.PackageManager.Installed ??= new Android.Content.PM.InstalledPackageManager("BellelinTV", "1.0.0.0");
+            var application = new DrabeTecAndroidApplication();
+            application.OnCreate();
+            var data = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement;
+            var context = new DefaultHttpContext();
+            context.Request.Path = "/bta/broker/bta/getNte2Hub";
+            context.Response.Body = new MemoryStream();
+            await new Backend.Store(data).Handle(context);
+            var answer = new BTAResponseGetNte2Hub();
+            answer.Parse(XDocument.Parse(System.Text.Encoding.UTF8.GetString(((MemoryStream)context.Response.Body).ToArray())));
+            var lane = answer.Swimlanes.First(l => l.ExternalID == "SL-movies" && l.UiLanguage == "nl");
+            lane.DisplayNames.Add(new T_DisplayName { Language = "de", Name = "Filme" });
+
+            var converted = application.IocService.ResolveToInstance<IConverter<T_SwimlaneDef, SwimLaneData>>().Convert(lane);
+
+            Assert.Equal("Movies", converted.DisplayNames[Language.Dutch]);
+        }
+
         /// <summary>The BTA services the Explore page asks (hub, server list), answered by the back-end stand-in.</summary>
         sealed class StandInBta : Bellelin.BTA.Bridge.Services.TaskBased.INte2HubService, Bellelin.BTA.Bridge.Services.TaskBased.IGlobalDataService
         {
