@@ -333,9 +333,8 @@ namespace Bellelin.TV.BTAIntegration.Services
         {
             List<string> ids = null;
 
-            // True also when accountInfo is null, because the null-propagated result is compared
-            // with Undefined by inequality, so a missing account does not suppress the replay
-            // list.
+            // False when accountInfo is null: Undefined is null, so the null-propagated result
+            // equals it.
             bool replayAvailable = ConvertToSubscription(accountInfo)?.Replay != EnumTypes.ReplayType.Undefined;
 
             if (list != null && channelList != null)
