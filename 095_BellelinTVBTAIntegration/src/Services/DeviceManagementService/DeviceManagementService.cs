@@ -484,7 +484,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 					// test.
 					if (deviceId != deviceIdClient || drmSystemId != drmSystemIdClient || mimeTypes.Count != drmClientMimeTypes.Count || mimeTypes.Any(o => drmClientMimeTypes.All(s => s.Name != o.Name)))
 					{
-						var updateDrmClientRegistrationTask = UpdateDrmClientRegistration(drmClient);
+						var updateDrmClientRegistrationTask = UpdateDrmClientRegistration(drm);
 						tasks.Add(updateDrmClientRegistrationTask);
 					}
 
@@ -527,7 +527,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 					// clients.
 					if (mimeTypes.Count != clearClientMimeTypes.Count || mimeTypes.Any(o => clearClientMimeTypes.All(s => s.Name != o.Name)))
 					{
-						var updateDrmClientRegistrationTask = UpdateDrmClientRegistration(clearClient);
+						var updateDrmClientRegistrationTask = UpdateDrmClientRegistration(drm);
 						tasks.Add(updateDrmClientRegistrationTask);
 					}
 
