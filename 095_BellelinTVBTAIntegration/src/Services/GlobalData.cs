@@ -35,7 +35,7 @@ namespace Bellelin.TV.BTAIntegration.Services
         public static async Task<IEnumerable<BTA.Model.Server>> GetPosterServers(IGlobalDataService globalDataService, IValueProvider<System.Tuple<string, string>> accountIdAndDeviceIdProvider,
             Server.PosterType posterType, CancellationToken? cancellationToken)
         {
-            var servers = (await GetServers(globalDataService, accountIdAndDeviceIdProvider, cancellationToken).ConfigureAwait(false))
+            var servers = ((await GetServers(globalDataService, accountIdAndDeviceIdProvider, cancellationToken).ConfigureAwait(false)) ?? Enumerable.Empty<BTA.Model.Server>())
                 .Where(s => ServerSemantics.IsTypeOf(s, posterType, ApplicationArea.ExternalTV));
 
             // ToList runs the filter once, so callers that enumerate more than once do not repeat
