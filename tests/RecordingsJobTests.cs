@@ -243,6 +243,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// Scheduling a series recording (095's PVRService builds the back end's request): without an episode count
+        /// the series keeps all its episodes, sent as the back end's limit of 99 (which the app reads back as all);
+        /// a larger count is cut to that limit, a smaller one is sent as it is.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task ASeriesRecordingWithoutAnEpisodeCountKeepsAllEpisodes()
+        {
+            var airing = StreamingSessionPlayerTests.CallProxy.Create<DataModel.IAiringDataModel>((m, a) => m.Name == "get_ChannelId" ? "een" : null);
+            var pvr = new SeriesRecordingRequests();
+
+            Assert.Equal(99, (await pvr.Request(airing, null)).DocumentAddSeriesRecording.EpisodesToKeep);
+            Assert.Equal(99, (await pvr.Request(airing, 500)).DocumentAddSeriesRecording.EpisodesToKeep);
+            Assert.Equal(5, (await pvr.Request(airing, 5)).DocumentAddSeriesRecording.EpisodesToKeep);
+        }
+
+        /// <summary>095's PVRService, asked for the request it sends to schedule a series.</summary>
+        sealed class SeriesRecordingRequests : Bellelin.TV.BTAIntegration.Services.PVRService.PVRService
+        {
+            public SeriesRecordingRequests() : base(
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.FactoryPattern.TaskBased.IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>>(
+                    (m, a) => System.Threading.Tasks.Task.FromResult(StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>((n, b) => null))),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Bridge.Services.TaskBased.IRecordingService>((m, a) => null),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Bridge.Services.TaskBased.ISeriesRecordingService>((m, a) => null),
+                new BootTests.FixedTime(),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.Conversion.IConverter<DataModel.LTCType, Bellelin.BTA.Model.T_Retention>>((m, a) => null),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.Providers.TaskBased.IValueProvider<Bellelin.TV.BTAIntegration.Model.ServerType, Bellelin.TV.BTAIntegration.Model.Server>>((m, a) => null))
+            {
+            }
+
+            public System.Threading.Tasks.Task<Bellelin.BTA.Services.AddSeriesRecordingRequestParameters> Request(DataModel.IAiringDataModel airing, uint? episodesToKeep) =>
+                CreateAddSeriesRecordingRequestParameters(airing, episodesToKeep);
+        }
+
+        /// <summary>
         /// Series details: a recorded episode of the same season as the programme lands in that season of the series.
         /// </summary>
         [Fact]

@@ -479,7 +479,7 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
                         EpisodeScope = EpisodeScope.All,
                         ChannelBound = true,
                         DeleteWhenSpaceNeeded = true,
-                        EpisodesToKeep = (int)(episodesToKeep ?? uint.MaxValue)
+                        EpisodesToKeep = (int)Math.Min(episodesToKeep ?? uint.MaxValue, (uint)BTAEpisodeLimit)
                     }
                 };
 
