@@ -107,9 +107,12 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
 			BTA.Services.DoSearchRequestParameters searchParameters = await CreateSearchRequestParameters(searchItem, options, page, pageSize, token).ConfigureAwait(false);
 			DoSearchResult btaSearchResult = await BTASearchService.DoSearch(searchParameters, token).ConfigureAwait(false);
 			ISearchResult searchResult = SearchResultConverter.Convert(btaSearchResult);
-			// Image sources are filled in after conversion, so Results must be non-null here; an
-			// error result with null Results reaches this call as is.
-			await ServerProvider.SetImageSources(searchResult.Results, default(CancellationToken?)).ConfigureAwait(false);
+			// Image sources are filled in after conversion; an error result with null Results
+			// is returned as is.
+			if (searchResult?.Results != null)
+			{
+				await ServerProvider.SetImageSources(searchResult.Results, default(CancellationToken?)).ConfigureAwait(false);
+			}
 			return searchResult;
 		}
 
