@@ -118,6 +118,10 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
             var supportedStreamingConfigurationsFormatted = supportedStreamingConfigurations.Select(c => streamingConfigurationConverter.Convert(c)).ToList();
             var accountIdentifier = AccountToAccountIdentifierContextMapper.Convert(account);
             var getChannelsResult = await getChannelsTask.ConfigureAwait(continueOnCapturedContext: false);
+            if (getChannelsResult.Response.IsError)
+            {
+                return new OpenReplayStreamingSessionResult(new InformationModel.Error { Code = InformationModel.ErrorCode.InternalServerError, Details = "Unable to retrieve channels." });
+            }
 
             // The airing names its channel by external id, so the replay channel identifier is
             // looked up in the channel list. The first match is used, and when none matches the
