@@ -313,8 +313,8 @@ namespace Bellelin.TV.Client.Converters
 				soldOut.Value,
 				_RestrictionConverter.Convert(source.Restrictions),
 				source.WebUrl,
-				string.IsNullOrEmpty(buyTicketLink) ? null : new Uri(buyTicketLink),
-				string.IsNullOrEmpty(moreInfoLink) ? null : new Uri(moreInfoLink),
+				string.IsNullOrEmpty(buyTicketLink) || !Uri.TryCreate(buyTicketLink, UriKind.Absolute, out Uri buyTicketUri) ? null : buyTicketUri,
+				string.IsNullOrEmpty(moreInfoLink) || !Uri.TryCreate(moreInfoLink, UriKind.Absolute, out Uri moreInfoUri) ? null : moreInfoUri,
 				metaData.ContainsKey(_VenueKey) ? metaData[_VenueKey] : null,  //Extra Metadata props optionaly
 				metaData.ContainsKey(_PlaceKey) ? metaData[_PlaceKey] : null,  //Extra Metadata props optionaly
 				metaData.ContainsKey(_TicketStatusKey) ? metaData[_TicketStatusKey] : null,  //Extra Metadata props optionaly
