@@ -33,9 +33,9 @@ namespace Bellelin.TV.Client.Converters
 					// report. Parsing follows the current culture.
 					case "DateOfShow": if(DateTime.TryParse(item.Value, out DateTime datePhoto)) { dateOfShow = datePhoto; } break;
 					case "Location": location = item.Value; break;
-					// Unlike the date, an invalid non-empty URL throws UriFormatException. Keys
+					// Like the date, a URL that is not a valid absolute URI is ignored. Keys
 					// are case-sensitive, and with repeated keys the last one wins.
-					case "URLOfShow": if (!string.IsNullOrEmpty(item.Value)) { urlOfShow = new Uri(item.Value); } break;
+					case "URLOfShow": if (!string.IsNullOrEmpty(item.Value) && Uri.TryCreate(item.Value, UriKind.Absolute, out Uri showUri)) { urlOfShow = showUri; } break;
 				}
 			}
 
