@@ -102,7 +102,7 @@ namespace Bellelin.TV.Client.Converters
 
 					// Contexts are applied to the decorating Airing view, while the swim lane item
 					// wraps the domain airing it was produced from.
-					ApplyContexts(airingDomainModel.ConvertDecorating<IAiring, Airing>(), airingDataModel);
+					await ApplyContexts(airingDomainModel.ConvertDecorating<IAiring, Airing>(), airingDataModel).ConfigureAwait(false);
 
 					return new AiringSwimLaneItem(airingDomainModel);
 
@@ -140,12 +140,13 @@ namespace Bellelin.TV.Client.Converters
 		/// Enriches an airing with feature subscription, replay availability and the current time.
 		/// A null airing, as when the decorating conversion yields none, is skipped entirely.
 		/// </summary>
-		private void ApplyContexts(Airing airing, IAiringDataModel airingDataModel)
+		private async Task ApplyContexts(Airing airing, IAiringDataModel airingDataModel)
 		{
 			if (airing != null)
 			{
-				ApplyFeatureSubscriptionContext(airing);
-				ApplyReplayContext(airing, airingDataModel);
+				await Task.WhenAll(
+					ApplyFeatureSubscriptionContext(airing),
+					ApplyReplayContext(airing, airingDataModel)).ConfigureAwait(false);
 
 				DateTime currentTime = TimeService.GetCurrentTime();
 
