@@ -12,6 +12,6 @@ namespace Bellelin.TV.Client.Models
 
         #endregion
 
-        public string Ref { get; }
+        public string Ref { get; set; }
     }
 }
