@@ -111,23 +111,30 @@ namespace Bellelin.TV.Client.Services
 					result.PushNext(swimLaneItem2);
 				}
 				// The async observer is run fire-and-forget, so item pushes can interleave with
-				// each other and may come after completion. A cancellation thrown inside it does
-				// not reach PushError.
+				// each other and may come after completion. A failure thrown inside it is
+				// reported through PushError.
 				SwimLaneDataService.GetSwimLaneItemsObservable(swimLane.Data, token).Subscribe(new Observer<GroupedDataModel>(async delegate(GroupedDataModel groupedData)
 				{
-					if (token.HasValue)
+					try
 					{
-						token.Value.ThrowIfCancellationRequested();
+						if (token.HasValue)
+						{
+							token.Value.ThrowIfCancellationRequested();
+						}
+						// groupedData may be null here, but if the provider still returns an item,
+						// reading groupedData.Index throws.
+						ISwimLaneItem swimLaneItem3 = await SwimLaneItemProvider.GetValue(groupedData?.Children, null).ConfigureAwait(continueOnCapturedContext: false);
+						if (swimLaneItem3 != null)
+						{
+							// Backend grouping index is copied onto the item so consumers can order
+							// items that arrive out of sequence.
+							swimLaneItem3.Index = groupedData.Index;
+							result.PushNext(swimLaneItem3);
+						}
 					}
-					// groupedData may be null here, but if the provider still returns an item,
-					// reading groupedData.Index throws.
-					ISwimLaneItem swimLaneItem3 = await SwimLaneItemProvider.GetValue(groupedData?.Children, null).ConfigureAwait(continueOnCapturedContext: false);
-					if (swimLaneItem3 != null)
+					catch (Exception exception)
 					{
-						// Backend grouping index is copied onto the item so consumers can order
-						// items that arrive out of sequence.
-						swimLaneItem3.Index = groupedData.Index;
-						result.PushNext(swimLaneItem3);
+						result.PushError(exception);
 					}
 				}, delegate()
 				{
@@ -285,10 +292,14 @@ namespace Bellelin.TV.Client.Services
 			var channels = GetUserChannels(account, cancellationToken);
 			var channelsNumbers = GetChannelNumbers(user);
 			// Channels and display numbers are fetched in parallel. Either helper returns null
-			// when its service reports an error, and a null list makes the query below throw.
+			// when its service reports an error, and then the lane is left empty.
 			await Task.WhenAll(channels, channelsNumbers).ConfigureAwait(false);
 			var channelsResult = channels.Result;
 			var channelNumbersResult = channelsNumbers.Result;
+			if (channelsResult == null || channelNumbersResult == null)
+			{
+				return new List<ISwimLaneItem>();
+			}
 			// Take(15) runs before the broadcast filter and the join, so the row can hold fewer
 			// than fifteen channels even when more broadcast-enabled channels exist. A channel
 			// without a display number is dropped by the inner join. Ordering by display number
