@@ -34,7 +34,7 @@ namespace Bellelin.TV.Client.Services.SwimLanes
             // Checks the interface argument rather than the cast, so a client row that is not a
             // SwimLane reaches the handler path as null.
             if (!swimLaneParam.IsClientType)
-                return await DecoratedObject.GetSwimLaneItems(swimLane, token).ConfigureAwait(false);
+                return await DecoratedObject.GetSwimLaneItems(swimLaneParam, token).ConfigureAwait(false);
 
             return await GetClientSwimLaneItems(swimLane).ConfigureAwait(false);
         }
@@ -60,7 +60,7 @@ namespace Bellelin.TV.Client.Services.SwimLanes
         {
             var swimLane = swimLaneParam as SwimLane;
             if (!swimLaneParam.IsClientType)
-                return DecoratedObject.GetSwimLaneItemsObservable(swimLane, token);
+                return DecoratedObject.GetSwimLaneItemsObservable(swimLaneParam, token);
 
             return GetClientSwimLaneItemsObservable(swimLane);
         }
