@@ -182,7 +182,10 @@ namespace Bellelin.TV.Core.Collections
                     // A cancelled delay still runs this continuation, because ContinueWith has no
                     // condition here; Cleanup and the recheck then run early, which is harmless as
                     // they only act on entries already expired.
-                    this.TimerTask = Task.Delay(nextExpiry.Item2, TimerCancellationTokenSource.Token).ContinueWith(task =>
+                    var timerTokenSource = this.TimerCancellationTokenSource;
+                    // Task.Delay accepts at most int.MaxValue milliseconds; a longer wait fires early and rearms.
+                    var delay = nextExpiry.Item2.TotalMilliseconds > int.MaxValue ? TimeSpan.FromMilliseconds(int.MaxValue) : nextExpiry.Item2;
+                    this.TimerTask = Task.Delay(delay, timerTokenSource.Token).ContinueWith(task =>
                     {
                         try
                         {
@@ -194,6 +197,13 @@ namespace Bellelin.TV.Core.Collections
                         }
                         finally
                         {
+                            lock (_TimerLockObject)
+                            {
+                                if (this.TimerCancellationTokenSource == timerTokenSource)
+                                {
+                                    this.NextTimerTime = null;
+                                }
+                            }
                             this.CheckCurrentTimer();
                         }
                     });
