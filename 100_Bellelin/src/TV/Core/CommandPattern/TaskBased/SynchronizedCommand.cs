@@ -44,6 +44,7 @@ namespace Bellelin.TV.Core.CommandPattern.TaskBased
         lock (_LockObject)
         {
           cachedTask = _CachedTask;
+          cancellationTokenSource = _CancellationTokenSource;
           if (!CanReuseTask(cachedTask))
           {
             // The shared source starts uncancelled and waits for every caller's token, so one
