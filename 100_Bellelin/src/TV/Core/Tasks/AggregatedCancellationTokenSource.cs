@@ -18,6 +18,11 @@ namespace Bellelin.TV.Core.Tasks
     /// </summary>
     protected virtual ConcurrentBag<CancellationToken> CancellationTokensCollection { get; } = new ConcurrentBag<CancellationToken>();
 
+    /// <summary>
+    /// Registrations made on the received cancellation tokens.
+    /// </summary>
+    private readonly ConcurrentBag<CancellationTokenRegistration> cancellationRegistrations = new ConcurrentBag<CancellationTokenRegistration>();
+
     #region Constructors
     /// <summary>
     /// Inits <see cref="CancellationTokenSource"/>
@@ -60,12 +65,24 @@ namespace Bellelin.TV.Core.Tasks
     public virtual void AddCancellationTokens(params CancellationToken[] cancellationTokens)
     {
       foreach (var cancellationToken in cancellationTokens)
-      {
-        // Register runs the callback at once if the token is already cancelled, and before the
-        // token is in the bag.
-        cancellationToken.Register(TokenCancelled);
         CancellationTokensCollection.Add(cancellationToken);
+      foreach (var cancellationToken in cancellationTokens)
+      {
+        // Register runs the callback at once if the token is already cancelled, so all tokens
+        // are put in the bag first.
+        cancellationRegistrations.Add(cancellationToken.Register(TokenCancelled));
       }
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        CancellationTokenRegistration registration;
+        while (cancellationRegistrations.TryTake(out registration))
+          registration.Dispose();
+      }
+      base.Dispose(disposing);
     }
 
     /// <summary>
