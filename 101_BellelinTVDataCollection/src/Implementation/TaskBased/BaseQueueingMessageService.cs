@@ -72,6 +72,7 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
         /// </summary>
         private int _Initialized;
         private int _IsStarted;
+        private readonly SemaphoreSlim _InitializeLock = new SemaphoreSlim(1, 1);
 
 
         protected List<ISendStatusAwareMessage>             _SendStatusAwareMessages      = new List<ISendStatusAwareMessage>();
@@ -92,9 +93,16 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
 
         /// <summary>
         /// Returns a snapshot copy, so callers can enumerate it while the live list changes; the
-        /// copy itself is taken without the lock.
+        /// copy itself is taken under the lock.
         /// </summary>
-        protected virtual ICollection<ISendStatusAwareMessage> SendStatusAwareMessages => _SendStatusAwareMessages.ToArray();
+        protected virtual ICollection<ISendStatusAwareMessage> SendStatusAwareMessages
+        {
+            get
+            {
+                lock (_Lock_SendStatusAwareMessages)
+                    return _SendStatusAwareMessages.ToArray();
+            }
+        }
 
 
         /// <summary>
@@ -103,8 +111,8 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
         /// </summary>
         protected virtual async Task Report(IMessage message, CancellationToken? token)
         {
-            // The flag is set before loading finishes, so a concurrent second call may continue
-            // before the stored queue is merged.
+            // Concurrent first calls wait until the stored queue is merged; a failed load is
+            // tried again on the next call.
             await InitializeIfNeeded(token).ConfigureAwait(false);
             ISendStatusAwareMessage statusAwareMessage = CreateStatusAwareMessage(message);
             AddToQueue(statusAwareMessage);
@@ -123,8 +131,22 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
 
         protected virtual async Task InitializeIfNeeded(CancellationToken? token)
         {
-            if (Interlocked.CompareExchange(ref _Initialized, 1, 0) == 0)
-                await LoadQueue(token).ConfigureAwait(false);
+            if (Volatile.Read(ref _Initialized) == 1)
+                return;
+
+            await _InitializeLock.WaitAsync(token ?? CancellationToken.None).ConfigureAwait(false);
+            try
+            {
+                if (Volatile.Read(ref _Initialized) == 0)
+                {
+                    await LoadQueue(token).ConfigureAwait(false);
+                    Interlocked.Exchange(ref _Initialized, 1);
+                }
+            }
+            finally
+            {
+                _InitializeLock.Release();
+            }
         }
 
 
@@ -157,7 +179,15 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
             if (queue != null)
             {
                 lock (_Lock_SendStatusAwareMessages)
+                {
+                    foreach (ISendStatusAwareMessage message in queue)
+                    {
+                        if (message.SendStatus == SendStatus.Sending && message is IUpdatableSendStatusAware updatableMessage)
+                            updatableMessage.SendStatus = SendStatus.Failed;
+                    }
+
                     _SendStatusAwareMessages.InsertRange(0, queue);
+                }
             }
         }
 
