@@ -128,7 +128,14 @@ namespace Bellelin.TV.DataCollection.SDK.Implementation.Services.DataCollection.
                 IMessage message = CreateHeartbeatMessage();
                 IJsonValue messageValue = MessageSerializer.Serialize(message);
                 SendMessagesRequestParameters parameters = new SendMessagesRequestParameters(MessageCategory.Heartbeat, messageValue);
-                await DecoratedObject.SendMessages(parameters, token).ConfigureAwait(false);
+                try
+                {
+                    await DecoratedObject.SendMessages(parameters, token).ConfigureAwait(false);
+                }
+                catch (Exception) when (!token.IsCancellationRequested)
+                {
+                    // A failed send is skipped; the next heartbeat is tried after the interval.
+                }
                 // The delay is not given the token, so after Stop the loop can wait up to one more
                 // interval before it exits.
                 await Task.Delay(interval).ConfigureAwait(false);                
