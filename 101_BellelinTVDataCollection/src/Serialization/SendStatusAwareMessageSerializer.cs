@@ -75,20 +75,20 @@ namespace Bellelin.TV.DataCollection.Serialization
             string createdValueAsString = createdValue?.GetString();
             string lastSentValueAsString = lastSentValue?.GetString();
 
-            DateTime.TryParse(lastSentValueAsString, out DateTime lastSent);
-            DateTime.TryParse(createdValueAsString, out DateTime created);
+            DateTime.TryParseExact(lastSentValueAsString, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime lastSent);
+            DateTime.TryParseExact(createdValueAsString, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime created);
 
             // Serialize writes invariant-culture text such as "03/14/2024 09:05:00", which the
-            // current culture may parse wrongly or not at all, so an exact invariant parse is
-            // tried next.
+            // current culture may parse wrongly or not at all, so the exact invariant parse is
+            // tried first and the current culture only after it.
             if (created == default)
             {
-                DateTime.TryParseExact(createdValueAsString, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out created);
+                DateTime.TryParse(createdValueAsString, out created);
             }
 
             if (lastSent == default)
             {
-                DateTime.TryParseExact(lastSentValueAsString, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out lastSent);
+                DateTime.TryParse(lastSentValueAsString, out lastSent);
             }
 
             ISendStatusAwareMessage sendStatusMessage = new SendStatusAwareMessage(deserializedCategory, message, created);
