@@ -74,6 +74,11 @@ namespace Bellelin.TV.DataCollection.Services
         private ReaderWriterLockSlim _EventCounterLock = new ReaderWriterLockSlim();
 
         /// <summary>
+        /// Keeps the increment of a counter and the taking of its new value together.
+        /// </summary>
+        private readonly object _CounterValueLock = new object();
+
+        /// <summary>
         /// Maintains the task that is responsible for (re)initializing this instance.
         /// </summary>
         /// <remarks>
@@ -165,15 +170,17 @@ namespace Bellelin.TV.DataCollection.Services
                     throw new ArgumentOutOfRangeException(nameof(configurationSettings.ExclusiveUpperBoundForMessageCounters));
                 }
 
+                var storedEventCountValue =
+                    await EventCounterValueProvider.GetValue(token)
+                                                   .ConfigureAwait(continueOnCapturedContext: false);
+
                 try
                 {
                     _EventCounterLock.EnterWriteLock();
 
-                    // Loading the event counter under the write lock keeps it from overlapping
+                    // Setting the event counter under the write lock keeps it from overlapping
                     // with a read lock taken while setting a message's counter.
-                    CurrentEventCountValue =
-                        await EventCounterValueProvider.GetValue(token)
-                                                       .ConfigureAwait(continueOnCapturedContext: true);
+                    CurrentEventCountValue = storedEventCountValue;
                 }
                 finally
                 {
@@ -219,9 +226,15 @@ namespace Bellelin.TV.DataCollection.Services
             var counterType = DetermineCounterType(message);
 
             // Get the current value from the storage, and increment it
-            var incrementValueTask = 
-                IncrementAndPersistCounterValueForMessage(counterType,
-                                                          token);
+            Task incrementValueTask;
+            uint counterValue;
+            lock (_CounterValueLock)
+            {
+                incrementValueTask =
+                    IncrementAndPersistCounterValueForMessage(counterType,
+                                                              token);
+                counterValue = counterType == MessageCounterType.EventCounter ? CurrentEventCountValue : CurrentMetricCountValue;
+            }
 
             // Set the counter value in the message instance
             EventMessageBase eventMessage = message as EventMessageBase;
@@ -235,9 +248,9 @@ namespace Bellelin.TV.DataCollection.Services
                 {
                     // Prevent the storage from being updated while we're at it
                     _EventCounterLock.EnterReadLock();
-                    // Reading under the read lock keeps this read from overlapping a write in the
-                    // increment method or in initialization.
-                    eventMessage.EventCounter = CurrentEventCountValue;
+                    // The value was taken together with the increment, so it is the one this
+                    // message produced.
+                    eventMessage.EventCounter = counterValue;
                 }
                 finally
                 {
@@ -252,7 +265,7 @@ namespace Bellelin.TV.DataCollection.Services
                     await incrementValueTask.ConfigureAwait(continueOnCapturedContext: false);
                     // The metric counter is assigned after the increment has been awaited, as for
                     // events, so the message holds the new value.
-                    metricMessage.MetricCounter = CurrentMetricCountValue;
+                    metricMessage.MetricCounter = counterValue;
                 }
                 else
                 {
