@@ -49,6 +49,8 @@ namespace Bellelin.TV.DataCollection.Services
         private const int _IsInitialized = 1, _IsNotInitialized = 0;
         private int _IsStarted;
         private int _Initialized;
+        private Task _LoadQueueTask;
+        private readonly object _LoadQueueLock = new object();
 
         protected internal CancellationTokenSource BackgroundWorkerCts { get; private set; }
 
@@ -110,15 +112,20 @@ namespace Bellelin.TV.DataCollection.Services
 
         protected internal virtual async Task InitializeIfNeeded(CancellationToken? token)
         {
-            // Only the first caller loads the queue; the flag is set before loading ends, so a
-            // caller arriving during the load goes on without waiting for it.
-            if (Interlocked.CompareExchange(ref _Initialized, _IsInitialized, _IsNotInitialized) != _IsNotInitialized)
+            // Only the first caller starts loading the queue; later callers wait for that load,
+            // and a failed or cancelled load is started again by the next caller.
+            Task loadTask;
+            lock (_LoadQueueLock)
             {
-                //Already Initialized!
-                return;
+                if (_LoadQueueTask == null || _LoadQueueTask.IsFaulted || _LoadQueueTask.IsCanceled)
+                {
+                    _LoadQueueTask = LoadQueue(token);
+                }
+                loadTask = _LoadQueueTask;
             }
 
-            await LoadQueue(token).ConfigureAwait(false);
+            await loadTask.ConfigureAwait(false);
+            Interlocked.Exchange(ref _Initialized, _IsInitialized);
         }
 
         protected internal virtual void AddToQueue(ISendStatusAwareMessage message)
@@ -149,6 +156,12 @@ namespace Bellelin.TV.DataCollection.Services
             {
                 lock (Lock_SendStatusAwareMessages)
                 {
+                    // A stored Sending status belongs to a send that did not finish, so it is sent again.
+                    foreach (ISendStatusAwareMessage m in messages.Where(m => m != null && m.SendStatus == SendStatus.Sending))
+                    {
+                        m.SendStatus = SendStatus.Failed;
+                    }
+
                     // Stored messages go ahead of ones queued before loading finished, so the list
                     // stays mostly oldest first; the send order still comes from CreationTime.
                     SendStatusAwareMessagesNotThreadSafe.InsertRange(0, messages);
@@ -197,6 +210,8 @@ namespace Bellelin.TV.DataCollection.Services
             bool isInitialWait = true;
             int retryCount = 0;
 
+            try
+            {
             while (!token.IsCancellationRequested)
             {
                 // Always false after the first round, so only the first wait is asked for as the
@@ -212,6 +227,15 @@ namespace Bellelin.TV.DataCollection.Services
                 else
                 {
                     retryCount++;
+                }
+            }
+            }
+            catch (Exception)
+            {
+                // A worker that ends on an error clears the started flag, so Start can run a new one.
+                if (!token.IsCancellationRequested)
+                {
+                    Interlocked.CompareExchange(ref _IsStarted, 0, 1);
                 }
             }
         }
