@@ -87,9 +87,9 @@ namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
                 }
 
                 // Joins the category names with a comma and space, so ["Drama", "Crime"] becomes
-                // "Drama, Crime"; a null list stays null, but an empty list makes Aggregate throw.
-                var categories = (program.Categories)?.Aggregate((total, next) => total += ", " + next);
-                var subcategories = program.Subcategories?.Aggregate((total, next) => total += ", " + next);
+                // "Drama, Crime"; a null list stays null, and an empty list also gives null.
+                var categories = (program.Categories)?.DefaultIfEmpty().Aggregate((total, next) => total += ", " + next);
+                var subcategories = program.Subcategories?.DefaultIfEmpty().Aggregate((total, next) => total += ", " + next);
 
                 // Argument order must match the constructor of the message part; the start time is
                 // sent as an offset from the Unix epoch, and an unset start (DateTime.MinValue)
@@ -141,8 +141,8 @@ namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
                     durationTime = TimeSpan.FromMinutes(program.DurationTimeInMinutes.Value);
                 }
 
-                var categories = (program.Categories)?.Aggregate((total, next) => total += ", " + next);
-                var subcategories = program.Subcategories?.Aggregate((total, next) => total += ", " + next);
+                var categories = (program.Categories)?.DefaultIfEmpty().Aggregate((total, next) => total += ", " + next);
+                var subcategories = program.Subcategories?.DefaultIfEmpty().Aggregate((total, next) => total += ", " + next);
 
                 return new AiringSpecificMessagePartData(
                     channelDataModel.CallLetters,
