@@ -121,8 +121,8 @@ namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
                     if (programDataModel.ContainedItem is IContainer<ProgramDetailv2> container)
                     {
                         var containedItem = container.ContainedItem;
-                        categories = (containedItem.Categories)?.Aggregate((total, next) => total += ", " + next);
-                        subcategories = containedItem.Subcategories?.Aggregate((total, next) => total += ", " + next);
+                        categories = (containedItem.Categories)?.DefaultIfEmpty().Aggregate((total, next) => total += ", " + next);
+                        subcategories = containedItem.Subcategories?.DefaultIfEmpty().Aggregate((total, next) => total += ", " + next);
                     }
                 }
             }
