@@ -80,7 +80,7 @@ namespace Bellelin.TV.DataCollectionSDKIntegration.Conversion
 
             // prepare onDemand specific message parts
             var vod = (downloadCompletedMessage.VodIdentifier as IContainer<Tuple<T_Movie, T_Pricing>>)?.ContainedItem.Item1;
-            var movieDetailLevel100 = vod.MovieDetailLevel100;
+            var movieDetailLevel100 = vod?.MovieDetailLevel100;
             var onDemandSpecificMessageParts = new OnDemandSpecificMessagePartData(
                 vodTitle: movieDetailLevel100?.Title,
                 groupTitle: movieDetailLevel100?.GroupTitle,
