@@ -93,9 +93,9 @@ public class DataCollectionReportingService
     #region others
     /// <summary>
     /// This lock guards the session dictionary across the two session helpers, which can run for
-    /// overlapping reports.
+    /// overlapping reports. It is not tied to a thread, so it can be released after an await.
     /// </summary>
-    private readonly ReaderWriterLockSlim _ReportLock = new();
+    private readonly SemaphoreSlim _ReportLock = new(1, 1);
     
     #region Core functionality
     protected async override Task Report(BaseMessage eventToReport, CancellationToken? cancellationToken)
@@ -294,10 +294,10 @@ public class DataCollectionReportingService
     {
         try
         {
-            // The write lock serialises the read-create-store sequence on the session dictionary
+            // The lock serialises the read-create-store sequence on the session dictionary
             // with GetViewingSessionsForChangeEvent. It is taken inside the try, so the finally
             // releases it on every exit, including the early null return.
-            _ReportLock.EnterWriteLock();
+            await _ReportLock.WaitAsync().ConfigureAwait(false);
 
             ViewingSession viewingSession = null;
 
@@ -423,7 +423,7 @@ public class DataCollectionReportingService
         }
         finally
         {
-            _ReportLock.ExitWriteLock();
+            _ReportLock.Release();
         }
     }
 
@@ -463,7 +463,7 @@ public class DataCollectionReportingService
 
         // The lock is taken only after the identifier is resolved. The early null return above
         // therefore has nothing to release.
-        _ReportLock.EnterWriteLock();
+        await _ReportLock.WaitAsync().ConfigureAwait(false);
 
         try
         {
@@ -547,7 +547,7 @@ public class DataCollectionReportingService
         }
         finally
         {
-            _ReportLock.ExitWriteLock();
+            _ReportLock.Release();
         }
     }
     #endregion
