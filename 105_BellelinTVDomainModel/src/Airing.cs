@@ -99,10 +99,12 @@ namespace Bellelin.TV.DomainModel
                 case nameof(IsScheduledForRecording):
                     DetermineCanScheduleForRecording(subscription, currentTime);
                     DetermineCanUnscheduleForRecording(subscription);
+                    DetermineIsRecordingNow(currentTime);
                     break;
                 case nameof(IsScheduledForSeriesRecording):
                     DetermineCanScheduleForSeriesRecording(subscription);
                     DetermineCanUnscheduleForSeriesRecording(subscription);
+                    DetermineIsRecordingNow(currentTime);
                     break;
                 case nameof(Program):
                     DetermineCanScheduleForSeriesRecording(subscription);
