@@ -24,8 +24,9 @@ namespace Bellelin.TV.DomainModel
 		///  Initializes a new instance of the <see cref="DomainModelResult"/> class.
 		/// </summary>
 		/// <param name="error"></param>
-		public DomainModelResult(API.Error? error) : this(error == null ? null : new Error(error))
+		public DomainModelResult(API.Error? error)
 		{
+			_error = error == null ? null : new Error(error);
 		}
 
 		/// <summary>
