@@ -18,7 +18,7 @@ namespace Bellelin.TV.DomainModel.Identifiers
         protected internal CDNAiringIdentifier(
           string channelExternalId,
           DateTime startTime,
-          ulong? scheduleTrailId) : base(string.Format("{0}_{1}", channelExternalId, scheduleTrailId))
+          ulong? scheduleTrailId) : base(string.Format("{0}_{1}_{2}", channelExternalId, scheduleTrailId, startTime.ToString(DateTimeMementoFormat)))
         {
             ChannelExternalId = channelExternalId ?? throw new ArgumentNullException(nameof(channelExternalId));            
             ScheduleTrailId = scheduleTrailId;
