@@ -78,6 +78,23 @@ namespace Tests
             Assert.False(item.IsRecordingStarted);
         }
 
+        /// <summary>
+        /// A planned recording (20:00, 90 minutes) seen at 19:50 has not started: its progress is 0,
+        /// not a negative share of its runtime.
+        /// </summary>
+        [Fact]
+        public void APlannedRecordingShowsNoProgress()
+        {
+            var start = new DateTime(2024, 5, 1, 20, 0, 0);
+            var recording = new Recording(new FakeRecordingData { Id = "rec1", Start = start, RuntimeMilliseconds = 90 * 60000L }, new FixedTime(start));
+            IRecording domain = recording;
+
+            ((IContextualizable<DateTime>)recording).Context = start.AddMinutes(-10);
+
+            Assert.True(domain.IsRecordingPlanned);
+            Assert.Equal(0d, domain.PercentageCompleted);
+        }
+
         private class FixedTime : Bellelin.Core.Time.ITimeService
         {
             private readonly DateTime _Now;

@@ -183,16 +183,15 @@ namespace Bellelin.TV.DomainModel
             DateTime end = End;
             int numberOfMinutesPassed = NumberOfMinutesPassed;
 
-            // Zero minutes, including a not-yet-started recording, gives 0 and also avoids
+            // Zero or negative minutes, as for a not-yet-started recording, give 0; this also avoids
             // dividing by a zero runtime.
-            if (start == DateTime.MinValue || !contextTime.HasValue || numberOfMinutesPassed == 0)
+            if (start == DateTime.MinValue || !contextTime.HasValue || numberOfMinutesPassed <= 0)
             {
                 PercentageCompleted = 0;
             }
             else
             {
-                // Example: 45 of 90 minutes gives 50; the cap keeps it at 100, and negative
-                // minutes would give a negative result.
+                // Example: 45 of 90 minutes gives 50; the cap keeps it at 100.
                 PercentageCompleted = Math.Min((numberOfMinutesPassed / (end - start).TotalMinutes) * 100, 100);
             }
         }
