@@ -240,6 +240,8 @@ namespace Bellelin.TV.DomainModelServices
                 return new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
 
             var airingResult = await AiringService.GetAiring(airingId).ConfigureAwait(false);
+            if (!airingResult.IsSuccessful)
+                return DomainModelResultFactory.Create(airingResult, a => (ISeriesDetail)null);
             var airing = airingResult.Result;
 
             if (airing != null)
