@@ -39,7 +39,7 @@ namespace Bellelin.TV.DomainModelServices
         }
         bool IEquatable<string>.Equals(string other)
         {
-            return Id.Equals(other);
+            return Id != null && Id.Equals(other);
         }
     }
 }
