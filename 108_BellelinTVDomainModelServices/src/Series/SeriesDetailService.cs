@@ -103,6 +103,7 @@ namespace Bellelin.TV.DomainModelServices.Series
                 return DomainModelResultFactory.Create<ICollection<ISeriesDetail>>(serviceResult, recordings.Error);
             }
 
+            var subscriptionTasks = new List<Task>();
             var domainModelResult = serviceResult.SeriesRecordings
                                                  .Select(seriesDetailDataModel =>
                                                  {
@@ -124,11 +125,13 @@ namespace Bellelin.TV.DomainModelServices.Series
                                                          ApplyTimeContextAndScheduleForSeriesRecording(recordingsList, dateTime, true);
                                                          // Recordings without an airing get no subscription
                                                          // context.
-                                                         ApplySubscriptionContext(recordingsList.Where(x => x.Airing != null).Select(x => x.Airing).ToList(), featureSubscriptionTask);
+                                                         subscriptionTasks.Add(ApplySubscriptionContext(recordingsList.Where(x => x.Airing != null).Select(x => x.Airing).ToList(), featureSubscriptionTask));
                                                      }
                                                      return _SeriesDetailAndRecordingsDataToDomainModelConverter.Convert(Tuple.Create(seriesDetailDataModel, recordingsList));
                                                  })
                                                  .ToList();
+
+            await Task.WhenAll(subscriptionTasks).ConfigureAwait(false);
 
             return DomainModelResultFactory.Create(serviceResult, (ICollection<ISeriesDetail>)domainModelResult);
         }
@@ -231,7 +234,7 @@ namespace Bellelin.TV.DomainModelServices.Series
                 // The series data is paired with the channel of the airing that was scheduled.
                 var seriesDetail = _SeriesDetailDataToDomainModelConverter.Convert(Tuple.Create(serviceResult.SeriesRecording, airing.Channel));
                 ApplyTimeContextAndScheduleForSeriesRecording(seriesDetail.Recordings.ToList(), currentTime, true);
-                ApplySubscriptionContext(seriesDetail.Recordings.Where(r => r.Airing != null).Select(r => r.Airing).ToList(), featureSubscriptionTask);
+                await ApplySubscriptionContext(seriesDetail.Recordings.Where(r => r.Airing != null).Select(r => r.Airing).ToList(), featureSubscriptionTask).ConfigureAwait(false);
                 RecordingsHelper.SetPvrPlayoutFlag(seriesDetail.Recordings.ToList(), await isPvrPlayoutEnabled.ConfigureAwait(false));
                 // Raised only on success, after time, subscription and playout flags are applied,
                 // so listeners see the finished detail.
@@ -256,7 +259,7 @@ namespace Bellelin.TV.DomainModelServices.Series
                 // Unlike scheduling, an update applies no playout flag and raises no change
                 // notification.
                 ApplyTimeContextAndScheduleForSeriesRecording(recordingSeriesDetail.Recordings.ToList(), currentTime, true);
-                ApplySubscriptionContext(recordingSeriesDetail.Recordings.Where(r => r.Airing != null).Select(r => r.Airing).ToList(), featureSubscriptionTask);
+                await ApplySubscriptionContext(recordingSeriesDetail.Recordings.Where(r => r.Airing != null).Select(r => r.Airing).ToList(), featureSubscriptionTask).ConfigureAwait(false);
                 return DomainModelResultFactory.Create(serviceResult, recordingSeriesDetail);
             }
             return DomainModelResultFactory.Create<ISeriesDetail>(serviceResult, _ErrorConverter.Convert(serviceResult.Error));
