@@ -76,6 +76,7 @@ namespace Bellelin.TV.DomainModelServices
             {
                 // MinValue makes the cache stale for any current time.
                 _CacheValidUntil = DateTime.MinValue;
+                _OngoingRecordingsTask = null;
                 _CompletedRecordingsTask = null;
                 _CachedForAccount = null;
             }
@@ -213,25 +214,28 @@ namespace Bellelin.TV.DomainModelServices
             _CacheLock.EnterUpgradeableReadLock();
             try
             {
-                // While a fetch is in flight, every caller gets that same task, and the account
-                // and expiry stay those of the fetch already running.
-                if (!IsPopulatingCache())
+                // While a fetch for the same account is in flight, every caller gets that same
+                // task, and the expiry stays that of the fetch already running.
+                if (!IsPopulatingCache() || !ReferenceEquals(_CachedForAccount, account))
                 {
                     _CacheLock.EnterWriteLock();
                     try
                     {
+                        // Another account's list must not be served while this fetch runs.
+                        if (!ReferenceEquals(_CachedForAccount, account))
+                            _CompletedRecordingsTask = null;
                         _CachedForAccount = account;
                         _CacheValidUntil = validUntil;
                         // Fetches everything, ungrouped and ascending, so each query type can
                         // filter, sort and group locally. The null token means this shared fetch
                         // is never cancelled by one caller.
                         _OngoingRecordingsTask = base.GetUsersRecordings(RecordingsFilter.ScheduledAndInProgress | RecordingsFilter.Completed, false, SortDirection.Ascending, null);
-                        // Only a successful fetch becomes the cached result. After a fault or
+                        // Only a successful, still current fetch becomes the cached result. After a fault or
                         // cancellation the cache stays unpopulated, so the next call fetches
                         // again.
                         _OngoingRecordingsTask.ContinueWith(t =>
                         {
-                            if (t.CompletedSuccessfully())
+                            if (t.CompletedSuccessfully() && ReferenceEquals(t, _OngoingRecordingsTask))
                                 _CompletedRecordingsTask = t;
                         });
                     }
