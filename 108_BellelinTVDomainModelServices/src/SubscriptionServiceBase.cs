@@ -18,9 +18,7 @@ namespace Bellelin.TV.DomainModelServices
 
         Task<IDomainModelResult<IFeatureSubscription>> ISubscriptionService.GetFeatureSubscription(IAccount account, CancellationToken? cancellationToken)
         {
-            // The token is not forwarded here, so the feature subscription override always
-            // receives a null token through the interface.
-            return GetFeatureSubscription(account);
+            return GetFeatureSubscription(account, cancellationToken);
         }
 
         protected abstract Task<IDomainModelResult<IFeatureSubscription>> GetFeatureSubscription(IAccount account, CancellationToken? token = null);
