@@ -224,6 +224,20 @@ namespace Bellelin.TV.DomainModelServices
             );
         }
 
+        protected override Task<IDomainModelResult<ICollection<IChannel>>> GetUserChannels(ChannelContextFlag includeFlags, CancellationToken? cancellationToken)
+        {
+            return HandleTimeoutExceptions(
+                base.GetUserChannels(includeFlags, cancellationToken)
+            );
+        }
+
+        protected override Task<IDomainModelResult<ICollection<IChannel>>> GetUserChannels(IAccount account, ChannelContextFlag includeFlags, CancellationToken? cancellationToken)
+        {
+            return HandleTimeoutExceptions(
+                base.GetUserChannels(account, includeFlags, cancellationToken)
+            );
+        }
+
         /// <summary>
         /// Covered by the timeout handler named "SetLastViewedChannelAccount" and handled like the
         /// lookups, so a slow write also yields an error result instead of an exception.
