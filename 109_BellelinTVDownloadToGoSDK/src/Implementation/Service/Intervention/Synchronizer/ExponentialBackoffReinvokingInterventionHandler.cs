@@ -130,11 +130,11 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Service.Intervention.Synch
             // excludes its upper bound, so jitter is in [-randomMax, randomMax). For example, a 2
             // s base, multiplier 2 and count 3 give 16 s, and with randomMax 5 the result lies
             // between 11 s and 20 s.
-            return TimeSpan.FromSeconds((
+            return TimeSpan.FromSeconds(Math.Max(0, (
                 eb.BaseInterval.TotalSeconds * Math.Pow(eb.Multiplier, InvocationCount)
             ) + (
                 (randomIntervalGenerator.Next(-randomMax, randomMax))
-            ));
+            )));
         }
 
         public void Increment() {
