@@ -48,9 +48,9 @@ namespace Bellelin.TVCDN.SDK.Converters
                         case ATTRIBUTE_CHECKSUM: model.CheckSum = attribute.Value; break;
                         case ATTRIBUTE_DATE:
                             // The date is read as UTC midnight, e.g. "2024-03-01" gives that day
-                            // at 00:00 UTC, then converted to local time; a malformed value is
+                            // at 00:00 UTC, kept as UTC; a malformed value is
                             // swallowed and leaves Date unset.
-                            try { model.Date = DateTime.ParseExact(attribute.Value, "yyyy-MM-dd", null, DateTimeStyles.AssumeUniversal); }
+                            try { model.Date = DateTime.ParseExact(attribute.Value, "yyyy-MM-dd", null, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal); }
                             catch { }
                             break;
 
