@@ -13,10 +13,9 @@ namespace Bellelin.GoogleCast.Android
     public class GoogleCastThreading
     {
         /// <summary>
-        /// The parameterless constructor binds to the looper of the thread that first touches this
-        /// class, and every method below posts to that looper.
+        /// Bound to the main looper, and every method below posts to that looper.
         /// </summary>
-        private static Handler _Handler = new Handler();
+        private static Handler _Handler = new Handler(Looper.MainLooper);
 
         /// <summary>
         /// Invokes an action on the main thread.
@@ -55,7 +54,7 @@ namespace Bellelin.GoogleCast.Android
 
             // If already on the handler's thread the action runs inline and the task is complete
             // on return; otherwise it runs later when the post is handled.
-            if (Equals(_Handler.Looper.Thread, Thread.CurrentThread))
+            if (Equals(Looper.MyLooper(), _Handler.Looper))
                 Continuation();
             else
                 _Handler.Post(Continuation);
