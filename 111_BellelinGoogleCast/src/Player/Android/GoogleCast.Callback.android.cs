@@ -105,9 +105,18 @@ namespace Bellelin.GoogleCast.Player.Android
                 {
                     var jsonReader = new JsonReader(reader);
 
-                    // Any exception thrown while reading the JSON is raised on the pool thread,
-                    // not caught here, and never reaches the caller of OnMessageReceived.
-                    var jsonObject = jsonReader.ReadObject().Properties;
+                    // Any exception thrown while reading the JSON is caught and logged on the pool
+                    // thread, the message is dropped, and it never reaches the caller of OnMessageReceived.
+                    Dictionary<string, IJsonValue> jsonObject;
+                    try
+                    {
+                        jsonObject = jsonReader.ReadObject().Properties;
+                    }
+                    catch (Exception e)
+                    {
+                        LoggerUtil.LogMessage("[GoogleCast] could not parse message: " + e.Message);
+                        return;
+                    }
 
                     jsonObject.TryGetValue(DataKey, out var dataValue);
 
