@@ -148,8 +148,8 @@ namespace Bellelin.GoogleCast.Player.Android
         #region --- Methods ---
 
         /// <summary>
-        /// With an item, success means the receiver has that item loaded, so the base result is
-        /// discarded. With a null item only the start position is reset.
+        /// With an item, a failed base load is returned; otherwise success means the receiver has
+        /// that item loaded. With a null item only the start position is reset.
         /// </summary>
         public override async Task<IResult> Load(IPlayableItem playableItem, CancellationToken? cancellationToken)
         {
@@ -158,6 +158,11 @@ namespace Bellelin.GoogleCast.Player.Android
 
             if (playableItem != null)
             {
+                if (!baseResult.IsSuccessful)
+                {
+                    return baseResult;
+                }
+
                 return await VerifyLoadedMediaAsset()
                             .ConfigureAwait(false);
             }
@@ -372,12 +377,13 @@ namespace Bellelin.GoogleCast.Player.Android
                                                                     }
                                                                     else
                                                                     {
-                                                                        // This branch ends the session but never completes
-                                                                        // tcs. The returned task stays pending, and nothing
-                                                                        // here times it out.
+                                                                        // This branch ends the session and fails the
+                                                                        // returned task.
                                                                         _SessionManager.EndCurrentSession(true);
 
                                                                         CleanupResources();
+
+                                                                        tcs.TrySetResult(new Result(new GoogleCastError(GoogleCastErrorCode.SESSION_NOT_AVAILABLE)));
                                                                     }
                                                                 }
                                                                 else
@@ -646,10 +652,18 @@ namespace Bellelin.GoogleCast.Player.Android
 
                                                             LoggerUtil.LogMessage("[GoogleCast] SendMessage: " + message);
 
-                                                            // This send has no result callback. A failed send
-                                                            // shows up only if the receiver never reports a
-                                                            // status, and then the task never completes.
-                                                            _CastSession.SendMessage("urn:x-cast:be.selberio.media.player.api.v1", message);
+                                                            // A failed send fails the request. If the receiver
+                                                            // never reports a status, the task never completes.
+                                                            _CastSession.AsyncSendMessage("urn:x-cast:be.selberio.media.player.api.v1", message)
+                                                                        .ContinueWith(sendTask =>
+                                                                                      {
+                                                                                          if (sendTask.IsFaulted || sendTask.IsCanceled || !sendTask.Result.Status.IsSuccess)
+                                                                                          {
+                                                                                              tcs.TrySetResult(new Result(new GoogleCastError(GoogleCastErrorCode.MESSAGE_SEND_FAILURE)));
+                                                                                              mediaStatus.Dispose();
+                                                                                              playerControlStatus.Dispose();
+                                                                                          }
+                                                                                      });
                                                         }
                                                         else
                                                         {
@@ -675,12 +689,11 @@ namespace Bellelin.GoogleCast.Player.Android
                 return verificationResult;
             }
 
-            if (RemoteMediaInfo != null && !RemoteMediaInfo.InvalidStatus)
+            if (RemoteMediaInfo != null && !RemoteMediaInfo.InvalidStatus && LastPlayableItem != null)
             {
                 if (RemoteMediaInfo.MediaStatus == GoogleCastMediaStatus.MEDIA_LOADED || RemoteMediaInfo.MediaStatus == GoogleCastMediaStatus.LOADING_MEDIA)
                 {
-                    // LastPlayableItem is dereferenced here. A valid remote status with no last
-                    // item throws.
+                    // LastPlayableItem is dereferenced here; the outer check ensures it is set.
                     if (RemoteMediaInfo.MediaResourceLocator == LastPlayableItem.ResourceLocation)
                     {
                         return new Result();
