@@ -69,6 +69,28 @@ namespace Tests
             Assert.Null(await tokenProvider.GetValue(default(CancellationToken?)));
         }
 
+        /// <summary>
+        /// A token refresh that fails (no network) does not keep the user signed in: the log-off that
+        /// follows still clears the stored tokens.
+        /// </summary>
+        [Fact]
+        public async Task LogOffAfterAFailedTokenRefreshClearsTheStoredTokens()
+        {
+            var store = new SecureStore();
+            var context = new LoginContextManager(null, store, store);
+            await ((IValueStorage<OAuth2AuthorizationSuccessResponse>)context).SetValue(Tokens());
+            var manager = new Bellelin.TV.IAMIntegration.Application.OAuth2AccessTokenManager(context, context,
+                (previousError, token) => Task.FromException<OAuth2AuthorizationResponse>(new System.Net.Http.HttpRequestException("offline")),
+                (tokens, token) => Task.FromException<OAuth2AuthorizationResponse>(new System.Net.Http.HttpRequestException("offline")));
+
+            var rejected = await manager.GetCurrentAccessToken();
+            await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => manager.GetValidAccessToken(rejected));
+
+            await manager.LogOff();
+
+            Assert.Null(await manager.GetCurrentAccessToken());
+        }
+
         [Fact]
         public void RegistrationReplyIsParsedByItsStatus()
         {

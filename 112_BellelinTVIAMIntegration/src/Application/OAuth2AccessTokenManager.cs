@@ -73,17 +73,23 @@ namespace Bellelin.TV.IAMIntegration.Application
             {
                 cancellationToken = currentAccessTokenCancellationTokenSource.Token;
                 await _DoAuthorizationCancellationTokenSources.ExecuteLocked((a) => a.Add(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
-                OAuth2AuthorizationResponse token = await _DoAuthorizationDelegate(null, cancellationToken).ConfigureAwait(false);
-                // Keeps calling the sign-in delegate, passing it the previous error, until it
-                // returns something that is not an error response. Ending the loop is left to the
-                // delegate or to cancellation.
-                while (token is OAuth2AuthorizationErrorResponse previousErrorResponse)
+                try
                 {
-                    token = await _DoAuthorizationDelegate(previousErrorResponse, cancellationToken).ConfigureAwait(false);
+                    OAuth2AuthorizationResponse token = await _DoAuthorizationDelegate(null, cancellationToken).ConfigureAwait(false);
+                    // Keeps calling the sign-in delegate, passing it the previous error, until it
+                    // returns something that is not an error response. Ending the loop is left to the
+                    // delegate or to cancellation.
+                    while (token is OAuth2AuthorizationErrorResponse previousErrorResponse)
+                    {
+                        token = await _DoAuthorizationDelegate(previousErrorResponse, cancellationToken).ConfigureAwait(false);
+                    }
+                    // Null when the final response is neither an error nor a success response.
+                    return (token as OAuth2AuthorizationSuccessResponse);
                 }
-                await _DoAuthorizationCancellationTokenSources.ExecuteLocked((a) => a.Remove(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
-                // Null when the final response is neither an error nor a success response.
-                return (token as OAuth2AuthorizationSuccessResponse);
+                finally
+                {
+                    await _DoAuthorizationCancellationTokenSources.ExecuteLocked((a) => a.Remove(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
+                }
             }
         }
 
@@ -97,20 +103,26 @@ namespace Bellelin.TV.IAMIntegration.Application
             {
                 cancellationToken = currentAccessTokenCancellationTokenSource.Token;
                 await _GetCurrentTokenCancellationTokenSources.ExecuteLocked((a) => a.Add(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
-                // Taken after the source is registered, so a LogOff can also cancel a call still
-                // waiting here.
-                await _TokenStoreAccess.WaitAsync(cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
-                OAuth2AuthorizationSuccessResponse token;
                 try
                 {
-                    token = await _TokenStore.GetValue(cancellationToken).ConfigureAwait(false);
+                    // Taken after the source is registered, so a LogOff can also cancel a call still
+                    // waiting here.
+                    await _TokenStoreAccess.WaitAsync(cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
+                    OAuth2AuthorizationSuccessResponse token;
+                    try
+                    {
+                        token = await _TokenStore.GetValue(cancellationToken).ConfigureAwait(false);
+                    }
+                    finally
+                    {
+                        _TokenStoreAccess.Release();
+                    }
+                    return token;
                 }
                 finally
                 {
-                    _TokenStoreAccess.Release();
+                    await _GetCurrentTokenCancellationTokenSources.ExecuteLocked((a) => a.Remove(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
                 }
-                await _GetCurrentTokenCancellationTokenSources.ExecuteLocked((a) => a.Remove(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
-                return token;
             }
         }
 
@@ -128,56 +140,62 @@ namespace Bellelin.TV.IAMIntegration.Application
                 // is linked to, so LogOff can cancel this call without owning the caller's token.
                 cancellationToken = currentAccessTokenCancellationTokenSource.Token;
                 await _GetValidTokenCancellationTokenSources.ExecuteLocked((a) => a.Add(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
-                // Held across the whole check-refresh-store sequence, so concurrent callers
-                // reporting the same rejected token cause only one refresh; the rest then see a
-                // changed token and take it.
-                await _TokenStoreAccess.WaitAsync(cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
-                OAuth2AuthorizationSuccessResponse resultingToken;
                 try
                 {
-                    OAuth2AuthorizationSuccessResponse token = await _TokenStore.GetValue(cancellationToken).ConfigureAwait(false);
-                    if (token == null)
+                    // Held across the whole check-refresh-store sequence, so concurrent callers
+                    // reporting the same rejected token cause only one refresh; the rest then see a
+                    // changed token and take it.
+                    await _TokenStoreAccess.WaitAsync(cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
+                    OAuth2AuthorizationSuccessResponse resultingToken;
+                    try
                     {
-                        resultingToken = await DoAuthorizationFlow(cancellationToken).ConfigureAwait(false);
-                    }
-                    else if (usedInvalidAccessToken == null)
-                    {
-                        resultingToken = token;
-                    }
-                    else if (usedInvalidAccessToken.AccessToken != token.AccessToken)
-                    {
-                        resultingToken = token;
-                    }
-                    else if (token.RefreshToken == null)
-                    {
-                        resultingToken = await DoAuthorizationFlow(cancellationToken).ConfigureAwait(false);
-                    }
-                    else
-                    {
-                        // A refresh that fails or returns an error response becomes null through
-                        // the cast, and then falls back to a full sign-in.
-                        resultingToken = await GetRefreshAccessToken(token, cancellationToken).ConfigureAwait(false);
-                        if (resultingToken == null)
+                        OAuth2AuthorizationSuccessResponse token = await _TokenStore.GetValue(cancellationToken).ConfigureAwait(false);
+                        if (token == null)
                         {
                             resultingToken = await DoAuthorizationFlow(cancellationToken).ConfigureAwait(false);
                         }
+                        else if (usedInvalidAccessToken == null)
+                        {
+                            resultingToken = token;
+                        }
+                        else if (usedInvalidAccessToken.AccessToken != token.AccessToken)
+                        {
+                            resultingToken = token;
+                        }
+                        else if (token.RefreshToken == null)
+                        {
+                            resultingToken = await DoAuthorizationFlow(cancellationToken).ConfigureAwait(false);
+                        }
+                        else
+                        {
+                            // A refresh that fails or returns an error response becomes null through
+                            // the cast, and then falls back to a full sign-in.
+                            resultingToken = await GetRefreshAccessToken(token, cancellationToken).ConfigureAwait(false);
+                            if (resultingToken == null)
+                            {
+                                resultingToken = await DoAuthorizationFlow(cancellationToken).ConfigureAwait(false);
+                            }
+                        }
+                        // Stores only a new token; when the refresh or sign-in yields null, or the
+                        // cached instance itself is returned, nothing is written back to storage.
+                        if ((object)resultingToken != null && (object)resultingToken != (object)token)
+                        {
+                            await _TokenStore.SetValue(resultingToken, cancellationToken).ConfigureAwait(false);
+                        }
+                        token = null;
                     }
-                    // Stores only a new token; when the refresh or sign-in yields null, or the
-                    // cached instance itself is returned, nothing is written back to storage.
-                    if ((object)resultingToken != null && (object)resultingToken != (object)token)
+                    finally
                     {
-                        await _TokenStore.SetValue(resultingToken, cancellationToken).ConfigureAwait(false);
+                        _TokenStoreAccess.Release();
                     }
-                    token = null;
+                    return resultingToken;
                 }
                 finally
                 {
-                    _TokenStoreAccess.Release();
+                    // Runs however the call ends, so the source leaves the list before it is
+                    // disposed.
+                    await _GetValidTokenCancellationTokenSources.ExecuteLocked((a) => a.Remove(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
                 }
-                // Reached only on normal completion; if the store, refresh or sign-in throws, the
-                // source stays in the list after being disposed.
-                await _GetValidTokenCancellationTokenSources.ExecuteLocked((a) => a.Remove(currentAccessTokenCancellationTokenSource)).ConfigureAwait(false);
-                return resultingToken;
             }
         }
 
