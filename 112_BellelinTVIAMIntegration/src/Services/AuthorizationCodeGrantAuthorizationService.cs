@@ -88,7 +88,7 @@ namespace Bellelin.TV.IAMIntegration.Services
             if (redirectUri != null)
             {
                 string redirectUriAsString   = redirectUri.ToString();
-                string redirectUriWithoutSign = redirectUriAsString.Remove(redirectUriAsString.Length - 1);
+                string redirectUriWithoutSign = redirectUriAsString.EndsWith("/") ? redirectUriAsString.Remove(redirectUriAsString.Length - 1) : redirectUriAsString;
                 
                 payloadBuilder.AppendFormat("&redirect_uri={0}", Uri.EscapeDataString(redirectUriWithoutSign));
             }
@@ -182,7 +182,7 @@ namespace Bellelin.TV.IAMIntegration.Services
                 string redirectUriAsString    = redirectUri.ToString();
                 // Same trim as in ObtainAuthorization, so the redirect_uri here matches the one
                 // sent with the code exchange.
-                string redirectUriWithoutSign = redirectUriAsString.Remove(redirectUriAsString.Length - 1);
+                string redirectUriWithoutSign = redirectUriAsString.EndsWith("/") ? redirectUriAsString.Remove(redirectUriAsString.Length - 1) : redirectUriAsString;
 
                 fullUrl = fullUrl.AppendFormat("&redirect_uri={0}", Uri.EscapeDataString(redirectUriWithoutSign));
             }
