@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Bellelin.BTA.Model;
 using Bellelin.Core.Conversion;
 using Bellelin.TV.BTAIntegration.Converters;
@@ -99,6 +100,38 @@ namespace Tests
                 new T_VodCategoryTypeToCategoryConverter(new Bellelin.Core.Providers.TaskBased.ValueProvider<Bellelin.TV.BTAIntegration.Model.ServerType, Bellelin.TV.BTAIntegration.Model.Server>(server));
 
             Assert.Equal("Cinéma", converter.Convert(Tuple.Create(category, (System.Collections.Generic.ICollection<Selberio.Core.Language>)null, Selberio.Core.Language.French)).Name);
+        }
+
+        /// <summary>
+        /// Programme images (115 BEPImagingSemantics, which 095 gives each programme's poster through): on a poster
+        /// server that sizes images, each allowed size gives one image, its address taken from the server's poster
+        /// address when the size's own address is relative.
+        /// </summary>
+        [Fact]
+        public void ASizingPosterServerWithRelativeSizeAddressesGivesOneImagePerSize()
+        {
+            var server = new Bellelin.BTA.Model.Server
+            {
+                Name = "Poster-Default-Adele_CPD",
+                Address = "images.tv.test",
+                Attributes = new System.Collections.Generic.List<Bellelin.BTA.Model.Attribute>
+                {
+                    new Bellelin.BTA.Model.Attribute { Name = "imageSizing", Value = "true" },
+                    new Bellelin.BTA.Model.Attribute { Name = "posterPath", Value = "posters" },
+                },
+                AllowedSizes = new System.Collections.Generic.List<AllowedSize>
+                {
+                    new AllowedSize { Name = "small", Width = 300, Height = 200, URI = "/w300/" },
+                    new AllowedSize { Name = "large", Width = 1280, URI = "w1280" },
+                },
+            };
+
+            var images = Bellelin.TV.Media.Semantics.BEPImagingSemantics.GetImageResources(server, "a.jpg").Cast<Bellelin.TV.Media.ImageResource>().ToList();
+
+            Assert.Equal(new Uri("http://images.tv.test/posters/w300/a.jpg"), images[0].Url);
+            Assert.Equal(300u, images[0].Width);
+            Assert.Equal(new Uri("http://images.tv.test/posters/w1280/a.jpg"), images[1].Url);
+            Assert.Null(images[1].Height);
         }
     }
 }

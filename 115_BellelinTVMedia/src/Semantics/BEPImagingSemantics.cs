@@ -34,7 +34,7 @@ namespace Bellelin.TV.Media.Semantics
             else
             {
                 // Null allowed sizes on a sizing server give an empty list, not an error.
-                var allowedSizes = GetImageResources(server.AllowedSizes, imageFileName);
+                var allowedSizes = GetImageResources(server, server.AllowedSizes, imageFileName);
                 if (allowedSizes != null)
                 {
                     imageResources.AddRange(allowedSizes);
@@ -46,11 +46,11 @@ namespace Bellelin.TV.Media.Semantics
 
         #region Privates
 
-        private static IEnumerable<ImageResource> GetImageResources(IEnumerable<AllowedSize> allowedSizes, string image)
+        private static IEnumerable<ImageResource> GetImageResources(Server server, IEnumerable<AllowedSize> allowedSizes, string image)
         {
             return allowedSizes?.Select(allowedSize =>
             {
-                var uri = CreateSizedImageUri(allowedSize, image);
+                var uri = CreateSizedImageUri(server, allowedSize, image);
                 // A size without a width or height passes null, meaning that dimension is not
                 // fixed.
                 uint? width = allowedSize.Width != null ? (uint)allowedSize.Width : (uint?)null;
@@ -59,11 +59,12 @@ namespace Bellelin.TV.Media.Semantics
             }).ToList();
         }
 
-        private static Uri CreateSizedImageUri(AllowedSize allowedSize, string image)
+        private static Uri CreateSizedImageUri(Server server, AllowedSize allowedSize, string image)
         {
             // Slashes at both ends of the size URI are trimmed so exactly one separates it from
-            // the file, e.g. "/w300/" and "a.jpg" give "w300/a.jpg".
-            return new Uri(allowedSize.URI.Trim('/') + "/" + image);
+            // the file, e.g. "/w300/" and "a.jpg" give "w300/a.jpg"; a relative result is taken
+            // from the server's image base address.
+            return new Uri(ServerSemantics.GetDefaultImageBaseUri(server), allowedSize.URI.Trim('/') + "/" + image);
         }
 
         #endregion
