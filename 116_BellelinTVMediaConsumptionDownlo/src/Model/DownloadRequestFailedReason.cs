@@ -49,7 +49,8 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model
 				DownloadRequestIsNotFound,
 				UnableToPersistMetaData,
 				ServerCommunicationFailed,
-				ClientConfigurationError
+				ClientConfigurationError,
+				TransferCannotBeFound
 			}
 		);
 
