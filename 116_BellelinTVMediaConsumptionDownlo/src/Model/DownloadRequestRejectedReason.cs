@@ -40,6 +40,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model
 				MaxDownloadAccountQuotaReached,
 				MaxDownloadContentQuotaReached,
 				NotAllowedOnThisGeolocation,
+				GeolocationIsRequired,
 				ContentIsNotDownloadable
 			}
 		);
