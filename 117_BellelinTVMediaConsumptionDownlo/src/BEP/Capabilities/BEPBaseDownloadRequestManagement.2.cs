@@ -283,6 +283,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Capabilit
 			{
 				//Validate if request or identifier is already kept.
 				ValidateIfRequestOrIdentifierIsAlreadyKept(downloadRequest, downloadRequest.Identifier, this._DownloadRequests);
+				this._DownloadRequests.TryAdd(downloadRequest.Identifier, downloadRequest);
 
 				//Try to queue download requests without a download to a queue.
 				if (downloadRequest.Download == null && !_DownloadRequestsRetryQueue.Contains(downloadRequest))
