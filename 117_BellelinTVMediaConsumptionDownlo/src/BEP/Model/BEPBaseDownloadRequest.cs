@@ -115,7 +115,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
             // Contains matches pairs wherever they sit in the list.
             List<Tuple<Media.Streaming.StreamingProtocol, Media.Protection.DrmProtocol>> configurationLeft = VideoStreamingConfigurations.Select(b => Tuple.Create(b.StreamingProtocol, b.DrmProtocol)).ToList();
             List<Tuple<Media.Streaming.StreamingProtocol, Media.Protection.DrmProtocol>> configurationRight = other.VideoStreamingConfigurations.Select(b => Tuple.Create(b.StreamingProtocol, b.DrmProtocol)).ToList();
-            bool configurationsEqual = configurationLeft.All(configurationRight.Contains);
+            bool configurationsEqual = configurationLeft.All(configurationRight.Contains) && configurationRight.All(configurationLeft.Contains);
 
             // Ordinal, case-sensitive comparison of the full path, so paths that differ only in
             // letter case or a trailing separator count as different.
@@ -181,7 +181,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.BEP.Model
                                             // order of `VideoStreamingConfigurations` elements may vary
                                             // since hash codes are based on element order,
                                             // sorting hash codes is necessary before calculating the combined hash code
-                                            string.Join(";", VideoStreamingConfigurations.Select(b => b.GetHashCode()).OrderBy(h => h).ToList()),
+                                            string.Join(";", VideoStreamingConfigurations.Select(b => Tuple.Create(b.StreamingProtocol, b.DrmProtocol).GetHashCode()).Distinct().OrderBy(h => h).ToList()),
                                             BaseDownloadLocation.FullName.GetHashCode());
         }
 
