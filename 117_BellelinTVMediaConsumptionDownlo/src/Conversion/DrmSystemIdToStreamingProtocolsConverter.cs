@@ -18,8 +18,7 @@ namespace Bellelin.TV.MediaConsumption.DownloadToGo.Implementation.Conversion
 		/// </summary>
 		private static readonly StreamingProtocol[] _VmxHlsStreamingProtocols = new[]
 		{
-			StreamingProtocol.HLS,
-			StreamingProtocol.Dash
+			StreamingProtocol.HLS
 		};
 
 		private static readonly StreamingProtocol[] _VmxMultiRightsStreamingProtocols = new[]
