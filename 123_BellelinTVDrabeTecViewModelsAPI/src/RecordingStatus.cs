@@ -17,7 +17,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.API
 		/// <summary>
 		/// Returns the undefined <see cref="RecordingStatus"/> singleton.
 		/// </summary>
-		public static readonly RecordingStatus Undefined;
+		public static readonly RecordingStatus Undefined = new RecordingStatus(nameof(Undefined), "Undefined");
 
 		/// <summary>
 		/// Returns the None <see cref="RecordingStatus"/> singleton.
