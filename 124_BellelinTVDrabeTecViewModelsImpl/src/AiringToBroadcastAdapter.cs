@@ -112,9 +112,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			this.ScheduledBroadcastTimeFrame = new Range<DateTime>(containedItem.Start, containedItem.End);
 			this.Duration = containedItem.End - containedItem.Start;
 			this.ScheduledBroadcastTimeFrame = new Range<DateTime>(containedItem.Start, containedItem.End);
-			// Subtracts progress from End's time of day, not from the duration, and whole minutes
-			// only. Example: End 21:30, 45.9 minutes progressed gives 20:45.
-			this.Remaining = containedItem.End.TimeOfDay - new TimeSpan(0, (int) containedItem.MinutesProgressed, 0);
+			// Subtracts progress from the duration, whole minutes only.
+			// Example: 60 minutes long, 45.9 minutes progressed gives 15 minutes.
+			this.Remaining = (containedItem.End - containedItem.Start) - new TimeSpan(0, (int) containedItem.MinutesProgressed, 0);
 			this.IsBlackListed = ((containedItem.Program?.IsBlackListed ?? false) && containedItem.IsAiringNow);
 			DetermineIsPlayable();
 			this.IsSubjectToBlacklisting = containedItem.Program?.IsBlackListed ?? false;
@@ -174,11 +174,12 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			case nameof(containedItem.Start):
 				this.ScheduledBroadcastTimeFrame = new Range<DateTime>(containedItem.Start, containedItem.End);
 				this.Duration = containedItem.End - containedItem.Start;
+				this.Remaining = (containedItem.End - containedItem.Start) - new TimeSpan(0, (int) containedItem.MinutesProgressed, 0);
 				break;
 			case nameof(containedItem.End):
 				this.ScheduledBroadcastTimeFrame = new Range<DateTime>(containedItem.Start, containedItem.End);
 				this.Duration = containedItem.End - containedItem.Start;
-				this.Remaining = containedItem.End.TimeOfDay - new TimeSpan(0, (int) containedItem.MinutesProgressed, 0);
+				this.Remaining = (containedItem.End - containedItem.Start) - new TimeSpan(0, (int) containedItem.MinutesProgressed, 0);
 				break;
 			case nameof(containedItem.MinutesProgressed):
 				DetermineMinutesProgressed();
@@ -230,7 +231,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 		{
 			var minutesProgressed = ContainedItem.MinutesProgressed;
 			this.Elapsed = new TimeSpan(0, (int) minutesProgressed, 0);
-			this.Remaining = ContainedItem.End.TimeOfDay - new TimeSpan(0, (int) minutesProgressed, 0);
+			this.Remaining = (ContainedItem.End - ContainedItem.Start) - new TimeSpan(0, (int) minutesProgressed, 0);
 		}
 
 		private void DetermineIsPlayable()
