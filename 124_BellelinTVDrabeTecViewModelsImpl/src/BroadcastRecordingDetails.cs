@@ -214,6 +214,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                     recording.PropertyChanged += Recording_PropertyChanged;
                 }
             }
+
+            DetermineRecordingStatus();
         }
 
         /// <summary>
