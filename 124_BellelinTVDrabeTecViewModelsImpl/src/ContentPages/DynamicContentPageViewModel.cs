@@ -769,9 +769,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 
         protected override PropertyChangedEventHandler? OnPropertyChangedSubscribe(PropertyChangedEventHandler? handler)
         {
-            // This unlocked check only skips the lock once handlers are already counted. The count
-            // is read again and changed only inside the lock.
-            if (_NumberOfEventHandlers == 0)
+            // The count is read and changed only inside the lock. The page's own OnPropertyChanged
+            // handler, attached below, is not counted.
+            if (handler != (PropertyChangedEventHandler)OnPropertyChanged)
             {
                 lock (_EventHandlerCountLock)
                 {
@@ -815,7 +815,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
 
         protected override PropertyChangedEventHandler? OnPropertyChangedUnsubscribe(PropertyChangedEventHandler? handler)
         {
-            if (_NumberOfEventHandlers > 0)
+            if (_NumberOfEventHandlers > 0 && handler != (PropertyChangedEventHandler)OnPropertyChanged)
             {
                 lock (_EventHandlerCountLock)
                 {
@@ -824,7 +824,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                     if (_NumberOfEventHandlers > 0)
 #pragma warning disable CA1508 // Avoid dead conditional code
                     {
-                        _NumberOfEventHandlers--;
+                        if (--_NumberOfEventHandlers > 0)
+                            return base.OnPropertyChangedUnsubscribe(handler);
 #pragma warning restore CA1508 // Avoid dead conditional code
 
                         // The same handlers attached on the first subscription are detached here.
