@@ -40,10 +40,11 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
             ICollection<IError> errors, DisregardToken disregardToken, CancellationToken? cancellationToken) where T : ILastViewedPositionContextualizable, ILocalIdentifiable<string>
         {
             // Picks every stream position whose ProgramId equals this model's Id;
-            // SetLastViewedPosition then receives the selected positions. The list overload below
-            // does something different: it resolves one position per model and passes only its
-            // LastViewedOffset.
-            await ApplyMuliContext(model, lastViewedPositionsContextTask, SetLastViewedPosition, p => p.ProgramId == model.Id, errors, disregardToken, cancellationToken).AnyContext();
+            // SetLastViewedPosition then receives the LastViewedOffset of the first selected
+            // position, or null when none match. The list overload below resolves one position per
+            // model and likewise passes only its LastViewedOffset.
+            await ApplyMuliContext(model, lastViewedPositionsContextTask, (m, positions) => SetLastViewedPosition(m, positions.FirstOrDefault()?.LastViewedOffset),
+                p => p.ProgramId == model.Id, errors, disregardToken, cancellationToken).AnyContext();
         }
 
         private static async Task ApplyLastViewedPositionContext<T>(IEnumerable<T> models, Task<IEnumerable<IStreamPosition>> lastViewedPositionsContextTask,
