@@ -252,7 +252,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			// Same ordering as for broadcasts: first the channel list, then the channel
 			// enrichment.
 			var models = await modelRetrievalTask.ConfigureAwait(false);
-			await ContextualizeChannels(models, currentBroadcastContextTask
+			await ContextualizeChannels(models, scheduleMode, currentBroadcastContextTask
 				, currentTimeRetrievaltask
 				, subscriptionRetrievalTask
 				, recordingsRetrievaltask
@@ -310,7 +310,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 			, CancellationToken? cancellationToken = null)
 		{
 			var model = await modelRetrievalTask.ConfigureAwait(false);
-			await ContextualizeChannel(model, currentBroadcastContextTask
+			await ContextualizeChannel(model, scheduleMode, currentBroadcastContextTask
 				, currentTimeRetrievaltask
 				, subscriptionRetrievalTask
 				, recordingsRetrievaltask
