@@ -803,10 +803,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Epg
                 {
                     // Zero means no top row. The sentinel makes DefinesContent false for the whole
                     // row.
-                    topArea = prefetchSettings.AmountOfChannelsBeforeViewPort == 0 ?
+                    topArea = prefetchSettings.AmountOfChannelsBeforeViewPort == 0 || startIndex == -1 ?
                         NineGrid<IChannel>.NineGridArea.NoEntitiesWindow :
                         TakeFirst(availableEntities, startIndex, -prefetchSettings.AmountOfChannelsBeforeViewPort, treatEntitiesAsCircularList);
-                    bottomArea = prefetchSettings.AmountOfChannelsAfterViewPort == 0 ?
+                    bottomArea = prefetchSettings.AmountOfChannelsAfterViewPort == 0 || endIndex == -1 ?
                         NineGrid<IChannel>.NineGridArea.NoEntitiesWindow :
                         TakeFirst(availableEntities, endIndex, prefetchSettings.AmountOfChannelsAfterViewPort, treatEntitiesAsCircularList);
 
