@@ -70,18 +70,18 @@ public class IncrementalLoadableObservableCollection<T>: BaseNotifyPropertyChang
 			newItems = PopLastRedoItems();
 			// The flag stays true while redo pages remain, even if the last fetch reported no more
 			// items.
-			CanPerformIncrementalLoad = CheckCanDoIncrementalLoadFromRedoStack();
+			CanPerformIncrementalLoad = CheckCanDoIncrementalLoadFromRedoStack() || _SourceCanLoadMoreItems;
 		}
 		else
 		{
-			var incrementalLoadResult = await ItemDelegate().ConfigureAwait(false);
+			var incrementalLoadResult = await ItemDelegate();
 			// Cancellation is checked only after the fetch returns, so a cancelled load still
 			// calls the delegate but adds nothing.
 			token?.ThrowIfCancellationRequested();
 			newItems = incrementalLoadResult.Items;
 			// A null CanLoadMoreItems counts as no more items.
-			CanPerformIncrementalLoad =
-				incrementalLoadResult.CanLoadMoreItems == true;
+			_SourceCanLoadMoreItems = incrementalLoadResult.CanLoadMoreItems == true;
+			CanPerformIncrementalLoad = _SourceCanLoadMoreItems;
 		}
 		
 		// The page is pushed onto the undo stack even when it is empty, so a later undo may remove
@@ -110,6 +110,7 @@ public class IncrementalLoadableObservableCollection<T>: BaseNotifyPropertyChang
 		PushLastRedoItems(oldItems);
 		
 		CanUndoLastIncrementalLoad = CheckCanUndoLastIncrementalLoad();
+		CanPerformIncrementalLoad = CheckCanDoIncrementalLoadFromRedoStack() || _SourceCanLoadMoreItems;
 
 		// Items are removed by value, so a duplicate that was added earlier is removed in place of
 		// the page's own copy.
@@ -206,6 +207,7 @@ public class IncrementalLoadableObservableCollection<T>: BaseNotifyPropertyChang
 
 	private bool _CanPerformIncrementalLoad;
 	private bool _CanUndoLastIncrementalLoad;
+	private bool _SourceCanLoadMoreItems;
 	#endregion
 
 	#endregion
