@@ -56,7 +56,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 
         private void StartTimer(DateTime now)
         {
-            // The first run lines up with the start of the current minute plus one interval. For
+            // The first run lines up with the start of the current minute plus the first whole
+            // number of intervals that is still ahead. For
             // example, at 10:15:40 with a 1-minute interval this gives 10:16:00; the 1 s slack
             // below makes it 10:16:01, a delay of 21 s.
             DateTime nextRun = new DateTime(
@@ -69,6 +70,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
 
             nextRun = nextRun.AddSeconds(1); // Add a little delay, because timer can not trigger exactly on time
             TimeSpan delay = nextRun - now;
+            while (delay < TimeSpan.Zero)
+            {
+                delay += this._Interval;
+            }
 
             // Setting the time again reschedules the existing timer instead of adding a second
             // one.
