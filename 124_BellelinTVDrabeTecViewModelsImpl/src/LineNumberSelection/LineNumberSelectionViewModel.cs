@@ -109,7 +109,16 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.LineNumberSelection
             
             // The active line is read back from the provider even after a failure, so the view
             // shows the line actually in effect, not the one the user picked.
-            LineNumber = await _ActiveLineNumberProvider.GetValue(token).ConfigureAwait(false);
+            try
+            {
+                LineNumber = await _ActiveLineNumberProvider.GetValue(token).ConfigureAwait(false);
+            }
+            catch (Exception e)
+            {
+                Error<Exception> error = new Error<Exception>(e, entryPoint);
+                _Errors.Add(error);
+                iError = iError ?? error;
+            }
             
             executionCapableCommand.DetermineCanExecute();
 
