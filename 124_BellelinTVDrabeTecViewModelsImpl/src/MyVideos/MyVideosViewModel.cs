@@ -749,10 +749,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.MyVideos
                     var subjectRecording = collection
                         .FirstOrDefault(r => r.Id == recording.Id);
                     
-                    // This throws if any non-null row has a null RecordingsInSeriesOrGrouping. It
+                    // Rows with a null RecordingsInSeriesOrGrouping are skipped. It
                     // matches a group that contains the changed recording as one of its entries.
                     var seriesRecording = collection
-                        .FirstOrDefault(r => r is { } && r.RecordingsInSeriesOrGrouping.Any(rfs => rfs.Id == recording.Id));
+                        .FirstOrDefault(r => r is { } && r.RecordingsInSeriesOrGrouping?.Any(rfs => rfs.Id == recording.Id) == true);
 
                     if (subjectRecording != null || seriesRecording != null)
                     {
