@@ -105,15 +105,20 @@ public class ChannelListViewModel : BaseChannelListViewModel, IDisposable
                 return;
             }
 
-            // When numbering failed, this is null, so the Join below throws and the catch records
-            // DetermineChannels_failed on top of the warning already added.
+            // When numbering failed, this is null, and the channels are listed in source order
+            // with only the warning already added.
             var chanNumbers = await channelNumbers.ConfigureAwait(false);
 
             // This is an inner join, so a channel with no display number is dropped. A channel
             // whose id appears under two numbers is listed twice. Equal display numbers keep their
             // source order, because OrderBy is stable.
             var channels = new System.Collections.ObjectModel.ObservableCollection<Bellelin.TV.DrabeTec.ViewModels.API.IChannel>(
-                domainModelChannels
+                chanNumbers == null
+                ? domainModelChannels
+                    .Where(channel => channel.IsBroadcastEnabled)
+                    .Select(channel => new ChannelToChannelAdapter(channel, true))
+                    .ToList<Bellelin.TV.DrabeTec.ViewModels.API.IChannel>()
+                : domainModelChannels
                     .Where(channel => channel.IsBroadcastEnabled)
                     .Join(chanNumbers, channel => channel.Id, number => number.ChannelId,
                         (channel, number) => new
