@@ -380,7 +380,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 					// The message pairs the previous and current items of the same content type,
 					// plus the position reached in the previous resource.
 					streamingResourceChanged = new StreamingResourceChangedDuringPlayoutMessage<DomainModel.IAiring>(
-						previousAiringStreamingSession.Airing,
+						previousAiringStreamingSession?.Airing,
 						currentAiringStreamingSession.Airing,
 						previousStreamingSessionAbstraction,
 						streamingSessionAbstraction,
@@ -399,7 +399,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 				else if (currentRecordingStreamingSession != null)
 				{
 					streamingResourceChanged = new StreamingResourceChangedDuringPlayoutMessage<DomainModel.IRecording>(
-						previousRecordingStreamingSession.Recording,
+						previousRecordingStreamingSession?.Recording,
 						currentRecordingStreamingSession.Recording,
 						previousStreamingSessionAbstraction,
 						streamingSessionAbstraction,
@@ -419,7 +419,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Player
 				{
 					// VOD2.0 PLAYBACK
 					streamingResourceChanged = new StreamingResourceChangedDuringPlayoutMessage<VODCatalog.API.IVODVariant>(
-						previousVodVariantStreamingSession.VODVariant,
+						previousVodVariantStreamingSession?.VODVariant,
 						currentVodVariantStreamingSession.VODVariant,
 						previousStreamingSessionAbstraction,
 						streamingSessionAbstraction,
