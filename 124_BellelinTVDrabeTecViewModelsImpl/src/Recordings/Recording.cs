@@ -160,7 +160,6 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 			// new one. It does this only when the stored value actually changes.
 			set
 			{
-				this.SetValue(ref this._RecordingsInSeriesOrGrouping, value, nameof(this.RecordingsInSeriesOrGrouping));
 				var oldValue = this._RecordingsInSeriesOrGrouping;
 				if (!this.SetValue(ref this._RecordingsInSeriesOrGrouping, value, nameof(this.RecordingsInSeriesOrGrouping)))
 					return;
@@ -202,12 +201,13 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 
 		/// <summary>
 		/// Setting the collection to null detaches the CollectionChanged handler from the read-only
-		/// wrapper.
+		/// wrapper, so disposing the members afterwards changes no membership flag.
 		/// </summary>
 		protected virtual void Dispose()
 		{
 			this.PropertyChanged -= this.Recording_PropertyChanged;
 			this.RecordingsInSeriesOrGrouping = null;
+			this.ClearRecordingsInSeriesOrGrouping();
 		}
 
 		protected virtual void SetSeriesDetailContext(IEnumerable<ISeriesDetail> seriesDetails)
@@ -232,7 +232,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
             var _SeriesContext = this._SeriesContext;
             if (_SeriesContext == null)
             {
-                this.MutableRecordingsInSeriesOrGrouping.Clear();
+                this.ClearRecordingsInSeriesOrGrouping();
                 return;
             }
 
@@ -250,7 +250,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
                     return;
                 }
 
-                this.MutableRecordingsInSeriesOrGrouping.Clear();
+                this.ClearRecordingsInSeriesOrGrouping();
                 // A list is built first, then each recording is added one by one. Every Add raises
                 // CollectionChanged, which recomputes IsPartOfGrouping.
                 foreach (var r in series.Recordings.Select(r => new DomainModelRecordingToRecordingAdapter(r)).ToList())
@@ -271,7 +271,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
             var _RecordingsContext = this._RecordingsContext;
             if (_RecordingsContext == null)
             {
-                this.MutableRecordingsInSeriesOrGrouping.Clear();
+                this.ClearRecordingsInSeriesOrGrouping();
                 return;
             }
 
@@ -291,7 +291,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 
             // The list is always cleared, so a single match or no series id leaves it empty and
             // makes IsPartOfGrouping false.
-            this.MutableRecordingsInSeriesOrGrouping.Clear();
+            this.ClearRecordingsInSeriesOrGrouping();
 
             // If we have more than one Recording it means that we are part of Grouping
             if (recordings?.Count > 1)
@@ -306,6 +306,14 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 		#region Other Private Elements
 
 		#region Methods
+
+		private void ClearRecordingsInSeriesOrGrouping()
+		{
+			var previous = this.MutableRecordingsInSeriesOrGrouping.ToList();
+			this.MutableRecordingsInSeriesOrGrouping.Clear();
+			foreach (var r in previous)
+				(r as IInternalDisposable)?.Dispose();
+		}
 
 		private void DetermineIsPartOfSeriesOrGrouping()
 		{
