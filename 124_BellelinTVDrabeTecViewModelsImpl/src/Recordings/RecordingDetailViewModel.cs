@@ -290,7 +290,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
             // The focused recording is appended to the list so that its broadcast is refreshed
             // along with the series.
             var recordings = RecordingsInSeries.Concat(new List<IRecording>
-                {Recording}).Select(r => r.Broadcast).ToList();
+                {Recording}).Select(r => r?.Broadcast).ToList();
 
             // This is not awaited, so the visibility updates finish after the handler returns.
             AddParentalControlContextToBroadcasts(recordings, CancellationToken.None);
@@ -300,7 +300,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
         protected virtual void ParentalControlSettingsChanged(object sender, EventArgs eventArgs)
         {
             var recordings = RecordingsInSeries.Concat(new List<IRecording>
-                {Recording}).Select(r => r.Broadcast).ToList();
+                {Recording}).Select(r => r?.Broadcast).ToList();
 
             AddParentalControlContextToBroadcasts(recordings, CancellationToken.None);
         }
@@ -314,7 +314,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
 
             // The position is pushed only to items whose id matches. The focused recording and a
             // list entry can both match.
-            if (recording.Id == eventArgs.Id)
+            if (recording != null && recording.Id == eventArgs.Id)
             {
                 (recording as ILastViewedPositionContextualizable)?.SetWatchedProgressContext(eventArgs.NewViewedPosition);
             }
@@ -753,9 +753,9 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
             var currentRecording = Recording;
             var numberOfRecordingInRIS = recordingsInSeries?.Count ?? 0;
 
-            // An empty list clears the focus and the id, even if the removed recording was never
-            // shown.
-            if (numberOfRecordingInRIS == 0)
+            // An empty list clears the focus and the id when the removed recording is the focused
+            // one.
+            if (numberOfRecordingInRIS == 0 && recording?.Id == currentRecording?.Id)
             {
                 NumberOfRecordingsInSeries = 0;
                 Recording = null;
