@@ -141,15 +141,18 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Settings
         private void UpdateKeyWithrecordingQuota(IRecordingQuota recordingQuota)
         {
             var value = CalculateAvailableStorage(recordingQuota);
-            // The dictionary is edited in place, so AvailableStorage's setter never runs and no
-            // PropertyChanged is raised for it here.
-            if (AvailableStorage.ContainsKey(recordingQuota.LTCType))
+            // A copy of the dictionary is edited and assigned through AvailableStorage's setter,
+            // so PropertyChanged is raised for it here.
+            var storage = new Dictionary<LTCType, double?>(AvailableStorage);
+            if (storage.ContainsKey(recordingQuota.LTCType))
             {
-                AvailableStorage[recordingQuota.LTCType] = value;
+                storage[recordingQuota.LTCType] = value;
+                AvailableStorage = storage;
                 return;
             }
 
-            AvailableStorage.Add(recordingQuota.LTCType, value);
+            storage.Add(recordingQuota.LTCType, value);
+            AvailableStorage = storage;
         }
 
         private double? CalculateAvailableStorage(IRecordingQuota recordingQuota)
