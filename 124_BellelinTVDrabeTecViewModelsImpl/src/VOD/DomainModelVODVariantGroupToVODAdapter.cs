@@ -45,18 +45,14 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
         /// </summary>
         protected override PropertyChangedEventHandler OnPropertyChangedSubscribe(PropertyChangedEventHandler handler)
         {
-            if(_NumberOfEventHandlers == 0)
+            lock (_EventHandlerCountLock)
             {
-                lock (_EventHandlerCountLock)
+                if(++_NumberOfEventHandlers == 1)
                 {
-                    //Double-checked lock:
-                    if(++_NumberOfEventHandlers == 1)
-                    {
-                        // Only variants implementing IContinueWatchable are followed; otherwise
-                        // the progress stays at its initial value.
-                        if(MainVODVariant is IContinueWatchable mainVODVariant)
-                            mainVODVariant.PropertyChanged += OnMainVariantPropertyChanged;
-                    }
+                    // Only variants implementing IContinueWatchable are followed; otherwise
+                    // the progress stays at its initial value.
+                    if(MainVODVariant is IContinueWatchable mainVODVariant)
+                        mainVODVariant.PropertyChanged += OnMainVariantPropertyChanged;
                 }
             }
             return base.OnPropertyChangedSubscribe(handler);
@@ -85,7 +81,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
                     if(_NumberOfEventHandlers > 0)
                     {
                         --_NumberOfEventHandlers;
-                        if(MainVODVariant is IContinueWatchable mainVODVariant)
+                        if(_NumberOfEventHandlers == 0 && MainVODVariant is IContinueWatchable mainVODVariant)
                             mainVODVariant.PropertyChanged -= OnMainVariantPropertyChanged;
                     }
                 }
