@@ -224,10 +224,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.VOD
             {
                 IDownloadRequest<VodIdentifier, VodDownloadRequestIdentifier> request = await VodDownloadRequestManagement.GetDownloadRequest(mainVariant.CurrentAccount, mainVariant.CurrentDevice, mainVariant.Identifier, cancellationToken).ConfigureAwait(false);
 
-                // A null result means no request exists, and the identifier stays as it was.
+                // A null result means no request exists, and the identifier is cleared.
+                DownloadRequestIdentifier = request?.Identifier;
                 if (request != null)
                 {
-                    DownloadRequestIdentifier = request.Identifier;
                     ObserveDownloadRequestErrors(request);
                 }
             }
