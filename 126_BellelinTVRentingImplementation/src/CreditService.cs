@@ -51,8 +51,8 @@ namespace Bellelin.TV.Renting.Implementation
 
         /// <summary>
         /// Same as the constructor above but without the rent item converter, so
-        /// RentItemToBTAMovieConverter stays null and the per-item GetCredits overload throws
-        /// NullReferenceException when given a non-null item.
+        /// RentItemToBTAMovieConverter stays null and the per-item GetCredits overload skips the
+        /// movie id check when given a non-null item.
         /// </summary>
         public CreditService(IComponentSelector<IFactory<INetworkTypeSpecificRequestParameters>> networkSpecificRequestParameterFactoryComponentSelector,
             IValueProvider<double> freeRentalCreditLimitProvider,
@@ -142,7 +142,7 @@ namespace Bellelin.TV.Renting.Implementation
                 return new Result<IEnumerable<ICredit>>(credits);
             }
 
-            if (item != null && !string.IsNullOrEmpty(RentItemToBTAMovieConverter.Convert(item)?.MovieDetailLevel100?.ExternalId))
+            if (item != null && (RentItemToBTAMovieConverter is null || !string.IsNullOrEmpty(RentItemToBTAMovieConverter.Convert(item)?.MovieDetailLevel100?.ExternalId)))
             {
                 var getAccountInfoRequestParameters = await CreateGetAccountInfoRequestParameters(cancellationToken).ConfigureAwait(false);
 
