@@ -67,8 +67,8 @@ namespace Bellelin.TV.Renting.Implementation
             : base(networkSpecificRequestParameterFactoryComponentSelector)
         {
             // The obsolete constructor leaves ImageServerProvider and the new converters null, so
-            // the non-obsolete GetRentals and GetRentOffers overloads cannot be used with an
-            // instance built here.
+            // the non-obsolete GetRentOffers overload cannot be used with an instance built here;
+            // GetRentals falls back to the obsolete rented items converter.
             RentalService = rentalService ?? throw new ArgumentNullException(nameof(rentalService));
             CreditService = creditService ?? throw new ArgumentNullException(nameof(creditService));
             GlobalDataService = globalDataService ?? throw new ArgumentNullException(nameof(globalDataService));
@@ -196,7 +196,7 @@ namespace Bellelin.TV.Renting.Implementation
 
             // Poster servers are only looked up when details are requested; otherwise both stay
             // null and the converter receives false for IncludeRentItemDetails.
-            if (filter.IncludeRentItemDetails)
+            if (filter.IncludeRentItemDetails && ImageServerProvider != null)
             {
                 getPosterMovieServerTask = ImageServerProvider.GetValue(ImageServerType.PosterMovie, cancellationToken);
                 getPosterMovieBackgroundServerTask = ImageServerProvider.GetValue(ImageServerType.PosterMovieBackground, cancellationToken);
@@ -223,12 +223,19 @@ namespace Bellelin.TV.Renting.Implementation
                 return new Result<IEnumerable<IRental>>(ErrorConverter.Convert(getRentedItemsResponse.Error));
             }
 
-            var rentedItems = RentedItemsToRentalConverter.Convert(
-                System.Tuple.Create(
-                    getRentedItemsResponse?.BTAResponse,
-                    getPosterMovieServer,
-                    getPosterMovieBackgroundServer,
-                    filter.IncludeRentItemDetails));
+#pragma warning disable CS0618
+            var rentedItems = RentedItemsToRentalConverter != null
+                ? RentedItemsToRentalConverter.Convert(
+                    System.Tuple.Create(
+                        getRentedItemsResponse?.BTAResponse,
+                        getPosterMovieServer,
+                        getPosterMovieBackgroundServer,
+                        filter.IncludeRentItemDetails))
+                : RentedItemsConverter.Convert(
+                    System.Tuple.Create(
+                        getRentedItemsResponse?.BTAResponse,
+                        (await GetServerList(cancellationToken).ConfigureAwait(false))?.Response?.BTAResponse));
+#pragma warning restore CS0618
 
             // Filter by availability of rented items
             return new Result<IEnumerable<IRental>>(
