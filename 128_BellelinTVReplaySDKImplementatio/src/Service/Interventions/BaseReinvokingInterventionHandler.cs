@@ -77,11 +77,10 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Service.Interventions
       // If no reinvoke happens the original operation's provider is returned unchanged.
       IValueProvider<IReplayResponse> result = operation;
 
-      // The conditions are evaluated against the original operation, not the latest result, so
-      // only ReinvokeIsAllowed can end the loop once a reinvoke was needed; a subclass that never
-      // turns it false loops forever.
-      while (ReinvokeIsNeeded(contextAtMethodInvocation, onBeforeOperation, operation, onOperation) &&
-        ReinvokeIsAllowed(contextAtMethodInvocation, onBeforeOperation, operation, onOperation))
+      // The conditions are evaluated against the latest result, so the loop ends once a response
+      // no longer needs a reinvoke or ReinvokeIsAllowed turns false.
+      while (ReinvokeIsNeeded(contextAtMethodInvocation, onBeforeOperation, result, onOperation) &&
+        ReinvokeIsAllowed(contextAtMethodInvocation, onBeforeOperation, result, onOperation))
       {
         // Each pass replaces the result, so the caller sees only the last reinvocation's response.
         result = Reinvoke(
@@ -137,7 +136,7 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Service.Interventions
     /// A <see cref="IValueProvider{T}"/> which contains the value frmo <see cref="OnBeforeOperation(ReplayRequest)"/>.
     /// </param>
     /// <param name="operation">
-    /// A <see cref="IValueProvider{T}"/> of <see cref="IReplayResponse"/> from the original operation.
+    /// A <see cref="IValueProvider{T}"/> of <see cref="IReplayResponse"/> from the latest operation or re-invocation.
     /// </param>
     /// <param name="onOperation">A <see cref="Task"/> which fires on the original operation.</param>
     /// <returns>
@@ -158,7 +157,7 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Service.Interventions
     /// A <see cref="IValueProvider{T}"/> which contains the value frmo <see cref="OnBeforeOperation(ReplayRequest)"/>.
     /// </param>
     /// <param name="operation">
-    /// A <see cref="IValueProvider{T}"/> of <see cref="IReplayResponse"/> from the original operation.
+    /// A <see cref="IValueProvider{T}"/> of <see cref="IReplayResponse"/> from the latest operation or re-invocation.
     /// </param>
     /// <param name="onOperation">A <see cref="Task"/> which fires on the original operation.</param>
     /// <returns>

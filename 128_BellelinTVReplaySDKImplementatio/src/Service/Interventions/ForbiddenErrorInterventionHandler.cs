@@ -58,7 +58,7 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Service.Interventions
       IValueProvider<IReplayResponse> operation,
       Task onOperation)
     {
-      // Blocks on the original response; only a Response403 is examined further.
+      // Blocks on the latest response; only a Response403 is examined further.
       if (operation.GetValue().GetAwaiter().GetResult() is Response403 operationAs403Response)
       {
         // A 403 with any other reason is passed through without retry, since only a demand for

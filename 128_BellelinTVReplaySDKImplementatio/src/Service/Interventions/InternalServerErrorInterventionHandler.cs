@@ -49,7 +49,7 @@ namespace Bellelin.TV.Replay.SDK.Implementation.Service.Interventions
       IValueProvider<IReplayResponse> operation, 
       Task onOperation)
     {
-      // Blocks on the original response; only a Response500 is examined further.
+      // Blocks on the latest response; only a Response500 is examined further.
       if (operation.GetValue().GetAwaiter().GetResult() is Response500 operationAs500Response)
       {
         // Compares against a freshly built Response500, so this holds whenever the status code
