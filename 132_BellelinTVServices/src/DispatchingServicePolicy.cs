@@ -91,11 +91,11 @@ namespace Bellelin.TV.Services
                 }
                 else
                 {
-                    // After a success, StickyAlways stops the sequence; other policies move from
+                    // After a success, OnlyOneAllowed stops the sequence; other policies move from
                     // Service1 to Service2, then stop.
                     switch(PolicyType)
                     {
-                        case DispatchingServicePolicyType.StickyAlways:
+                        case DispatchingServicePolicyType.OnlyOneAllowed:
                             return default(T);
                         default:
                             // could exist there is a second one... that was query?
