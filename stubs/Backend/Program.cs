@@ -433,7 +433,7 @@ namespace Backend
             var entry = _Data.GetProperty("users").EnumerateArray().First(u => u.GetProperty("username").GetString() == user);
             var tokens = entry.GetProperty("lineNumbers").EnumerateArray().Select(line => SignedToken(new Dictionary<string, object>
             {
-                ["sub"] = user, ["iss"] = baseUrl + "userprofile", ["iat"] = issuedAt, ["exp"] = 3600, ["aud"] = "tv", ["jti"] = RandomToken(8),
+                ["sub"] = user, ["iss"] = baseUrl + "userprofile", ["iat"] = issuedAt, ["exp"] = issuedAt + 3600, ["aud"] = "tv", ["jti"] = RandomToken(8),
                 ["auth"] = new { source_ip = ctx.Connection.RemoteIpAddress?.ToString() },
                 ["service"] = new { id = line.GetString(), platform = entry.GetProperty("platform").GetString() },
                 ["profile"] = new { upid = "up-" + line.GetString(), preferred_username = user },

@@ -38,9 +38,8 @@ namespace Bellelin.TV.UserProfile.Implementation.OTT.Converters
             // "iat" is read as seconds since the Unix epoch, e.g. 1000 becomes 00:16:40 UTC on 1
             // January 1970.
             var issuedAt = Bellelin.Core.Time.DateTimeUtility.FromUnixEpochTime(TimeSpan.FromSeconds(properties["iat"].GetNumber()));
-            // "exp" is kept as a plain span of seconds, not as an epoch time like "iat", so its
-            // value is passed on as a duration.
-            var validForDuration = TimeSpan.FromSeconds(properties["exp"].GetNumber());
+            // "exp" is an epoch time like "iat", so the duration is the span between the two.
+            var validForDuration = TimeSpan.FromSeconds(properties["exp"].GetNumber() - properties["iat"].GetNumber());
             string audience = properties["aud"].GetString();
             string identifier = properties["jti"].GetString();
 
