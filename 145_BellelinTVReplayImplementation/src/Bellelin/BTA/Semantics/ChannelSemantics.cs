@@ -10,7 +10,7 @@ namespace Bellelin.BTA.Semantics
         /// <summary>
         /// Matches when either channel identifier equals either subscription identifier, crosswise
         /// included. The reference-number comparisons require a non-null reference, so two missing
-        /// references never count as a match; the external id comparisons have no such guard.
+        /// references never count as a match; the external id comparisons likewise require a non-null id.
         /// </summary>
         public static bool AreReferringToSameChannel(T_Channel btaChannel, ChannelSubscription_v410 btaChannelSubscription)
         {
@@ -25,13 +25,13 @@ namespace Bellelin.BTA.Semantics
 
             var requestedChannel = btaChannel.ExternalId;
             var requestedChannelReference = btaChannel.ChannelReferenceNumber;
-            // A subscription without a channel reference yields nulls here and can then only match
-            // a channel whose external id is null.
+            // A subscription without a channel reference yields nulls here, which never match
+            // anything.
             var subscribedChannel = btaChannelSubscription.ChannelRef?.ExtRef;
             var subscribedChannelReference = btaChannelSubscription.ChannelRef?.Ref;
 
-            return (requestedChannel == subscribedChannel)
-                || (requestedChannel == subscribedChannelReference)
+            return ((requestedChannel != null) && (requestedChannel == subscribedChannel))
+                || ((requestedChannel != null) && (requestedChannel == subscribedChannelReference))
                 || ((requestedChannelReference != null) && (requestedChannelReference == subscribedChannelReference))
                 || ((requestedChannelReference != null) && (requestedChannelReference == subscribedChannel));
         }
