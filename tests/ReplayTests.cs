@@ -104,5 +104,20 @@ namespace Tests
                 Assert.Equal(Bellelin.TVReplay.API.InformationModel.Error.BroadcastNotFoundError, ((Bellelin.TVReplay.API.Service.Models.GetBroadcastEntitlements.IErrorResponseModel)answer).Error);
             }
         }
+
+        /// <summary>145's entitled replay window of a channel: the channel's own maximum, shortened to what the
+        /// account's subscription to the channel allows (a week on the channel, a day in the subscription: a day).</summary>
+        [Fact]
+        public void TheEntitledReplayWindowIsNoLongerThanTheSubscriptionAllows()
+        {
+            var replaySemantics = typeof(ApplicationArea).Assembly.GetType("Bellelin.BTA.Semantics.ReplaySemantics", throwOnError: true);
+            var channel = new T_Channel { ChannelId = 101, ExternalId = "een", ChannelReferenceNumber = "1", IsOTTCUTVEnabled = true, OTTCUWindowMaxHours = 168 };
+            var subscription = new ChannelSubscription_v410 { ChannelRef = new T_Channel_ref { Ref = "een" }, IsSubscribed = true, AllowedOTTCUWindowHours = 24 };
+
+            var window = (TimeSpan?)replaySemantics.GetMethod("GetEntitledReplayWindow")
+                .Invoke(null, new object[] { ApplicationArea.OTT, channel, new BTAResponseGetGlobalData(), new[] { subscription }, false });
+
+            Assert.Equal(TimeSpan.FromHours(-24), window);
+        }
     }
 }

@@ -176,10 +176,18 @@ namespace Bellelin.BTA.Semantics
 
         public static TimeSpan? GetOfferedReplayWindow(ApplicationArea btaApplicationArea, T_Channel btaChannel, BTAResponseGetGlobalData btaGlobalData, IEnumerable<ChannelSubscription_v410> btaSubscriptions, bool isClientV4STB)
         {
-            // Subscriptions are not consulted here; the result depends only on channel and global
-            // configuration, and is null when the channel is not configured for replay.
-            return IsChannelConfiguredForReplay(btaApplicationArea, btaChannel)
-                ? (TimeSpan?)GetConfiguredReplayWindow(btaApplicationArea, btaChannel, btaGlobalData, isClientV4STB)
+            // The configured window is limited by what the channel's subscriptions offer; null when
+            // the channel is not configured for replay or no subscription (or no list) offers a window.
+            if (!IsChannelConfiguredForReplay(btaApplicationArea, btaChannel))
+            {
+                return null;
+            }
+
+            var configuredWindow = GetConfiguredReplayWindow(btaApplicationArea, btaChannel, btaGlobalData, isClientV4STB);
+            var subscribedWindow = GetReplayWindowOfferedBySubscriptions(btaApplicationArea, btaSubscriptions?.Where(subscription => ChannelSemantics.AreReferringToSameChannel(btaChannel, subscription)) ?? Enumerable.Empty<ChannelSubscription_v410>());
+            // Values are negative, so the larger one is the shorter look-back.
+            return subscribedWindow.HasValue
+                ? (TimeSpan?)(configuredWindow > subscribedWindow.Value ? configuredWindow : subscribedWindow.Value)
                 : null;
         }
 
@@ -221,7 +229,7 @@ namespace Bellelin.BTA.Semantics
 
         public static TimeSpan? GetEntitledReplayWindow(ApplicationArea btaApplicationArea, T_Channel btaChannel, BTAResponseGetGlobalData btaResponseGetGlobalData, IEnumerable<ChannelSubscription_v410> btaSubscriptions, bool isClientV4STB)
         {
-            return GetOfferedReplayWindow(btaApplicationArea, btaChannel, btaResponseGetGlobalData, btaSubscriptions, isClientV4STB);
+            return GetOfferedReplayWindow(btaApplicationArea, btaChannel, btaResponseGetGlobalData, btaSubscriptions?.Where(subscription => subscription.IsSubscribed).ToList(), isClientV4STB);
         }
 
         public static IEnumerable<T_Channel> GetEntitledChannels(ApplicationArea btaApplicationArea, IEnumerable<T_Channel> btaChannels, IEnumerable<ChannelSubscription_v410> btaSubscriptions)
