@@ -705,8 +705,17 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Capabilities
                 }
 
 
+                var getGlobalDataResponse = getGlobalDataTask.Result.Response;
+
+                if (getGlobalDataResponse.IsError)
+                {
+                    return new BroadcastOfferResponses.ErrorResponse(
+                        FactoryPattern.SingletonFactory.BTAErrorToErrorConverter.Convert(
+                            getGlobalDataResponse.Error));
+                }
+
                 var offeredReplayWindow = ReplaySemantics.GetOfferedReplayWindow(
-                    mediaConsumingApplicationArea, queryChannel.Item1, getGlobalDataTask.Result.Response.BTAResponse, queryChannel.Item2, false);
+                    mediaConsumingApplicationArea, queryChannel.Item1, getGlobalDataResponse.BTAResponse, queryChannel.Item2, false);
 
                 if (offeredReplayWindow == null)
                 {
