@@ -817,6 +817,11 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Capabilities
 
                 var getGlobalDataBTAResponse = await fetchBTAGlobalDataTask.ConfigureAwait(false);
 
+                if (getGlobalDataBTAResponse.Response.IsError)
+                {
+                    return new BroadcastEntitlementsErrorResponse(SingletonFactory.BTAErrorToErrorConverter.Convert(getGlobalDataBTAResponse.Response.Error));
+                }
+
                 var getGlobalDataBTAResponseOrigin = getGlobalDataBTAResponse.Response.BTAResponse;
 
                 // The entitled window of the single channel decides replay here. Null means no
