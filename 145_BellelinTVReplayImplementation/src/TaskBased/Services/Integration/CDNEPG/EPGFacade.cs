@@ -46,6 +46,10 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG
             var cdnStation = new Station(channelId.GetId());
 
             var availableDates = await FilterEPGDateList(epgService, cdnSite, searchDates, cancellationToken).ConfigureAwait(false);
+            if (availableDates == null)
+            {
+                return null;
+            }
             var tasks = new List<Task>();
 
             var tcs = new TaskCompletionSource<Tuple<ScheduleDetailv2, ProgramDetailv2>>();
@@ -177,7 +181,7 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG
             var cdnSite = new Site(site);
             var cdnStations = channelIds.Select(c => new Station(c)).ToList();
 
-            var clearEPGDates = await FilterEPGDateList(epgService, cdnSite, searchRange.GetIndividualDates().ToList(), cancellationToken).ConfigureAwait(false);
+            var clearEPGDates = await FilterEPGDateList(epgService, cdnSite, searchRange.GetIndividualDates().ToList(), cancellationToken).ConfigureAwait(false) ?? new List<DateTime>();
 
             IList<EPGRequest> epgRequests = null;
             // if there are more than the max count of requests all epg-descriptions for all channels shall be fetched for each week day
