@@ -261,9 +261,9 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Tracing
                 return "<null>";
             }
 
-            // Here ChannelId is read without '?.', so a null channel throws
-            // NullReferenceException, where the other session requests print an empty field.
-            return $"{"AccountId"}:{requestModel.AccountId};{"BroadcastId"}:{ToTracingInfo(requestModel.BroadcastId)};{"ChannelId"}:{requestModel.ChannelId.GetId()};{"ClientId"}:{requestModel.ClientId};{"ClientType"}:{requestModel.ClientType};{"NetworkType"}:{requestModel.NetworkType}";
+            // ChannelId is read with '?.', so a missing channel gives an empty field, as in the
+            // other session requests.
+            return $"{"AccountId"}:{requestModel.AccountId};{"BroadcastId"}:{ToTracingInfo(requestModel.BroadcastId)};{"ChannelId"}:{requestModel.ChannelId?.GetId()};{"ClientId"}:{requestModel.ClientId};{"ClientType"}:{requestModel.ClientType};{"NetworkType"}:{requestModel.NetworkType}";
         }
 
         /// <summary>
