@@ -110,8 +110,8 @@ namespace DrabeTec.Droid.Adapters
 
 			(containedItem as IDisposable)?.Dispose();
 
-			// Calls the parameterless base Dispose rather than passing disposing on.
-			base.Dispose();
+			// Passes disposing on to the base implementation.
+			base.Dispose(disposing);
 		}
 
 		#endregion
