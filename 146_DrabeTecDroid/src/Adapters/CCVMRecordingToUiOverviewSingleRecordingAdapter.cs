@@ -43,6 +43,9 @@ namespace DrabeTec.Droid.Adapters
             containedItem.Broadcast.PropertyChanged += BroadCastOnPropertyChanged;
             containedItem.Broadcast.Program.PropertyChanged += ProgramOnPropertyChanged;
             containedItem.Broadcast.Station.PropertyChanged += StationOnPropertyChanged;
+            _subscribedBroadcast = broadcast;
+            _subscribedProgram = program;
+            _subscribedStation = station;
 
             Id = containedItem.Id;
             AvailableUntil = containedItem.WatchabilityWindow?.End.ToJavaDate();
@@ -94,6 +97,10 @@ namespace DrabeTec.Droid.Adapters
         /// </summary>
         protected IRecording ContainedItem { get; }
 
+        private readonly IBroadcast _subscribedBroadcast;
+        private readonly IProgram _subscribedProgram;
+        private readonly IStation _subscribedStation;
+
         #endregion //End Properties
 
         #region IContainer implementation
@@ -109,11 +116,11 @@ namespace DrabeTec.Droid.Adapters
         protected override void Dispose(bool disposing)
         {
             // Handlers are detached before the contained item and the base are disposed, so no
-            // event reaches a disposed model. The chain is walked again here, so Broadcast,
-            // Program and Station must still be non-null.
-            ContainedItem.Broadcast.Station.PropertyChanged -= StationOnPropertyChanged;
-            ContainedItem.Broadcast.Program.PropertyChanged -= ProgramOnPropertyChanged;
-            ContainedItem.Broadcast.PropertyChanged -= BroadCastOnPropertyChanged;
+            // event reaches a disposed model. The objects subscribed at construction are used
+            // here, so later replacements do not matter.
+            _subscribedStation.PropertyChanged -= StationOnPropertyChanged;
+            _subscribedProgram.PropertyChanged -= ProgramOnPropertyChanged;
+            _subscribedBroadcast.PropertyChanged -= BroadCastOnPropertyChanged;
             ContainedItem.PropertyChanged -= ContainedItemOnPropertyChanged;
 
             (ContainedItem as IDisposable)?.Dispose();
@@ -133,14 +140,14 @@ namespace DrabeTec.Droid.Adapters
                     AvailableUntil = ContainedItem.WatchabilityWindow?.End.ToJavaDate();
                     break;
                 case nameof(IRecording.RecordingsInSeriesOrGrouping):
-                    // On change, one or more recordings in the group counts as part of a series.
-                    PartOfSeriesOrGrouping = ContainedItem.RecordingsInSeriesOrGrouping.Count > 0;
+                    // On change, two or more recordings in the group counts as part of a series.
+                    PartOfSeriesOrGrouping = ContainedItem.RecordingsInSeriesOrGrouping.Count > 1;
                     break;
                 case nameof(IRecording.HasFinishedRecording):
-                    // A null value counts as not finished. After this event RecordingNow is always
-                    // the opposite of Recorded.
+                    // A null value counts as not finished. RecordingNow is true only when not
+                    // finished and the broadcast status says it is recording.
                     Recorded = ContainedItem.HasFinishedRecording ?? false;
-                    RecordingNow = !Recorded;
+                    RecordingNow = !Recorded && ContainedItem.Broadcast?.RecordingStatus == RecordingStatus.IsRecording;
                     break;
             }
         }
