@@ -40,7 +40,8 @@ namespace DrabeTec.Droid.Adapters
             // before detaching.
             if (broadcast?.Program != null)
             {
-                broadcast.Program.PropertyChanged += ProgramOnPropertyChanged;
+                _subscribedProgram = broadcast.Program;
+                _subscribedProgram.PropertyChanged += ProgramOnPropertyChanged;
 
                 // Only positive durations are used. A zero or missing duration keeps the base
                 // RuntimeMillis. For example, 90 minutes gives 5,400,000 ms, and any fractional
@@ -133,6 +134,8 @@ namespace DrabeTec.Droid.Adapters
         /// </summary>
         protected IRecording ContainedItem { get; }
 
+        private IProgram _subscribedProgram;
+
         #endregion //End Properties
 
         #region IContainer implementation
@@ -148,11 +151,10 @@ namespace DrabeTec.Droid.Adapters
         protected override void Dispose(bool disposing)
         {
             // The recording handler is detached before the item is disposed. The program is
-            // reached through the current Broadcast.
+            // the one that was subscribed at construction.
             var recording = ContainedItem;
-            var broadcast = recording.Broadcast;
             recording.PropertyChanged -= RecordingOnPropertyChanged;
-            var program = broadcast?.Program;
+            var program = _subscribedProgram;
             if (program != null)
             {
                 program.PropertyChanged -= ProgramOnPropertyChanged;
@@ -236,7 +238,9 @@ namespace DrabeTec.Droid.Adapters
                 case nameof(IProgram.Duration):
                     // Recomputed from the current program chain, in milliseconds, and truncated by
                     // the int cast.
-                    RuntimeMillis = (int)(ContainedItem.Broadcast?.Program?.Duration?.TotalMilliseconds); // runtime in the plannedrecordings is set to the dissappear after playback time, rather then the planned recording setting
+                    double? newDuration = ContainedItem.Broadcast?.Program?.Duration?.TotalMilliseconds;
+                    if (newDuration.HasValue)
+                        RuntimeMillis = (int)newDuration.Value; // runtime in the plannedrecordings is set to the dissappear after playback time, rather then the planned recording setting
                     break;
             }
         }
