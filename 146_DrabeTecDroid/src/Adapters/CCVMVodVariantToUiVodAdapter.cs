@@ -187,10 +187,11 @@ namespace DrabeTec.Droid.Adapters
                 case nameof(IVODVariant.BackgroundImages):
                     ThumbnailUrl = containedVODVariant.BackgroundImages?.FirstOrDefault()?.ImageUrl?.ToString();
                     break;
-                // A null MetadataVisibility here is passed to the adapter unchecked, unlike in the
-                // constructor.
+                // A null MetadataVisibility here clears the field.
                 case nameof(IVODVariant.MetadataVisibility):
-                    VodMetadataVisibility = new CCVMVodMetaVisibiltiyToUiVodMetaVisibilityAdapter(containedVODVariant.MetadataVisibility);
+                    VodMetadataVisibility = containedVODVariant.MetadataVisibility != null
+                        ? new CCVMVodMetaVisibiltiyToUiVodMetaVisibilityAdapter(containedVODVariant.MetadataVisibility)
+                        : null;
                     break;
                 // Progress changing to null keeps the last position.
                 case nameof(IVODVariant.WatchedProgress):
