@@ -40,7 +40,7 @@ namespace DrabeTec.Droid.Converters
                 ScheduledForSeriesRecording = source.IsScheduledForSeriesRecording ?? false,
                 Recording = scheduledForRecording && source.IsAiringNow,
                 Category = program.CategoryLabel,
-                ImageUrl = program.ImageUrl.AbsoluteUri,
+                ImageUrl = program.ImageUrl?.AbsoluteUri,
                 EpisodeNumber = (int?)program.EpisodeNumber ?? -1,
                 EpisodeTitle = program.EpisodeTitle,
                 SeasonNumber = program.SeasonNumber ?? -1,
