@@ -25,7 +25,7 @@ namespace DrabeTec.Droid.Converters
             return new ExtendedPlayerChannel()
             {
                 Id = source?.Id,
-                Name = source?.Id,
+                Name = source?.Name,
                 SmallLogoUrl = source?.LogoImageUrl?.AbsoluteUri,
                 BroadcastEnabled = source?.IsBroadcastEnabled ?? false,
                 BroadcastOnTVEnabled = source?.IsBroadcastOnTVEnabled ?? false,
