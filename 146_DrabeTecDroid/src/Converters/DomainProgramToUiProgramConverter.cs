@@ -53,7 +53,7 @@ namespace DrabeTec.Droid.Converters
                 CategoryLabel = source.CategoryLabel,
                 Actors = source.Actors,
                 AdvisedMinimumAge = AdvisedMinimumAgeMapper.Map(source.ParentalRating) ,
-                RuntimeMinutes = source.Runtime.Minutes,
+                RuntimeMinutes = (int)source.Runtime.TotalMinutes,
                 IsEpisodeOfSeries = new Java.Lang.Boolean(source.IsEpisodeOfSeries),
                 IsBlackListed = new Java.Lang.Boolean(source.IsBlackListed)
             };
