@@ -73,7 +73,7 @@ namespace DrabeTec.Droid.Converters
                             recording.CategoryLabel = program.CategoryLabel;
                             // The age rating comes from the lowest-rated recording, not from
                             // groupRecording, matching the title source of the hub series model.
-                            recording.ProgramAdvisedMinimumAge = AdvisedMinimumAgeMapper.Map(lowestAgeRecording.Airing.Program.ParentalRating);
+                            recording.ProgramAdvisedMinimumAge = AdvisedMinimumAgeMapper.Map(lowestAgeRecording?.Airing?.Program?.ParentalRating);
                             
                         }
 
