@@ -67,9 +67,8 @@ namespace DrabeTec.Droid.Converters
 							recording.ImageUri = program.ImageUrl?.ToString();
 							recording.ProgramAdvisedMinimumAge = AdvisedMinimumAgeMapper.Map(program.ParentalRating);
 							recording.ProductionDate = program.ProductionDate?.ToJavaDate();
-							// Takes the Minutes component of Runtime, not the total, so 90 minutes
-							// gives 30.
-							recording.RuntimeMinutes = program.Runtime.Minutes;
+							// Takes the total minutes of Runtime, so 90 minutes gives 90.
+							recording.RuntimeMinutes = (int)program.Runtime.TotalMinutes;
 							recording.CategoryLabel = program.CategoryLabel;
 						}
 
