@@ -36,7 +36,7 @@ namespace DrabeTec.Droid.Converters.Programs
                 SeasonNumber = source.SeasonNumber ?? -1,
                 CategoryLabel = source.CategoryLabel,
                 AdvisedMinimumAge = AdvisedMinimumAgeMapper.Map(source.ParentalRating),
-                RuntimeMinutes = source.Runtime.Minutes,
+                RuntimeMinutes = (int) source.Runtime.TotalMinutes,
                 EpisodeOfSeries =  source.IsEpisodeOfSeries,
                 Synopsis = source.Synopsis ?? string.Empty,
                 Actors = source.Actors,
