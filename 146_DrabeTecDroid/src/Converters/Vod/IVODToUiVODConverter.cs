@@ -30,9 +30,9 @@ namespace DrabeTec.Droid.Converters.Vod
             // Null input yields an empty Vod rather than null.
             if (vod == null) { return new Mobi.Valrora.Bellelin.Pxtvui.Models.Vod.Vod(); }
 
-            // Only the first variant is used; with no variants it is null and building the model
-            // below throws.
+            // Only the first variant is used; with no variants an empty Vod is returned.
             var vodVariant = vod.Variants.FirstOrDefault();
+            if (vodVariant == null) { return new Mobi.Valrora.Bellelin.Pxtvui.Models.Vod.Vod(); }
 
             var lastViewedPosition = TimeSpan.Zero;
 
