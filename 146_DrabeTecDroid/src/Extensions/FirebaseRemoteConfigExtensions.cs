@@ -56,10 +56,10 @@ namespace DrabeTec.Droid.Extensions
         public static async Task Configure(this FirebaseRemoteConfig firebaseRemoteConfig)
         {
             var configSettings = new FirebaseRemoteConfigSettings.Builder().Build();
-            // These two calls are not awaited, so the fetch below may start before settings and
-            // defaults are fully applied.
-            firebaseRemoteConfig.SetConfigSettingsAsync(configSettings);
-            firebaseRemoteConfig.SetDefaultsAsync(Resource.Xml.remote_config_defaults);
+            // These two calls are awaited, so settings and defaults are fully applied before the
+            // fetch below starts.
+            await firebaseRemoteConfig.SetConfigSettingsAsync(configSettings);
+            await firebaseRemoteConfig.SetDefaultsAsync(Resource.Xml.remote_config_defaults);
             try
             {
                 await firebaseRemoteConfig.FetchAsync()
