@@ -38,10 +38,10 @@ namespace DrabeTec.Droid.Extensions
             void propChangedHandler(object sender, PropertyChangedEventArgs e)
             {
                 // Only events raised as ContextualPropertyChangedEventArgs<T> carry a new value.
-                // If a plain event arrives for the same property name, p is null and the handler
-                // throws.
+                // If a plain event arrives for the same property name, p is null and the event
+                // is ignored.
                 var p = e as ContextualPropertyChangedEventArgs<T>;
-                if (e.PropertyName == propertyName && propertyValueIsValidPremise(p.NewValue))
+                if (p != null && e.PropertyName == propertyName && propertyValueIsValidPremise(p.NewValue))
                 {
                     // TrySetResult is used because several matching events can arrive before the
                     // handler is detached.
