@@ -756,9 +756,9 @@ namespace DrabeTec.Droid.Player
 
             // On a live channel the current position is how far into the airing the broadcast is,
             // not the device position. For example, 30 minutes progressed is 1,800,000 ms, so a
-            // target of 1,200,000 seeks back 10 minutes. Here _playingChannel is dereferenced
-            // without a null check.
-            var currentPositionMs = _currentPlayerDataType == PlayerDataType.Channel ? (int)TimeSpan.FromMinutes(_playingChannel.CurrentAiring?.MinutesProgressed ?? 0).TotalMilliseconds : _latestPosition;
+            // target of 1,200,000 seeks back 10 minutes. When no channel is held, the current
+            // position counts as 0.
+            var currentPositionMs = _currentPlayerDataType == PlayerDataType.Channel ? (int)TimeSpan.FromMinutes(_playingChannel?.CurrentAiring?.MinutesProgressed ?? 0).TotalMilliseconds : _latestPosition;
             var difference = TimeSpan.FromMilliseconds(Math.Abs(currentPositionMs - position));
 
             // An equal position takes the forward branch with a zero offset.
