@@ -332,49 +332,53 @@ namespace DrabeTec.Droid.Player.Duvel
             var timeDeltaMagnitude = delta.Duration();
 
             IsSeeking = true;
-
-            token?.ThrowIfCancellationRequested();
-
-            bool seekResult;
-            bool seekedBackward;
-
-            // The direction of the seek comes from the sign of the difference, and its magnitude
-            // is passed on. Example: going from 10:00 to 7:30 is a 2:30 backward seek.
-            if (currentTime > position)
+            try
             {
-                seekResult = await OnSeekBackward(timeDeltaMagnitude).ConfigureAwait(false);
-                seekedBackward = true;
-            }
-            else
-            {
-                seekResult = await OnSeekForward(timeDeltaMagnitude).ConfigureAwait(false);
-                seekedBackward = false;
-            }
+                token?.ThrowIfCancellationRequested();
 
-            // Only a successful backward seek leaves live mode. A forward seek, which cannot pass
-            // the live edge, keeps the current mode.
-            if (seekResult && IsPlayingLive && seekedBackward)
-            {
-                if (IsPaused)
+                bool seekResult;
+                bool seekedBackward;
+
+                // The direction of the seek comes from the sign of the difference, and its magnitude
+                // is passed on. Example: going from 10:00 to 7:30 is a 2:30 backward seek.
+                if (currentTime > position)
                 {
-                    // While paused, no ticks arrive, so the new position and the paused state are
-                    // pushed directly.
-                    PlayerServiceEventListener?.OnNewElapsedTime(position);
-                    PlayerServiceEventListener?.OnNewPlayerState(UIPlayerState.Paused);
+                    seekResult = await OnSeekBackward(timeDeltaMagnitude).ConfigureAwait(false);
+                    seekedBackward = true;
                 }
                 else
                 {
-                    PlayerServiceEventListener?.OnNewPlayerState(UIPlayerState.Loading);
+                    seekResult = await OnSeekForward(timeDeltaMagnitude).ConfigureAwait(false);
+                    seekedBackward = false;
                 }
 
-                // This is set after the state update so the setter reports the end of live mode
-                // and re-enables seeking forward.
-                IsPlayingLive = false;
-                token?.ThrowIfCancellationRequested();
-                NotifyUpdatedChannelData();
-            }
+                // Only a successful backward seek leaves live mode. A forward seek, which cannot pass
+                // the live edge, keeps the current mode.
+                if (seekResult && IsPlayingLive && seekedBackward)
+                {
+                    if (IsPaused)
+                    {
+                        // While paused, no ticks arrive, so the new position and the paused state are
+                        // pushed directly.
+                        PlayerServiceEventListener?.OnNewElapsedTime(position);
+                        PlayerServiceEventListener?.OnNewPlayerState(UIPlayerState.Paused);
+                    }
+                    else
+                    {
+                        PlayerServiceEventListener?.OnNewPlayerState(UIPlayerState.Loading);
+                    }
 
-            IsSeeking = false;
+                    // This is set after the state update so the setter reports the end of live mode
+                    // and re-enables seeking forward.
+                    IsPlayingLive = false;
+                    token?.ThrowIfCancellationRequested();
+                    NotifyUpdatedChannelData();
+                }
+            }
+            finally
+            {
+                IsSeeking = false;
+            }
         }
 
         protected override Task OnPlayerDestroyed()
