@@ -162,8 +162,8 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels
             base.SetUIPlayer(uiPlayer);
 
             // Permission subscriptions from a previous UI player are disposed before new ones are
-            // made, so the listener is not called twice for each change; the list itself is never
-            // emptied, so disposed entries stay in it and are disposed again on the next call.
+            // made, so the listener is not called twice for each change; the list itself is only
+            // emptied at destroy, so disposed entries stay in it and are disposed again on the next call.
             DisposeObservers();
             RegisterForPlayPauseControlUpdates();
             RegisterForSeekControlUpdates();
@@ -181,6 +181,10 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels
             UIPlayer.Cleanup();
             UIPlayer = null;
             CCPlayer = null;
+
+            ClearDisposables();
+            DisposeObservers();
+            _DisposablesList.Clear();
 
             // The listener hears about the stop only after UIPlayer and CCPlayer are cleared, so
             // any handler that reads them sees null.
