@@ -208,7 +208,16 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
             // Thumbnail, and it makes PostPlayerStateForAiring start playback instead of only
             // loading the item.
             _ShouldPlayAutomatically = true;
-            await LoadContentAsync(nextAiring.Id).ConfigureAwait(false);
+            _InitialThumbnailStateSet = false;
+            try
+            {
+                await LoadContentAsync(nextAiring.Id).ConfigureAwait(false);
+            }
+            catch (Exception e)
+            {
+                ExceptionReportingService.LogException(e, ScreenName, "OnPlayerEnded", ReportingOrigin.Library);
+                OnPlayerError(DisplayError.General);
+            }
         }
 
         private async Task UpdateAndPostAiringProperties(IAiring airing)
@@ -231,9 +240,9 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
                 return;
 
             // CanWatch being null means watchability is not known yet, so nothing is decided.
-            // _InitialThumbnailStateSet is never cleared in this class, so the state below is
-            // chosen at most once per view model. Later property changes and refreshes only
-            // re-post the airing.
+            // _InitialThumbnailStateSet is cleared only when a next airing is auto-played, so the
+            // state below is chosen at most once per airing. Later property changes and refreshes
+            // only re-post the airing.
             if (airing.CanWatch == null || _InitialThumbnailStateSet)
                 return;
 
@@ -376,9 +385,17 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
             PostRecordingLoadingState(true);
             if (ScheduleRecordingForUserCommand.CanExecute(airing))
             {
-                await ScheduleRecordingForUserCommand.Execute(airing).ConfigureAwait(false);
-                await RefreshAiringAsync().ConfigureAwait(false);
-                PostRecordingLoadingState(false);
+                try
+                {
+                    await ScheduleRecordingForUserCommand.Execute(airing).ConfigureAwait(false);
+                    await RefreshAiringAsync().ConfigureAwait(false);
+                    PostRecordingLoadingState(false);
+                }
+                catch (Exception e)
+                {
+                    PostRecordingLoadingState(false);
+                    HandleError("ScheduleRecordingAsync", e.ToString(), DisplayError.General, DisplayMessageType.Dialog);
+                }
             }
             else
             {
