@@ -696,6 +696,10 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Channel
                             ScreenName, nameof(UnscheduleRecordingAsync), ReportingOrigin.UserInterface);
                     }
                 }
+                else
+                {
+                    PostRecordingLoadingState(false);
+                }
             }
             else
             {
