@@ -117,8 +117,8 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.InteractiveAiring
 			// value that arrives later still triggers loading.
 			PostAiring(airing);
 
-			// This call is async void and is not awaited, so its loading state may be set after
-			// the state chosen by LoadItemIfMetadataIsReady.
+			// This call is async void and is not awaited; its loading state is skipped once
+			// LoadItemIfMetadataIsReady has chosen a state.
 			SetPlayerLoadingStateForAiringAsync(airing);
 
 			LoadItemIfMetadataIsReady(airing);
@@ -167,6 +167,10 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.InteractiveAiring
 		private async void SetPlayerLoadingStateForAiringAsync(IAiring airing)
 		{
 			var lastViewedTime = await airing.GetLastViewedPosition().ConfigureAwait(false);
+			if (_IsLoaded)
+			{
+				return;
+			}
 			// A missing or zero resume position shows a plain thumbnail; a positive one, such as
 			// 90 000 ms, also shows the progress.
 			if (lastViewedTime == null || lastViewedTime?.TotalMilliseconds <= 0)
