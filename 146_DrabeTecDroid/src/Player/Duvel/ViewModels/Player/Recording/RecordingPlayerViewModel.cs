@@ -148,8 +148,13 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Recording
             }
 
             _CurrentRecordingId = contentId;
+            _InitialThumbnailStateIsSet = false;
 
             var currentRecording = await LoadMetaData(contentId).ConfigureAwait(false);
+            if (currentRecording == null)
+            {
+                return;
+            }
 
             // The status refresh is started before the resume position is awaited, so both run at
             // once. It is awaited below, before SetInitialThumbnailState reads CanWatch.
@@ -180,7 +185,7 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Recording
         {
             // A null CanWatch means the status is not known yet. Returning without setting the
             // flag lets a later PropertyChanged on the recording try again. Once the flag is set,
-            // this method never changes the state again in this instance.
+            // this method never changes the state again until the next load resets it.
             if (currentRecording == null
                 || currentRecording.CanWatch == null
                 || _InitialThumbnailStateIsSet)
@@ -243,6 +248,10 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Recording
         private async Task<IRecording> LoadMetaData(string contentId)
         {
             var recording = await LoadRecording(contentId).ConfigureAwait(false);
+            if (recording == null)
+            {
+                return null;
+            }
             // The recording is stored, and its handler attached, before the parental lookup is
             // awaited. Status changes that arrive meanwhile are still seen.
             ThreadsafeCurrentIRecording = recording;
@@ -369,6 +378,10 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Recording
                         PostRecordingLoadingState(false);
                         HandleError("UnscheduleRecordingAsync", "Failed to unschedule recording: " + e.Message, DisplayError.General, DisplayMessageType.Dialog);
                     }
+                }
+                else
+                {
+                    PostRecordingLoadingState(false);
                 }
 
             }
