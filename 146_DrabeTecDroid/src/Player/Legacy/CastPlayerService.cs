@@ -639,7 +639,7 @@ namespace DrabeTec.Droid.Player.Legacy
 
 			// The previous session is stopped and the screen reset before the new item is
 			// announced. Stop errors are not shown because this runs before every play.
-			await Stop().ConfigureAwait(false);
+			await Stop(false).ConfigureAwait(false);
 			ClearProgramData();
 
 			_InitialPlayableItem = playableItem;
@@ -799,7 +799,12 @@ namespace DrabeTec.Droid.Player.Legacy
 		/// Errors are logged but never shown, since Stop also runs as a step inside Play and
 		/// GoLive.
 		/// </summary>
-		public async Task Stop()
+		public Task Stop()
+		{
+			return Stop(true);
+		}
+
+		private async Task Stop(bool disconnect)
 		{
 			StopPlayingCommandOptions options = new StopPlayingCommandOptions()
 			{
@@ -822,8 +827,11 @@ namespace DrabeTec.Droid.Player.Legacy
 					return;
 				}
 
-				// The cast session is disconnected only after a successful stop command.
-				await _CastService.Disconnect().ConfigureAwait(false);
+				// When requested, the cast session is disconnected only after a successful stop command.
+				if (disconnect)
+				{
+					await _CastService.Disconnect().ConfigureAwait(false);
+				}
 			}
 			catch (Exception e)
 			{
@@ -1005,7 +1013,7 @@ namespace DrabeTec.Droid.Player.Legacy
 			_CastPlayerStateHolder.SetSeekingPosition(minutesProgressed);
 			_CastPlayerStateHolder.SetSeeking(true);
 
-			await Stop().ConfigureAwait(false);
+			await Stop(false).ConfigureAwait(false);
 			await Play(_LastChannelPlayableItem).ConfigureAwait(false);
 
 			_CastPlayerStateHolder.SetSeeking(false);
