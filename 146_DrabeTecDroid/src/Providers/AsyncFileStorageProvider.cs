@@ -100,7 +100,11 @@ namespace DrabeTec.Droid.Providers
                 result = new byte[sourceStream.Length];
                 // Reads the whole file into one buffer sized from the stream length, so files over
                 // int.MaxValue bytes cannot be read here.
-                await sourceStream.ReadAsync(result, 0, (int)sourceStream.Length).ConfigureAwait(false);
+                int offset = 0, read;
+                while (offset < result.Length && (read = await sourceStream.ReadAsync(result, offset, result.Length - offset).ConfigureAwait(false)) > 0)
+                {
+                    offset += read;
+                }
             }
             return result;
         }
