@@ -107,8 +107,9 @@ namespace DrabeTec.Droid.Providers.Networking
         #endregion
 
         /// <summary>
-        /// Forwards system network callbacks to the owning instance. OnAvailable and OnLost only
-        /// flip IsConnected, while OnCapabilitiesChanged recomputes both properties.
+        /// Forwards system network callbacks to the owning instance. OnAvailable only flips
+        /// IsConnected, while OnLost (from the networks that remain) and OnCapabilitiesChanged
+        /// recompute both properties.
         /// </summary>
         private class NetworkCallBack : ConnectivityManager.NetworkCallback
         {
@@ -130,7 +131,22 @@ namespace DrabeTec.Droid.Providers.Networking
             public override void OnLost(Network network)
             {
                 base.OnLost(network);
-                _ConnectivityManager.IsConnected = false;
+                // Recompute from any other network that still has validated internet access.
+                NetworkCapabilities remaining = null;
+                foreach (Network other in _ConnectivityManager._Manager.GetAllNetworks())
+                {
+                    if (other.Equals(network))
+                    {
+                        continue;
+                    }
+                    NetworkCapabilities capabilities = _ConnectivityManager._Manager.GetNetworkCapabilities(other);
+                    if (capabilities?.HasCapability(NetCapability.Internet) == true && capabilities.HasCapability(NetCapability.Validated))
+                    {
+                        remaining = capabilities;
+                        break;
+                    }
+                }
+                _ConnectivityManager.AssignProperties(remaining);
             }
 
             public override void OnCapabilitiesChanged(Network network, NetworkCapabilities networkCapabilities)
