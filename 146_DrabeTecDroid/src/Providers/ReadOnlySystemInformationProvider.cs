@@ -146,7 +146,8 @@ namespace DrabeTec.Droid.Providers
 				return "";
 			}
 			var manager = (WifiManager)_Context.GetSystemService(Android.Content.Context.WifiService);
-			var ipAddress = manager.ConnectionInfo.IpAddress.ToString();
+			var rawIpAddress = manager.ConnectionInfo.IpAddress;
+			var ipAddress = rawIpAddress == 0 ? string.Empty : new System.Net.IPAddress((long)(uint)rawIpAddress).ToString();
 			// When the Wi-Fi address string is empty, the first address of the first interface
 			// that is up is used.
 			return ipAddress != string.Empty ? ipAddress : NetworkInterface.GetAllNetworkInterfaces().First(networkInterface => networkInterface.OperationalStatus == OperationalStatus.Up).GetIPProperties().UnicastAddresses.First().Address.MapToIPv4().ToString();
