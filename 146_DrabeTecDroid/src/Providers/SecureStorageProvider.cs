@@ -41,9 +41,9 @@ namespace DrabeTec.Droid.Providers
             {
                 try
                 {
-                    // The returned task is not awaited, so true means the write was started, and
-                    // only exceptions thrown synchronously lead to false.
-                    SecureStorage.SetAsync(key, data);
+                    // Blocks on the async write while holding the lock, so true means the write
+                    // completed, and any exception it raises leads to false.
+                    SecureStorage.SetAsync(key, data).Wait();
                     return true;
                 }
                 catch (Exception)
