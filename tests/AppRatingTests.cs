@@ -34,8 +34,7 @@ namespace Tests
             service.AppRatingSuspended();
             Assert.False(service.NeedToRateApplication.Value);
 
-            Assert.Equal(new[] { AppRatedResponseType.Rated, AppRatedResponseType.Snoozed,
-                                 AppRatedResponseType.Rated, AppRatedResponseType.Suspended }, answers);
+            Assert.Equal(new[] { AppRatedResponseType.Snoozed, AppRatedResponseType.Suspended }, answers);
             Assert.Equal(new[] { false, true, false, true, false }, seen);
         }
 

@@ -24,9 +24,6 @@ namespace DrabeTec.Droid.Services.AppRating
 			if (!NeedToRateApplication.Value)
 			{
 				NeedToRateApplication.OnNext(true);
-				// Reports Rated right away when the prompt is raised, before the user has
-				// answered.
-				InvokeCallBack(AppRatedResponseType.Rated);
 			}
 		}
 
