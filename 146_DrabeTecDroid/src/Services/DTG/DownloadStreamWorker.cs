@@ -82,6 +82,8 @@ namespace DrabeTec.Droid.Services.DTG
             // passed is zero.
             PxNotificationManager.Instance.CancelDownloadNotification(_Context, _OngoingNotificationId);
 
+            _DownloaderResult?.TrySetCanceled();
+
             base.OnStopped();
         }
 
@@ -120,7 +122,7 @@ namespace DrabeTec.Droid.Services.DTG
                 .Build();
             // The failure output carries the error as a string and the stream URL so observers can
             // tell which download failed.
-            _DownloaderResult.SetResult(Result.InvokeFailure(data));
+            _DownloaderResult.TrySetResult(Result.InvokeFailure(data));
 
             PxNotificationManager.Instance.NotifyDownloadFailure(_Context, _OngoingNotificationId);
         }
@@ -143,7 +145,7 @@ namespace DrabeTec.Droid.Services.DTG
             if (status == DownloaderStatus.Finished)
             {
                 // Success echoes the original input data back as the output.
-                _DownloaderResult.SetResult(Result.InvokeSuccess(InputData));
+                _DownloaderResult.TrySetResult(Result.InvokeSuccess(InputData));
 
                 PxNotificationManager.Instance.PostDownloadCompleted(_Context, GetCurrentNotificationId());
             }
