@@ -3,6 +3,7 @@
 // type's default (the builders return themselves).
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Bumptech.Glide
 {
@@ -22,11 +23,19 @@ namespace Bumptech.Glide
 	{
 		[Register ("apply", "(Lcom/bumptech/glide/request/BaseRequestOptions;)Lcom/bumptech/glide/RequestBuilder;", "")]
 		public virtual RequestBuilder Apply (Bumptech.Glide.Request.RequestOptions requestOptions) => this;
+
+		[Register ("submit", "()Lcom/bumptech/glide/request/FutureTarget;", "")]
+		public virtual Bumptech.Glide.Request.IFutureTarget? Submit () => default;
 	}
 }
 
 namespace Bumptech.Glide.Request
 {
+	[Register ("com/bumptech/glide/request/FutureTarget", "", "Bumptech.Glide.Request.IFutureTargetInvoker")]
+	public partial interface IFutureTarget : IJavaObject, IJavaPeerable, IDisposable
+	{
+	}
+
 	[Register ("com/bumptech/glide/request/RequestOptions", DoNotGenerateAcw = true)]
 	public partial class RequestOptions : Java.Lang.Object
 	{

@@ -26,9 +26,8 @@ namespace DrabeTec.Droid.Services.DTG
             RequestOptions requestOptions = new RequestOptions();
             string sourceUri = sourceLocation.Url.AbsoluteUri;
             requestOptions.SetDiskCacheStrategy(DiskCacheStrategy.All);
-            // The request is built but never given a target or submitted here, so this line alone
-            // does not start a fetch.
-            Glide.With(global::Android.App.Application.Context).Load(sourceUri).Apply(requestOptions);
+            // The request is submitted here, which starts the fetch into Glide's disk cache.
+            Glide.With(global::Android.App.Application.Context).Load(sourceUri).Apply(requestOptions).Submit();
             GlideImageRefItem imageRefItem = new GlideImageRefItem();
             imageRefItem.UrlImageLocation = sourceUri;
             // The row is saved before the transfer is returned, so GetTransfers lists the image
