@@ -940,7 +940,7 @@ namespace DrabeTec.Droid.Services.Navigation
 
             // Leaf categories hold content and open as episodes or movies; any other category
             // opens its subcategory list.
-            if (category.IsLeaf)
+            if (category?.IsLeaf == true)
             {
                 var uiLayoutName = ConvertToTemplatedCategory(category)?.UILayoutName;
                 // The layout name is matched exactly and case-sensitively; any category that is
