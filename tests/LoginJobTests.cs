@@ -109,5 +109,31 @@ namespace Tests
             Assert.Equal("021234567", chosen.Value);
             Assert.Contains(migrated, line => line?.Value == "021234567");
         }
+
+        [Fact]
+        public void ALineChoiceAskedForWhileNoScreenListensIsAskedAgainWhenAScreenDoes()
+        {
+            var navigation = new DrabeTec.Droid.Services.Navigation.UINavigationService();
+            navigation.NeedToSelectLineNumber(new[] { Line("021234567", true) }, new TaskCompletionSource<LineNumber>());
+
+            var asked = 0;
+            navigation.LineNumberSelectionRequested += () => asked++;
+            navigation.RetryPendingRequests();
+
+            Assert.Equal(1, asked);
+        }
+
+        [Fact]
+        public void AMigrationPromptShownAgainToANewScreenLetsTheWaitingStartGoOnWhenAnswered()
+        {
+            var navigation = new DrabeTec.Droid.Services.Navigation.UINavigationService();
+            var waiting = navigation.NeedToShowMigratedLineNumber();
+
+            navigation.MigratedLineNumberRequested += () => { };
+            navigation.RetryPendingRequests();
+            navigation.MigratedLineNumberResolved();
+
+            Assert.True(waiting.Wait(TimeSpan.FromSeconds(5)));
+        }
     }
 }

@@ -100,9 +100,7 @@ namespace DrabeTec.Droid.Services.Navigation
         {
             LineNumberSelectionTaskCompletionSource = taskCompletionSource;
             AvailableLineNumbers = lineNumbers;
-            // This sets the flag to false, so a line number request is never retried by
-            // RetryPendingRequests.
-            _needToSelectLineNumberPending = false;
+            _needToSelectLineNumberPending = true;
             LineNumberSelectionRequested?.Invoke();
         }
 
@@ -151,21 +149,20 @@ namespace DrabeTec.Droid.Services.Navigation
         }
 
         /// <summary>
-        /// The event is raised before the new completion source is created, so a listener that
-        /// resolves synchronously completes the previous task instead of the one returned here.
+        /// The new completion source is created before the event is raised, so a listener that
+        /// resolves synchronously completes the task returned here.
         /// </summary>
         public Task NeedToShowMigratedLineNumber()
         {
             _needToShowMigratedLineNumberPending = true;
-            MigratedLineNumberRequested?.Invoke();
             _MigratedTaskResult = new TaskCompletionSource<bool>();
+            MigratedLineNumberRequested?.Invoke();
             return _MigratedTaskResult.Task;
         }
 
         public void NeedToShowTailorMadeConsent()
         {
-            // This sets the flag to false, so the consent request is never retried.
-            _needToShowTailorMadeConsentPending = false;
+            _needToShowTailorMadeConsentPending = true;
             TailorMadeConsentRequested?.Invoke();
         }
 
@@ -252,11 +249,11 @@ namespace DrabeTec.Droid.Services.Navigation
             RetryPendingRequest(NeedToShowForcedUpdate, _needToShowForcedUpdatePending);
             RetryPendingRequest(NeedToShowRecommendedUpdate, _needToShowRecommendedUpdatePending);
             RetryPendingRequest(ShowTimeDeviationError, _needToShowTimeDeviationErrorPending);
-            // The wrapping lambda is an async void delegate, so the retry does not wait for the
-            // user to answer the migration prompt.
-            RetryPendingRequest(async () =>
+            // The retry raises the migration prompt again and keeps the existing completion
+            // source, so the original caller's task is completed on resolve.
+            RetryPendingRequest(() =>
             {
-                await NeedToShowMigratedLineNumber().ConfigureAwait(false);
+                MigratedLineNumberRequested?.Invoke();
             }, _needToShowMigratedLineNumberPending);
             RetryPendingRequest(NeedToShowTailorMadeConsent, _needToShowTailorMadeConsentPending);
         }
@@ -268,8 +265,7 @@ namespace DrabeTec.Droid.Services.Navigation
         }
 
         /// <summary>
-        /// Removes only eight of the ten event handlers; MigratedLineNumberRequested and
-        /// TailorMadeConsentRequested keep their subscribers.
+        /// Removes all ten event handlers.
         /// </summary>
         public void ClearListeners()
         {
@@ -281,6 +277,8 @@ namespace DrabeTec.Droid.Services.Navigation
             ForceUpdateRequested = null;
             RecommendedUpdateRequested = null;
             TimeDeviationErrorRequested = null;
+            MigratedLineNumberRequested = null;
+            TailorMadeConsentRequested = null;
         }
         #endregion
     }
