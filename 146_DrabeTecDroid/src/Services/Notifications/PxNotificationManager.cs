@@ -26,6 +26,8 @@ namespace DrabeTec.Droid.Services.Notifications
         private readonly int _NotificationIcon = DetermineNotificationIcon();
         private readonly Dictionary<int, DownloadNotificationContext> _DownloadNotifications;
         private readonly Dictionary<int, string> _ThumbnailHistory;
+        private readonly Dictionary<int, int> _PostedProgress = new Dictionary<int, int>();
+        private readonly object _Lock = new object();
 
         private PxNotificationManager()
         {
@@ -51,11 +53,14 @@ namespace DrabeTec.Droid.Services.Notifications
             TransferIdentifier transferIdentifier,
             UUID workerId)
         {
-            // Any earlier context for this id is replaced, including its cached thumbnail.
-            _DownloadNotifications[notificationId] =
-                new DownloadNotificationContext(transferIdentifier, context.Resources?.GetString(Resource.String.NotificationDownloadProgress), workerId);
+            lock (_Lock)
+            {
+                // Any earlier context for this id is replaced, including its cached thumbnail.
+                _DownloadNotifications[notificationId] =
+                    new DownloadNotificationContext(transferIdentifier, context.Resources?.GetString(Resource.String.NotificationDownloadProgress), workerId);
 
-            return BuildNotification(context, notificationId);
+                return BuildNotification(context, notificationId);
+            }
         }
 
         public void CancelDownloadNotification(Context context, int notificationId)
@@ -63,66 +68,92 @@ namespace DrabeTec.Droid.Services.Notifications
             var notificationManager = NotificationManagerCompat.From(context);
             notificationManager.Cancel(notificationId);
 
-            // Removing the context here makes later progress updates for this id no-ops.
-            _DownloadNotifications.Remove(notificationId);
-            _ThumbnailHistory.Remove(notificationId);
+            lock (_Lock)
+            {
+                // Removing the context here makes later progress updates for this id no-ops.
+                _DownloadNotifications.Remove(notificationId);
+                _ThumbnailHistory.Remove(notificationId);
+                _PostedProgress.Remove(notificationId);
+            }
         }
 
         public void PostDownloadNotification(Context context, DownloadNotificationContext notificationContext)
         {
             var key = DetermineNotificationId(notificationContext.TransferIdentifier);
-            _DownloadNotifications[key] = notificationContext;
+            lock (_Lock)
+            {
+                _DownloadNotifications[key] = notificationContext;
 
-            var notificationManager = NotificationManagerCompat.From(context);
-            notificationManager.Notify(key, BuildNotification(context, key));
+                var notificationManager = NotificationManagerCompat.From(context);
+                notificationManager.Notify(key, BuildNotification(context, key));
+            }
         }
 
         public void PostProgressForDownload(Context context, int notificationId, int progress)
         {
             // Updates for ids that were never registered, or were removed by cancel, failure or
             // completion, are dropped instead of reviving a notification.
-            if (!_DownloadNotifications.ContainsKey(notificationId))
+            lock (_Lock)
             {
-                return;
-            }
+                if (!_DownloadNotifications.ContainsKey(notificationId))
+                {
+                    return;
+                }
 
-            var notificationManager = NotificationManagerCompat.From(context);
-            notificationManager.Notify(notificationId, BuildNotification(context, notificationId, progress));
+                var notificationManager = NotificationManagerCompat.From(context);
+                notificationManager.Notify(notificationId, BuildNotification(context, notificationId, progress));
+            }
         }
 
         public void PostDownloadCompleted(Context context, int ongoingNotificationId)
         {
-            if (_DownloadNotifications.ContainsKey(ongoingNotificationId))
+            lock (_Lock)
             {
-                var notificationContext = _DownloadNotifications[ongoingNotificationId];
-                _DownloadNotifications.Remove(ongoingNotificationId);
-                _ThumbnailHistory.Remove(ongoingNotificationId);
+                if (_DownloadNotifications.ContainsKey(ongoingNotificationId))
+                {
+                    var notificationContext = _DownloadNotifications[ongoingNotificationId];
+                    _DownloadNotifications.Remove(ongoingNotificationId);
+                    _ThumbnailHistory.Remove(ongoingNotificationId);
+                    _PostedProgress.Remove(ongoingNotificationId);
 
-                // multiply by two to avoid collision with the progress notification ID. (there's an off chance we still get a notification
-                // with ID even, in which case the context won't be found, because it was removed here.)
-                ongoingNotificationId = ongoingNotificationId * 2;
-                _DownloadNotifications[ongoingNotificationId] = notificationContext;
-                // The URL is stored under the doubled id so a thumbnail load started for the
-                // completion notification passes the URL check. A bitmap already loaded stays on
-                // the moved context, so no new load starts.
-                _ThumbnailHistory[ongoingNotificationId] = notificationContext.ThumbnailUrl;
+                    // multiply by two to avoid collision with the progress notification ID. (there's an off chance we still get a notification
+                    // with ID even, in which case the context won't be found, because it was removed here.)
+                    ongoingNotificationId = ongoingNotificationId * 2;
+                    _DownloadNotifications[ongoingNotificationId] = notificationContext;
+                    // The URL is stored under the doubled id so a thumbnail load started for the
+                    // completion notification passes the URL check. A bitmap already loaded stays on
+                    // the moved context, so no new load starts.
+                    _ThumbnailHistory[ongoingNotificationId] = notificationContext.ThumbnailUrl;
+                }
+
+                if (!_DownloadNotifications.ContainsKey(ongoingNotificationId))
+                {
+                    return;
+                }
+
+                var notificationManager = NotificationManagerCompat.From(context);
+                notificationManager.Notify(ongoingNotificationId,
+                    BuildNotification(context, ongoingNotificationId, ProgressValueOfCompletedDownload));
             }
-
-            var notificationManager = NotificationManagerCompat.From(context);
-            notificationManager.Notify(ongoingNotificationId,
-                BuildNotification(context, ongoingNotificationId, ProgressValueOfCompletedDownload));
         }
 
         public void AddVodMetaDataToTransfer(TransferIdentifier transferIdentifier, DownloadNotificationContext notificationContext)
         {
             var key = DetermineNotificationId(transferIdentifier);
-            _DownloadNotifications[key] = notificationContext;
+            lock (_Lock)
+            {
+                _DownloadNotifications[key] = notificationContext;
+            }
         }
 
         public void NotifyDownloadFailure(Context context, int notificationId)
         {
-            _DownloadNotifications.Remove(notificationId);
-            _ThumbnailHistory.Remove(notificationId);
+            lock (_Lock)
+            {
+                _DownloadNotifications.Remove(notificationId);
+                _ThumbnailHistory.Remove(notificationId);
+                _PostedProgress.Remove(notificationId);
+            }
 
             var notificationManager = NotificationManagerCompat.From(context);
             notificationManager.Cancel(notificationId);
@@ -142,6 +173,7 @@ namespace DrabeTec.Droid.Services.Notifications
             // The id must already be in the dictionary, or the indexer throws
             // KeyNotFoundException.
             var notificationContext = _DownloadNotifications[notificationId];
+            _PostedProgress[notificationId] = progress;
             var serializedVodIdentifier = notificationContext.SerializedVodIdentifier;
 
             PendingIntent cancelDownloadPendingIntent = null;
@@ -155,7 +187,7 @@ namespace DrabeTec.Droid.Services.Notifications
                 // mutable.
                 cancelDownloadPendingIntent = TaskStackBuilder.Create(context)
                                                               .AddNextIntentWithParentStack(cancelDownloadIntent)
-                                                              .GetPendingIntent(0, (int)(PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable));
+                                                              .GetPendingIntent(notificationId, (int)(PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable));
             }
 
             var myDownloadPendingIntent = TaskStackBuilder.Create(context)
@@ -250,18 +282,22 @@ namespace DrabeTec.Droid.Services.Notifications
             var bitmap = (await imageLoader.LoadBitmap().GetAsync().ConfigureAwait(false)) as Bitmap;
             if (bitmap != null)
             {
-                var cachedThumbnailUrl = _ThumbnailHistory[notificationId];
-
-                if (thumbnailUrl != cachedThumbnailUrl)
+                lock (_Lock)
                 {
-                    // Downloading new thumbnail interrupted, this thumbnail is not needed for the current notification
-                    return;
+                    var cachedThumbnailUrl = _ThumbnailHistory[notificationId];
+
+                    if (thumbnailUrl != cachedThumbnailUrl)
+                    {
+                        // Downloading new thumbnail interrupted, this thumbnail is not needed for the current notification
+                        return;
+                    }
+
+                    _DownloadNotifications[notificationId].Thumbnail = bitmap;
+
+                    _PostedProgress.TryGetValue(notificationId, out var lastProgress);
+                    var notificationManager = NotificationManagerCompat.From(context);
+                    notificationManager.Notify(notificationId, BuildNotification(context, notificationId, lastProgress));
                 }
-
-                _DownloadNotifications[notificationId].Thumbnail = bitmap;
-
-                var notificationManager = NotificationManagerCompat.From(context);
-                notificationManager.Notify(notificationId, BuildNotification(context, notificationId, 0));
             }
         }
     }
