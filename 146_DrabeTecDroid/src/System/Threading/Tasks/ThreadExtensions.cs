@@ -30,7 +30,14 @@ namespace System.Threading.Tasks
             var tcs = new TaskCompletionSource<object>();
             if (!ThreadPool.QueueUserWorkItem(_ =>
             {
+                try
+                {
                     tcs.ContinueTask(action(), () => tcs.TrySetResult(null));
+                }
+                catch (Exception ex)
+                {
+                    tcs.TrySetException(ex);
+                }
             }))
             {
                 // QueueUserWorkItem returning false means the work was not queued, so the task
