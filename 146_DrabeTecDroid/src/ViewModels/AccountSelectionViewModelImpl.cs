@@ -131,16 +131,20 @@ namespace DrabeTec.Droid.ViewModels
             if (subscriptionService != null)
             {
                 var userTypeDomainResult = await subscriptionService.GetFeatureSubscription(account).ConfigureAwait(false);
-                // On a failed or empty lookup no close event is posted, so the screen stays where
-                // it is.
+                // On a failed or empty lookup no close event is posted: loading is switched off and
+                // an error is shown, and the screen stays where it is.
                 if (userTypeDomainResult == null || userTypeDomainResult.IsSuccessful == false)
                 {
+                    PostLoadingState(false);
+                    HandleDialogError(ErrorType.Generic);
                     return;
                 }
 
                 var featureSubscription = userTypeDomainResult.Result;
                 if (featureSubscription == null)
                 {
+                    PostLoadingState(false);
+                    HandleDialogError(ErrorType.Generic);
                     return;
                 }
 
@@ -184,8 +188,8 @@ namespace DrabeTec.Droid.ViewModels
                         ?.Select(a => _AccountConverter.Convert(a))
                         .ToArray()).ConfigureAwait(false);
 
-                    // A null account list passes null to ArrayList, which is not handled in this
-                    // method.
+                    // A null account list passes null to ArrayList; what that throws is caught
+                    // below and shown as an error.
                     PostAccounts(new ArrayList(accounts));
                     if (result.ActiveAccount != null)
                     {
@@ -204,7 +208,7 @@ namespace DrabeTec.Droid.ViewModels
                         nameof(LoadAccounts));
                 }
             }
-            catch (Java.Lang.Exception ex) 
+            catch (System.Exception ex) 
             {
                 _ExceptionReportingService.LogException(ex, _ScreenName, nameof(LoadAccounts), ReportingOrigin.Client);
                 HandleFullScreenError(ExceptionMapper.Map(ex));
