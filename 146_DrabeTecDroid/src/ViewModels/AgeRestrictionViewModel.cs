@@ -12,6 +12,7 @@ using Bellelin.TV.DomainModel;
 using Bellelin.TV.DomainModelServices;
 
 using DrabeTec.Droid.Extensions;
+using DrabeTec.Droid.Mappers;
 using DrabeTec.Droid.Services.Navigation;
 
 namespace DrabeTec.Droid.ViewModels
@@ -88,11 +89,21 @@ namespace DrabeTec.Droid.ViewModels
 
         /// <summary>
         /// Sends the settings changed by SetMinimumAge and authorises with the PIN already stored
-        /// in those settings; Load must have run first.
+        /// in those settings; Load must have run first. A save that fails or throws shows an error.
         /// </summary>
-        protected override void SubmitMimimumAge()
+        protected override async void SubmitMimimumAge()
         {
-            ParentalControlService.SetParentalControlSettings(_ParentalControlSettings, _ParentalControlSettings.PIN).ConfigureAwait(false);
+            try
+            {
+                if (!await ParentalControlService.SetParentalControlSettings(_ParentalControlSettings, _ParentalControlSettings.PIN).ConfigureAwait(false))
+                {
+                    ShowDialogError(ErrorType.Generic);
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowDialogError(ExceptionMapper.Map(ex));
+            }
         }
     }
 }
