@@ -46,7 +46,14 @@ namespace DrabeTec.Droid.ViewModels
         /// </summary>
         public override async void Disconnect()
         {
-            await DisconnectAsync().ConfigureAwait(false);
+            try
+            {
+                await DisconnectAsync().ConfigureAwait(false);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
         }
 
         private async System.Threading.Tasks.Task DisconnectAsync()
