@@ -144,8 +144,8 @@ namespace DrabeTec.Droid.ViewModels
 
         protected override void RemoveDevice(string? deviceName)
         {
-            // Fire-and-forget, like LoadDevices; removal has no catch, so a thrown exception ends
-            // the discarded task unobserved.
+            // Fire-and-forget, like LoadDevices; failures of the remove command are caught and
+            // shown as a dialog inside RemoveDeviceAsync.
             _ = RemoveDeviceAsync(deviceName);
         }
 
@@ -161,30 +161,39 @@ namespace DrabeTec.Droid.ViewModels
             // null device, which is passed to CanExecute and Execute as is.
             var selectedDevice = _DomainDevices?.Where(a => a.Name == deviceName).First();
 
-            if (_RemoveDeviceCommand.CanExecute(selectedDevice))
+            try
             {
-                var response = (await _RemoveDeviceCommand.Execute(selectedDevice).ConfigureAwait(false))?.Result;
-                if (response != null && response.IsSuccessful)
+                if (_RemoveDeviceCommand.CanExecute(selectedDevice))
                 {
-                    // The view is closed and the application notified only on a successful
-                    // response; loading is cleared afterwards.
-                    CloseView();
-                    DrabeTecAndroidApplication.Instance.OnDeviceRemoved();
-                    PostLoadingState(false);
+                    var response = (await _RemoveDeviceCommand.Execute(selectedDevice).ConfigureAwait(false))?.Result;
+                    if (response != null && response.IsSuccessful)
+                    {
+                        // The view is closed and the application notified only on a successful
+                        // response; loading is cleared afterwards.
+                        CloseView();
+                        DrabeTecAndroidApplication.Instance.OnDeviceRemoved();
+                        PostLoadingState(false);
+                    }
+                    else
+                    {
+                        PostLoadingState(false);
+                        var errorType = ErrorMapper.Map(response?.Error);
+                        HandleDialogError(errorType);
+                        _ExceptionReportingService.LogCcError(response?.Error, _ScreenName, nameof(RemoveDevice));
+                    }
                 }
                 else
                 {
                     PostLoadingState(false);
-                    var errorType = ErrorMapper.Map(response?.Error);
-                    HandleDialogError(errorType);
-                    _ExceptionReportingService.LogCcError(response?.Error, _ScreenName, nameof(RemoveDevice));
+                    HandleDialogError(ErrorType.Generic);
+                    _ExceptionReportingService.LogCantExecute(_ScreenName, nameof(RemoveDevice));
                 }
             }
-            else
+            catch (Exception ex)
             {
                 PostLoadingState(false);
-                HandleDialogError(ErrorType.Generic);
-                _ExceptionReportingService.LogCantExecute(_ScreenName, nameof(RemoveDevice));
+                _ExceptionReportingService.LogException(ex, _ScreenName, nameof(RemoveDevice), ReportingOrigin.CCAPI);
+                HandleDialogError(ExceptionMapper.Map(ex));
             }
         }
 
