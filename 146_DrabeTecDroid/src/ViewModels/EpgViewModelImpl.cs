@@ -308,8 +308,9 @@ namespace DrabeTec.Droid.ViewModels
         var loadingDate = (SelectedDate().Value as Java.Util.Calendar).ToDateTime();
         IList<ChannelEntity> channelList = new List<ChannelEntity>();
         // The request is built for a single channel. The channel is looked up by id in the full
-        // channel list.
-        channelList.Add(_ChannelsList?.Where(c => c.Id == channelId).First());
+        // channel list; one no longer listed leaves the list empty, so the command cannot run.
+        var channel = _ChannelsList?.Where(c => c.Id == channelId).FirstOrDefault();
+        if (channel != null) channelList.Add(channel);
         var parameters = ConstructGetAiringsParameters(channelList, loadingDate);
 
         // When the command cannot run, the row leaves its loading state and shows a generic error
@@ -352,41 +353,48 @@ namespace DrabeTec.Droid.ViewModels
 
             async void InnerHandleCompletion()
             {
-              // A response can arrive after the user has picked another day. Completion is then
-              // dropped, so a slow request for one day never overwrites the airings shown for the
-              // newly selected day.
-              if (!IsDateStillValid(loadingDate))
-                return;
-              var airingsList = airingsBag.ToList();
-              // Airings are sorted by start time, so an 18:00 show is listed after a 17:30 show
-              // regardless of the order the chunks arrived in.
-              airingsList = airingsList?.OrderBy(airing => airing.Start).ToList();
-              var airingsArray = await ConvertAirings(airingsList).ConfigureAwait(false);
-              // The converted array should hold one entry per collected airing. If the counts
-              // differ, the mismatch is logged and the unsorted bag is converted again, so the
-              // posted airings are never fewer than those received.
-              if (airingsBag.Count != airingsArray.Length)
+              try
               {
-                _ExceptionReportingService.LogCantExecute(_ScreenName, "HandleAndPostAirings");
-                airingsArray = await ConvertAirings(airingsBag.ToList()).ConfigureAwait(false);
-              }
-              // Caching by airing lets AiringClicked look the airing up later by id alone.
-              _AiringsCache.AddAirings(airingsList);
-              channelWithAirings.Loading = Java.Lang.Boolean.False;
-              channelWithAirings.Airings = airingsArray;
-              PostChannelsWithAirings(channelId, channelWithAirings);
-              DrabeTecAndroidApplication.Instance.PerformanceTracker.StopTrace(PerformanceTrace.TvGuideAiringsLoaded);
-
-              // Airings are first posted without recording and interactive flags so the guide
-              // appears sooner. When the remote flag is on, the same array is enriched and posted
-              // a second time.
-              if (FirebaseRemoteConfig.Instance.IsInteractivePlayerEnabled())
-              {
-                await AddRecordFlagToAiring(airingsArray).ConfigureAwait(false);
-                var environmentType = await _ReadOnlyEnvironmentProvider.GetValue().ConfigureAwait(false);
-                await AddInteractivePlayerFlagToAiring(airingsArray, environmentType).ConfigureAwait(false);
+                // A response can arrive after the user has picked another day. Completion is then
+                // dropped, so a slow request for one day never overwrites the airings shown for the
+                // newly selected day.
+                if (!IsDateStillValid(loadingDate))
+                  return;
+                var airingsList = airingsBag.ToList();
+                // Airings are sorted by start time, so an 18:00 show is listed after a 17:30 show
+                // regardless of the order the chunks arrived in.
+                airingsList = airingsList?.OrderBy(airing => airing.Start).ToList();
+                var airingsArray = await ConvertAirings(airingsList).ConfigureAwait(false);
+                // The converted array should hold one entry per collected airing. If the counts
+                // differ, the mismatch is logged and the unsorted bag is converted again, so the
+                // posted airings are never fewer than those received.
+                if (airingsBag.Count != airingsArray.Length)
+                {
+                  _ExceptionReportingService.LogCantExecute(_ScreenName, "HandleAndPostAirings");
+                  airingsArray = await ConvertAirings(airingsBag.ToList()).ConfigureAwait(false);
+                }
+                // Caching by airing lets AiringClicked look the airing up later by id alone.
+                _AiringsCache.AddAirings(airingsList);
+                channelWithAirings.Loading = Java.Lang.Boolean.False;
                 channelWithAirings.Airings = airingsArray;
                 PostChannelsWithAirings(channelId, channelWithAirings);
+                DrabeTecAndroidApplication.Instance.PerformanceTracker.StopTrace(PerformanceTrace.TvGuideAiringsLoaded);
+
+                // Airings are first posted without recording and interactive flags so the guide
+                // appears sooner. When the remote flag is on, the same array is enriched and posted
+                // a second time.
+                if (FirebaseRemoteConfig.Instance.IsInteractivePlayerEnabled())
+                {
+                  await AddRecordFlagToAiring(airingsArray).ConfigureAwait(false);
+                  var environmentType = await _ReadOnlyEnvironmentProvider.GetValue().ConfigureAwait(false);
+                  await AddInteractivePlayerFlagToAiring(airingsArray, environmentType).ConfigureAwait(false);
+                  channelWithAirings.Airings = airingsArray;
+                  PostChannelsWithAirings(channelId, channelWithAirings);
+                }
+              }
+              catch (Exception completionException)
+              {
+                InnerHandleError(completionException);
               }
             }
 
@@ -620,6 +628,7 @@ namespace DrabeTec.Droid.ViewModels
       // Unsubscribing from the parental-control event stops the service from holding this view
       // model after it is cleared.
       UnsubscribeEvent();
+      DrabeTecAndroidApplication.Instance.UnregisterActivityLifecycleCallbacks(this);
       // The guard keeps the subscriptions from being disposed twice.
       if (!_AiringSubscriptions.IsDisposed)
         _AiringSubscriptions.Dispose();
