@@ -396,6 +396,11 @@ namespace DrabeTec.Droid.ViewModels
 
             _NetworkInformationReadOnlyProvider.NetworkInformationChanged -= OnNetworkInformationChanged;
             _NetworkInformationReadOnlyProvider.NetworkInformationChanged -= OnNetworkInformationChangedReloadEpgWindowHandler;
+
+            ((Application)DrabeTecAndroidApplication.Instance).UnregisterActivityLifecycleCallbacks(this);
+            IntervalClock.CurrentTimeChanged -= IntervalClockOnCurrentTimeChanged;
+            IntervalClock.IntervalElapsed -= IntervalClockOnIntervalElapsed;
+            _Timer.Dispose();
         }
 
         #endregion
@@ -821,7 +826,7 @@ namespace DrabeTec.Droid.ViewModels
                 var oldAiringsCopy = oldValue.Airings?.ToList();
                 if (oldAiringsCopy != null)
                 {
-                    foreach (var newAiring in channelWithAirings.Airings)
+                    foreach (var newAiring in channelWithAirings.Airings.ToList())
                     {
                         var existingIndex = oldAiringsCopy.FindIndex(x => x.Id == newAiring.Id);
                         if (existingIndex > -1)
