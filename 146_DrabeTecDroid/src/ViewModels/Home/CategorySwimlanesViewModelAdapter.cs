@@ -271,6 +271,7 @@ public class CategorySwimlanesViewModelAdapter : CategoryPageViewModel, Applicat
     {
         base.OnCleared();
         NetworkInformationReadOnlyProvider.NetworkInformationChanged -= OnNetworkInformationChanged;
+        DrabeTecAndroidApplication.Instance.UnregisterActivityLifecycleCallbacks(this);
     }
 
     #endregion
