@@ -132,6 +132,10 @@ namespace DrabeTec.Droid.ViewModels.Home
                 {
                     ShowFullScreenError(ErrorType.NetworkError);
                 }
+                else
+                {
+                    CheckRemoteConfigAndPostHeartbeatBannerUrl();
+                }
             }
         }
         protected INavigationService NavigationService { get; }
@@ -161,7 +165,7 @@ namespace DrabeTec.Droid.ViewModels.Home
         {
             // Runs from the constructor before UpdateInternetIsAvailableProperty has set the flag,
             // so InternetIsAvailable is still false here and this returns without posting; the
-            // banner URL is only posted if this method is called again once the flag is true.
+            // InternetIsAvailable setter calls it again once the flag turns true.
             if (!InternetIsAvailable)
             {
                 return;
