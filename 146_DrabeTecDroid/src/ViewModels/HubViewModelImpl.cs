@@ -758,7 +758,7 @@ namespace DrabeTec.Droid.ViewModels
 
             var convertedMatches = await Task.Run(() =>
             {
-                return _matches?.Select(m => _matchConverter.Convert(m, false))?.ToList();
+                return _matches?.OrderBy(m => m.Schedule).Select(m => _matchConverter.Convert(m, false))?.ToList();
             });
 
             var convertedVideos = await Task.Run(() =>
@@ -766,7 +766,10 @@ namespace DrabeTec.Droid.ViewModels
                 return _videos?.Select(v => _videoConverter.Convert(v))?.ToList();
             });
 
-            convertedContentCard.Live = convertedMatches?.Any(m => m.Live) == true;
+            if (convertedContentCard != null)
+            {
+                convertedContentCard.Live = convertedMatches?.Any(m => m.Live) == true;
+            }
             PostWorldCupContent(convertedContentCard, convertedMatches, convertedVideos);
         }
 
@@ -907,12 +910,17 @@ namespace DrabeTec.Droid.ViewModels
             var filledSwimlanes = new List<Swimlane>();
             foreach (var swimLane in swimLanes)
             {
-                if (swimLane != null || swimLane.ShouldShowIfEmpty)
+                if (swimLane != null)
                 {
                     var youngpowerOrHighlightLanes = await LoadSwimlaneItems(swimLane).ConfigureAwait(false);
 
+                    if ((youngpowerOrHighlightLanes == null || !youngpowerOrHighlightLanes.Any()) && !swimLane.ShouldShowIfEmpty)
+                    {
+                        continue;
+                    }
+
                     var convertedSwimLane = SwimLaneConverter.Convert(swimLane);
-                    convertedSwimLane.ContentList = youngpowerOrHighlightLanes.Select(x => SwimLaneItemConverter.Convert(x)).ToArray();
+                    convertedSwimLane.ContentList = (youngpowerOrHighlightLanes ?? new List<ISwimLaneItem>()).Select(x => SwimLaneItemConverter.Convert(x)).ToArray();
 
                     // The first swimlane in the list goes to the header LiveData. Each of the
                     // others is appended, and the growing array is posted again. With 4 lanes, the
@@ -933,6 +941,11 @@ namespace DrabeTec.Droid.ViewModels
         private async Task LoadCategories()
         {
             AccessPoints = await LoadAccessPoints().ConfigureAwait(false);
+
+            if (AccessPoints == null)
+            {
+                return;
+            }
 
             var categoryFilters = AccessPoints.Select(x => AccessPointConverter.Convert(x));
             // The first category filter becomes the active one. With no access points it is null.
