@@ -61,8 +61,8 @@ namespace DrabeTec.Droid.ViewModels
 
         private ILineNumberSelectionViewModel _CCViewModel;
         /// <summary>
-        /// A single source for the lifetime of this object: once cancelled on pause, later loads
-        /// pass an already-cancelled token.
+        /// Cancelled on pause and then replaced with a fresh source, so later loads pass a live
+        /// token.
         /// </summary>
         private CancellationTokenSource _CancellationToken = new CancellationTokenSource();
 
@@ -110,6 +110,7 @@ namespace DrabeTec.Droid.ViewModels
 
             // Cancels any load in progress when the screen pauses.
             _CancellationToken.Cancel();
+            _CancellationToken = new CancellationTokenSource();
         }
 
         /// <summary>
@@ -121,7 +122,15 @@ namespace DrabeTec.Droid.ViewModels
             PostLoadingState(true);
 
             if (await _NetworkInformationReadOnlyProvider.IsConnectedToInternet().ConfigureAwait(false))
-                await _CCViewModel.LoadData(_CancellationToken?.Token).ConfigureAwait(false);
+            {
+                try
+                {
+                    await _CCViewModel.LoadData(_CancellationToken?.Token).ConfigureAwait(false);
+                }
+                catch (OperationCanceledException)
+                {
+                }
+            }
             else
                 ShowFullScreenError(ErrorType.NetworkErrorWithoutDownloadsButton);
 
@@ -210,7 +219,7 @@ namespace DrabeTec.Droid.ViewModels
                 case NotifyCollectionChangedAction.Reset:
                     // Only added items are read; a Remove or Reset event without new items posts
                     // nothing and shows no error.
-                    if (e.NewItems is IEnumerable<IError> allErrors)
+                    if (e.NewItems?.OfType<IError>() is IEnumerable<IError> allErrors && allErrors.Any())
                     {
                         var allErrorsList = allErrors.ToList();
 
