@@ -305,8 +305,9 @@ namespace DrabeTec.Droid.ViewModels
 
             if (cachedRecordings != null)
             {
-                // Every cached item is converted at the same time. The index passed to Insert is
-                // the item's position in the cached list.
+                var results = new BaseOverviewRecording[cachedRecordings.Count];
+                // Every cached item is converted at the same time. Each result is stored at the
+                // item's position in the cached list.
                 await Task.WhenAll(cachedRecordings.Select(async (recording, index) =>
                 {
                     if (recording is RecordingGroup group)
@@ -318,7 +319,7 @@ namespace DrabeTec.Droid.ViewModels
                         group.Recordings = sortDescending ? group.Recordings?.OrderByDescending(rec => rec.Start).ToList() : group.Recordings?.OrderBy(rec => rec.Start).ToList();
 
                         var mappedGroup = await _SeriesRecordingConverter.Convert(group, true).ConfigureAwait(false);
-                        convertedRecordings.Insert(index, mappedGroup);
+                        results[index] = mappedGroup;
                         // The airings of every episode in the group go into the shared airings
                         // cache. A single recording adds only its own airing.
                         _AiringsCache.AddAirings(group.Recordings.Select(rec => rec.Airing));
@@ -326,10 +327,11 @@ namespace DrabeTec.Droid.ViewModels
                     else if (recording is IRecording singleRecording)
                     {
                         var mappedSingleRecording = await _SingleRecordingConverter.Convert(singleRecording).ConfigureAwait(false);
-                        convertedRecordings.Insert(index, mappedSingleRecording);
+                        results[index] = mappedSingleRecording;
                         _AiringsCache.AddAiring(singleRecording.Airing);
                     }
                 })).ConfigureAwait(false);
+                convertedRecordings.AddRange(results.Where(result => result != null));
 
                 // All conversions must finish before this sort, so the final order depends only on
                 // each item's start time. Completed recordings come newest first and planned ones
@@ -627,7 +629,7 @@ namespace DrabeTec.Droid.ViewModels
             }
         }
 
-        private void RecordSeries(BaseRecording recording)
+        private async void RecordSeries(BaseRecording recording)
         {
             // Same source choice as for unscheduling: the lowest-age-rated recording for a series,
             // or the single recording's source. This cast is inside the try, so a wrong type ends
@@ -635,13 +637,10 @@ namespace DrabeTec.Droid.ViewModels
             var source = recording is ExtendedOverviewSeriesRecording EOSR ? EOSR.LowestAgeRatingRecording : ((ExtendedOverviewSingleRecording)recording).Source;
             try
             {
-                // The lists reload only if the use case task has already completed when Execute
-                // returns. Exceptions thrown synchronously by Execute are the ones the catch
-                // blocks below receive.
-                if (_RecordSeriesUseCase.Execute(source.Airing).IsCompleted)
-                {
-                    _ = ReloadAllRecordings();
-                }
+                // The lists reload once the use case task has completed. Exceptions from Execute,
+                // synchronous or asynchronous, are the ones the catch blocks below receive.
+                await _RecordSeriesUseCase.Execute(source.Airing).ConfigureAwait(false);
+                _ = ReloadAllRecordings();
             }
             catch (CannotExecuteException)
             {
