@@ -42,6 +42,10 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
 
 		private ReadOnlyObservableCollection<IContinueWatchable> _CWItems = new ReadOnlyObservableCollection<IContinueWatchable>(new ObservableCollection<IContinueWatchable>());
 
+		// The items that have change handlers attached, so the handlers can be moved when the same
+		// collection changes in place.
+		private System.Collections.IList _CWItemsWithHandlers;
+
 		public MyVideosContinueWatchingViewModelAdapter(IMyVideosViewModel myVideosViewModel,
 			INavigationService navigationService,
 			IParentalControlManagingService parentalControlManagingService,
@@ -171,6 +175,7 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
 				}
 
 				_CWItems = value;
+				_CWItemsWithHandlers = _CWItems?.ToList();
 
 				if (_CWItems != null)
 				{
@@ -201,8 +206,41 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
 		/// </summary>
 		private void CWItemsChangedEvent(object sender, NotifyCollectionChangedEventArgs e)
 		{
+			if (ReferenceEquals(sender, _CWItems))
+			{
+				// A reset, as Clear raises, carries no old items, so the handlers move from the
+				// items that had them to the current items.
+				UpdateItemHandlers(_CWItemsWithHandlers, false);
+				_CWItemsWithHandlers = _CWItems.ToList();
+				UpdateItemHandlers(_CWItemsWithHandlers, true);
+			}
 			CWItems = CCMyVideosViewModel.ContinueWatchingItems;
 			PostDebouncedCWItemListToUi();
+		}
+
+		private void UpdateItemHandlers(System.Collections.IList items, bool attach)
+		{
+			if (items == null)
+				return;
+
+			foreach (var item in items)
+			{
+				switch (item)
+				{
+					case IBroadcast broadcast:
+						if (attach) broadcast.Program.PropertyChanged += ListItemPropertyChanged;
+						else broadcast.Program.PropertyChanged -= ListItemPropertyChanged;
+						break;
+					case IRecording recording:
+						if (attach) recording.Broadcast.Program.PropertyChanged += ListItemPropertyChanged;
+						else recording.Broadcast.Program.PropertyChanged -= ListItemPropertyChanged;
+						break;
+					case IVODVariant vodVariant:
+						if (attach) vodVariant.PropertyChanged += ListItemPropertyChanged;
+						else vodVariant.PropertyChanged -= ListItemPropertyChanged;
+						break;
+				}
+			}
 		}
 
 		private void ListItemPropertyChanged(object sender, PropertyChangedEventArgs eventArgs) => PostDebouncedCWItemListToUi();
