@@ -140,7 +140,10 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
             // The handler moves from the old download-requests view model to the new one.
             // VODDownloadItems is not refreshed here; it updates only when the new view model
             // raises VodDownloadRequests.
-            _CCDownloadRequestsViewModel.PropertyChanged -= DownloadsViewModelPropertyChanged;
+            if (_CCDownloadRequestsViewModel != null)
+            {
+                _CCDownloadRequestsViewModel.PropertyChanged -= DownloadsViewModelPropertyChanged;
+            }
             _CCDownloadRequestsViewModel = _CCMyVideosViewModel.DownloadRequestsViewModel;
             _CCDownloadRequestsViewModel.PropertyChanged += DownloadsViewModelPropertyChanged;
         }
