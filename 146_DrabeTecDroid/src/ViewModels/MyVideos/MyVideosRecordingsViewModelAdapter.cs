@@ -449,6 +449,16 @@ public class MyVideosRecordingsViewModelAdapter : MyVideosRecordingsViewModel
         else
         {
             ShowFullScreenError(ErrorType.NetworkError);
+            LoadRecordingsAfterNetworkCheckAsync();
+        }
+    }
+
+    private async Task LoadRecordingsAfterNetworkCheckAsync()
+    {
+        await UpdateInternetIsAvailableProperty().ConfigureAwait(false);
+        if (InternetIsAvailable)
+        {
+            CCMyVideosViewModel.LoadData();
         }
     }
 
@@ -473,9 +483,9 @@ public class MyVideosRecordingsViewModelAdapter : MyVideosRecordingsViewModel
             return;
         }
         
-        // Series details open only when both flags are true and there are at least two items;
+        // Series details open only when either flag is true and there are at least two items;
         // otherwise the recording is played directly.
-        if ((clickedRecording.IsPartOfSeries ?? false) && (clickedRecording.IsPartOfGrouping ?? false) && clickedRecording.RecordingsInSeriesOrGrouping.Count > 1)
+        if (((clickedRecording.IsPartOfSeries ?? false) || (clickedRecording.IsPartOfGrouping ?? false)) && clickedRecording.RecordingsInSeriesOrGrouping.Count > 1)
         {
             var filter = SelectedFilter.Value as RecordingsFilter;
             // Series details open in planned mode only when the selected filter is Planned and
