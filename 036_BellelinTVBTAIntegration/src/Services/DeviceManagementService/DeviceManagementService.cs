@@ -300,9 +300,9 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 				var alreadyRegisteredSupportedDrmClient = supportedDrms.FirstOrDefault((f) => f.DrmClientInstanceId == drmClient.DrmClientInstanceId);
 				if (alreadyRegisteredSupportedDrmClient != null)
 				{
-					// The update sends the registered client (drmClient), not the supported one,
-					// so the values sent are the ones already on record.
-					var update = UpdateDrmClientRegistration(drmClient);
+					// The update sends the supported client, so the registration takes its current
+					// values.
+					var update = UpdateDrmClientRegistration(alreadyRegisteredSupportedDrmClient);
 					//remove all from suppportedClients
 					newDrms.Remove(alreadyRegisteredSupportedDrmClient);
 					tasks.Add(update);
@@ -341,7 +341,7 @@ namespace Bellelin.TV.BTAIntegration.Services.DeviceManagementService
 					// Clear clients go through the same update, unregister and register calls as
 					// content-protection clients. The request builders pick the clear-client
 					// converter whenever the object is not an IDrmClient.
-					var update = UpdateDrmClientRegistration(clearClient);
+					var update = UpdateDrmClientRegistration(alreadyRegisteredSupportedClearClient);
 					//remove all from suppportedClients
 					newClears.Remove(alreadyRegisteredSupportedClearClient);
 					tasks.Add(update);
