@@ -95,11 +95,14 @@ namespace Bellelin.TV.BTAIntegration.Services.SearchService
             DoSearchRequestParameters requestParams = await CreateSearchRequestParameters(searchItem, options, page, pageSize, token).ConfigureAwait(false);
             DoSearchResult btaResult = await BTASearchService.DoSearch(requestParams, token)
                                                              .ConfigureAwait(false);
-            // The result is converted without an error check, so Results may be null when
-            // ServerProvider is called.
+            // The result is converted without an error check; an error result with null Results
+            // is returned as is.
             var result = this.SearchResultConverter.Convert(btaResult);
 
-            await ServerProvider.SetImageSources(result.Results).ConfigureAwait(false);
+            if (result?.Results != null)
+            {
+                await ServerProvider.SetImageSources(result.Results).ConfigureAwait(false);
+            }
 
             return result;
         }
