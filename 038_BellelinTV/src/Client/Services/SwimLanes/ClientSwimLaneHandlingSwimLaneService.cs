@@ -59,16 +59,12 @@ namespace Bellelin.TV.Client.Services.SwimLanes
         async Task<IDomainModelResult<IList<ISwimLaneItem>>> ISwimLaneService.GetSwimLaneItems(
             ISwimLane swimLaneParam, CancellationToken? token)
         {
-            // A non-SwimLane becomes null before it is forwarded, while client lanes still use the
-            // original parameter.
-            var swimLane = swimLaneParam as SwimLane;
-
             // Dynamic Grid : all items are already in client side
             if (swimLaneParam.IsClientType)
                 return await GetClientSwimLaneItems(swimLaneParam).ConfigureAwait(false);
 
             // Only server lanes reach the decorated service.
-            return await DecoratedObject.GetSwimLaneItems(swimLane, token).ConfigureAwait(false);
+            return await DecoratedObject.GetSwimLaneItems(swimLaneParam, token).ConfigureAwait(false);
         }
 
         /// <summary>
