@@ -155,7 +155,7 @@ namespace Bellelin.TV.Client.Models
 
     public class AppSwimLaneItem : ISwimLaneItem
     {
-        public string Ref { get; }
+        public string Ref { get; set; }
 
         public AppSwimLaneItem()
         {
