@@ -181,7 +181,7 @@ namespace Bellelin.TV.Client.Models
 
     public class CategorySwimLaneItem : ISwimLaneItem
     {
-        public string Ref { get; }
+        public string Ref { get; set; }
 
         public CategorySwimLaneItem()
         {
