@@ -38,6 +38,7 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
         /// the worker only once.
         /// </summary>
         private int _IsStarted;
+        private readonly SemaphoreSlim _InitializeLock = new SemaphoreSlim(1, 1);
 
         protected CancellationTokenSource BackgroundWorkerCts { get; private set; }
 
@@ -98,9 +99,19 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
         protected virtual IFactory<ICollection<IMessage>, SendMessagesRequestParameters> SendMessagesRequestParametersFactory { get; }
 
         /// <summary>
-        /// Returns a snapshot array, so callers can enumerate it while the list keeps changing.
+        /// Returns a snapshot array, taken under the lock, so callers can enumerate it while the
+        /// list keeps changing.
         /// </summary>
-        protected virtual ICollection<ISendStatusAwareMessage> SendStatusAwareMessages => _SendStatusAwareMessages.ToArray();
+        protected virtual ICollection<ISendStatusAwareMessage> SendStatusAwareMessages
+        {
+            get
+            {
+                lock (_Lock_SendStatusAwareMessages)
+                {
+                    return _SendStatusAwareMessages.ToArray();
+                }
+            }
+        }
 
         /// <summary>
         /// Order matters: the stored queue is loaded before the new message is added, and the queue
@@ -118,14 +129,28 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
         protected virtual ISendStatusAwareMessage CreateStatusAwareMessage(IMessage message) => SendStatusAwareMessageFactory.Create(message);
 
         /// <summary>
-        /// Only the first caller performs the load; later callers do not wait for it, so a
-        /// concurrent Report can add its message before the stored messages arrive.
+        /// Only the first caller performs the load; concurrent callers wait for it, and a failed
+        /// load is tried again on the next call.
         /// </summary>
         protected virtual async Task InitializeIfNeeded(CancellationToken? token)
         {
-            if (Interlocked.CompareExchange(ref _Initialized, 1, 0) == 0)
+            if (Volatile.Read(ref _Initialized) == 1)
             {
-                await LoadQueue(token).ConfigureAwait(false);
+                return;
+            }
+
+            await _InitializeLock.WaitAsync(token ?? CancellationToken.None).ConfigureAwait(false);
+            try
+            {
+                if (Volatile.Read(ref _Initialized) == 0)
+                {
+                    await LoadQueue(token).ConfigureAwait(false);
+                    Interlocked.Exchange(ref _Initialized, 1);
+                }
+            }
+            finally
+            {
+                _InitializeLock.Release();
             }
         }
 
@@ -166,6 +191,16 @@ namespace Bellelin.TV.DataCollection.Implementation.TaskBased
             {
                 lock (_Lock_SendStatusAwareMessages)
                 {
+                    // A stored Sending status belongs to a send that did not finish, so it is sent
+                    // again.
+                    foreach (ISendStatusAwareMessage message in m)
+                    {
+                        if (message.SendStatus == SendStatus.Sending && message is IUpdatableSendStatusAware updatableMessage)
+                        {
+                            updatableMessage.SendStatus = SendStatus.Failed;
+                        }
+                    }
+
                     _SendStatusAwareMessages.InsertRange(0, m);
                 }
             }
