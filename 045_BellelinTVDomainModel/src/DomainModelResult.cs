@@ -13,12 +13,11 @@ namespace Bellelin.TV.DomainModel
         public DomainModelResult(){}
 
         /// <summary>
-        /// A null API error maps to a null Error, which the chained constructor rejects with
-        /// ArgumentNullException.
+        /// A null API error means success.
         /// </summary>
         public DomainModelResult(API.Error error)
-            : this(error == null ? null : new Error(error) )
         {
+            this._error = error == null ? null : new Error(error);
         }
 
         public DomainModelResult(Error error)
