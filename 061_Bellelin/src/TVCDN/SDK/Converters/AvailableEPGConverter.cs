@@ -41,10 +41,9 @@ namespace Bellelin.TVCDN.SDK.Converters
                         case (ATTRIBUTE_DATE):
                             try
                             {
-                                // Exact yyyy-MM-dd is required; AssumeUniversal treats it as UTC
-                                // midnight and, without AdjustToUniversal, returns it converted to
-                                // local time.
-                                result.Date = (DateTime?)DateTime.ParseExact(attribute.Value, "yyyy-MM-dd", null, DateTimeStyles.AssumeUniversal);
+                                // Exact yyyy-MM-dd is required; it is read as UTC midnight and
+                                // kept as UTC.
+                                result.Date = (DateTime?)DateTime.ParseExact(attribute.Value, "yyyy-MM-dd", null, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
                             }
                             catch { }
 
