@@ -49,8 +49,6 @@ namespace Bellelin.GoogleCast.Android
             }
             else
             {
-                // The handler is bound to the looper of the thread that first touched this class,
-                // so that thread is treated as the main thread.
                 _Handler.Post(eh);
             }
             return tcs.Task;
@@ -76,9 +74,8 @@ namespace Bellelin.GoogleCast.Android
         }
 
         /// <summary>
-        /// Created with no looper argument, so this class must first be used from a thread with a
-        /// looper, normally the UI thread.
+        /// Bound to the main looper, whichever thread first uses this class.
         /// </summary>
-        private static Handler _Handler = new Handler();
+        private static Handler _Handler = new Handler(Looper.MainLooper);
     }
 }
