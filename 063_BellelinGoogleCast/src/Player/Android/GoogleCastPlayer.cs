@@ -97,6 +97,11 @@ namespace Bellelin.GoogleCast.Player.Android
 
             if (playableItem != null)
             {
+                if (!loadResult.IsSuccessful)
+                {
+                    return loadResult;
+                }
+
                 return await VerifyLoadedMediaAsset().ConfigureAwait(false);
             }
             else
@@ -553,9 +558,17 @@ namespace Bellelin.GoogleCast.Player.Android
                 {
                     String message = GoogleCastMessageFactory.LoadMediaMessage(LastPlayableItem.ResourceLocation, false, jsonMetadata);
 
-                    // Sent without a result callback; completion comes from the MediaInfo and
-                    // PlayerControlInfo messages above.
-                    _CastSession.SendMessage(MediaPlayerApiNamespace, message);
+                    // A failed send fails the request; otherwise completion comes from the
+                    // MediaInfo and PlayerControlInfo messages above.
+                    _CastSession.AsyncSendMessage(MediaPlayerApiNamespace, message).ContinueWith(sendTask =>
+                    {
+                        if (sendTask.IsFaulted || sendTask.IsCanceled || !sendTask.Result.Status.IsSuccess)
+                        {
+                            tcs.TrySetResult(new Result(new GoogleCastError(GoogleCastErrorCode.MESSAGE_SEND_FAILURE)));
+                            mediaStatus.Dispose();
+                            playerControlStatus.Dispose();
+                        }
+                    });
                 }
                 else
                 {
@@ -581,13 +594,12 @@ namespace Bellelin.GoogleCast.Player.Android
                 return verifyMessageChannelResult;
             }
 
-            if ((RemoteMediaInfo != null) && (RemoteMediaInfo.InvalidStatus == false))
+            if ((RemoteMediaInfo != null) && (RemoteMediaInfo.InvalidStatus == false) && (LastPlayableItem != null))
             {
                 if (RemoteMediaInfo.MediaStatus == GoogleCastMediaStatus.MEDIA_LOADED ||
                     RemoteMediaInfo.MediaStatus == GoogleCastMediaStatus.LOADING_MEDIA)
                 {
-                    // Reads LastPlayableItem without a null check, so this path assumes an item
-                    // has been loaded before.
+                    // LastPlayableItem is set here; the outer check ensures it.
                     if (RemoteMediaInfo.MediaResourceLocator == LastPlayableItem.ResourceLocation)
                     {
                         return new Result(null);
