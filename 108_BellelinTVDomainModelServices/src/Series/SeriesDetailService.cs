@@ -202,8 +202,8 @@ namespace Bellelin.TV.DomainModelServices.Series
         }
 
         /// <summary>
-        /// An empty id, or an id the airing service cannot resolve, yields a successful result with
-        /// a null value.
+        /// An empty id, or an id the airing service finds no airing for, yields a successful result
+        /// with a null value; a failed lookup passes its error on.
         /// </summary>
         protected override async Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(string airingId, uint? episodesToKeep = null)
         {
@@ -211,6 +211,8 @@ namespace Bellelin.TV.DomainModelServices.Series
                 return new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
 
             var airing = await _AiringService.GetAiring(airingId).ConfigureAwait(false);
+            if (!airing.IsSuccessful)
+                return DomainModelResultFactory.Create(airing, a => (ISeriesDetail)null);
 
             return airing.Result != null
                     ? ScheduleSeriesRecording(airing.Result, episodesToKeep).Result
