@@ -280,7 +280,9 @@ namespace Bellelin.TV.DomainModelServices
         public async Task<IDomainModelResult<ISeriesDetail>> ScheduleSeriesRecording(string airingId, uint? episodesToKeep = null)
         {
             if (String.IsNullOrEmpty(airingId)) { return new DomainModelResult<ISeriesDetail>(null); }
-            var airing = (await _AiringService.GetAiring(airingId).ConfigureAwait(false)).Result;
+            var airingResult = await _AiringService.GetAiring(airingId).ConfigureAwait(false);
+            if (!airingResult.IsSuccessful) { return DomainModelResultFactory.Create(airingResult, a => (ISeriesDetail)null); }
+            var airing = airingResult.Result;
             IDomainModelResult<ISeriesDetail> returnValue = airing != null ? ScheduleSeriesRecording(airing, episodesToKeep).Result : new DomainModelResult<ISeriesDetail>(null);
             return returnValue;
         }
