@@ -196,6 +196,10 @@ namespace Bellelin.TV.DomainModelServices.Series
                 return new DomainModelResult<ISeriesDetail>((ISeriesDetail)null);
             }
             var airingResult = await _AiringService.GetAiring(airingId).ConfigureAwait(false);
+            if (!airingResult.IsSuccessful)
+            {
+                return DomainModelResultFactory.Create(airingResult, a => (ISeriesDetail)null);
+            }
             var airing = airingResult.Result;
             if (airing != null)
             {
