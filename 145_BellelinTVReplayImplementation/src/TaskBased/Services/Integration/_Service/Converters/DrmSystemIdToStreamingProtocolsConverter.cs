@@ -12,7 +12,7 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.µServ
     /// </summary>
     internal class DrmSystemIdToStreamingProtocolsConverter : BaseConverter<DrmSystemId, IEnumerable<StreamingProtocol>>
     {
-        private static readonly StreamingProtocol[] _VmxHlsStreamingProtocols = { StreamingProtocol.HLS, StreamingProtocol.Dash };
+        private static readonly StreamingProtocol[] _VmxHlsStreamingProtocols = { StreamingProtocol.HLS };
         private static readonly StreamingProtocol[] _VmxMultiRightsStreamingProtocols = { StreamingProtocol.Dash, StreamingProtocol.SmoothStreaming, StreamingProtocol.HLS };
         private static readonly StreamingProtocol[] _VmxIptvStreamingProtocols = { StreamingProtocol.MulticastOverUTP, StreamingProtocol.MulticastOverRTP };
 
