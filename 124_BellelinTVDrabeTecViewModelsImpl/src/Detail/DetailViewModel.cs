@@ -173,12 +173,11 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Detail
         protected override PropertyChangedEventHandler OnPropertyChangedSubscribe(PropertyChangedEventHandler handler)
         {
             // Only a count change from 0 to 1 attaches the service listeners. Later subscribers
-            // only reach the base class.
-            if (_NumberOfEventHandlers == 0)
+            // are only counted.
             {
                 lock (_EventHandlerCountLock)
                 {
-                    // The count is checked again under the lock, so only one caller does the
+                    // The count is changed only under the lock, so only one caller does the
                     // hookup.
                     if (++_NumberOfEventHandlers == 1)
                     {
