@@ -70,15 +70,16 @@ namespace Bellelin.TV.TVBootIntegration.Service
         private Task<BootConfigurationSettings> _GetBootConfigurationSettings(CancellationToken? cancellationToken) => DecoratedObject.GetBootConfigurationSettings(cancellationToken);
         
         /// <summary>
-        /// Uses local time, so a clock change can make the cache look older or newer than it is.
+        /// Uses local time, so a clock change can make the cache look older or newer than it is. A
+        /// pending task is never old, as its age counts from its completion.
         /// </summary>
-        private bool CacheIsOld() => DateTime.Now - _CachedAt > _CacheDuration;
+        private bool CacheIsOld() => _CachedTask.IsCompleted && DateTime.Now - _CachedAt > _CacheDuration;
 
         /// <summary>
         /// A faulted or cancelled task, or a result without a base URI, forces a new request on the
-        /// next call. Reading Result here blocks until a pending task finishes.
+        /// next call. A pending task counts as valid, so its Result is only read once it has finished.
         /// </summary>
-        private bool CacheIsInvalid() => _CachedTask == null || (_CachedTask.IsCompleted && !_CachedTask.CompletedSuccessfully()) || _CachedTask.Result?.BTAConfigSettings?.BTABaseUri == null;
+        private bool CacheIsInvalid() => _CachedTask == null || (_CachedTask.IsCompleted && (!_CachedTask.CompletedSuccessfully() || _CachedTask.Result?.BTAConfigSettings?.BTABaseUri == null));
 
         /// <summary>
         /// Gets the boot configuration settings
