@@ -87,6 +87,8 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Caching
         private readonly IConcurrentDictionary<string, Task<bool>> _RemoveStoredHttpResponseSynchronizationContext;
         private readonly IConcurrentDictionary<string, Task<bool>> _StoreHttpResponseSynchronizationContext;
         private bool _PersistentCacheInitialized;
+        private long _MappingSnapshotVersion;
+        private long _WrittenMappingVersion;
         private readonly Task _InitializationTask;
         private readonly IValueProvider<string, HttpResponse> _StoredHttpResponseValueProvider;
         private readonly IValueProvider<PersistableCacheItem, bool> _IsStoredHttpResponseRemovedValueProvider;
@@ -254,11 +256,13 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Caching
             var directory = await GetStorageDirectory(cancellationToken).ConfigureAwait(false);
             var jsonFile = Path.Combine(directory, _MappingFileName);
             var jsonArray = JsonArray.CreateJsonArray();
+            long snapshotVersion = 0;
 
             // The JSON is built from a snapshot taken under the index lock, and the file is
             // written after that lock is released. This keeps slow disk I/O out of the index lock.
             await _LockableCacheIndex.ExecuteLocked(dict =>
             {
+                snapshotVersion = ++_MappingSnapshotVersion;
                 foreach (var kvp in dict)
                 {
                     var jsonObject = JsonObject.CreateJsonObject();
@@ -283,21 +287,21 @@ namespace Bellelin.TV.UserProfile.Implementation.Http.Caching
                 }
             }, null, cancellationToken).ConfigureAwait(false);
 
-            // If the wait times out, lockWasAcquired is false and the index file is still written,
-            // just without the storage lock. The finally block releases only when the lock was
-            // taken, so the semaphore count never goes above one.
-            var lockWasAcquired = await _PersistentStorageLock.WaitAsync(_TryWriteTimeout, cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
+            // The index file is always written under the storage lock, and a snapshot older than
+            // the one already written is skipped, so a late write never replaces a newer index.
+            await _PersistentStorageLock.WaitAsync(cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
             try
             {
-                await _FileStorageService
-                    .TryStoreFileAsync(jsonFile, jsonArray.Stringify()).ConfigureAwait(false);
+                if (snapshotVersion > _WrittenMappingVersion)
+                {
+                    _WrittenMappingVersion = snapshotVersion;
+                    await _FileStorageService
+                        .TryStoreFileAsync(jsonFile, jsonArray.Stringify()).ConfigureAwait(false);
+                }
             }
             finally
             {
-                if (lockWasAcquired)
-                {
-                    _PersistentStorageLock.Release();
-                }
+                _PersistentStorageLock.Release();
             }
         }
 
