@@ -430,6 +430,8 @@ namespace Bellelin.BTA.SDK.HTTP
             private readonly IValueProvider<Tuple<PersistableCacheItem, HttpResponse>, bool> _IsHttpResponseStoredValueProvider;
             private readonly Task _InitializationTask;
             private bool _PersistentCacheInitialized;
+            private long _MappingSnapshotVersion;
+            private long _WrittenMappingVersion;
 
             /// <param name="directoryProvider">Gives the directory of the cache files.</param>
             /// <param name="tryReadTimeout">How long a read waits for the index or a file lock.</param>

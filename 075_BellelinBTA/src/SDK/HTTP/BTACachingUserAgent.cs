@@ -154,10 +154,12 @@ namespace Bellelin.BTA.SDK.HTTP
                 // The index is snapshotted into JSON under the index lock, and the file write
                 // happens later under the storage lock, so the two locks are never held together.
                 var jsonArray = JsonArray.CreateJsonArray();
+                long snapshotVersion = 0;
 
                 await _LockableCacheIndex.ExecuteLocked(
                         cacheIndex =>
                         {
+                            snapshotVersion = ++_MappingSnapshotVersion;
                             foreach (var cacheItem in cacheIndex.Values)
                             {
                                 jsonArray.Values.Add(cacheItem.ToJson());
@@ -168,20 +170,21 @@ namespace Bellelin.BTA.SDK.HTTP
                     )
                     .ConfigureAwait(false);
 
-                // As with the per-file locks, a timed-out wait still writes the mapping; only the
-                // release depends on the wait having succeeded.
-                var hasWaitSucceeded = await _PersistentStorageLock.WaitAsync(_TryWriteTimeout, cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
+                // The mapping is always written under the storage lock, and a snapshot older than
+                // the one already written is skipped, so a late write never replaces a newer index.
+                await _PersistentStorageLock.WaitAsync(cancellationToken ?? CancellationToken.None).ConfigureAwait(false);
 
                 try
                 {
-                    await _FileStorageService.TryStoreFileAsync(mappingFilepath, jsonArray.Stringify()).ConfigureAwait(false);
+                    if (snapshotVersion > _WrittenMappingVersion)
+                    {
+                        _WrittenMappingVersion = snapshotVersion;
+                        await _FileStorageService.TryStoreFileAsync(mappingFilepath, jsonArray.Stringify()).ConfigureAwait(false);
+                    }
                 }
                 finally
                 {
-                    if (hasWaitSucceeded)
-                    {
-                        _PersistentStorageLock.Release();
-                    }
+                    _PersistentStorageLock.Release();
                 }
             }
 
