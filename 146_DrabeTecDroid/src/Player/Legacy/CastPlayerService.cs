@@ -922,7 +922,7 @@ namespace DrabeTec.Droid.Player.Legacy
 			// With 30 minutes progressed (1,800,000 ms) and a target of 1,200,000, this seeks
 			// backward by 600,000 ms.
 			int sourcePosition = _CurrentPlayerDataType == PlayerDataType.Channel
-				? (int) TimeSpan.FromMinutes((ulong) (_PlayingChannel.CurrentAiring?.MinutesProgressed ?? 0))
+				? (int) TimeSpan.FromMinutes((ulong) (_PlayingChannel?.CurrentAiring?.MinutesProgressed ?? 0))
 					.TotalMilliseconds
 				: _LatestPosition;
 
