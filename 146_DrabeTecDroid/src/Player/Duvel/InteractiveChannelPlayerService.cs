@@ -96,28 +96,32 @@ namespace DrabeTec.Droid.Player.Duvel
                 var currentPosition = IsPlayingLive ? currentAiringStart : await UIPlayer.MediaPosition.FirstOrDefaultAsync();
                 var diff = (currentPosition - position).Duration();
                 // IsSeeking stays true across the awaits below so other code can tell the seek is
-                // in progress. An exception from the seek or SetPosition skips the reset to false.
+                // in progress; it is reset even when the seek or SetPosition throws.
                 IsSeeking = true;
-
-                if (currentPosition > position)
+                try
                 {
-                    // Leaving live mode happens only when the seek succeeds and playback was live;
-                    // a seek back inside time-shifted playback changes no state here.
-                    if (await OnSeekBackward(diff).ConfigureAwait(false) && IsPlayingLive)
+                    if (currentPosition > position)
                     {
-                        PlayerServiceEventListener?.OnNewPlayerState(UIPlayerState.Loading);
-                        // IsPlayingLive is cleared before NotifyUpdatedChannelData so listeners
-                        // see the non-live state.
-                        IsPlayingLive = false;
-                        NotifyUpdatedChannelData();
+                        // Leaving live mode happens only when the seek succeeds and playback was live;
+                        // a seek back inside time-shifted playback changes no state here.
+                        if (await OnSeekBackward(diff).ConfigureAwait(false) && IsPlayingLive)
+                        {
+                            PlayerServiceEventListener?.OnNewPlayerState(UIPlayerState.Loading);
+                            // IsPlayingLive is cleared before NotifyUpdatedChannelData so listeners
+                            // see the non-live state.
+                            IsPlayingLive = false;
+                            NotifyUpdatedChannelData();
+                        }
+                    }
+                    else
+                    {
+                        await UIPlayer.SetPosition(position).ConfigureAwait(false);
                     }
                 }
-                else
+                finally
                 {
-                    await UIPlayer.SetPosition(position).ConfigureAwait(false);
+                    IsSeeking = false;
                 }
-
-                IsSeeking = false;
             }
 
         }
