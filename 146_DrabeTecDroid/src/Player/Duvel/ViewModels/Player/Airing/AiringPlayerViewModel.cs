@@ -140,6 +140,8 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
         }
         protected override async Task LoadContentAsync(string contentId)
         {
+            _InitialThumbnailStateSet = false;
+
             // When the next airing is auto-played, Loading is shown. Otherwise a thumbnail covers
             // the time spent fetching the airing's details.
             if (_ShouldPlayAutomatically)
@@ -208,7 +210,6 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
             // Thumbnail, and it makes PostPlayerStateForAiring start playback instead of only
             // loading the item.
             _ShouldPlayAutomatically = true;
-            _InitialThumbnailStateSet = false;
             try
             {
                 await LoadContentAsync(nextAiring.Id).ConfigureAwait(false);
@@ -240,9 +241,9 @@ namespace DrabeTec.Droid.Player.Duvel.ViewModels.Player.Airing
                 return;
 
             // CanWatch being null means watchability is not known yet, so nothing is decided.
-            // _InitialThumbnailStateSet is cleared only when a next airing is auto-played, so the
-            // state below is chosen at most once per airing. Later property changes and refreshes
-            // only re-post the airing.
+            // _InitialThumbnailStateSet is cleared at the start of each load, so the state below is
+            // chosen at most once per load. Later property changes and refreshes only re-post the
+            // airing.
             if (airing.CanWatch == null || _InitialThumbnailStateSet)
                 return;
 
