@@ -348,7 +348,11 @@ namespace DrabeTec.Host.Common.Providers.FileStorage
                 // The buffer is sized from the stream length; the cast to int means files of 2 GB
                 // or more cannot be read whole.
                 bytesToRead = new byte[sourceStream.Length];
-                await sourceStream.ReadAsync(bytesToRead, 0, (int)sourceStream.Length).ConfigureAwait(false);
+                int offset = 0, read;
+                while (offset < bytesToRead.Length && (read = await sourceStream.ReadAsync(bytesToRead, offset, bytesToRead.Length - offset).ConfigureAwait(false)) > 0)
+                {
+                    offset += read;
+                }
             }
 
             return bytesToRead;
