@@ -259,8 +259,8 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
 		public override LiveData ParentalBlockSuccessfullyUnlocked => _ParentalControlSuccessfullyUnlocked;
 
 		/// <summary>
-		/// When offline, the error is shown again even if it is already showing, and no load is
-		/// requested.
+		/// When offline, the error is shown again even if it is already showing, and the load
+		/// follows only if a fresh network check then finds a connection.
 		/// </summary>
 		public override void LoadContinueWatchingContent()
 		{
@@ -271,6 +271,16 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
 			else
 			{
 				ShowFullScreenError(ErrorType.NetworkError);
+				LoadContinueWatchingContentAfterNetworkCheckAsync();
+			}
+		}
+
+		private async Task LoadContinueWatchingContentAfterNetworkCheckAsync()
+		{
+			await UpdateInternetIsAvailableProperty().ConfigureAwait(false);
+			if (InternetIsAvailable)
+			{
+				CCMyVideosViewModel.LoadData();
 			}
 		}
 
