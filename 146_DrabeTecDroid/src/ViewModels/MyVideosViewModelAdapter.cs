@@ -625,18 +625,16 @@ namespace DrabeTec.Droid.ViewModels
             }
         }
 
-        private void RecordSeries(BaseRecording recording)
+        private async void RecordSeries(BaseRecording recording)
         {
             IRecording rec = recording is ExtendedOverviewSeriesRecording seriesRecording ?
                              seriesRecording.LowestAgeRatingRecording :
                              ((ExtendedOverviewSingleRecording)recording).Source;
             try
             {
-                // The list is reloaded only when the use case task has already completed
-                // synchronously at this point. Exceptions thrown later inside the task are not
-                // caught here.
-                Task result = _RecordSeriesUseCase.Execute(rec.Airing);
-                if (result.IsCompleted)
+                // The list is reloaded once the use case task has completed. Exceptions thrown
+                // inside the task are caught here.
+                await _RecordSeriesUseCase.Execute(rec.Airing).ConfigureAwait(continueOnCapturedContext: false);
                 {
                     // Do not await, we don't care when it finishes as the RecordingLiveData updates the UI
                     LoadRecordingsAsync();
@@ -706,7 +704,12 @@ namespace DrabeTec.Droid.ViewModels
         {
             if (recordings != null)
             {
-                var seriesId = recordings.FirstOrDefault(recording => recording.Id == recordingId).SeriesId;
+                var clickedRecording = recordings.FirstOrDefault(recording => recording.Id == recordingId);
+                if (clickedRecording == null)
+                {
+                    return null;
+                }
+                var seriesId = clickedRecording.SeriesId;
                 List<IRecording> list = recordings.Where(recording => recording.SeriesId == seriesId).ToList();
                 // A lone recording yields null, and RecordingClicked then starts playback
                 // directly.
