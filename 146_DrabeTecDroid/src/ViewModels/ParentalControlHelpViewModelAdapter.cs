@@ -38,9 +38,26 @@ namespace DrabeTec.Droid.ViewModels
             ParentalControlService = parentalControlService ?? throw new ArgumentNullException(nameof(parentalControlService));
             ParentalControlSettingsConverter = parentalControlSettingsConverter ?? throw new ArgumentNullException(nameof(parentalControlSettingsConverter));
 
-            // Blocks the constructing thread until the settings task completes; a null task or
-            // null inner result gives null settings rather than an exception.
-            Bellelin.TV.DomainModel.IParentalControlSettings parentalControlSettings = parentalControlService.GetParentalControlSettings()?.Result?.Result;
+            LoadAdvisedMinimumAge();
+        }
+
+        private async void LoadAdvisedMinimumAge()
+        {
+            // Awaits the settings task without blocking the constructing thread; a null task, null
+            // inner result or failed fetch gives null settings rather than an exception.
+            Bellelin.TV.DomainModel.IParentalControlSettings parentalControlSettings = null;
+            try
+            {
+                var settingsTask = ParentalControlService.GetParentalControlSettings();
+                if (settingsTask != null)
+                {
+                    parentalControlSettings = (await settingsTask.ConfigureAwait(false))?.Result;
+                }
+            }
+            catch (System.Exception)
+            {
+                parentalControlSettings = null;
+            }
 
             // The converter receives the settings even when they are null, and a null item leaves
             // the posted age null.
