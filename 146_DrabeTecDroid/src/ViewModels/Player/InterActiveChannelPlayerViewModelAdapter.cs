@@ -103,7 +103,7 @@ namespace DrabeTec.Droid.ViewModels.Player
 
 		public override LiveData ChannelLiveData => _ChannelMutableLiveData;
 		public override LiveData ElapsedTimeLiveData => _ElapsedTimeMutableLiveData;
-		public override LiveData HidePlayerOverlayErrorEvent { get; }
+		public override LiveData HidePlayerOverlayErrorEvent { get; } = new MutableLiveData();
 		public override LiveData PlayerViewState => _PlayerViewStateMutableLiveData;
 		public override LiveData PlayerVolumeState => _PlayerVolumeStateMutableLiveData;
 		public override LiveData ResumePlayerOnResumeState => _ViewModel.ResumePlayerOnResumeState;
@@ -190,6 +190,8 @@ namespace DrabeTec.Droid.ViewModels.Player
 
 		void OnHideOverlayError(DrabeTec.Droid.Player.Duvel.Enums.DisplayError errorToHide)
 		{
+			var hidePlayerOverlayErrorEvent = new Event(DisplayErrorToErrorTypeMapper.Map(errorToHide));
+			((MutableLiveData)HidePlayerOverlayErrorEvent).PostValue(hidePlayerOverlayErrorEvent);
 		}
 
 		void IBasePlayerViewInteractor.OnNewPlayerState(DrabeTec.Droid.Player.Duvel.Enums.UIPlayerState playerState) =>
