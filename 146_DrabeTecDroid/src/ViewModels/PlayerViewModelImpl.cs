@@ -349,7 +349,10 @@ namespace DrabeTec.Droid.ViewModels
                     // The channel is converted and posted before its PropertyChanged is hooked.
                     // Posting happens first so the handler's _loadedChannel lookup is set.
                     await ConvertAndPostChannel(channel).ConfigureAwait(false);
-                    channel.PropertyChanged += ChannelPropertyChangedEventHandler;
+                    if (ReferenceEquals(_loadedChannel, channel))
+                    {
+                        channel.PropertyChanged += ChannelPropertyChangedEventHandler;
+                    }
                     PostLoadingState(false);
                     // IsUserTVSubscribedChannel is compared with true so a null value counts as
                     // not subscribed and no stream starts.
@@ -416,20 +419,28 @@ namespace DrabeTec.Droid.ViewModels
         {
             // The airing comes only from the local cache, so no loading state is posted. A cache
             // miss is a generic full-screen error.
-            var airing = _airingsCache.GetAiring(SelectedId);
-            if (airing != null)
+            try
             {
-                await ConvertAndPostAiring(airing).ConfigureAwait(false);
-
-                if (airing.CanWatch == true && ShouldStartStream())
+                var airing = _airingsCache.GetAiring(SelectedId);
+                if (airing != null)
                 {
-                    await LoadStreamDataAsync().ConfigureAwait(false);
+                    await ConvertAndPostAiring(airing).ConfigureAwait(false);
+
+                    if (airing.CanWatch == true && ShouldStartStream())
+                    {
+                        await LoadStreamDataAsync().ConfigureAwait(false);
+                    }
+                } else
+                {
+                    HandleFullScreenError(ErrorType.Generic);
+                    _exceptionReportingService.LogException(new NullReferenceException("Airing is null"), ScreenName,
+                        "GetAiring", ReportingOrigin.Core);
                 }
-            } else
+            }
+            catch (Exception e)
             {
-                HandleFullScreenError(ErrorType.Generic);
-                _exceptionReportingService.LogException(new NullReferenceException("Airing is null"), ScreenName,
-                    "GetAiring", ReportingOrigin.Core);
+                HandleFullScreenError(ExceptionMapper.Map(e));
+                _exceptionReportingService.LogException(e, ScreenName, "GetAiring", ReportingOrigin.Core);
             }
         }
 
