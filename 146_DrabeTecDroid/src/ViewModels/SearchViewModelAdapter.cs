@@ -96,12 +96,18 @@ namespace DrabeTec.Droid.ViewModels
 
             RegisterVodPropertyChangedListener();
 
-            // Listeners attach to broadcasts that already exist. The collection-level
-            // CollectionChanged handlers are hooked only when the property itself changes later.
+            // Listeners attach to broadcasts that already exist, and the collection-level
+            // CollectionChanged handlers are hooked on the collections that already exist.
             if (_SearchViewModel.FoundBroadcastsInUILanguage != null)
+            {
+                ((INotifyCollectionChanged)_SearchViewModel.FoundBroadcastsInUILanguage).CollectionChanged += FoundUILanguageBroadcasts_CollectionChanged;
                 RegisterBroadcastChangedListeners(_SearchViewModel.FoundBroadcastsInUILanguage, _UiLanguageBroadcastsDictionary);
+            }
             if (_SearchViewModel.FoundBroadcastsInOtherLanguages != null)
+            {
+                ((INotifyCollectionChanged)_SearchViewModel.FoundBroadcastsInOtherLanguages).CollectionChanged += FoundOtherLanguagesBroadcasts_CollectionChanged;
                 RegisterBroadcastChangedListeners(_SearchViewModel.FoundBroadcastsInOtherLanguages, _OtherLanguagesBroadcastsDictionary);
+            }
 
             // If either group exists, airings are built from it. Otherwise an empty list is set,
             // so observers always receive an initial value.
@@ -111,7 +117,10 @@ namespace DrabeTec.Droid.ViewModels
                 _FoundAirings.SetValue(_EmptyList);
 
             if (_SearchViewModel.FoundSearchSuggestions != null)
+            {
+                ((INotifyCollectionChanged)_SearchViewModel.FoundSearchSuggestions).CollectionChanged += FoundSearchSuggestions_CollectionChanged;
                 PostSuggestions();
+            }
             else
                 _Suggestions.SetValue(_EmptyList);
         }
@@ -678,6 +687,8 @@ namespace DrabeTec.Droid.ViewModels
 
             if (vods != null)
             {
+                ((INotifyCollectionChanged)vods).CollectionChanged += FoundVODs_CollectionChanged;
+
                 foreach (var vod in vods)
                 {
                     var variant = vod.MainVODVariant;
