@@ -51,6 +51,7 @@ namespace DrabeTec.Droid.ViewModels
         private LockableResource<Container<IList<IRecording>>> _LockableRecordingsInSeries;
         private IRecording _MainRecording;
         private bool _InternetIsAvailable;
+        private bool _ViewIsResumed;
 
         public SeriesDetailsViewModelAdapter(IRecordingDetailViewModel recordingsDetailViewmodel,
             IContextualCommand<IRecording, IError> deleteRecordingCommand,
@@ -141,6 +142,7 @@ namespace DrabeTec.Droid.ViewModels
             MainRecording = CCRecordingDetailViewModel.Recording;
             _LockableRecordingsInSeries.ExecuteLocked(container =>
                 {
+                    _ViewIsResumed = true;
                     AddListenersToRecordingsInSeries(container.Data);
                 }
             );
@@ -160,6 +162,7 @@ namespace DrabeTec.Droid.ViewModels
             MainRecording = null;
             _LockableRecordingsInSeries.ExecuteLocked(container =>
                 {
+                    _ViewIsResumed = false;
                     RemoveListenersFromRecordingsInSeries(container.Data);
                 }
             );
@@ -348,10 +351,15 @@ namespace DrabeTec.Droid.ViewModels
                                 if (o is IRecording recording)
                                 {
                                     container.Data?.Add(recording);
+                                    if (_ViewIsResumed && recording.Broadcast?.Program != null)
+                                    {
+                                        recording.Broadcast.Program.PropertyChanged += RecordingsListItemProgramPropertyChanged;
+                                    }
                                 }
                             }
                         }
                     );
+                    PostDebouncedRecordingsListToUi();
                     break;
 
                 case NotifyCollectionChangedAction.Remove:
