@@ -218,6 +218,10 @@ namespace DrabeTec.Droid.ViewModels
                 else
                 {
                     await LoadMatchesAsync();
+                    if (_matches == null)
+                    {
+                        throw new InvalidOperationException("Matches could not be loaded.");
+                    }
                     
                     parameters = new PlayMatchParameters
                     {
