@@ -191,6 +191,11 @@ namespace DrabeTec.ViewModels.SwimLanes
 						currentList.Add(newUiSwimLane);
 					}
 				}
+				else
+				{
+					swimLane.PropertyChanged += SwimLanePropertyChanged;
+					SwimLaneCache.Add(swimLane);
+				}
 
 				if (newUiSwimLane != null)
 				{
@@ -304,7 +309,10 @@ namespace DrabeTec.ViewModels.SwimLanes
 		{
 			var items = await LoadUISwimLaneItems(swimLane, cancellationToken).ConfigureAwait(false);
 
-			uiSwimLane.ContentList = items;
+			if (uiSwimLane != null)
+			{
+				uiSwimLane.ContentList = items;
+			}
 
 			return (uiSwimLane?.ContentList?.Count > 0 || swimLane.ShouldShowIfEmpty) ? uiSwimLane : default(TSwimLane);
 		}
