@@ -97,18 +97,23 @@ namespace DrabeTec.Host.Common.Providers.FileStorage
             return _FileLocksDictionary.GetOrAdd(path, new SemaphoreSlim(_MaxAllowedConcurrentPathWriteAccesses));
         }
         /// <summary>
-        /// Reads take no slot: they block the calling thread until the path's semaphore has a free
-        /// slot, then run without holding it, so reads can overlap each other and a write that
-        /// starts after the wait.
+        /// Reads wait asynchronously for the path's slot and hold it for the whole awaited
+        /// operation, so a read never overlaps a write or removal of the same path.
         /// </summary>
-        private Task<T> ExecuteReadMethodSafely<T>(string path, Func<Task<T>> methodToExecute)
+        private async Task<T> ExecuteReadMethodSafely<T>(string path, Func<Task<T>> methodToExecute)
         {
             SemaphoreSlim fileLock = GetLockForPath(path);
 
-            // Using the wait handle in the semaphore to allow many concurrent read operations
-            fileLock.AvailableWaitHandle.WaitOne();
-
-            return methodToExecute.Invoke();
+            // Hold the path's slot so no write or removal runs during the read
+            await fileLock.WaitAsync().ConfigureAwait(false);
+            try
+            {
+                return await methodToExecute().ConfigureAwait(false);
+            }
+            finally
+            {
+                fileLock.Release();
+            }
         }
         /// <summary>
         /// Holds the path's single slot for the whole awaited operation so writes to one path never
@@ -130,8 +135,8 @@ namespace DrabeTec.Host.Common.Providers.FileStorage
             }
         }
         /// <summary>
-        /// Same as a write, but the lock is disposed and dropped from the dictionary afterwards, so
-        /// the next caller for that path gets a fresh semaphore.
+        /// Same as a write; the lock stays in the dictionary so waiting and later callers for that
+        /// path share it until the provider is disposed.
         /// </summary>
         private async Task ExecuteRemoveMethodSafely(string path, Func<Task> methodToExecute)
         {
@@ -146,11 +151,6 @@ namespace DrabeTec.Host.Common.Providers.FileStorage
             finally
             {
                 fileLock.Release();
-
-                // Any caller still waiting on this semaphore after it is disposed gets an
-                // ObjectDisposedException.
-                fileLock.Dispose();
-                _FileLocksDictionary.TryRemove(path, out _);
             }
         }
         /// <summary>
