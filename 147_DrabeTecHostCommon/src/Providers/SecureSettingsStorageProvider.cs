@@ -33,9 +33,9 @@ namespace DrabeTec.Host.Common.Providers
         {
             try
             {
-                // The write is not awaited, so true only means the call started. Errors raised
-                // later by the task are not caught here.
-                SecureStorage.SetAsync(key, data);
+                // The write blocks until it finishes, so true means the data was stored. Errors
+                // raised by the task are caught here.
+                SecureStorage.SetAsync(key, data).GetAwaiter().GetResult();
                 return true;
             }
             catch (Exception e)
