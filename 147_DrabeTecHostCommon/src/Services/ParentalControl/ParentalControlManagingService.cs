@@ -173,6 +173,9 @@ namespace DrabeTec.Host.Common.Services.ParentalControl
             if (!isCurrentParentalControlStatusEnabled || parentalControlSettings is not null && !parentalControlSettings.Enabled)
                 return false;
 
+            if (parentalControlSettings is null)
+                return isCurrentParentalControlStatusEnabled;
+
             // An item is locked when its rating is at or above the configured threshold, e.g.
             // threshold 12 locks ratings 12 and 16 but not 6. Program and on-demand ratings use
             // separate thresholds.
