@@ -17,8 +17,10 @@ namespace Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles
         global::Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ILanguageEnum? Language { get; }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.audioandsubtitles']/interface[@name='SelectableLanguageOption']/method[@name='isSelected' and count(parameter)=0]"
-        [Register ("isSelected", "()Z", "GetIsSelectedHandler:Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ISelectableLanguageOptionInvoker, DrabeTec.UI.Bindings")]
-        bool Selected { get; set; }
+        bool Selected {
+            [Register ("isSelected", "()Z", "GetIsSelectedHandler:Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ISelectableLanguageOptionInvoker, DrabeTec.UI.Bindings")] get;
+            [Register ("setSelected", "(Z)V", "GetSetSelected_ZHandler:Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ISelectableLanguageOptionInvoker, DrabeTec.UI.Bindings")] set;
+        }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='mobi.valrora.bellelin.pxtvui.models.audioandsubtitles']/interface[@name='SelectableLanguageOption']/method[@name='getTrackIdentifier' and count(parameter)=0]"
         [Register ("getTrackIdentifier", "()I", "GetGetTrackIdentifierHandler:Mobi.Valrora.Bellelin.Pxtvui.Models.Audioandsubtitles.ISelectableLanguageOptionInvoker, DrabeTec.UI.Bindings")]
