@@ -362,9 +362,9 @@ namespace DrabeTec.Host.Common.Providers.FileStorage
         {
             string destinationFilePath = Path.Combine(destinationAbsolutePath, file.Name);
 
-            // FileMode.Open with no access argument opens the source for read and write, and
+            // The source is opened for reading only, shared with other readers, and
             // File.Create overwrites an existing destination file.
-            using (FileStream sourceFileStream = file.Open(FileMode.Open))
+            using (FileStream sourceFileStream = file.Open(FileMode.Open, FileAccess.Read, FileShare.Read))
             using (FileStream destinationFileStream = File.Create(destinationFilePath))
             {
                 await sourceFileStream.CopyToAsync(destinationFileStream).ConfigureAwait(false);
