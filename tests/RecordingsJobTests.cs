@@ -132,12 +132,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// Replay and recordings playback: each player screen gets its view model from the application and hands it
-        /// its player (the host's player view); the app's player (UIPlayerWrapper) takes it and listens to its events.
+        /// Replay, recordings and interactive live playback: each player screen gets its view model from the application
+        /// and hands it its player (the host's player view); the app's player (UIPlayerWrapper) takes it and listens to
+        /// its events.
         /// </summary>
         [Theory]
         [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Airing.AiringPlayerViewModel))]
         [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.InteractiveAiringPlayerViewModel))]
+        [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Interactiveplayer.InteractiveChannelPlayerViewModel))]
         [InlineData(typeof(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.Recording.RecordingPlayerViewModel))]
         public void ThePlayerScreensHandTheirPlayerToTheAppsPlayer(Type screen)
         {
@@ -150,6 +152,8 @@ namespace Tests
             var call = Assert.Single(((HostPlayer)(object)player).Calls);
             Assert.Equal("SetEventListener", call.Name);
             Assert.IsType<DrabeTec.Droid.Player.UIPlayerWrapper>(call.Args[0]);
+            // The screen observes the hide-overlay-error stream as it starts.
+            Assert.NotNull(viewModel.HidePlayerOverlayErrorEvent);
         }
 
         private static readonly Lazy<DrabeTec.Droid.DrabeTecAndroidApplication> Application = new(() =>

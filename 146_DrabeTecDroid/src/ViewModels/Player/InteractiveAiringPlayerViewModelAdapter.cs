@@ -110,10 +110,7 @@ namespace DrabeTec.Droid.ViewModels.Player
 
         public override LiveData ElapsedTimeLiveData => this._ElapsedTimeMutableLiveData;
 
-        /// <summary>
-        /// Never assigned here, so it stays null unless the base class sets it.
-        /// </summary>
-        public override LiveData HidePlayerOverlayErrorEvent { get; }
+        public override LiveData HidePlayerOverlayErrorEvent { get; } = new MutableLiveData();
 
         public override LiveData PlayerViewState => this._PlayerViewStateMutableLiveData;
 
@@ -290,6 +287,8 @@ namespace DrabeTec.Droid.ViewModels.Player
 
         private void OnHideOverlayError(DrabeTec.Droid.Player.Duvel.Enums.DisplayError errorToHide)
         {
+            var hidePlayerOverlayErrorEvent = new Event(DisplayErrorToErrorTypeMapper.Map(errorToHide));
+            ((MutableLiveData)HidePlayerOverlayErrorEvent).PostValue(hidePlayerOverlayErrorEvent);
         }
 
         void IBasePlayerViewInteractor.OnNewPlayerState(DrabeTec.Droid.Player.Duvel.Enums.UIPlayerState playerState)
