@@ -77,11 +77,11 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Bridge
         {
             // Traces name the wrapped capability, not this decorator, so the recorded type is the
             // one doing the real work.
-            var obj = DecoratedMediaConsumptionCapability;
+            var currentCapabilityImpl = DecoratedMediaConsumptionCapability;
             // A fresh Guid per call gives each traced invocation its own id, while the decorated
             // object's hash code and type identify the instance being traced, so calls on the same
             // inner capability can be grouped.
-            return OperationTraceDecorator.DecorateWithTracing(_TraceListener, _CurrentManagedThreadIdProvider, Guid.NewGuid().ToString(), obj.GetHashCode().ToString(), obj.GetType(), operationName, operation, _IgnoreFailuresDueToTracing, cancellationToken, args);
+            return OperationTraceDecorator.DecorateWithTracing(_TraceListener, _CurrentManagedThreadIdProvider, Guid.NewGuid().ToString(), currentCapabilityImpl.GetHashCode().ToString(), currentCapabilityImpl.GetType(), operationName, operation, _IgnoreFailuresDueToTracing, cancellationToken, args);
         }
 
         //
