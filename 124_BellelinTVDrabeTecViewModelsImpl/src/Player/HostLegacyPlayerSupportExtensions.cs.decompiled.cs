@@ -28,15 +28,15 @@ public static class HostLegacyPlayerSupportExtensions
 	/// </summary>
 	public static async Task<IReadOnlyCollection<IError>> UpdateParentalControlContextOnLegacyPlayer(this IProgram program, IParentalControlService parentalControlService, CancellationToken? token)
 	{
-		List<IError> list = new List<IError>();
+		List<IError> filteredErrors = new List<IError>();
 		// The same list collects retrieval errors here and contextualization errors below, so the
 		// caller gets both in one collection.
-		Task<IDictionary<string, ProgramMetadataVisibility>> programVisibilityOfProgram = ContextRetriever.FetchParentalControlContexts(parentalControlService, new List<IProgram> { program }, list, token);
+		Task<IDictionary<string, ProgramMetadataVisibility>> programVisibilityOfProgram = ContextRetriever.FetchParentalControlContexts(parentalControlService, new List<IProgram> { program }, filteredErrors, token);
 		// The cast through object compiles for any IProgram but throws InvalidCastException at run
 		// time unless the instance really is a Program.
-		await Contextualizer.ContextualizeProgram(Task.FromResult((Program)(object)program), AsyncToSyncAdapter.ScheduleMode.OnCallingThread, programVisibilityOfProgram, list, DisregardToken.None, token).ConfigureAwait(continueOnCapturedContext: false);
+		await Contextualizer.ContextualizeProgram(Task.FromResult((Program)(object)program), AsyncToSyncAdapter.ScheduleMode.OnCallingThread, programVisibilityOfProgram, filteredErrors, DisregardToken.None, token).ConfigureAwait(continueOnCapturedContext: false);
 		// The list is wrapped rather than copied, so callers see it read-only.
-		return new ReadOnlyCollection<IError>(list);
+		return new ReadOnlyCollection<IError>(filteredErrors);
 	}
 
 	/// <summary>
@@ -81,11 +81,11 @@ public static class HostLegacyPlayerSupportExtensions
 	/// </summary>
 	public static async Task<IReadOnlyCollection<IError>> UpdateTimeContextOnLegacyPlayer(this IStation station, ITimeService timeService, CancellationToken? token)
 	{
-		List<IError> list = new List<IError>();
+		List<IError> filteredErrors = new List<IError>();
 		Task<DateTime?> timeContext = ContextRetriever.FetchTimeContext(timeService, token);
 		// Only the time slot is filled; the current-broadcast slot stays null.
-		await Contextualizer.ContextualizeStation(Task.FromResult((Station)(object)station), AsyncToSyncAdapter.ScheduleMode.OnCallingThread, null, timeContext, list, DisregardToken.None, token).ConfigureAwait(continueOnCapturedContext: false);
-		return new ReadOnlyCollection<IError>(list);
+		await Contextualizer.ContextualizeStation(Task.FromResult((Station)(object)station), AsyncToSyncAdapter.ScheduleMode.OnCallingThread, null, timeContext, filteredErrors, DisregardToken.None, token).ConfigureAwait(continueOnCapturedContext: false);
+		return new ReadOnlyCollection<IError>(filteredErrors);
 	}
 
 	/// <summary>
