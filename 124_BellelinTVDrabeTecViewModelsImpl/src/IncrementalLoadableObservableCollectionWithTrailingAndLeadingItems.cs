@@ -58,9 +58,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                 isLoading = true;
             }
 
-            var e = MutableCollection;
-            
-            e.ExecuteAsWriter(resource =>
+            MutableCollection.ExecuteAsWriter(resource =>
             {
                 // Only the very first load adds the leading and trailing items; with 2 leading and
                 // 1 trailing item, a first page of 3 gives 6 entries.
