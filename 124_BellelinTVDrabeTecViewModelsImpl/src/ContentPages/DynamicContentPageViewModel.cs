@@ -1449,7 +1449,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                 // It is a selectable tile
 
                 // Is it selected?
-                var params1 = ArgumentSelection
+                var selectedParameters = ArgumentSelection
                     .Select(a => a.Parameter)
                     .ToList();
 
@@ -1463,7 +1463,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContentPages
                 // its exact argument is in ArgumentSelection. Otherwise the tile holding the
                 // default value counts as selected.
                 var isSelected =
-                    params1.Contains(parameter)
+                    selectedParameters.Contains(parameter)
                         ? ArgumentSelection.Contains(currentArgument)
                         : areParametersEqual; // The default value is selected if the parameter is not contained in the arguments
 

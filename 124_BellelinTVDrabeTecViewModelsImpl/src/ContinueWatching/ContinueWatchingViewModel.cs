@@ -673,8 +673,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
                     return;
                 }
 
-                Broadcast broadcast2 = new Bellelin.TV.DrabeTec.ViewModels.Implementation.AiringToBroadcastAdapter(airing);
-                MutableContinueWatchingItems.Add(broadcast2);
+                Broadcast newBroadcast = new Bellelin.TV.DrabeTec.ViewModels.Implementation.AiringToBroadcastAdapter(airing);
+                MutableContinueWatchingItems.Add(newBroadcast);
 
                 // A newly added broadcast is contextualized on its own with freshly fetched
                 // contexts, because it missed the contextualization done at load time.
@@ -684,8 +684,8 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.ContinueWatching
                 var subscriptionContextTask = ContextRetriever.FetchSubscriptionContext(_ReadonlyAccountProvider, _SubscriptionService, MutableErrors, cancellationToken);
                 var timeContextTask = ContextRetriever.FetchTimeContext(_IntervalClock, cancellationToken);
                 var lastViewedPositionTask = ContextRetriever.FetchLastViewedPositionContext(_LastViewedPositionProvider, MutableErrors, cancellationToken);
-                var parentalControlContexts = ContextRetriever.FetchParentalControlContexts(_ParentalControlService, new List<IProgram> { ((IBroadcast)broadcast2).Program! }, MutableErrors, CancellationToken.None);
-                Contextualizer.ContextualizeBroadcast(broadcast2, AsyncToSyncAdapter.ScheduleMode.OnCallingThread, timeContextTask, subscriptionContextTask, recordingsContextTask, seriesDetailContextTask, parentalControlContexts, lastViewedPositionTask, MutableErrors, DisregardToken.None, CancellationToken.None);
+                var parentalControlContexts = ContextRetriever.FetchParentalControlContexts(_ParentalControlService, new List<IProgram> { ((IBroadcast)newBroadcast).Program! }, MutableErrors, CancellationToken.None);
+                Contextualizer.ContextualizeBroadcast(newBroadcast, AsyncToSyncAdapter.ScheduleMode.OnCallingThread, timeContextTask, subscriptionContextTask, recordingsContextTask, seriesDetailContextTask, parentalControlContexts, lastViewedPositionTask, MutableErrors, DisregardToken.None, CancellationToken.None);
             }
         }
 

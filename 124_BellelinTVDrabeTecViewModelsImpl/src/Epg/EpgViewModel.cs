@@ -742,7 +742,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Epg
             IRange<DateTime> rightArea;
 
             IReadOnlyList<IChannel> topArea;
-            IReadOnlyList<IChannel> centerArea1;
+            IReadOnlyList<IChannel> verticalCenterArea;
             IReadOnlyList<IChannel> bottomArea;
 
             if (viewPort == null)
@@ -750,7 +750,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Epg
                 // Without a viewport every area is empty, so neither the viewport load nor the
                 // prefetch fetches anything.
                 centerArea = leftArea = rightArea = NineGrid<IChannel>.NineGridArea.NoTimeWindow;
-                centerArea1 = topArea = bottomArea = NineGrid<IChannel>.NineGridArea.NoEntitiesWindow;
+                verticalCenterArea = topArea = bottomArea = NineGrid<IChannel>.NineGridArea.NoEntitiesWindow;
             }
             else
             {
@@ -764,7 +764,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Epg
                 // having no entities. As a result, no area in that row defines content.
                 if (startIndex == -1 || endIndex == -1)
                 {
-                    centerArea1 = NineGrid<IChannel>.NineGridArea.NoEntitiesWindow; // the viewport is not visible
+                    verticalCenterArea = NineGrid<IChannel>.NineGridArea.NoEntitiesWindow; // the viewport is not visible
                 }
                 else
                 {
@@ -789,7 +789,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Epg
                         throw new ArgumentException("The viewport's Start and End entities require a circular view, while it is indicated that the view is not circular.", nameof(viewPort));
                     }
 
-                    centerArea1 = TakeFirst(availableEntities, startIndex, entitiesToTake, treatEntitiesAsCircularList);
+                    verticalCenterArea = TakeFirst(availableEntities, startIndex, entitiesToTake, treatEntitiesAsCircularList);
                 }
 
                 // Without prefetch settings, only the viewport area can define content. The eight
@@ -850,13 +850,13 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Epg
             #region Center
 
             nineGrid[NineGrid<IChannel>.HorizontalLocation.Left, NineGrid<IChannel>.VerticalLocation.Center] =
-                NineGrid<IChannel>.NineGridArea.Create(leftArea, centerArea1);
+                NineGrid<IChannel>.NineGridArea.Create(leftArea, verticalCenterArea);
 
             nineGrid[NineGrid<IChannel>.HorizontalLocation.Center, NineGrid<IChannel>.VerticalLocation.Center] =
-                NineGrid<IChannel>.NineGridArea.Create(centerArea, centerArea1);
+                NineGrid<IChannel>.NineGridArea.Create(centerArea, verticalCenterArea);
 
             nineGrid[NineGrid<IChannel>.HorizontalLocation.Right, NineGrid<IChannel>.VerticalLocation.Center] =
-                NineGrid<IChannel>.NineGridArea.Create(rightArea, centerArea1);
+                NineGrid<IChannel>.NineGridArea.Create(rightArea, verticalCenterArea);
 
             #endregion
 
