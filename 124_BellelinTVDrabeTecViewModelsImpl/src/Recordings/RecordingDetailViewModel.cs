@@ -833,7 +833,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
         {
             var recordingsInSeries = RecordingsInSeries;
 
-            var contextualizableRecordingInSeries = recordingsInSeries?.FirstOrDefault(rfs => rfs is DomainModelRecordingToRecordingAdapter { ContainedItem.IsRecordingNow: true }); //CPS-12133 - Keeps track of the current recording
+            var contextualizableRecordingInSeries = recordingsInSeries?.FirstOrDefault(rfs => rfs is DomainModelRecordingToRecordingAdapter { ContainedItem.IsRecordingNow: true }); // Keeps track of the current recording
 
             if (contextualizableRecordingInSeries is not null)
                 return contextualizableRecordingInSeries;
@@ -848,7 +848,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
             // Ordering by ascending start picks the earliest upcoming planned recording.
             contextualizableRecordingInSeries = recordingsInSeries?.OrderBy(rfs => rfs.Timing.Start).FirstOrDefault(rfs => rfs is DomainModelRecordingToRecordingAdapter { ContainedItem.IsRecordingPlanned: true });
 
-            //CPS-12133 - Keeps track of the current recording. If none of the above apply, then return the original tile that was selected.
+            // Keeps track of the current recording. If none of the above apply, then return the original tile that was selected.
             return contextualizableRecordingInSeries is DomainModelRecordingToRecordingAdapter ? contextualizableRecordingInSeries : recording;
         }
 
