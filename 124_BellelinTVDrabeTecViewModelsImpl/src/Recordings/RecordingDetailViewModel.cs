@@ -126,7 +126,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation.Recordings
                 {
                     if (isInSeries)
                     {
-                        var seriesDetailResult = await seriesDetailService.GetSeriesDetailForAiring(((DomainModelRecordingToRecordingAdapter)recordingAdapter).ContainedItem.Airing);
+                        var seriesDetailResult = await seriesDetailService.GetSeriesDetailForAiring(recordingAdapter.ContainedItem.Airing);
 
                         if (seriesDetailResult is { IsSuccessful: false })
                         {
