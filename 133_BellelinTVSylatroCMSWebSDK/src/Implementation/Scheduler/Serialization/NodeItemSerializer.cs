@@ -62,8 +62,7 @@ namespace Bellelin.TV.Sylatro.CMS.Web.SDK.Implementation.Scheduler.Serialization
             var mobileUrl = properties.Keys.Contains(NodeItemJsonKeys.MobileUrlKey) ? new Uri(properties[NodeItemJsonKeys.MobileUrlKey].GetString()) : null;
             var image = properties.Keys.Contains(NodeItemJsonKeys.ImageKey) ? new Uri(properties[NodeItemJsonKeys.ImageKey].GetString()) : null;
             
-            var createdNodeItem = new NodeItem(id, type, cardTypeLabel, title, url, date, description, image, mobileUrl);
-            return createdNodeItem;
+            return new NodeItem(id, type, cardTypeLabel, title, url, date, description, image, mobileUrl);
         }
 
         protected override IJsonValue Serialize(NodeItem instance)

@@ -50,10 +50,9 @@ namespace Bellelin.TV.Sylatro.CMS.Web.SDK.Implementation.Scheduler.Serialization
             // scheduler rather than being skipped.
             var items = itemsAsJsonNodes.Select(c => _NodeItemSerializer.Deserialize(c)).ToList();
             // Wrapping the list keeps callers from changing the item list.
-            var items2 = new ReadOnlyCollection<NodeItem>(items);
+            var readOnlyItems = new ReadOnlyCollection<NodeItem>(items);
 
-            var createdScheduler = new Bellelin.TV.Sylatro.CMS.Web.SDK.Scheduler.Scheduler(id, items2, title);
-            return createdScheduler;
+            return new Bellelin.TV.Sylatro.CMS.Web.SDK.Scheduler.Scheduler(id, readOnlyItems, title);
         }
 
         protected override IJsonValue Serialize(Bellelin.TV.Sylatro.CMS.Web.SDK.Scheduler.Scheduler instance)
