@@ -21,7 +21,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Http
 
         private const uint _MaximumNumberOfReInvokes = 1U;
 
-        public HttpUnauthenticatedResponseInterventionHandler(Func<HttpRequest, CancellationToken?, Task<HttpResponse>> operationToReInvoke, IValueProvider<string> currentAuthorizationContextProvider, ExplicitValueProvider<string, string> validAuthorizationContextProvider) : base(operationToReInvoke, maximumNumberOfReInvokes: 1U)
+        public HttpUnauthenticatedResponseInterventionHandler(Func<HttpRequest, CancellationToken?, Task<HttpResponse>> operationToReInvoke, IValueProvider<string> currentAuthorizationContextProvider, ExplicitValueProvider<string, string> validAuthorizationContextProvider) : base(operationToReInvoke, maximumNumberOfReInvokes: _MaximumNumberOfReInvokes)
         {
             this._CurrentAuthorizationContextProvider = (currentAuthorizationContextProvider ?? throw new ArgumentNullException("currentAuthorizationContextProvider"));
             this._ValidAuthorizationContextProvider = (validAuthorizationContextProvider ?? throw new ArgumentNullException("validAuthorizationContextProvider"));
