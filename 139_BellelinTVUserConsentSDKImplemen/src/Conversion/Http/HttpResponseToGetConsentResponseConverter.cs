@@ -38,9 +38,7 @@ namespace Bellelin.TV.UserConsent.SDK.Implementation.Conversion.Http
             var jsonReader = new JsonReader(new StringReader(jsonString));
             var jsonValue = jsonReader.ReadValue();
 
-            var accsessResultsSuccessResponse = UserConsentResponseSuccessSerializer.Deserialize(serialized: jsonValue);
-
-            return accsessResultsSuccessResponse;
+            return UserConsentResponseSuccessSerializer.Deserialize(serialized: jsonValue);
         }
 
         /// <summary>
