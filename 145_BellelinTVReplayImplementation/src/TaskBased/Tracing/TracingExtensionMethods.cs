@@ -53,18 +53,18 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Tracing
             {
                 // The cast assumes that a TVProgram identifier always wraps a program/airing pair;
                 // any other contained type makes the cast throw.
-                var c = ((IContainer<Tuple<ProgramDetailv2, Airing>>)id).ContainedItem;
+                var programAndAiring = ((IContainer<Tuple<ProgramDetailv2, Airing>>)id).ContainedItem;
 
                 // Gives "channel_trail_start", for example "ch1_42_20240305140000".
-                tracingInfo = $"{c.Item2.ChannelExtId}_{c.Item2.SchTrailId}_{c.Item2.StartDateTime.ToString(_DateTimeTracingFormat)}";
+                tracingInfo = $"{programAndAiring.Item2.ChannelExtId}_{programAndAiring.Item2.SchTrailId}_{programAndAiring.Item2.StartDateTime.ToString(_DateTimeTracingFormat)}";
             }
             else if (id.Containment == BEPBroadcastIdentifier.ContainmentMode.TVSchedule)
             {
                 // Same layout as the TVProgram branch, but taken from schedule-detail fields with
                 // different names.
-                var c = ((IContainer<Tuple<ProgramDetailv2, ScheduleDetailv2>>)id).ContainedItem;
+                var programAndSchedule = ((IContainer<Tuple<ProgramDetailv2, ScheduleDetailv2>>)id).ContainedItem;
 
-                tracingInfo = $"{c.Item2.ChannelExternalId}_{c.Item2.ScheduleTrailId}_{c.Item2.ProgramStartTime.ToString(_DateTimeTracingFormat)}";
+                tracingInfo = $"{programAndSchedule.Item2.ChannelExternalId}_{programAndSchedule.Item2.ScheduleTrailId}_{programAndSchedule.Item2.ProgramStartTime.ToString(_DateTimeTracingFormat)}";
             }
 
             return tracingInfo;

@@ -152,17 +152,17 @@ namespace Bellelin.TVReplay.Implementation.TaskBased.Services.Integration.CDNEPG
 
                     if (scheduleData != null)
                     {
-                        var programData1 = programData.ProgramData?.ProgramDetails?.FirstOrDefault(f => f.Reference == scheduleData.ProgramReferenceNumber);
+                        var programDetail = programData.ProgramData?.ProgramDetails?.FirstOrDefault(f => f.Reference == scheduleData.ProgramReferenceNumber);
 
-                        if (programData1 == null)
+                        if (programDetail == null)
                         {
-                            programData1 = programData.ScheduleData?.ProgramDetails?.FirstOrDefault(f =>
+                            programDetail = programData.ScheduleData?.ProgramDetails?.FirstOrDefault(f =>
                                 f.Reference == scheduleData.ProgramReferenceNumber);
                         }
 
                         // The first matching entry in response order is returned. The programme
                         // part may be null when no detail carries the referenced number.
-                        return Tuple.Create(scheduleData, programData1);
+                        return Tuple.Create(scheduleData, programDetail);
                     }
                 }
             }
