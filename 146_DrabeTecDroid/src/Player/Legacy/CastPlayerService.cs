@@ -611,7 +611,7 @@ namespace DrabeTec.Droid.Player.Legacy
 		private void UpdatePlayingAiringChannelPosition()
 		{
 			_CastPlayerStateHolder.SetVideoLivePosition((int) TimeSpan
-				.FromMinutes((ulong) (_PlayingAiring?.MinutesProgressed ?? 0)).TotalMilliseconds);
+				.FromMinutes(_PlayingAiring?.MinutesProgressed ?? 0).TotalMilliseconds);
 		}
 
 		#endregion
@@ -922,7 +922,7 @@ namespace DrabeTec.Droid.Player.Legacy
 			// With 30 minutes progressed (1,800,000 ms) and a target of 1,200,000, this seeks
 			// backward by 600,000 ms.
 			int sourcePosition = _CurrentPlayerDataType == PlayerDataType.Channel
-				? (int) TimeSpan.FromMinutes((ulong) (_PlayingChannel?.CurrentAiring?.MinutesProgressed ?? 0))
+				? (int) TimeSpan.FromMinutes(_PlayingChannel?.CurrentAiring?.MinutesProgressed ?? 0)
 					.TotalMilliseconds
 				: _LatestPosition;
 
@@ -1007,7 +1007,7 @@ namespace DrabeTec.Droid.Player.Legacy
 		public async Task GoLive()
 		{
 			int minutesProgressed = (int) TimeSpan
-				.FromMinutes((ulong) (_LastChannelPlayableItem.DecoratedObject?.CurrentAiring?.MinutesProgressed ?? 0))
+				.FromMinutes(_LastChannelPlayableItem.DecoratedObject?.CurrentAiring?.MinutesProgressed ?? 0)
 				.TotalMilliseconds;
 
 			_CastPlayerStateHolder.SetSeekingPosition(minutesProgressed);
