@@ -840,13 +840,13 @@ namespace DrabeTec.Droid.ViewModels
                                 return;
                             }
 
-                            var currentEvent2 = await _InteractiveEventService.GetEvent(currentAiring).ConfigureAwait(false);
+                            var currentEvent = await _InteractiveEventService.GetEvent(currentAiring).ConfigureAwait(false);
                             // True only when the event has a rewind account key, an event id and a
                             // program key.
                             channel.CurrentAiringSupportsInteractivePlayer =
-                                currentEvent2?.EventType?.VelreViaAccountKey != null &&
-                                currentEvent2.EventId != null &&
-                                currentEvent2.Program?.ProgramKey != null;
+                                currentEvent?.EventType?.VelreViaAccountKey != null &&
+                                currentEvent.EventId != null &&
+                                currentEvent.Program?.ProgramKey != null;
                         })
                         .ToList())
                 .ConfigureAwait(false);

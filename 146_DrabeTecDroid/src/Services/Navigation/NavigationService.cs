@@ -755,9 +755,9 @@ namespace DrabeTec.Droid.Services.Navigation
                 string vodCategoryId = dataUri.GetQueryParameter(_DeepLinkParameterContentId);
                 // The first tuple item is the navigation target and the second is the category
                 // title shown on the opened screen.
-                var (item1, item2) =  await GetVodCategoryNavigationTargetAndTitleAsync(vodCategoryId).ConfigureAwait(false);
+                var (vodNavigationTarget, vodCategoryTitle) =  await GetVodCategoryNavigationTargetAndTitleAsync(vodCategoryId).ConfigureAwait(false);
 
-                StartActivityForVodCategory(vodCategoryId, item1, item2, campaignId);
+                StartActivityForVodCategory(vodCategoryId, vodNavigationTarget, vodCategoryTitle, campaignId);
             }
             else
             {

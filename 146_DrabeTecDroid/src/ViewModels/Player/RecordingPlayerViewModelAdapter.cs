@@ -321,7 +321,7 @@ namespace DrabeTec.Droid.ViewModels.Player
             // posted.
             var recordingOptionsTask = RecordingOptionsService.GetRecordingOptions(recording);
 
-            var metadataVisibility1 = DomainProgramMetadataVisibilityToUiProgramMetadataVisibilityConverter.Convert(metadataVisibility);
+            var uiMetadataVisibility = DomainProgramMetadataVisibilityToUiProgramMetadataVisibilityConverter.Convert(metadataVisibility);
 
             var extendedRecording = RecordingConverter.Convert(recording);
 
@@ -329,7 +329,7 @@ namespace DrabeTec.Droid.ViewModels.Player
             // is then simply not applied and the recording is still posted as is.
             if (extendedRecording?.Airing?.Program != null)
             {
-                extendedRecording.Airing.Program.ProgramMetaVisibility = metadataVisibility1;
+                extendedRecording.Airing.Program.ProgramMetaVisibility = uiMetadataVisibility;
             }
 
             RecordingMutableLiveData.PostValue(extendedRecording);
