@@ -57,10 +57,10 @@ namespace DrabeTec.Host.Common.Providers
             SecureStorage.Default.RemoveAll();
         }
 
-        private static Task<string> GetValueImpl(string k, CancellationToken? cancellationToken)
+        private static Task<string> GetValueImpl(string key, CancellationToken? cancellationToken)
         {
             // The cancellation token is ignored because SecureStorage.GetAsync does not take one.
-            return SecureStorage.Default.GetAsync(k);
+            return SecureStorage.Default.GetAsync(key);
         }
 
         // handle synchronization of the read operation
