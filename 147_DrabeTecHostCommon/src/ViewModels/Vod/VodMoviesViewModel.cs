@@ -84,21 +84,21 @@ public class VodMoviesViewModel : BaseVodViewModel, IVodMoviesViewModel, IBaseVi
     private async Task LoadMoviesAsync(string categoryId)
     {
         IEnumerable<Segment> segments = await SegmentProvider.GetValue().ConfigureAwait(continueOnCapturedContext: false);
-        IResult<ICategory> iResult = await _VodServices.GetCategory(categoryId, segments).ConfigureAwait(continueOnCapturedContext: false);
-        if (!iResult.IsSuccessful)
+        IResult<ICategory> categoryResult = await _VodServices.GetCategory(categoryId, segments).ConfigureAwait(continueOnCapturedContext: false);
+        if (!categoryResult.IsSuccessful)
         {
-            HandleError(iResult.Error, "LoadMoviesAsync: GetCategory");
+            HandleError(categoryResult.Error, "LoadMoviesAsync: GetCategory");
             return;
         }
-        IResult<IEnumerable<IVODVariantGroup>> iResult2 = await _VodCatalogBrowseServices.GetVODVariantGroupsForCategory(iResult.Result, segments).ConfigureAwait(continueOnCapturedContext: false);
-        if (!iResult2.IsSuccessful)
+        IResult<IEnumerable<IVODVariantGroup>> variantGroupsResult = await _VodCatalogBrowseServices.GetVODVariantGroupsForCategory(categoryResult.Result, segments).ConfigureAwait(continueOnCapturedContext: false);
+        if (!variantGroupsResult.IsSuccessful)
         {
-            HandleError(iResult2.Error, "LoadEpisodesAsync: GetVODVariantGroupsForCategory");
+            HandleError(variantGroupsResult.Error, "LoadEpisodesAsync: GetVODVariantGroupsForCategory");
             return;
         }
         // Each variant group (one a movie of the category) is shown, as the episodes screen does; a
         // null result leaves the screen unchanged with no error shown.
-        IEnumerable<IVODVariant> episodes = iResult2?.Result;
+        IEnumerable<IVODVariant> episodes = variantGroupsResult?.Result;
         if (episodes != null)
         {
             // ToDictionary throws on a duplicate or null Id, which makes the whole load fail
