@@ -16,14 +16,14 @@ namespace Bellelin.BTA.Parsers
 
         protected override T_ClientUiLayoutList Parse(XElement element)
         {
-            T_ClientUiLayoutList obj = null;
+            T_ClientUiLayoutList result = null;
             if (element != null)
             {
                 // Only direct Layout children are parsed; an element with none yields an empty
                 // list, not null.
-                obj = new T_ClientUiLayoutList(element.Elements("Layout").Select(e => _ClientUiLayoutParser.Parse(e)).ToList());
+                result = new T_ClientUiLayoutList(element.Elements("Layout").Select(e => _ClientUiLayoutParser.Parse(e)).ToList());
             }
-            return obj;
+            return result;
         }
 
     }

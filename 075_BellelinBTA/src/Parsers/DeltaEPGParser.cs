@@ -18,10 +18,10 @@ namespace Bellelin.BTA.Parsers
 
 		public T_DeltaEPG Parse(XElement element)
 		{
-			T_DeltaEPG p = null;
+			T_DeltaEPG result = null;
 			if (element != null)
 			{
-				p = new T_DeltaEPG();
+				result = new T_DeltaEPG();
 
 				var subEls = element.Elements();
 				foreach (var el in subEls)
@@ -38,7 +38,7 @@ namespace Bellelin.BTA.Parsers
 
 							// Only the leading newline is removed; for "\nA" the parser receives
 							// "A".
-							p.ProgramPatches = BTAProgramScheduleParser.ParseProgramPatchList(programPatchesNd.Value.Substring("\n".Length).ToString());
+							result.ProgramPatches = BTAProgramScheduleParser.ParseProgramPatchList(programPatchesNd.Value.Substring("\n".Length).ToString());
 
 							break;
 						case "SchedulePatch":
@@ -46,7 +46,7 @@ namespace Bellelin.BTA.Parsers
 							if (schedulePatchesNd == null || !schedulePatchesNd.Value.StartsWith("\n"))
 								break;
 
-							p.SchedulePatches = BTAProgramScheduleParser.ParseSchedulePatchList(schedulePatchesNd.Value.Substring("\n".Length).ToString());
+							result.SchedulePatches = BTAProgramScheduleParser.ParseSchedulePatchList(schedulePatchesNd.Value.Substring("\n".Length).ToString());
 							break;
 						default:
 							break;
@@ -60,10 +60,10 @@ namespace Bellelin.BTA.Parsers
 					// A non-numeric or negative Version throws from ulong.Parse rather than being
 					// skipped.
 					if (attr.Name.ToString() == "Version")
-						p.Version = ulong.Parse(attr.Value);
+						result.Version = ulong.Parse(attr.Value);
 				}
 			}
-			return p;
+			return result;
 		}
 	}
 }

@@ -21,13 +21,13 @@ namespace Bellelin.BTA.Parsers
 
         protected override T_DisplayNames Parse(XElement element)
         {
-            T_DisplayNames val = null;
+            T_DisplayNames result = null;
 
             if (element != null)
             {
                 // The result keeps document order and may contain several names for the same
                 // language. No children gives an empty collection.
-                val = new T_DisplayNames(element.Elements("DisplayName").Select(e => _DisplayNameParser.Parse(e)).ToList());
+                result = new T_DisplayNames(element.Elements("DisplayName").Select(e => _DisplayNameParser.Parse(e)).ToList());
                 foreach (var item in element.Elements())
                 {
                     switch (item.Name.ToString())
@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Parsers
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

@@ -39,14 +39,14 @@ namespace Bellelin.BTA.Parsers
 		#region IParser<XElement,T_GeoLocate> Members
 		T_GeoLocate IParser<XElement, T_GeoLocate>.Parse(XElement element)
 		{
-			T_GeoLocate p = null;
+			T_GeoLocate result = null;
 			if (element != null)
 			{
-				p = new T_GeoLocate();
+				result = new T_GeoLocate();
 				// A missing selberio attribute or a value other than true or false throws.
-				p.IsSelberio = bool.Parse(element.Attribute("selberio").Value);
+				result.IsSelberio = bool.Parse(element.Attribute("selberio").Value);
 			}
-			return p;
+			return result;
 		}
 		#endregion
 	}

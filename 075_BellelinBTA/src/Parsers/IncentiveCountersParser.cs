@@ -21,13 +21,13 @@ namespace Bellelin.BTA.Parsers
 
         protected override T_IncentiveCounters Parse(XElement element)
         {
-            T_IncentiveCounters val = null;
+            T_IncentiveCounters result = null;
 
             if (element != null)
             {
                 // Counters keep document order and are not de-duplicated by id. A bad number in
                 // any one counter throws and aborts the whole list.
-                val = new T_IncentiveCounters(element.Elements("Counter").Select(e => _CounterParser.Parse(e)).ToList());
+                result = new T_IncentiveCounters(element.Elements("Counter").Select(e => _CounterParser.Parse(e)).ToList());
                 foreach (var item in element.Elements())
                 {
                     switch (item.Name.ToString())
@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Parsers
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

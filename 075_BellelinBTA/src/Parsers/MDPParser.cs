@@ -10,11 +10,11 @@ namespace Bellelin.BTA.Parsers
     {
         protected override T_MDP Parse(XElement element)
         {
-            T_MDP val = null;
+            T_MDP result = null;
 
             if (element != null)
             {
-                val = new T_MDP();
+                result = new T_MDP();
 
                 foreach (var item in element.Elements())
                 {
@@ -32,14 +32,14 @@ namespace Bellelin.BTA.Parsers
                                 // The ID is kept as the raw attribute string. An absent attribute
                                 // leaves MDPId unset.
                                 var param = item.Value;
-                                val.MDPId = param;
+                                result.MDPId = param;
                             }
                             break;
                     }
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

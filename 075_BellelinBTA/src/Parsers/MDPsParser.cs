@@ -21,11 +21,11 @@ namespace Bellelin.BTA.Parsers
         #endregion
         protected override T_MDPs Parse(XElement element)
         {
-            T_MDPs val = null;
+            T_MDPs result = null;
 
             if (element != null)
             {
-                val = new T_MDPs();
+                result = new T_MDPs();
                 foreach (var item in element.Elements())
                 {
                     switch (item.Name.ToString())
@@ -36,7 +36,7 @@ namespace Bellelin.BTA.Parsers
                                 // names are skipped, and an element with no MDP children yields an
                                 // empty collection.
                                 var param = _MDPParser.Parse(item);
-                                val.Add(param);
+                                result.Add(param);
                             }
                             break;
                     }
@@ -51,7 +51,7 @@ namespace Bellelin.BTA.Parsers
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

@@ -22,10 +22,10 @@ namespace Bellelin.BTA.Parsers
 
 		public T_TOP_MediaAsset Parse(XElement element)
 		{
-			T_TOP_MediaAsset p = null;
+			T_TOP_MediaAsset result = null;
 			if (element != null)
 			{
-				p = new T_TOP_MediaAsset();
+				result = new T_TOP_MediaAsset();
 
 				//1..1 MediaTypeProfile MTP
 				//0..1 string  PreviewAsset
@@ -38,15 +38,15 @@ namespace Bellelin.BTA.Parsers
 						// The schema marks MTP as required, but when it is missing the asset is
 						// still returned with MTP unset.
 						case "MTP":
-							p.MTP = _MediaTypeProfileParser.Parse(el);
+							result.MTP = _MediaTypeProfileParser.Parse(el);
 							break;
 						case "PreviewAsset":
 							// el.Value joins all text beneath the element, so an empty element
 							// gives an empty string rather than null.
-							p.PreviewAsset = el.Value;
+							result.PreviewAsset = el.Value;
 							break;
 						case "PosterAsset":
-							p.PosterAsset = el.Value;
+							result.PosterAsset = el.Value;
 							break;
 						default:
 							break;
@@ -55,7 +55,7 @@ namespace Bellelin.BTA.Parsers
 
 				var attrs = element.Attributes();
 			}
-			return p;
+			return result;
 		}
 	}
 }

@@ -24,13 +24,13 @@ namespace Bellelin.BTA.Parsers
 
 		public T_TOP_MediaAssetsList Parse(XElement element)
 		{
-			T_TOP_MediaAssetsList p = null;
+			T_TOP_MediaAssetsList result = null;
 			if (element != null)
 			{
-				p = new T_TOP_MediaAssetsList();
+				result = new T_TOP_MediaAssetsList();
 
 				////0..* MediaAsset MediaAsset
-				p.AddRange(element.Elements("MediaAsset").Select(
+				result.AddRange(element.Elements("MediaAsset").Select(
 					e => _MediaAssetParser.Parse(e)));
 
 				var childEls = element.Elements();
@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Parsers
 
 				var attrs = element.Attributes();
 			}
-			return p;
+			return result;
 		}
 	}
 }

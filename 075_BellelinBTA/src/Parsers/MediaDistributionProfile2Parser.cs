@@ -22,10 +22,10 @@ namespace Bellelin.BTA.Parsers
 
 		public T_TOP_MediaDistributionProfile2 Parse(XElement element)
 		{
-			T_TOP_MediaDistributionProfile2 p = null;
+			T_TOP_MediaDistributionProfile2 result = null;
 			if (element != null)
 			{
-				p = new T_TOP_MediaDistributionProfile2();
+				result = new T_TOP_MediaDistributionProfile2();
 
 				//0..1 string  ExternalId
 				//0..1 MediaTypeProfilesList  MediaTypeProfiles
@@ -37,15 +37,15 @@ namespace Bellelin.BTA.Parsers
 						// The element is named ExternalID with a capital D, while the comment
 						// above says ExternalId.
 						case "ExternalID":
-							p.ExternalId = el.Value;
+							result.ExternalId = el.Value;
 							break;
 						case "MediaTypeProfiles":
-							p.MediaTypeProfiles = _MediaTypeProfilesListParser.Parse(el);
+							result.MediaTypeProfiles = _MediaTypeProfilesListParser.Parse(el);
 							break;
 						case "active":
 							// Only the text true or false is accepted, in any case; "1" or an
 							// empty value throws.
-							p.IsActive = bool.Parse(el.Value);
+							result.IsActive = bool.Parse(el.Value);
 							break;
 						default:
 							break;
@@ -54,7 +54,7 @@ namespace Bellelin.BTA.Parsers
 
 				var attrs = element.Attributes();
 			}
-			return p;
+			return result;
 		}
 	}
 }

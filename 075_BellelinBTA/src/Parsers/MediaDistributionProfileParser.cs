@@ -22,11 +22,11 @@ namespace Bellelin.BTA.Parsers
         #endregion
         protected override T_MediaDistributionProfile Parse(XElement element)
         {
-            T_MediaDistributionProfile val = null;
+            T_MediaDistributionProfile result = null;
 
             if (element != null)
             {
-                val = new T_MediaDistributionProfile();
+                result = new T_MediaDistributionProfile();
 
                 foreach (var item in element.Elements())
                 {
@@ -36,7 +36,7 @@ namespace Bellelin.BTA.Parsers
                             {
                                 var param = item.Value;
                                 // The external ID is raw text and is not parsed as a number.
-                                val.ExternalId = param;
+                                result.ExternalId = param;
                             }
                             break;
 
@@ -46,7 +46,7 @@ namespace Bellelin.BTA.Parsers
                                 // MediaTypeProfiles child replaces the earlier list instead of
                                 // merging with it.
                                 var param = _MediaTypeProfilesListParser.Parse(item);
-                                val.MediaTypeProfiles = param;
+                                result.MediaTypeProfiles = param;
                             }
                             break;
                     }
@@ -61,7 +61,7 @@ namespace Bellelin.BTA.Parsers
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

@@ -24,13 +24,13 @@ namespace Bellelin.BTA.Parsers
 
 		public T_TOP_MediaDistributionProfilesList2 Parse(XElement element)
 		{
-			T_TOP_MediaDistributionProfilesList2 p = null;
+			T_TOP_MediaDistributionProfilesList2 result = null;
 			if (element != null)
 			{
-				p = new T_TOP_MediaDistributionProfilesList2();
+				result = new T_TOP_MediaDistributionProfilesList2();
 
 				////0..* MediaDistributionProfile MediaDistributionProfile
-				p.AddRange(element.Elements("MediaDistributionProfile").Select(
+				result.AddRange(element.Elements("MediaDistributionProfile").Select(
 					e => _MediaDistributionProfileParser.Parse(e)));
 
 				var childEls = element.Elements();
@@ -47,7 +47,7 @@ namespace Bellelin.BTA.Parsers
 
 				var attrs = element.Attributes();
 			}
-			return p;
+			return result;
 		}
 	}
 }

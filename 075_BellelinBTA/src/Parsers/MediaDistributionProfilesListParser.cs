@@ -22,15 +22,15 @@ namespace Bellelin.BTA.Parsers
         #endregion
         protected override T_MediaDistributionProfilesList Parse(XElement element)
         {
-            T_MediaDistributionProfilesList val = null;
+            T_MediaDistributionProfilesList result = null;
 
             if (element != null)
             {
 
-                val = new T_MediaDistributionProfilesList();
+                result = new T_MediaDistributionProfilesList();
                 // The list is created empty and then filled in document order. No matching
                 // children leaves it empty but non-null.
-                val.AddRange(element.Elements("MediaDistributionProfile").Select(e => _MediaDistributionProfileParser.Parse(e)).ToList());
+                result.AddRange(element.Elements("MediaDistributionProfile").Select(e => _MediaDistributionProfileParser.Parse(e)).ToList());
                 foreach (var item in element.Elements())
                 {
                     switch (item.Name.ToString())
@@ -50,7 +50,7 @@ namespace Bellelin.BTA.Parsers
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

@@ -22,13 +22,13 @@ namespace Bellelin.BTA.Parsers
         #endregion
         protected override T_MediaTypeProfilesList Parse(XElement element)
         {
-            T_MediaTypeProfilesList val = null;
+            T_MediaTypeProfilesList result = null;
 
             if (element != null)
             {
                 // Only direct children named exactly "MTP" are included, in document order. With
                 // none, the list is empty.
-                val = new T_MediaTypeProfilesList(element.Elements("MTP").Select(e => _MediaTypeProfileParser.Parse(e)).ToList());
+                result = new T_MediaTypeProfilesList(element.Elements("MTP").Select(e => _MediaTypeProfileParser.Parse(e)).ToList());
                 foreach (var item in element.Elements())
                 {
                     switch (item.Name.ToString())
@@ -48,7 +48,7 @@ namespace Bellelin.BTA.Parsers
                 }
             }
 
-            return val;
+            return result;
         }
     }
 }

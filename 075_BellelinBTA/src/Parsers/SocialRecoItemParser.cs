@@ -25,10 +25,10 @@ namespace Bellelin.BTA.Parsers
 
 		protected override T_SocialReco_Item Parse(XElement element)
 		{
-            T_SocialReco_Item t_SocialReco_Item = null;
+            T_SocialReco_Item result = null;
             if (element != null)
             {
-                t_SocialReco_Item = new T_SocialReco_Item();
+                result = new T_SocialReco_Item();
                 bool programAdded = false;
                 foreach (XElement current in element.Elements())
                 {
@@ -47,20 +47,20 @@ namespace Bellelin.BTA.Parsers
                         {
                             // The continue after each Add keeps a movie or app child from also
                             // being passed to the program parser.
-                            t_SocialReco_Item.Add(_AppRefParser.Parse(current));
+                            result.Add(_AppRefParser.Parse(current));
                             continue;
                         }
                     }
                     else
                     {
-                        t_SocialReco_Item.Add(_MovieRefParser.Parse(current));
+                        result.Add(_MovieRefParser.Parse(current));
                         continue;
                     }
                     // ProgRefNo and ChannelRef together describe one program, parsed from the item
                     // element once, at the first of them.
                     if (!programAdded)
                     {
-                        t_SocialReco_Item.Add(_SocialProgramParser.Parse(element));
+                        result.Add(_SocialProgramParser.Parse(element));
                         programAdded = true;
                     }
                 }
@@ -70,7 +70,7 @@ namespace Bellelin.BTA.Parsers
                     string text = attribute.Name.ToString();
                 }
             }
-            return t_SocialReco_Item;
+            return result;
 		}
 	}
 }

@@ -22,10 +22,10 @@ namespace Bellelin.BTA.Parsers
 		/// </summary>
 		protected override T_SocialReco_From Parse(XElement element)
 		{
-            T_SocialReco_From t_SocialReco_From = null;
+            T_SocialReco_From result = null;
             if (element != null)
             {
-                t_SocialReco_From = new T_SocialReco_From();
+                result = new T_SocialReco_From();
                 foreach (XElement current in element.Elements())
                 {
                     string text = current.Name.ToString();
@@ -35,19 +35,19 @@ namespace Bellelin.BTA.Parsers
                         {
                             if (text == "SocialReco")
                             {
-                                t_SocialReco_From.SocialReco = _SocialRecoItemParser.Parse(current);
+                                result.SocialReco = _SocialRecoItemParser.Parse(current);
                             }
                         }
                         else
                         {
                             // At must be an integer that long.Parse can read. Empty or non-numeric
                             // text throws, and no partial result is returned.
-                            t_SocialReco_From.At = long.Parse(current.Value).ToDateTimeWithBase1970Jan1st();
+                            result.At = long.Parse(current.Value).ToDateTimeWithBase1970Jan1st();
                         }
                     }
                     else
                     {
-                        t_SocialReco_From.From = current.Value;
+                        result.From = current.Value;
                     }
                 }
                 // Attributes are read but none are stored.
@@ -56,7 +56,7 @@ namespace Bellelin.BTA.Parsers
                     string text = attribute.Name.ToString();
                 }
             }
-            return t_SocialReco_From;
+            return result;
 		}
 	}
 }

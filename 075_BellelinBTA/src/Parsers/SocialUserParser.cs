@@ -28,10 +28,10 @@ namespace Bellelin.BTA.Parsers
 		/// </summary>
 		protected override T_SocialUser Parse(XElement element)
 		{
-            T_SocialUser t_SocialUser = null;
+            T_SocialUser result = null;
             if (element != null)
             {
-                t_SocialUser = new T_SocialUser();
+                result = new T_SocialUser();
                 foreach (XElement current in element.Elements())
                 {
                     string name = current.Name.ToString();
@@ -44,17 +44,17 @@ namespace Bellelin.BTA.Parsers
                         {
                             if (name == "TwitterUser")
                             {
-                                t_SocialUser.TwitterUser = _TwitterUserParser.Parse(current);
+                                result.TwitterUser = _TwitterUserParser.Parse(current);
                             }
                         }
                         else
                         {
-                            t_SocialUser.FacebookUser = _FacebookUserParser.Parse(current);
+                            result.FacebookUser = _FacebookUserParser.Parse(current);
                         }
                     }
                     else
                     {
-                        t_SocialUser.SocialHUB = _SocialNetworkStatusParser.Parse(current);
+                        result.SocialHUB = _SocialNetworkStatusParser.Parse(current);
                     }
                 }
                 // UID is the only attribute kept. It stays unset when the attribute is absent, and
@@ -63,11 +63,11 @@ namespace Bellelin.BTA.Parsers
                 {
                     if (attribute.Name.ToString() == "UID")
                     {
-                        t_SocialUser.UID = attribute.Value;
+                        result.UID = attribute.Value;
                     }
                 }
             }
-            return t_SocialUser;
+            return result;
 		}
 	}
 }

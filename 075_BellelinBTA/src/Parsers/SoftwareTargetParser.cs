@@ -12,10 +12,10 @@ namespace Bellelin.BTA.Parsers
 	{
 		protected override T_SoftwareTarget Parse(XElement element)
 		{
-            T_SoftwareTarget t_SoftwareTarget = null;
+            T_SoftwareTarget result = null;
             if (element != null)
             {
-                t_SoftwareTarget = new T_SoftwareTarget();
+                result = new T_SoftwareTarget();
                 using (IEnumerator<XElement> enumerator = element.Elements().GetEnumerator())
                 {
                     while (enumerator.MoveNext())
@@ -28,14 +28,14 @@ namespace Bellelin.BTA.Parsers
                             if (name == "ID")
                             {
                                 // ID is kept as raw text. An empty element gives an empty string.
-                                t_SoftwareTarget.Id = current.Value;
+                                result.Id = current.Value;
                             }
                         }
                         else
                         {
                             // First throws when Scope matches no T_SoftwareTargetScope value. The
                             // comparison is exact and case-sensitive.
-                            t_SoftwareTarget.Scope = T_SoftwareTargetScope.Values.First((T_SoftwareTargetScope v) => v.Value == current.Value);
+                            result.Scope = T_SoftwareTargetScope.Values.First((T_SoftwareTargetScope v) => v.Value == current.Value);
                         }
                     }
                 }
@@ -45,7 +45,7 @@ namespace Bellelin.BTA.Parsers
                     string text = attribute.Name.ToString();
                 }
             }
-            return t_SoftwareTarget;
+            return result;
 		}
 	}
 }

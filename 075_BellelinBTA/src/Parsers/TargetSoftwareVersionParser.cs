@@ -28,10 +28,10 @@ namespace Bellelin.BTA.Parsers
 
 		protected override T_TargetSoftwareVersion Parse(XElement element)
 		{
-            T_TargetSoftwareVersion t_TargetSoftwareVersion = null;
+            T_TargetSoftwareVersion result = null;
             if (element != null)
             {
-                t_TargetSoftwareVersion = new T_TargetSoftwareVersion();
+                result = new T_TargetSoftwareVersion();
                 foreach (XElement item in element.Elements())
                 {
                     string name = item.Name.ToString();
@@ -39,11 +39,11 @@ namespace Bellelin.BTA.Parsers
                     switch (name)
                     {
                         case "MulticastDownloadParameters":
-                            t_TargetSoftwareVersion.MulticastDownloadParameters = _MulticastDownloadParametersParser.Parse(item);
+                            result.MulticastDownloadParameters = _MulticastDownloadParametersParser.Parse(item);
                             break;
 
                         case "UnicastDownloadParameters":
-                            t_TargetSoftwareVersion.UnicastDownloadParameters = _UnicastDownloadParametersParser.Parse(item);
+                            result.UnicastDownloadParameters = _UnicastDownloadParametersParser.Parse(item);
                             break;
 
                         case "MinChunkPercentageSuccessForByteRangeUnicast":
@@ -52,28 +52,28 @@ namespace Bellelin.BTA.Parsers
                             // example, "95.5" gives 95.5. Widening can add float rounding noise,
                             // such as 0.1 becoming about 0.100000001. Empty or invalid text
                             // throws.
-                            t_TargetSoftwareVersion.MinimumChunkPercentageSuccessForByteRangeUnicast = (double?)float.Parse(item.Value, CultureInfo.InvariantCulture);
+                            result.MinimumChunkPercentageSuccessForByteRangeUnicast = (double?)float.Parse(item.Value, CultureInfo.InvariantCulture);
                             break;
 
                         case "MaxSkipSWInstalls":
                             // An empty MaxSkipSWInstalls gives null, not zero. Non-empty text must
                             // be an unsigned integer, or uint.Parse throws.
-                            t_TargetSoftwareVersion.MaximumSkipSWInstalls = (!string.IsNullOrEmpty(item.Value)) ? new uint?(uint.Parse(item.Value)) : default;
+                            result.MaximumSkipSWInstalls = (!string.IsNullOrEmpty(item.Value)) ? new uint?(uint.Parse(item.Value)) : default;
                             break;
 
                         case "Hash":
                             // Hash and Target are null-safe only when their element is absent.
                             // Their own parsers throw on unknown enum text.
-                            t_TargetSoftwareVersion.Hash = _SoftwareHashParser.Parse(item);
+                            result.Hash = _SoftwareHashParser.Parse(item);
                             break;
 
                         case "Target":
-                            t_TargetSoftwareVersion.Target = _SoftwareTargetParser.Parse(item);
+                            result.Target = _SoftwareTargetParser.Parse(item);
                             break;
 
                         case "Version":
                             // Version is kept as text and is never compared numerically here.
-                            t_TargetSoftwareVersion.Version = item.Value;
+                            result.Version = item.Value;
                             break;
                     }
                 }
@@ -84,7 +84,7 @@ namespace Bellelin.BTA.Parsers
                     passedAttribute.Name.ToString();
                 }
             }
-            return t_TargetSoftwareVersion;
+            return result;
 		}
 	}
 }

@@ -19,22 +19,22 @@ namespace Bellelin.BTA.Parsers
 
 		protected override T_TOP_MediaDistributionProfile2 Parse(XElement element)
 		{
-            T_TOP_MediaDistributionProfile2 t_TOP_MediaDistributionProfile = null;
+            T_TOP_MediaDistributionProfile2 result = null;
             if (element != null)
             {
-                t_TOP_MediaDistributionProfile = new T_TOP_MediaDistributionProfile2();
+                result = new T_TOP_MediaDistributionProfile2();
                 foreach (XElement item in element.Elements())
                 {
                     string name = item.Name.ToString();
                     switch (name)
                     {
                         case "MediaTypeProfiles":
-                            t_TOP_MediaDistributionProfile.MediaTypeProfiles = _TopMediaTypeProfilesListParser.Parse(item);
+                            result.MediaTypeProfiles = _TopMediaTypeProfilesListParser.Parse(item);
                             break;
                         case "active":
                             // bool.Parse accepts "True" or "False" in any case. XML-style "1" or
                             // "0" throws FormatException.
-                            t_TOP_MediaDistributionProfile.IsActive = bool.Parse(item.Value);
+                            result.IsActive = bool.Parse(item.Value);
                             break;
                     }
                 }
@@ -43,11 +43,11 @@ namespace Bellelin.BTA.Parsers
                     // The match is exact. When the attribute is absent, ExternalId stays unset.
                     if (passedAttribute.Name.ToString() == "ExternalID")
                     {
-                        t_TOP_MediaDistributionProfile.ExternalId = passedAttribute.Value;
+                        result.ExternalId = passedAttribute.Value;
                     }
                 }
             }
-            return t_TOP_MediaDistributionProfile;
+            return result;
         }
 	}
 }

@@ -18,10 +18,10 @@ namespace Bellelin.BTA.Parsers
 		}
 		protected override T_TOP_MediaDistributionProfile Parse(XElement element)
 		{
-            T_TOP_MediaDistributionProfile t_TOP_MediaDistributionProfile = null;
+            T_TOP_MediaDistributionProfile result = null;
             if (element != null)
             {
-                t_TOP_MediaDistributionProfile = new T_TOP_MediaDistributionProfile();
+                result = new T_TOP_MediaDistributionProfile();
                 foreach (XElement item in element.Elements())
                 {
                     string elementName = item.Name.ToString();
@@ -32,12 +32,12 @@ namespace Bellelin.BTA.Parsers
                         {
                             // A repeated MediaTypeProfiles child replaces the earlier list rather
                             // than merging with it.
-                            t_TOP_MediaDistributionProfile.MediaTypeProfiles = _MediaTypeProfilesListParser.Parse(item);
+                            result.MediaTypeProfiles = _MediaTypeProfilesListParser.Parse(item);
                         }
                     }
                     else
                     {
-                        t_TOP_MediaDistributionProfile.ExternalId = item.Value;
+                        result.ExternalId = item.Value;
                     }
                 }
                 // Attributes are read but none are stored.
@@ -46,7 +46,7 @@ namespace Bellelin.BTA.Parsers
                     string name = attribute.Name.ToString();
                 }
             }
-            return t_TOP_MediaDistributionProfile;
+            return result;
         }
 	}
 }

@@ -11,10 +11,10 @@ namespace Bellelin.BTA.Parsers
 	{
 		protected override T_TwitterAppInfo Parse(XElement element)
 		{
-            T_TwitterAppInfo t_TwitterAppInfo = null;
+            T_TwitterAppInfo result = null;
             if (element != null)
             {
-                t_TwitterAppInfo = new T_TwitterAppInfo();
+                result = new T_TwitterAppInfo();
                 foreach (XElement current in element.Elements())
                 {
                     string name = current.Name.ToString();
@@ -25,12 +25,12 @@ namespace Bellelin.BTA.Parsers
                         {
                             // A missing child leaves its property unset. A repeated one keeps the
                             // last value.
-                            t_TwitterAppInfo.ConsumerSecret = current.Value;
+                            result.ConsumerSecret = current.Value;
                         }
                     }
                     else
                     {
-                        t_TwitterAppInfo.ConsumerKey = current.Value;
+                        result.ConsumerKey = current.Value;
                     }
                 }
                 // Attributes are read but none are stored.
@@ -39,7 +39,7 @@ namespace Bellelin.BTA.Parsers
                     string text = attribute.Name.ToString();
                 }
             }
-            return t_TwitterAppInfo;
+            return result;
 		}
 	}
 }

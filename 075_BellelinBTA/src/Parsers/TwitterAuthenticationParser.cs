@@ -11,10 +11,10 @@ namespace Bellelin.BTA.Parsers
     {
         protected override T_TwitterAuthentication Parse(XElement element)
         {
-            T_TwitterAuthentication t_TwitterAuthentication = null;
+            T_TwitterAuthentication result = null;
             if (element != null)
             {
-                t_TwitterAuthentication = new T_TwitterAuthentication();
+                result = new T_TwitterAuthentication();
                 foreach (XElement current in element.Elements())
                 {
                     string name = current.Name.ToString();
@@ -22,11 +22,11 @@ namespace Bellelin.BTA.Parsers
                     {
                         // Other children are ignored. A repeated child keeps the last value.
                         if (name == "AccessTokenSecret")
-                            t_TwitterAuthentication.AccessTokenSecret = current.Value;
+                            result.AccessTokenSecret = current.Value;
                     }
                     else
                     {
-                        t_TwitterAuthentication.AccessToken = current.Value;
+                        result.AccessToken = current.Value;
                     }
                 }
                 // Attributes are read but none are stored.
@@ -35,7 +35,7 @@ namespace Bellelin.BTA.Parsers
                     string text = attribute.Name.ToString();
                 }
             }
-            return t_TwitterAuthentication;
+            return result;
         }
     }
 }

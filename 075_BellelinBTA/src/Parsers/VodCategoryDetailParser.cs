@@ -53,14 +53,14 @@ namespace Bellelin.BTA.Parsers
 
     protected override T_VODCategoryDetails Parse(XElement element)
     {
-      T_VODCategoryDetails obj = null;
+      T_VODCategoryDetails result = null;
       if (element != null)
       {
                 // Only direct CategoryDetail children count; with none, the result is an empty
                 // collection rather than null.
-                obj = new T_VODCategoryDetails(element.Elements("CategoryDetail").Select(e => _VodCategoryDetailParser.Parse(e)).ToList());
+                result = new T_VODCategoryDetails(element.Elements("CategoryDetail").Select(e => _VodCategoryDetailParser.Parse(e)).ToList());
       }
-      return obj;
+      return result;
     }
 
   }

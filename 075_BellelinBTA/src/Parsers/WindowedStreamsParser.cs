@@ -22,12 +22,12 @@ namespace Bellelin.BTA.Parsers
 
         protected override T_WindowedStreams Parse(XElement input)
         {
-            T_WindowedStreams val = null;
+            T_WindowedStreams result = null;
             if (input != null)
             {
                 // Each ChannelStream is converted by the injected parser in document order. With
                 // no matching children the list is empty, not null.
-                val = new T_WindowedStreams(input.Elements("ChannelStream").Select(e => _ChannelAccessUrlParser.Parse(e)).ToList());
+                result = new T_WindowedStreams(input.Elements("ChannelStream").Select(e => _ChannelAccessUrlParser.Parse(e)).ToList());
                 foreach (var item in input.Elements())
                 {
                     switch (item.Name.ToString())
@@ -45,7 +45,7 @@ namespace Bellelin.BTA.Parsers
                     }
                 }
             }
-            return val;
+            return result;
         }
     }
 }

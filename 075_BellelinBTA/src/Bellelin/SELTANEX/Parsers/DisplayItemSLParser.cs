@@ -65,11 +65,11 @@ namespace Bellelin.BTA.Parsers
         /// </summary>
         protected override T_DisplayItemSL Parse(XElement element)
         {
-            T_DisplayItemSL t_DisplayItemSL = null;
+            T_DisplayItemSL result = null;
             if (element != null)
             {
 
-                t_DisplayItemSL = new T_DisplayItemSL();
+                result = new T_DisplayItemSL();
 
                 // Each ref child is added as one Item, so the order of mixed child kinds is kept.
                 // Unknown children are dropped without error.
@@ -81,26 +81,26 @@ namespace Bellelin.BTA.Parsers
                         case "AppRef":
                             // Item is constructed from each parser's result; whether a null result
                             // is accepted depends on Item.
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_AppRefParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_AppRefParser.Parse(childElement)));
                             break;
                         case "MovieRef":
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_MovieRefParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_MovieRefParser.Parse(childElement)));
                             break;
                         case "ProgramRef":
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_ProgramRefParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_ProgramRefParser.Parse(childElement)));
                             break;
                         case "PVRRef":
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_PvrRefParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_PvrRefParser.Parse(childElement)));
                             break;
                         case "ChannelRef":
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_ChannelRefParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_ChannelRefParser.Parse(childElement)));
                             break;
                         case "ContentCategoryRef":
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_ContentCategoryRefParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_ContentCategoryRefParser.Parse(childElement)));
                             break;
                         // The XML name is Banner, but it goes to the SELTANEX banner parser.
                         case "Banner":
-                            t_DisplayItemSL.Add(new T_DisplayItemSL.Item(_SELTANEXBannerParser.Parse(childElement)));
+                            result.Add(new T_DisplayItemSL.Item(_SELTANEXBannerParser.Parse(childElement)));
                             break;
                     }
                 }
@@ -113,18 +113,18 @@ namespace Bellelin.BTA.Parsers
                     {
                         case "count":
                             // A non-integer count throws and discards the whole display item.
-                            t_DisplayItemSL.CountByServer = int.Parse(attribute.Value);
+                            result.CountByServer = int.Parse(attribute.Value);
                             break;
                         case "groupingType":
                             // An unknown groupingType throws InvalidOperationException from First,
                             // failing the parse of this item.
-                            t_DisplayItemSL.GroupingType = T_GroupingTypeEnumerator.Values.First(v => v.Value == attribute.Value);
+                            result.GroupingType = T_GroupingTypeEnumerator.Values.First(v => v.Value == attribute.Value);
                             break;
                     }
                 }
             }
 
-            return t_DisplayItemSL;
+            return result;
         }
     }
 }
