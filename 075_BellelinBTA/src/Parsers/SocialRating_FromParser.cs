@@ -47,9 +47,9 @@ namespace Bellelin.BTA.Parsers
                 }
 
                 // Attributes are read but none are stored.
-                foreach (XAttribute current2 in element.Attributes())
+                foreach (XAttribute attribute in element.Attributes())
                 {
-                    string text = current2.Name.ToString();
+                    string attributeName = attribute.Name.ToString();
                 }
             }
             

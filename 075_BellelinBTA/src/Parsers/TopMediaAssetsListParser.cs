@@ -32,11 +32,11 @@ namespace Bellelin.BTA.Parsers
                 // Other children and attributes are read but not stored.
                 foreach (XElement item in element.Elements())
                 {
-                    string arg = item.Name.ToString();
+                    string name = item.Name.ToString();
                 }
-                foreach (XAttribute item2 in element.Attributes())
+                foreach (XAttribute attribute in element.Attributes())
                 {
-                    item2.Name.ToString();
+                    attribute.Name.ToString();
                 }
                 result = new T_TOP_MediaAssetsList(mediaAssets);
             }

@@ -39,9 +39,9 @@ namespace Bellelin.BTA.Parsers
                     string name = item.Name.ToString();
                 }
                 
-                foreach (XAttribute item2 in element.Attributes())
+                foreach (XAttribute attribute in element.Attributes())
                 {
-                    item2.Name.ToString();
+                    attribute.Name.ToString();
                 }
                 
                 result = new T_TOP_MediaTypeProfilesList(profiles);

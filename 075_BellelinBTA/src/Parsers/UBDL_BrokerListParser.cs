@@ -12,9 +12,9 @@ namespace Bellelin.BTA.Parsers
     {
         private readonly IParser<XElement, T_UBDL_Broker> _T_UBDL_BrokerParser;
 
-        public UBDL_BrokerListParser(IParser<XElement, T_UBDL_Broker> t_UBDL_HardwareParser)
+        public UBDL_BrokerListParser(IParser<XElement, T_UBDL_Broker> t_UBDL_BrokerParser)
         {
-            this._T_UBDL_BrokerParser = t_UBDL_HardwareParser ?? throw new ArgumentNullException("t_UBDL_HardwareParser");
+            this._T_UBDL_BrokerParser = t_UBDL_BrokerParser ?? throw new ArgumentNullException("t_UBDL_BrokerParser");
         }
 
         protected override T_UBDL_BrokerList Parse(XElement input)

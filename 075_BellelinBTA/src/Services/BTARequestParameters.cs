@@ -128,20 +128,20 @@ namespace Bellelin.BTA.Services
             get { return VODCatalogLanguageFilter == Model.VODCatalogLanguage.Undefined ? null : VODCatalogLanguageFilter.BTAValue; }
             set
             {
-                Model.VODCatalogLanguage value2;
+                Model.VODCatalogLanguage catalogLanguage;
                 // Null, empty and "XX" all mean "no filter". They must be checked before the
                 // lookup, because the lookup would reject them and throw.
                 if (value is null || value == NoVODCatalogueLanguageFilter || value == Alternative_NoVODCatalogueLanguageFilter)
-                    value2 = Model.VODCatalogLanguage.Undefined;
+                    catalogLanguage = Model.VODCatalogLanguage.Undefined;
                 else
                 {
                     // The match ignores case, so "FR" and "fr" pick the same language. A value
                     // that matches no known language throws, and the property keeps its old value.
-                    value2 = Model.VODCatalogLanguage.Values.FirstOrDefault(v => string.Equals(v.BTAValue, value, StringComparison.OrdinalIgnoreCase));
-                    if (value2 is null)
+                    catalogLanguage = Model.VODCatalogLanguage.Values.FirstOrDefault(v => string.Equals(v.BTAValue, value, StringComparison.OrdinalIgnoreCase));
+                    if (catalogLanguage is null)
                         throw new ArgumentException($"The supplied value `{value}` is not valid for the property '{nameof(Language)}'.");
                 }
-                VODCatalogLanguageFilter = value2;
+                VODCatalogLanguageFilter = catalogLanguage;
             }
         }
         /// <summary>
@@ -170,19 +170,19 @@ namespace Bellelin.BTA.Services
             get { return LanguageOfUI == Model.UILanguage.Undefined ? null : LanguageOfUI.BTAValue; }
             set
             {
-                Model.UILanguage value2;
+                Model.UILanguage uiLanguage;
 
                 // Only null and empty count as "no filter" here. Unlike Language, "XX" is looked
                 // up and throws.
                 if (string.IsNullOrEmpty(value))
-                    value2 = Model.UILanguage.Undefined;
+                    uiLanguage = Model.UILanguage.Undefined;
                 else
                 {
-                    value2 = Model.UILanguage.Values.FirstOrDefault(v => string.Equals(v.BTAValue, value, StringComparison.OrdinalIgnoreCase));
-                    if (value2 is null)
+                    uiLanguage = Model.UILanguage.Values.FirstOrDefault(v => string.Equals(v.BTAValue, value, StringComparison.OrdinalIgnoreCase));
+                    if (uiLanguage is null)
                         throw new ArgumentException($"The supplied value `{value}` is not valid for the property '{nameof(UILanguage)}'.");
                 }
-                LanguageOfUI = value2;
+                LanguageOfUI = uiLanguage;
             }
         }
         /// <summary>
