@@ -114,7 +114,7 @@ namespace Bellelin.GoogleCast.Discovery
 				string ratingStr = valueRating.GetString();
 				if (!string.IsNullOrEmpty(ratingStr))
 				{
-                    Rating = GoogleCastRating.PlayerControlStatusFromString(ratingStr);
+                    Rating = GoogleCastRating.RatingFromString(ratingStr);
 				}
 			}
 

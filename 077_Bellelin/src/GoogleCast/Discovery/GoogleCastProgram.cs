@@ -158,30 +158,30 @@ namespace Bellelin.GoogleCast.Discovery
         {
             // id
             Id = null;
-            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonMsg) && jsonMsg.ValueType == JsonValueType.String)
+            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.String)
             {
-                Id = jsonMsg.GetString();
+                Id = jsonId.GetString();
             }
 
             // blackListed
             BlackListed = false;
-            if (jsonMediaInfo.TryGetValue(BlackListedKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.Boolean)
+            if (jsonMediaInfo.TryGetValue(BlackListedKey, out IJsonValue jsonBlackListed) && jsonBlackListed.ValueType == JsonValueType.Boolean)
             {
-                BlackListed = jsonMsg2.GetBoolean();
+                BlackListed = jsonBlackListed.GetBoolean();
             }
 
             // title
             Title = null;
-            if (jsonMediaInfo.TryGetValue(TitleKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.String)
+            if (jsonMediaInfo.TryGetValue(TitleKey, out IJsonValue jsonTitle) && jsonTitle.ValueType == JsonValueType.String)
             {
-                Title = jsonMsg3.GetString();
+                Title = jsonTitle.GetString();
             }
 
             // posterUrl
             Poster = null;
-            if (jsonMediaInfo.TryGetValue(PosterUrlKey, out IJsonValue jsonMsg4) && jsonMsg4.ValueType == JsonValueType.String)
+            if (jsonMediaInfo.TryGetValue(PosterUrlKey, out IJsonValue jsonPosterUrl) && jsonPosterUrl.ValueType == JsonValueType.String)
             {
-                string posterUrlString = jsonMsg4.GetString();
+                string posterUrlString = jsonPosterUrl.GetString();
                 // An empty URL leaves Poster null. A non-empty string that is not an absolute URI
                 // makes the Uri constructor throw UriFormatException.
                 if (!string.IsNullOrEmpty(posterUrlString))
@@ -192,73 +192,73 @@ namespace Bellelin.GoogleCast.Discovery
             
             // rating
             Rating = GoogleCastRating.NONE;
-            if (jsonMediaInfo.TryGetValue(RatingKey, out IJsonValue jsonMsg5) && jsonMsg5.ValueType == JsonValueType.String)
+            if (jsonMediaInfo.TryGetValue(RatingKey, out IJsonValue jsonRating) && jsonRating.ValueType == JsonValueType.String)
             {
-                string PlayerControlStatus = jsonMsg5.GetString();
+                string ratingStr = jsonRating.GetString();
                 // An empty rating string keeps GoogleCastRating.NONE.
-                if (!string.IsNullOrEmpty(PlayerControlStatus))
+                if (!string.IsNullOrEmpty(ratingStr))
                 {
-                    Rating = GoogleCastRating.PlayerControlStatusFromString(PlayerControlStatus);
+                    Rating = GoogleCastRating.RatingFromString(ratingStr);
                 }
             }
 
             // blackListInterval, in milliseconds
             BlackListInterval = null;
-            if (jsonMediaInfo.TryGetValue(BlackListIntervalKey, out IJsonValue jsonMsg6) && jsonMsg6.ValueType == JsonValueType.Number)
+            if (jsonMediaInfo.TryGetValue(BlackListIntervalKey, out IJsonValue jsonBlackListInterval) && jsonBlackListInterval.ValueType == JsonValueType.Number)
             {
                 // The value is in milliseconds, so 90000 gives 1 minute 30 seconds. A NaN or
                 // out-of-range number makes TimeSpan.FromMilliseconds throw.
-                BlackListInterval = TimeSpan.FromMilliseconds(jsonMsg6.GetNumber());
+                BlackListInterval = TimeSpan.FromMilliseconds(jsonBlackListInterval.GetNumber());
             }
 
             // replayWindow, milliseconds
             ReplayWindow = null;
-            if (jsonMediaInfo.TryGetValue(ReplayWindowKey, out IJsonValue jsonMsg7) && jsonMsg7.ValueType == JsonValueType.Number)
+            if (jsonMediaInfo.TryGetValue(ReplayWindowKey, out IJsonValue jsonReplayWindow) && jsonReplayWindow.ValueType == JsonValueType.Number)
             {
-                ReplayWindow = TimeSpan.FromMilliseconds(jsonMsg7.GetNumber());
+                ReplayWindow = TimeSpan.FromMilliseconds(jsonReplayWindow.GetNumber());
             }
 
             // isEpisodeOfSeries
             IsEpisodeOfSeries = false;
-            if (jsonMediaInfo.TryGetValue(IsEpisodeOfSeriesKey, out IJsonValue jsonMsg8) && jsonMsg8.ValueType == JsonValueType.Boolean)
+            if (jsonMediaInfo.TryGetValue(IsEpisodeOfSeriesKey, out IJsonValue jsonIsEpisodeOfSeries) && jsonIsEpisodeOfSeries.ValueType == JsonValueType.Boolean)
             {
-                IsEpisodeOfSeries = jsonMsg8.GetBoolean();
+                IsEpisodeOfSeries = jsonIsEpisodeOfSeries.GetBoolean();
             }
 
             // episodeTitle
             EpisodeTitle = null;
-            if (jsonMediaInfo.TryGetValue(EpisodeTitleKey, out IJsonValue jsonMsg9) && jsonMsg9.ValueType == JsonValueType.String)
+            if (jsonMediaInfo.TryGetValue(EpisodeTitleKey, out IJsonValue jsonEpisodeTitle) && jsonEpisodeTitle.ValueType == JsonValueType.String)
             {
-                EpisodeTitle = jsonMsg9.GetString();
+                EpisodeTitle = jsonEpisodeTitle.GetString();
             }
 
             // season number
             SeasonNumber = null;
-            if (jsonMediaInfo.TryGetValue(SeasonNumberKey, out IJsonValue jsonMsg10) && jsonMsg10.ValueType == JsonValueType.Number)
+            if (jsonMediaInfo.TryGetValue(SeasonNumberKey, out IJsonValue jsonSeasonNumber) && jsonSeasonNumber.ValueType == JsonValueType.Number)
             {
                 // The cast drops any fractional part, so 2.9 gives season 2.
-                SeasonNumber = (int)jsonMsg10.GetNumber();
+                SeasonNumber = (int)jsonSeasonNumber.GetNumber();
             }
 
             // episode number
             EpisodeNumber = null;
-            if (jsonMediaInfo.TryGetValue(EpisodeNumberKey, out IJsonValue jsonMsg11) && jsonMsg11.ValueType == JsonValueType.Number)
+            if (jsonMediaInfo.TryGetValue(EpisodeNumberKey, out IJsonValue jsonEpisodeNumber) && jsonEpisodeNumber.ValueType == JsonValueType.Number)
             {
-                EpisodeNumber = (uint)jsonMsg11.GetNumber();
+                EpisodeNumber = (uint)jsonEpisodeNumber.GetNumber();
             }
 
             // visually impaired support
             IsVisuallyImpairedSupported = false;
-            if (jsonMediaInfo.TryGetValue(IsVisuallyImpairedSupportedKey, out IJsonValue jsonMsg12) && jsonMsg12.ValueType == JsonValueType.Boolean)
+            if (jsonMediaInfo.TryGetValue(IsVisuallyImpairedSupportedKey, out IJsonValue jsonIsVisuallyImpairedSupported) && jsonIsVisuallyImpairedSupported.ValueType == JsonValueType.Boolean)
             {
-                IsVisuallyImpairedSupported = jsonMsg12.GetBoolean();
+                IsVisuallyImpairedSupported = jsonIsVisuallyImpairedSupported.GetBoolean();
             }
 
             // hearing impaired support
             IsHearingImpairedSupported = false;
-            if (jsonMediaInfo.TryGetValue(IsHearingImpairedSupportedKey, out IJsonValue jsonMsg13) && jsonMsg13.ValueType == JsonValueType.Boolean)
+            if (jsonMediaInfo.TryGetValue(IsHearingImpairedSupportedKey, out IJsonValue jsonIsHearingImpairedSupported) && jsonIsHearingImpairedSupported.ValueType == JsonValueType.Boolean)
             {
-                IsHearingImpairedSupported = jsonMsg13.GetBoolean();
+                IsHearingImpairedSupported = jsonIsHearingImpairedSupported.GetBoolean();
             }
         }
 

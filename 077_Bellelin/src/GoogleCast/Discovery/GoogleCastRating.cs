@@ -87,7 +87,7 @@ namespace Bellelin.GoogleCast.Discovery
         /// Never returns null. Unknown text, "RATING_G" and null all give NONE, so an unrecognised
         /// rating looks the same as no rating.
         /// </summary>
-        public static GoogleCastRating PlayerControlStatusFromString(string name)
+        public static GoogleCastRating RatingFromString(string name)
         {
             // initialize value to return
             GoogleCastRating ratingValue = GoogleCastRating.NONE;

@@ -60,33 +60,33 @@ namespace Bellelin.GoogleCast.Discovery
         {
             // duration
             Duration = TimeSpan.MinValue;
-            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonMsg1) && jsonMsg1.ValueType == JsonValueType.Number)
+            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonDuration) && jsonDuration.ValueType == JsonValueType.Number)
             {
-                Duration = TimeSpan.FromMilliseconds(jsonMsg1.GetNumber());
+                Duration = TimeSpan.FromMilliseconds(jsonDuration.GetNumber());
             }
 
             // id
             Id = null;
-            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.String)
+            if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.String)
             {
-                Id = jsonMsg2.GetString();
+                Id = jsonId.GetString();
             }
 
             // emission
             Emission = null;
-            if (jsonMediaInfo.TryGetValue(EmissionKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.Object)
+            if (jsonMediaInfo.TryGetValue(EmissionKey, out IJsonValue jsonEmission) && jsonEmission.ValueType == JsonValueType.Object)
             {
-                Emission = new GoogleCastEmission(jsonMsg3.GetObject().Properties);
+                Emission = new GoogleCastEmission(jsonEmission.GetObject().Properties);
             }
 
             // start
             Start = DateTime.MinValue;
-            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonMsg4) && jsonMsg4.ValueType == JsonValueType.Number)
+            if (jsonMediaInfo.TryGetValue(StartKey, out IJsonValue jsonStart) && jsonStart.ValueType == JsonValueType.Number)
             {
                 // Start arrives as milliseconds after
                 // GoogleCastMetaDataFactory.ReferenceUTCDate1970, so 86400000 gives one day after
                 // that reference.
-                Start = GoogleCastMetaDataFactory.ReferenceUTCDate1970.Add(TimeSpan.FromMilliseconds(jsonMsg4.GetNumber()));
+                Start = GoogleCastMetaDataFactory.ReferenceUTCDate1970.Add(TimeSpan.FromMilliseconds(jsonStart.GetNumber()));
             }
         }
 

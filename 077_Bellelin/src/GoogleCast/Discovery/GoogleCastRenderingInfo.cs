@@ -46,24 +46,24 @@ namespace Bellelin.GoogleCast.Discovery
         {
             // invalid status
             InvalidStatus = true;
-            if (jsonRenderingInfo.TryGetValue(StatusKey, out IJsonValue jsonMsg1) && jsonMsg1.ValueType == JsonValueType.Boolean)
+            if (jsonRenderingInfo.TryGetValue(StatusKey, out IJsonValue jsonStatus) && jsonStatus.ValueType == JsonValueType.Boolean)
             {
-                InvalidStatus = jsonMsg1.GetBoolean();
+                InvalidStatus = jsonStatus.GetBoolean();
             }
             // muted
             IsMuted = true;
-            if (jsonRenderingInfo.TryGetValue(MutedKey, out IJsonValue jsonMsg2) && jsonMsg2.ValueType == JsonValueType.Boolean)
+            if (jsonRenderingInfo.TryGetValue(MutedKey, out IJsonValue jsonMuted) && jsonMuted.ValueType == JsonValueType.Boolean)
             {
-                IsMuted = jsonMsg2.GetBoolean();
+                IsMuted = jsonMuted.GetBoolean();
             }
             // volume
             Volume = 0;
-            if (jsonRenderingInfo.TryGetValue(VolumeKey, out IJsonValue jsonMsg3) && jsonMsg3.ValueType == JsonValueType.Number)
+            if (jsonRenderingInfo.TryGetValue(VolumeKey, out IJsonValue jsonVolume) && jsonVolume.ValueType == JsonValueType.Number)
             {
                 // Volume is clamped to [0, 1]: 1.5 becomes 1.0 and -0.2 becomes 0.0. The early
                 // return only skips the lower-bound check, which cannot apply once the value is
                 // set to the maximum.
-                Volume = jsonMsg3.GetNumber();
+                Volume = jsonVolume.GetNumber();
                 if(Volume > MAX_VOLUME)
                 {
                     Volume = MAX_VOLUME;
