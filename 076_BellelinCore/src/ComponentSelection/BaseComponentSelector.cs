@@ -8,8 +8,7 @@ namespace Bellelin.Core.ComponentSelection
     {
         TComponent IComponentSelector<TComponent>.SelectComponent()
         {
-            var selectedComponent = SelectComponent();
-            return selectedComponent;
+            return SelectComponent();
         }
 
         protected abstract TComponent SelectComponent();
@@ -22,8 +21,7 @@ namespace Bellelin.Core.ComponentSelection
     {
         TComponent IComponentSelector<TComponent, TContext>.SelectComponent(TContext context)
         {
-            var selectedComponent = SelectComponent(context);
-            return selectedComponent;
+            return SelectComponent(context);
         }
 
         protected abstract TComponent SelectComponent(TContext context);

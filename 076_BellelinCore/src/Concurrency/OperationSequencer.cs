@@ -28,8 +28,7 @@ namespace Bellelin.Core.Concurrency
 
             // The outer await waits for the operation to finish; the inner await yields its result
             // or rethrows its exception.
-            var result = await (await operationTask.ConfigureAwait(continueOnCapturedContext: false)).ConfigureAwait(continueOnCapturedContext: false);
-            return result;
+            return await (await operationTask.ConfigureAwait(continueOnCapturedContext: false)).ConfigureAwait(continueOnCapturedContext: false);
         }
 
         public Task Enqueue(Func<Task> operationRetrievalDelegate)

@@ -107,8 +107,7 @@ namespace Bellelin.Core.RFCs
             // Unanchored: any control character anywhere in the value rejects it.
             var isRegexCTL = IsMatch(Pattern_CTL, value);
             var isRegexSeparators = IsMatch(Pattern_Separators, value);
-            var result = isRegexCHAR && !isRegexCTL && !isRegexSeparators;
-            return result;
+            return isRegexCHAR && !isRegexCTL && !isRegexSeparators;
         }
     }
 }

@@ -165,8 +165,7 @@ namespace Bellelin.Core.RFCs
 
             var avs = ConvertToAttributeValuePairs(cookieAVs);
 
-            var result = CreateCookie(requestUri, name, value, avs, currentDateTime, publicSuffixesToReject);
-            return result;
+            return CreateCookie(requestUri, name, value, avs, currentDateTime, publicSuffixesToReject);
         }
 
         private static List<AttributeValuePair<string>> ConvertToAttributeValuePairs(string[] attributeValues)

@@ -80,8 +80,7 @@ namespace Bellelin.BTA.Bridge.Commands
 
         protected virtual async Task<GetConsentsRequestParameters> CreateGetConsentsRequestParameters(CancellationToken? token)
         {
-            var result = await GetConsentsRequestParametersFactory.Create(token).ConfigureAwait(false);
-            return result;
+            return await GetConsentsRequestParametersFactory.Create(token).ConfigureAwait(false);
         }
 
         protected virtual async Task<SetConsentRequestParameters> CreateSetConsentRequestParameters(ConsentResponse response, CancellationToken? token)

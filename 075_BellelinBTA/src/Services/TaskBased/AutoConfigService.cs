@@ -42,8 +42,7 @@ namespace Bellelin.BTA.Services.TaskBased
     /// </summary>
     protected virtual AutoConfigResult ParseAutoConfigResponse(HttpResponse response)
     {
-      var result = new AutoConfigResult(response);
-      return result;
+      return new AutoConfigResult(response);
     }
   }
 }

@@ -70,8 +70,7 @@ namespace Bellelin.BTA.Services.TaskBased
 
       // A relative path with no leading slash resolves against the base URI's last segment, so the
       // base URI needs a trailing slash to keep its full path.
-      var uri = new Uri(baseUri, relativeUri + parameterSuffix);
-      return uri;
+      return new Uri(baseUri, relativeUri + parameterSuffix);
     }
 
     private void PopulateBodyString(HttpRequest request, String payload, String contentSubType)

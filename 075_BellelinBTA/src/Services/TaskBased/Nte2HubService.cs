@@ -50,13 +50,12 @@ namespace Bellelin.BTA.Services.TaskBased
 
             // The token is passed to request creation as well, so cancellation can stop the call
             // before anything is sent.
-            var request = await ((IRequestFactory)RequestFactory).CreateRequest(ServiceDescription.GetNte2Hub_Method, BaseUriProvider, "broker/bta/getNte2Hub", requestParameters, "xml", cancellationToken).ConfigureAwait(false);
+            var request = await RequestFactory.CreateRequest(ServiceDescription.GetNte2Hub_Method, BaseUriProvider, "broker/bta/getNte2Hub", requestParameters, "xml", cancellationToken).ConfigureAwait(false);
 
 			var response = await ((IHttpClient)HttpClient).ExecuteRequest(request, cancellationToken).ConfigureAwait(false);
 
 			// The result wraps the raw response, and no status is checked here.
-			var result = new GetNte2HubResult(response);
-			return result;
+			return new GetNte2HubResult(response);
 		}
 	}
 

@@ -50,14 +50,13 @@ namespace Bellelin.BTA.Services.TaskBased
 
             // The cancellation token reaches the factory as well as the client, so building the
             // request can also be cancelled.
-            var request = await ((IRequestFactory)RequestFactory).CreateRequest(ServiceDescription.GetNte2Swimlane_Method, BaseUriProvider, "broker/bta/getNte2Swimlane", requestParameters, "xml", cancellationToken).ConfigureAwait(false);
+            var request = await RequestFactory.CreateRequest(ServiceDescription.GetNte2Swimlane_Method, BaseUriProvider, "broker/bta/getNte2Swimlane", requestParameters, "xml", cancellationToken).ConfigureAwait(false);
 
 			var response = await ((IHttpClient)HttpClient).ExecuteRequest(request, cancellationToken).ConfigureAwait(false);
 
 			// The response is handed over as is, and any status handling is left to the result
 			// type.
-			var result = new GetNte2SwimlaneResult(response);
-			return result;
+			return new GetNte2SwimlaneResult(response);
 		}
 	}
 

@@ -11,8 +11,7 @@ namespace Bellelin.Core.CommandPattern.TaskBased
     {
         Task ICommand.Execute(CancellationToken? cancellationToken)
         {
-            var task = Execute(cancellationToken);
-            return task;
+            return Execute(cancellationToken);
         }
 
         protected abstract Task Execute(CancellationToken? cancellationToken);
@@ -25,8 +24,7 @@ namespace Bellelin.Core.CommandPattern.TaskBased
     {
         Task<TResult> ICommand<TResult>.Execute(CancellationToken? cancellationToken)
         {
-            var task = Execute(cancellationToken);
-            return task;
+            return Execute(cancellationToken);
         }
 
         protected abstract Task<TResult> Execute(CancellationToken? cancellationToken);
@@ -39,8 +37,7 @@ namespace Bellelin.Core.CommandPattern.TaskBased
     {
         Task IContextualCommand<TContext>.Execute(TContext context, CancellationToken? cancellationToken)
         {
-            var task = Execute(context, cancellationToken);
-            return task;
+            return Execute(context, cancellationToken);
         }
 
         protected abstract Task Execute(TContext context, CancellationToken? cancellationToken);
@@ -53,8 +50,7 @@ namespace Bellelin.Core.CommandPattern.TaskBased
     {
         Task<TResult> IContextualCommand<TContext, TResult>.Execute(TContext context, CancellationToken? cancellationToken)
         {
-            var task = Execute(context, cancellationToken);
-            return task;
+            return Execute(context, cancellationToken);
         }
 
         protected abstract Task<TResult> Execute(TContext context, CancellationToken? cancellationToken);

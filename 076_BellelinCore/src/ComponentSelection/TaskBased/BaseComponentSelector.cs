@@ -11,8 +11,7 @@ namespace Bellelin.Core.ComponentSelection.TaskBased
     {
         Task<TComponent> IComponentSelector<TComponent>.SelectComponent(CancellationToken? cancellationToken)
         {
-            var selectedComponent = SelectComponent(cancellationToken);
-            return selectedComponent;
+            return SelectComponent(cancellationToken);
         }
 
         protected abstract Task<TComponent> SelectComponent(CancellationToken? cancellationToken);
@@ -25,8 +24,7 @@ namespace Bellelin.Core.ComponentSelection.TaskBased
     {
         Task<TComponent> IComponentSelector<TComponent, TContext>.SelectComponent(TContext context, CancellationToken? cancellationToken)
         {
-            var selectedComponent = SelectComponent(context, cancellationToken);
-            return selectedComponent;
+            return SelectComponent(context, cancellationToken);
         }
 
         protected abstract Task<TComponent> SelectComponent(TContext context, CancellationToken? cancellationToken);

@@ -25,8 +25,7 @@ namespace Bellelin.Core.ComponentSelection.TaskBased
         {
             // Selection runs synchronously on the calling thread, and the token is ignored. An
             // exception is thrown directly instead of faulting a returned task.
-            var task = Task.FromResult(ComponentSelectorBeingAdapted.SelectComponent());
-            return task;
+            return Task.FromResult(ComponentSelectorBeingAdapted.SelectComponent());
         }
     }
 }

@@ -30,8 +30,7 @@ namespace Bellelin.Core.HTTP1_1.TaskBased
         {
             try
             {
-                HttpResponse result = await base.ExecuteRequest(request, token).ConfigureAwait(false);
-                return result;
+                return await base.ExecuteRequest(request, token).ConfigureAwait(false);
             }
             catch (TaskCanceledException)
             {
@@ -44,8 +43,7 @@ namespace Bellelin.Core.HTTP1_1.TaskBased
                 WebException webException = exception.FindDeepestInnerException<WebException>();
                 if (webException != null)
                 {
-                    HttpResponse result = ConvertToHttpResponse(webException);
-                    return result;
+                    return ConvertToHttpResponse(webException);
                 }
                 throw;
             }

@@ -27,8 +27,7 @@ namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Conversion.Http
             // The whole payload is read as a string and parsed as one JSON value before it is
             // deserialized.
             var jsonRaw = new JsonReader(new System.IO.StringReader(httpResponse.PayloadAsString())).ReadValue();
-            var response = GetEventSuccessResponseSerializer.Deserialize(jsonRaw);
-            return response;
+            return GetEventSuccessResponseSerializer.Deserialize(jsonRaw);
         }
 
         /// <summary>

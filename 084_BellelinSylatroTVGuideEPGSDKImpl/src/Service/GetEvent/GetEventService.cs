@@ -38,8 +38,7 @@ namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service.GetEvent
             var request = await CreateGetEventRequest(requestModel, cancellationToken).ConfigureAwait(false);
             // The cancellation token is passed on to the send as well as to resolving the base URL.
             var httpResponse = await ((IHttpClient)HttpClient).ExecuteRequest(request, cancellationToken).ConfigureAwait(false);
-            var responseResult = ResponseConverter.Convert(httpResponse);
-            return responseResult;
+            return ResponseConverter.Convert(httpResponse);
         }
 
         /// <summary>

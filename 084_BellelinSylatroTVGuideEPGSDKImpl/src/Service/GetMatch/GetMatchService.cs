@@ -49,8 +49,7 @@ namespace Bellelin.Sylatro.TVGuide.EPG.SDK.Implementation.Service.GetMatch
             // coming back on the caller's context.
             var response = await ((IHttpClient)HttpClient).ExecuteRequest(request, cancellationToken).ConfigureAwait(false);
             // Runs the converter on the response as it came back.
-            var responseModel = ResponseConverter.Convert(response);
-            return responseModel;
+            return ResponseConverter.Convert(response);
         }
 
         /// <summary>
