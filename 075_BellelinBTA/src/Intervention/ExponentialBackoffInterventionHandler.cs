@@ -46,7 +46,7 @@ namespace Bellelin.BTA.Intervention
             if (reinvocationCountingInterventionHandler != null)
             {
                 // Doubles the wait per invocation: a count of 3 gives 2^3 * 1000 = 8000 ms, plus a
-                // random 0 to 999 ms from line 45.
+                // random 0 to 999 ms added below.
                 var exponentialBackoffMilliseconds = (Math.Pow(2, reinvocationCountingInterventionHandler.CurrentInvocationCount) * 1000);
                 // Seeding from the current millisecond lets instances created in the same
                 // millisecond draw the same jitter.

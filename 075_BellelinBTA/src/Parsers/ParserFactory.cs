@@ -1943,13 +1943,13 @@ namespace Bellelin.BTA.Parsers
         public static IParser<XElement, T_MCP> McpParser = _LazyMcpParser.Value;
         /// <summary>
         /// Reads the McpParser field, not a Lazy. This works only because the factory runs after
-        /// the field at 1898 has been assigned.
+        /// the McpParser field above has been assigned.
         /// </summary>
         private static readonly Lazy<McpsParser> _LazyMcpsParser = CreateLazy<McpsParser>(() => new McpsParser(McpParser));
         /// <summary>
         /// Declared before McpgParser because the field below evaluates this Lazy during type
         /// initialization. That evaluation also runs the McpsParser factory. So _LazyMcpsParser and
-        /// the McpParser field must both be initialized before line 1905.
+        /// the McpParser field must both be initialized before the McpgParser field below.
         /// </summary>
         private static readonly Lazy<McpgParser> _LazyMcpgParser = CreateLazy<McpgParser>(() => new McpgParser(McpsParser));
         /// <summary>

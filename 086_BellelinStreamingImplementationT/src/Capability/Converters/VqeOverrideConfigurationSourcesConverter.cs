@@ -76,7 +76,7 @@ namespace Bellelin.Streaming.Implementation.TaskBased.Capability.Converters
 
                     // True counts as not pinned; false or a null value counts as pinned.
                     bool sdDeviceCanReceiveHdStream = deviceResource.STBProfile?.IsHdReceptionAllowed == true;
-                    //BHCDST-284 Use HD parameter value if device was not pinned and SD parameter value if device was pinned
+                    //Use HD parameter value if device was not pinned and SD parameter value if device was pinned
                     var bandwidthResource = accountInformation.AccountInfo.Resources?.FirstOrDefault(r => r.Name == T_ResourceName.AvailableOverheadBandwidth);
                     // With no AvailableOverheadBandwidth resource this stays null, so every sum
                     // that uses it is null and those lines are left out; in the pinned branch the
