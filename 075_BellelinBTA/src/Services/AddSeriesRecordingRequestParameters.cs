@@ -24,9 +24,9 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public override string ToQueryString()
         {
-            string text = base.ToQueryString();
-            text = AddDetailLevelEpgPToQueryString(text);
-            return AddAuthParameters(text);
+            string queryString = base.ToQueryString();
+            queryString = AddDetailLevelEpgPToQueryString(queryString);
+            return AddAuthParameters(queryString);
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public override string ToQueryString()
         {
-            string text = base.ToQueryString();
-            return AddUidsToQueryString(text);
+            string queryString = base.ToQueryString();
+            return AddUidsToQueryString(queryString);
         }
 
         /// <summary>

@@ -21,8 +21,8 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public override string ToQueryString()
         {
-            string text = base.ToQueryString();
-            return AddAuthParameters(text);
+            string queryString = base.ToQueryString();
+            return AddAuthParameters(queryString);
         }
 
         /// <summary>

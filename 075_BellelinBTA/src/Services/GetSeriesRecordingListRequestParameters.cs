@@ -20,12 +20,12 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public override string ToQueryString()
         {
-            string text = base.ToQueryString();
-            text = AddContentTypesToQueryString(text);
-            text = AddHowManyToQueryString(text);
-            text = AddLimitToQueryString(text);
-            text = AddStartIndexToQueryString(text);
-            return AddExcludeExtendedRatingCodesToQueryString(text);
+            string queryString = base.ToQueryString();
+            queryString = AddContentTypesToQueryString(queryString);
+            queryString = AddHowManyToQueryString(queryString);
+            queryString = AddLimitToQueryString(queryString);
+            queryString = AddStartIndexToQueryString(queryString);
+            return AddExcludeExtendedRatingCodesToQueryString(queryString);
         }        
     }
 }

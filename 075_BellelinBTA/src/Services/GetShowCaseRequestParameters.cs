@@ -19,14 +19,14 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public override string ToQueryString()
         {
-            string text = base.ToQueryString();
-            text = AddShowcaseTypeToQueryString(text);
-            text = AddDetailLevelToQueryString(text);
-            text = AddDetailLevelEpgPToQueryString(text);
-            text = AddExcludeExtendedRatingCodesToQueryString(text);
-            text = AddContentTypesToQueryString(text);
+            string queryString = base.ToQueryString();
+            queryString = AddShowcaseTypeToQueryString(queryString);
+            queryString = AddDetailLevelToQueryString(queryString);
+            queryString = AddDetailLevelEpgPToQueryString(queryString);
+            queryString = AddExcludeExtendedRatingCodesToQueryString(queryString);
+            queryString = AddContentTypesToQueryString(queryString);
 
-            return AddLanguageToQueryString(text);
+            return AddLanguageToQueryString(queryString);
         }
     }
 }

@@ -21,9 +21,9 @@ namespace Bellelin.BTA.Services
         /// </summary>
         public override string ToQueryString()
         {
-            string text = base.ToQueryString();
-            text = AddAuthParameters(text);
-            return AddDetailLevelEpgPToQueryString(text);
+            string queryString = base.ToQueryString();
+            queryString = AddAuthParameters(queryString);
+            return AddDetailLevelEpgPToQueryString(queryString);
         }
 
         /// <summary>
