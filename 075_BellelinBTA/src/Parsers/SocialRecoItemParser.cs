@@ -67,7 +67,7 @@ namespace Bellelin.BTA.Parsers
                 // Attributes are read but none are stored.
                 foreach (XAttribute attribute in element.Attributes())
                 {
-                    string text = attribute.Name.ToString();
+                    string attributeName = attribute.Name.ToString();
                 }
             }
             return result;

@@ -28,12 +28,12 @@ namespace Bellelin.BTA.Parsers
                 result = new T_SocialReco_From();
                 foreach (XElement current in element.Elements())
                 {
-                    string text = current.Name.ToString();
-                    if (text != "From")
+                    string name = current.Name.ToString();
+                    if (name != "From")
                     {
-                        if (text != "At")
+                        if (name != "At")
                         {
-                            if (text == "SocialReco")
+                            if (name == "SocialReco")
                             {
                                 result.SocialReco = _SocialRecoItemParser.Parse(current);
                             }
@@ -53,7 +53,7 @@ namespace Bellelin.BTA.Parsers
                 // Attributes are read but none are stored.
                 foreach (XAttribute attribute in element.Attributes())
                 {
-                    string text = attribute.Name.ToString();
+                    string attributeName = attribute.Name.ToString();
                 }
             }
             return result;
