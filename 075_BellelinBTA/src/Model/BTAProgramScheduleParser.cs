@@ -393,11 +393,11 @@ namespace Bellelin.BTA.Model
 						var xrcs = xrc.Split(new char[] { ',' });
 						for (var i = 0; i < xrcs.Length; i++)
 						{
-							var xs = xrcs[i];
-							var x = ExtendedRating.Values.FirstOrDefault(r => r.Name == xs);
-							if (x != null)
+							var code = xrcs[i];
+							var extendedRating = ExtendedRating.Values.FirstOrDefault(r => r.Name == code);
+							if (extendedRating != null)
 							{
-								program.ExtendedRatingCodes.Add(x);
+								program.ExtendedRatingCodes.Add(extendedRating);
 							}
 						}
 					}

@@ -63,8 +63,8 @@ namespace Bellelin.GoogleCast.Discovery
         public GoogleCastAiring(Dictionary<string, IJsonValue> jsonMediaInfo)
         {
             Duration = TimeSpan.Zero;
-            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue val) && val.ValueType == JsonValueType.Number)
-                Duration = TimeSpan.FromMilliseconds(val.GetNumber());
+            if (jsonMediaInfo.TryGetValue(DurationKey, out IJsonValue jsonDuration) && jsonDuration.ValueType == JsonValueType.Number)
+                Duration = TimeSpan.FromMilliseconds(jsonDuration.GetNumber());
 
             Id = null;
             if (jsonMediaInfo.TryGetValue(IdKey, out IJsonValue jsonId) && jsonId.ValueType == JsonValueType.String)
