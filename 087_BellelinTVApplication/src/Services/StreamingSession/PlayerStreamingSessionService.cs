@@ -823,10 +823,10 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             }
 
             //add the account id
-            var account2 = await activeAccountTask.ConfigureAwait(false);
+            var activeAccount = await activeAccountTask.ConfigureAwait(false);
             // The household id comes from the active account reported by AccountProvider; the
             // account parameter of this method is not read.
-            var houseHoldId = account2?.HouseHoldId;
+            var houseHoldId = activeAccount?.HouseHoldId;
             // A missing account or household id sends the request with no AccountId instead of
             // failing.
             networkSpecificRequestParameters.AccountId = houseHoldId == null ? null : new Bellelin.BTA.Model.T_ID(houseHoldId);
@@ -927,10 +927,10 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             networkSpecificRequestParameters.DocumentStartWatch = this.CreateBTADocCscStartWatchFor<T>(dataModel, uniqueId);
 
             //add the account id
-            var account2 = await activeAccountTask.ConfigureAwait(false);
+            var activeAccount = await activeAccountTask.ConfigureAwait(false);
             // As with GetUrl, the household id comes from AccountProvider and not from the account
             // parameter.
-            var houseHoldId = account2?.HouseHoldId;
+            var houseHoldId = activeAccount?.HouseHoldId;
             // A missing account or household id sends the request with no AccountId.
             networkSpecificRequestParameters.AccountId = houseHoldId == null ? null : new Bellelin.BTA.Model.T_ID(houseHoldId);
 
@@ -967,25 +967,25 @@ namespace Bellelin.TV.Application.Services.StreamingSession
 
                 // The concrete type of the converter's output decides whether a schedule trail id
                 // can be read.
-                var ca = DomainToDataAiringConverter.Convert(airing);
+                var dataAiring = DomainToDataAiringConverter.Convert(airing);
 
                 // -1 stays in place when the converted airing is neither of the two known model
                 // types.
                 long schTrailId = -1;
                 // Handles the converter returning the CDN integration airing model.
-                if (ca is Bellelin.TV.CDNIntegration.Model.AiringDataModel)
+                if (dataAiring is Bellelin.TV.CDNIntegration.Model.AiringDataModel)
                 {
                     // The value goes through ulong? to long. A null id becomes 0, not -1, and a
                     // value above long.MaxValue wraps to a negative number.
-                    var hack = (ulong?)((Bellelin.TV.CDNIntegration.Model.AiringDataModel)ca).ScheduleTrailId;
-                    schTrailId = (long)hack.GetValueOrDefault();
+                    var scheduleTrailId = ((Bellelin.TV.CDNIntegration.Model.AiringDataModel)dataAiring).ScheduleTrailId;
+                    schTrailId = (long)scheduleTrailId.GetValueOrDefault();
                 }
-                else if (ca is Bellelin.TV.BTAIntegration.Model.Airing)
+                else if (dataAiring is Bellelin.TV.BTAIntegration.Model.Airing)
                 {
                     // Same conversion for the BTA integration airing: a null id becomes 0, and a
                     // value above long.MaxValue wraps to a negative number.
-                    var hack = (ulong?)((Bellelin.TV.BTAIntegration.Model.Airing)ca).ScheduleTrailId;
-                    schTrailId = (long)hack.GetValueOrDefault();
+                    var scheduleTrailId = ((Bellelin.TV.BTAIntegration.Model.Airing)dataAiring).ScheduleTrailId;
+                    schTrailId = (long)scheduleTrailId.GetValueOrDefault();
                 }
 
                 // Unlike GetUrl, which sends program and start time, the catch-up StartWatch sends
