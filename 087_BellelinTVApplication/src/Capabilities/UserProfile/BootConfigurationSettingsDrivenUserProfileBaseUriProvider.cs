@@ -16,10 +16,9 @@ namespace Bellelin.TV.Application.Capabilities.UserProfile
                 BootConfigurationSettings.UserProfileInformationSettings userProfileInformationConfigSettings = settings?.UserProfileInformationConfigSettings;
                 bool? enabled = userProfileInformationConfigSettings?.Enabled;
                 string baseUrl = userProfileInformationConfigSettings?.BaseUrl;
-                bool? flag = enabled;
                 // A missing settings object, section or flag counts as disabled. A malformed
                 // non-empty URL makes the Uri constructor throw.
-                return flag.GetValueOrDefault() == true && flag != null && !string.IsNullOrEmpty(baseUrl) ? new Uri(baseUrl) : null;
+                return enabled.GetValueOrDefault() == true && enabled != null && !string.IsNullOrEmpty(baseUrl) ? new Uri(baseUrl) : null;
             })
         {
         }

@@ -18,8 +18,7 @@ namespace Bellelin.TV.Application.Capabilities.D2Go.Providers
             bool? d2GoServiceEnabled = d2GoInformationConfigSettings?.D2GoServiceEnabled;
             string d2GoServiceBaseUrl = d2GoInformationConfigSettings?.D2GoServiceBaseUrl;
             string synchronizerBasePath = d2GoInformationConfigSettings?.SynchronizerBasePath;
-            bool? flag = d2GoServiceEnabled;
-            return flag.GetValueOrDefault() == true && flag != null && !string.IsNullOrEmpty(d2GoServiceBaseUrl) && !string.IsNullOrEmpty(synchronizerBasePath) ? new Uri(d2GoServiceBaseUrl + synchronizerBasePath) : null;
+            return d2GoServiceEnabled.GetValueOrDefault() == true && d2GoServiceEnabled != null && !string.IsNullOrEmpty(d2GoServiceBaseUrl) && !string.IsNullOrEmpty(synchronizerBasePath) ? new Uri(d2GoServiceBaseUrl + synchronizerBasePath) : null;
         })
         {
         }

@@ -18,11 +18,10 @@ namespace Bellelin.TV.Application.Capabilities.D2Go.Providers
             bool? d2GoServiceEnabled = d2GoInformationConfigSettings?.D2GoServiceEnabled;
             string d2GoServiceBaseUrl = d2GoInformationConfigSettings?.D2GoServiceBaseUrl;
             string urlProviderEndpoint = d2GoInformationConfigSettings?.UrlProviderEndpoint;
-            bool? flag = d2GoServiceEnabled;
             // Null unless the service is enabled and both parts are non-empty. The parts are
             // joined as plain strings, so a doubled or missing slash between them carries straight
             // into the address; malformed text throws.
-            return flag.GetValueOrDefault() == true && flag != null && !string.IsNullOrEmpty(d2GoServiceBaseUrl) && !string.IsNullOrEmpty(urlProviderEndpoint) ? new Uri(d2GoServiceBaseUrl + urlProviderEndpoint) : null;
+            return d2GoServiceEnabled.GetValueOrDefault() == true && d2GoServiceEnabled != null && !string.IsNullOrEmpty(d2GoServiceBaseUrl) && !string.IsNullOrEmpty(urlProviderEndpoint) ? new Uri(d2GoServiceBaseUrl + urlProviderEndpoint) : null;
         })
         {
         }

@@ -18,11 +18,10 @@ namespace Bellelin.TV.Application.Capabilities.D2Go.Providers
             bool? d2GoServiceEnabled = d2GoInformationConfigSettings?.D2GoServiceEnabled;
             string d2GoServiceBaseUrl = d2GoInformationConfigSettings?.D2GoServiceBaseUrl;
             string usageTrackerBasePath = d2GoInformationConfigSettings?.UsageTrackerBasePath;
-            bool? flag = d2GoServiceEnabled;
             // Null unless the service is enabled and both parts are non-empty. The parts are
             // joined as plain strings, so the separating slash must come from one of them;
             // malformed text throws.
-            return flag.GetValueOrDefault() == true && flag != null && !string.IsNullOrEmpty(d2GoServiceBaseUrl) && !string.IsNullOrEmpty(usageTrackerBasePath) ? new Uri(d2GoServiceBaseUrl + usageTrackerBasePath) : null;
+            return d2GoServiceEnabled.GetValueOrDefault() == true && d2GoServiceEnabled != null && !string.IsNullOrEmpty(d2GoServiceBaseUrl) && !string.IsNullOrEmpty(usageTrackerBasePath) ? new Uri(d2GoServiceBaseUrl + usageTrackerBasePath) : null;
         })
         {
         }
