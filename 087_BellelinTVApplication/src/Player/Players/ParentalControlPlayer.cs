@@ -69,14 +69,14 @@ namespace Bellelin.TV.Application.Player.Players
 
                     // A channel with no current airing or program stays a channel and falls back
                     // to the general parental control status.
-                    IProgram program1 = channel.CurrentAiring?.Program;
+                    IProgram currentProgram = channel.CurrentAiring?.Program;
 
-                    if (program1 != null) model = program1;
+                    if (currentProgram != null) model = currentProgram;
 
                     break;
-                case IProgram program2:
+                case IProgram program:
 
-                    model = program2;
+                    model = program;
 
                     break;
                 case IAiring airing:
@@ -89,9 +89,7 @@ namespace Bellelin.TV.Application.Player.Players
 
                     // A recording without an airing or program leaves a null model, which reaches
                     // the default case and throws.
-                    IProgram program = recording.Airing?.Program;
-
-                    model = program;
+                    model = recording.Airing?.Program;
 
                     break;
             }
