@@ -114,8 +114,7 @@ namespace Bellelin.TV.Application.Player.Players
 
         private void SubscribeLoadedMediaObserver() => TrackLatest(ref _LoadedItemObserverSubscriptionDisposable, LoadedItem, playableItem =>
             {
-                var tmp = PlayableItemToDomainModelConverter.Convert(playableItem);
-                UpdateDomainModel(tmp);
+                UpdateDomainModel(PlayableItemToDomainModelConverter.Convert(playableItem));
             }
         );
 
