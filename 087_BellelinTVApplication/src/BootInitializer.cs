@@ -166,12 +166,12 @@ namespace Bellelin.TV.Application
 
         IConfigurationService CreateConfigurationService()
         {
-            var hC = this.IocService.ResolveToInstance<HttpClient>();
+            var httpClient = this.IocService.ResolveToInstance<HttpClient>();
 
             var uriProvider = this.IocService.ResolveToInstance<IValueProvider<Uri>>(BootInitializer.IoCKeyNameBootUriProvider);
 
             return Factory.CreateConfigurationService(
-                hC,
+                httpClient,
                 uriProvider);
         }
 

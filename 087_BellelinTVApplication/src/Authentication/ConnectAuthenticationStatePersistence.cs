@@ -57,8 +57,8 @@ namespace Bellelin.TV.Application.Authentication
         {
             // A state of any other type persists as null and overwrites what was stored for that
             // environment.
-            var state2 = state as AuthenticationStateWrapper;
-            return PersistToStore(state2?.State, cancellationToken);
+            var stateWrapper = state as AuthenticationStateWrapper;
+            return PersistToStore(stateWrapper?.State, cancellationToken);
         }
 
         private async Task PersistToStore(string authenticationState, CancellationToken? cancellationToken)

@@ -143,18 +143,18 @@ namespace Bellelin.TV.Application.Providers.LineNumbers
 
 			// With two or more lines the choice is left to the retrieval delegate, and its answer
 			// is saved before the provisioned check.
-			var retrievedLineNumber2 = await lineNumberRetrievalDelegate(cancellationToken).ConfigureAwait(false);
+			var chosenLineNumber = await lineNumberRetrievalDelegate(cancellationToken).ConfigureAwait(false);
 
-			await lineNumberStorage.SetValue(retrievedLineNumber2).ConfigureAwait(false);
+			await lineNumberStorage.SetValue(chosenLineNumber).ConfigureAwait(false);
 
-			if (retrievedLineNumber2.IsProvisionedOnBEP)
+			if (chosenLineNumber.IsProvisionedOnBEP)
 			{
-				return retrievedLineNumber2;
+				return chosenLineNumber;
 			}
 
-			await lineNumberMigrationDelegate(retrievedLineNumber2, cancellationToken).ConfigureAwait(false);
+			await lineNumberMigrationDelegate(chosenLineNumber, cancellationToken).ConfigureAwait(false);
 
-			return retrievedLineNumber2;
+			return chosenLineNumber;
 		}
 	}
 }
