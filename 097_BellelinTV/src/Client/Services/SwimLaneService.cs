@@ -100,15 +100,15 @@ namespace Bellelin.TV.Client.Services
 			// consumers must place them by role, not by arrival order.
 			result = new Subject<ISwimLaneItem>(delegate()
 			{
-				ISwimLaneItem swimLaneItem = QueryConverter.Convert(swimLane.Data.StartTileQuery);
-				if (swimLaneItem != null)
+				ISwimLaneItem startTile = QueryConverter.Convert(swimLane.Data.StartTileQuery);
+				if (startTile != null)
 				{
-					result.PushNext(swimLaneItem);
+					result.PushNext(startTile);
 				}
-				ISwimLaneItem swimLaneItem2 = QueryConverter.Convert(swimLane.Data.EndTileQuery);
-				if (swimLaneItem2 != null)
+				ISwimLaneItem endTile = QueryConverter.Convert(swimLane.Data.EndTileQuery);
+				if (endTile != null)
 				{
-					result.PushNext(swimLaneItem2);
+					result.PushNext(endTile);
 				}
 				// The async observer is run fire-and-forget, so item pushes can interleave with
 				// each other and may come after completion. A failure thrown inside it is
@@ -123,13 +123,13 @@ namespace Bellelin.TV.Client.Services
 						}
 						// groupedData may be null here, but if the provider still returns an item,
 						// reading groupedData.Index throws.
-						ISwimLaneItem swimLaneItem3 = await SwimLaneItemProvider.GetValue(groupedData?.Children, null).ConfigureAwait(continueOnCapturedContext: false);
-						if (swimLaneItem3 != null)
+						ISwimLaneItem groupItem = await SwimLaneItemProvider.GetValue(groupedData?.Children, null).ConfigureAwait(continueOnCapturedContext: false);
+						if (groupItem != null)
 						{
 							// Backend grouping index is copied onto the item so consumers can order
 							// items that arrive out of sequence.
-							swimLaneItem3.Index = groupedData.Index;
-							result.PushNext(swimLaneItem3);
+							groupItem.Index = groupedData.Index;
+							result.PushNext(groupItem);
 						}
 					}
 					catch (Exception exception)
