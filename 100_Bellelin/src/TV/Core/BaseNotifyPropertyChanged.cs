@@ -70,26 +70,26 @@ namespace Bellelin.TV.Core
             // Copy the handler to a local first, so a subscriber leaving on another thread between
             // the null check and the call cannot make it null. The queued lambda also uses this
             // copy, so handlers added after this point are not called.
-            var ev = PropertyChanged;
+            var handler = PropertyChanged;
             // Read the virtual property once, so the null check and the Invoke call use the same
             // dispatcher.
-            var by = Dispatcher;
+            var dispatcher = Dispatcher;
 
             // If there are no subscribers, don't do anything.
-            if (ev == null)
+            if (handler == null)
             {
                 return;
             }
             // If no dispatcher or dispatching disabled, just fire the event.
-            if (by == null || !_useDispatcher)
+            if (dispatcher == null || !_useDispatcher)
             {
-                ev(this, new PropertyChangedEventArgs(propertyName));
+                handler(this, new PropertyChangedEventArgs(propertyName));
                 return;
             }
             // Else, proxy the event through an Invoke call
-            by.Invoke(() =>
+            dispatcher.Invoke(() =>
             {
-                ev(this, new PropertyChangedEventArgs(propertyName));
+                handler(this, new PropertyChangedEventArgs(propertyName));
             });
         }
     }
