@@ -34,21 +34,21 @@ namespace Bellelin.TVCDN.SDK.Converters
         /// </summary>
         protected override T_AiringListv2? Convert(XElement element)
         {
-            T_AiringListv2? o = null;
+            T_AiringListv2? airingList = null;
             if (element != null)
             {
-                o = new T_AiringListv2();
+                airingList = new T_AiringListv2();
                 foreach (XElement elem in element.Elements())
                 {
                     switch (elem.Name.ToString())
                     {
                         // If a child name appears more than once, the last occurrence wins.
-                        case "ParentDocumentUpdate": o.ParentDocumentUpdate = _ParentDocumentUpdateConverter.Convert(elem); break;
+                        case "ParentDocumentUpdate": airingList.ParentDocumentUpdate = _ParentDocumentUpdateConverter.Convert(elem); break;
                         // Parsed with the invariant culture so a dot decimal separator works on
                         // any machine locale; an empty or malformed value throws.
-                        case "PipedScheduleDocumentVersion": o.PipedScheduleDocumentVersion = decimal.Parse(elem.Value, CultureInfo.InvariantCulture); break;
-                        case "Meta": o.Meta = _EPGMetaConverter.Convert(elem); break;
-                        case "ProgramScheduleData": o.ProgramScheduleData = _ExtendedProgramSchedulev2Converter.Convert(elem); break;
+                        case "PipedScheduleDocumentVersion": airingList.PipedScheduleDocumentVersion = decimal.Parse(elem.Value, CultureInfo.InvariantCulture); break;
+                        case "Meta": airingList.Meta = _EPGMetaConverter.Convert(elem); break;
+                        case "ProgramScheduleData": airingList.ProgramScheduleData = _ExtendedProgramSchedulev2Converter.Convert(elem); break;
                         default: break;
                     }
                 }
@@ -61,7 +61,7 @@ namespace Bellelin.TVCDN.SDK.Converters
                     }
                 }
             }
-            return o;
+            return airingList;
         }
     }
 }

@@ -30,15 +30,15 @@ namespace Bellelin.TVCDN.SDK.Converters
 
         protected virtual T_EPGMeta Parse(XElement element)
         {
-            T_EPGMeta o = null;
+            T_EPGMeta epgMeta = null;
             if (element != null)
             {
-                o = new T_EPGMeta();
+                epgMeta = new T_EPGMeta();
                 // The list is created only when at least one Program exists, so it stays null for
                 // meta with no programs.
                 if (element.Elements("Program").Any())
-                    o.ProgramScheduleList = new List<MetaProgramSchedule>();
-                MetaProgramSchedule mo = null;
+                    epgMeta.ProgramScheduleList = new List<MetaProgramSchedule>();
+                MetaProgramSchedule programSchedule = null;
                 foreach (XElement elem in element.Elements())
                 {
                     switch (elem.Name.ToString())
@@ -46,16 +46,16 @@ namespace Bellelin.TVCDN.SDK.Converters
                         case "Program":
                             // Each Program starts a new entry; later Schedule elements attach to
                             // it until the next Program.
-                            mo = new MetaProgramSchedule();
-                            o.ProgramScheduleList.Add(mo);
+                            programSchedule = new MetaProgramSchedule();
+                            epgMeta.ProgramScheduleList.Add(programSchedule);
                             // The boolean flag distinguishes program parsing (true) from schedule
                             // parsing (false) in the shared converter.
-                            mo.Program = _PIPEDSCHEDULE_DetailLeveledConverter.Convert(elem, true); break;
+                            programSchedule.Program = _PIPEDSCHEDULE_DetailLeveledConverter.Convert(elem, true); break;
                         case "Schedule":
                             // A Schedule before any Program has nothing to attach to and is
                             // dropped; a second Schedule for the same Program replaces the first.
-                            if (mo is not null)
-                                mo.Schedule = _PIPEDSCHEDULE_DetailLeveledConverter.Convert(elem, false); break;
+                            if (programSchedule is not null)
+                                programSchedule.Schedule = _PIPEDSCHEDULE_DetailLeveledConverter.Convert(elem, false); break;
                         default: break;
                     }
                 }
@@ -68,7 +68,7 @@ namespace Bellelin.TVCDN.SDK.Converters
                     }
                 }
             }
-            return o;
+            return epgMeta;
         }
     }
 }
