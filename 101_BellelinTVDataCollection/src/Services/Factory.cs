@@ -65,7 +65,7 @@ namespace Bellelin.TV.DataCollection.Services
 
             // One object both reads and stores the persisted messages, converting between JSON and
             // send-status-aware messages with the shared serializer.
-            var persistedMessagesProvider2 = new SendStatusAwareMessagesStorageProvider(persistedMessagesProvider, persistedMessageStorage, _SendStatusAwareSerializer);
+            var sendStatusAwareMessagesProvider = new SendStatusAwareMessagesStorageProvider(persistedMessagesProvider, persistedMessageStorage, _SendStatusAwareSerializer);
 
             // The converter below is synchronous, so the asynchronous endpoint lookup is adapted
             // and run on another thread pool thread.
@@ -79,8 +79,8 @@ namespace Bellelin.TV.DataCollection.Services
             // interface, then the heartbeat service that adds queueing, configuration and
             // counters.
             var heartbeatEnabledReportingService = new HeartbeatEnabledReportingService(new BridgingDataCollectionReportingService(new DataCollectionReportingService(httpClient, requestParametersToHttpRequestConverter)),
-                                                                                        persistedMessagesProvider2,
-                                                                                        persistedMessagesProvider2, // For simplicity, we pass the same persisted messages value provider as the persisted messages value storage. This means, a composite object is will being used for accessing the corresponding persisted messages.
+                                                                                        sendStatusAwareMessagesProvider,
+                                                                                        sendStatusAwareMessagesProvider, // For simplicity, we pass the same persisted messages value provider as the persisted messages value storage. This means, a composite object is will being used for accessing the corresponding persisted messages.
                                                                                         timeService,
                                                                                         _MessageSerializer,
                                                                                         dataCollectionConfigurationSettingsProvider,

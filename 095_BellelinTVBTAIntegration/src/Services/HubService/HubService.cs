@@ -55,9 +55,9 @@ namespace Bellelin.TV.BTAIntegration.Services.HubService
         /// </summary>
         protected virtual async Task<GetHubResult> GetHub(ScreenType screenType)
         {
-            var p = await GetHubRequestParameters(screenType).ConfigureAwait(false);
+            var requestParameters = await GetHubRequestParameters(screenType).ConfigureAwait(false);
 
-            var res = await BtaHubService.GetNte2Hub(p).ConfigureAwait(false);
+            var res = await BtaHubService.GetNte2Hub(requestParameters).ConfigureAwait(false);
 
             var btaResponse = res.Response.BTAResponse;
             var accessPoints = (btaResponse?.Accesspoints?.AsEnumerable() ?? Enumerable.Empty<T_Accesspoint>())

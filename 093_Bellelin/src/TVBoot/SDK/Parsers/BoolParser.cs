@@ -16,9 +16,9 @@ namespace Bellelin.TVBoot.SDK.Parsers
         protected override bool? Parse(string input)
         {
             bool? result = null;
-            if (bool.TryParse(input, out bool tmp))
+            if (bool.TryParse(input, out bool parsed))
             {
-                result = tmp;
+                result = parsed;
                 
             }
             return result;

@@ -33,12 +33,12 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Serialization.Json.UsageTr
             foreach (var current in array.Values) {
                 // Each element must be an object with both keys; a missing key makes the lookup
                 // throw.
-                var co = current.GetObject();
+                var resultObject = current.GetObject();
 
-                var reservationId = new ReservationId(co.Properties[Keys.ReservationId].GetString());
+                var reservationId = new ReservationId(resultObject.Properties[Keys.ReservationId].GetString());
                 // First throws if the service sends a result value that none of the known Result
                 // values match.
-                var resultKey = Bellelin.TV.DownloadToGo.SDK.UsageTracker.Result.Values.First(c => c.Value == co.Properties[Keys.Result].GetString());
+                var resultKey = Bellelin.TV.DownloadToGo.SDK.UsageTracker.Result.Values.First(c => c.Value == resultObject.Properties[Keys.Result].GetString());
 
                 result.Add(new PatchStatusResult(reservationId, resultKey));
             }
