@@ -38,25 +38,25 @@ namespace Bellelin.TVCDN.SDK.Converters
             // A single list is created up front, so several Versions elements all add into the
             // same list and are not replaced.
             var versionsListVersionedContent = new System.Collections.Generic.List<T_VersionedContent>();
-            foreach (XElement element_1 in element.Elements())
+            foreach (XElement child in element.Elements())
             {
-                String elementName_1 = element_1.Name.ToString();
+                String childName = child.Name.ToString();
                 {
                     // Names are compared with the namespace included, so elements in an XML
                     // namespace do not match.
-                    if (elementName_1 == "Versions")
+                    if (childName == "Versions")
                     {
                         model_T_BrokerResponse.Versions = versionsListVersionedContent;
-                        foreach (XElement element_1_1 in element_1.Elements())
+                        foreach (XElement grandchild in child.Elements())
                         {
 
-                            String elementName_1_1 = element_1_1.Name.ToString();
+                            String grandchildName = grandchild.Name.ToString();
                             {
-                                if (elementName_1_1 == "VersionedContent")
+                                if (grandchildName == "VersionedContent")
                                 {
                                     // Child elements with other names are skipped without notice.
                                     model_T_BrokerResponse.Versions.Add(
-                                        VersionedContentConverter.Convert(element_1_1));
+                                        VersionedContentConverter.Convert(grandchild));
                                 }
                             }
                         }

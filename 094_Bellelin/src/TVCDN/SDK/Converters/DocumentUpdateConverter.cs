@@ -27,13 +27,13 @@ namespace Bellelin.TVCDN.SDK.Converters
             if (element != null)
             {
                 t_DocumentUpdate = new T_DocumentUpdate();
-                foreach (XElement element_1 in element.Elements())
+                foreach (XElement child in element.Elements())
                 {
-                    String elementName1 = element_1.Name.ToString();
-                    if (elementName1 == T_DocumentUpdate.PropertyBrokerResponse)
+                    String childName = child.Name.ToString();
+                    if (childName == T_DocumentUpdate.PropertyBrokerResponse)
                     {
                         // If the element repeats, the last BrokerResponse seen wins.
-                        T_BrokerResponse t_BrokerResponse = this.BrokerResponseConverter.Convert(element_1);
+                        T_BrokerResponse t_BrokerResponse = this.BrokerResponseConverter.Convert(child);
                         t_DocumentUpdate.BrokerResponse = t_BrokerResponse;
                     }
                 }

@@ -16,18 +16,18 @@ namespace Bellelin.TVCDN.SDK.Converters
                 t_VersionedContent = new T_VersionedContent();
                 // When Name or Version appears more than once, the last one wins; a missing one
                 // leaves the property null.
-                foreach (XElement element_1 in element.Elements())
+                foreach (XElement child in element.Elements())
                 {
-                    String elementName1 = element_1.Name.ToString();
-                    if (elementName1 == "Name")
+                    String childName = child.Name.ToString();
+                    if (childName == "Name")
                     {
                         // Value joins all descendant text, so nested markup is flattened to plain
                         // text.
-                        t_VersionedContent.Name = element_1.Value;
+                        t_VersionedContent.Name = child.Value;
                     }
-                    else if (elementName1 == "Version")
+                    else if (childName == "Version")
                     {
-                        t_VersionedContent.Version = element_1.Value;
+                        t_VersionedContent.Version = child.Value;
                     }
                 }
 
