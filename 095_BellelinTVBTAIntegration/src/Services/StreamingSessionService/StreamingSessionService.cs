@@ -367,12 +367,12 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
                     var trailId = -1L;
                     switch (airingDataModel)
                     {
-                        case Bellelin.TV.CDNIntegration.Model.AiringDataModel a4:
-                            trailId = (Int64)(a4.ScheduleTrailId ?? 0);
+                        case Bellelin.TV.CDNIntegration.Model.AiringDataModel cdnAiring:
+                            trailId = (Int64)(cdnAiring.ScheduleTrailId ?? 0);
                             break;
 
-                        case Bellelin.TV.BTAIntegration.Model.Airing a5:
-                            trailId = (Int64)(a5.ScheduleTrailId ?? 0);
+                        case Bellelin.TV.BTAIntegration.Model.Airing btaAiring:
+                            trailId = (Int64)(btaAiring.ScheduleTrailId ?? 0);
                             break;
                     }
 
