@@ -126,11 +126,11 @@ namespace Bellelin.TV.DomainModel
 			}
 
 			// The failure path also keeps the HTTP responses when the input had them.
-			if (domainResult is HttpDomainModelResult<TInput> httpDomainModelResult2)
+			if (domainResult is HttpDomainModelResult<TInput> httpErrorResult)
 			{
 				return new HttpDomainModelResult<TResult>(
 					domainResult.Error,
-					httpDomainModelResult2.HttpResponses.ToArray());
+					httpErrorResult.HttpResponses.ToArray());
 			}
 
 			return new DomainModelResult<TResult>(domainResult.Error);
