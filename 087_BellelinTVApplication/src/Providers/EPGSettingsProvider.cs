@@ -131,15 +131,13 @@ namespace Bellelin.TV.Application.Providers
             // from there, e.g. with 2 and 10 it spans from two days ago to eight days ahead.
             DateTime start = today.AddDays(-((long)_NumberOfEPGPastDays));
             DateTime end = start.AddDays(_NumberOfEPGDays);
-            ComparableBoundsCheckableRange<DateTime> retVal = new ComparableBoundsCheckableRange<DateTime>(start, end);
-            return retVal;
+            return new ComparableBoundsCheckableRange<DateTime>(start, end);
         }
 
         protected virtual async Task<TimeSpan?> TVReplayWindow(CancellationToken? cancellationToken)
         {
             await LoadSettings(cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
-            TimeSpan? retVal = _TvReplayWindow;
-            return retVal;
+            return _TvReplayWindow;
         }
 
         protected virtual Task<TimeSpan?> GetReplayWindow(CancellationToken? cancellationToken)

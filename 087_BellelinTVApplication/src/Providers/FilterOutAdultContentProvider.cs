@@ -22,8 +22,7 @@ namespace Bellelin.TV.Application.Providers
         {
             // Nothing is caught here, so an exception from the profile provider reaches the
             // caller, and a null profile throws a NullReferenceException.
-            bool retVal = (await ClientProfileProvider.GetValue(token).ConfigureAwait(continueOnCapturedContext: false)).IsAdultContentFilteredOut;
-            return retVal;
+            return (await ClientProfileProvider.GetValue(token).ConfigureAwait(continueOnCapturedContext: false)).IsAdultContentFilteredOut;
         }
 
         Task<bool> Bellelin.Core.Providers.IValueProvider<Task<bool>>.GetValue()

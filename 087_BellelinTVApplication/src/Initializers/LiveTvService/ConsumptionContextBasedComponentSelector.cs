@@ -32,8 +32,7 @@ namespace Bellelin.TV.Application.Initializers.LiveTvService {
             // The indexer throws KeyNotFoundException when no factory is registered for the
             // current context, and a null context makes the dictionary throw
             // ArgumentNullException.
-            T obj = await resolutionFunctions[ consumptionContext ]( cancellationToken ).ConfigureAwait( continueOnCapturedContext: false );
-            return obj;
+            return await resolutionFunctions[ consumptionContext ]( cancellationToken ).ConfigureAwait( continueOnCapturedContext: false );
         }
 
         Task<T> IComponentSelector<T>.SelectComponent( CancellationToken? cancellationToken ) {
