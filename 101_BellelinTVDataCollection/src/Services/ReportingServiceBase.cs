@@ -157,9 +157,9 @@ namespace Bellelin.TV.DataCollection.Services
                 lock (Lock_SendStatusAwareMessages)
                 {
                     // A stored Sending status belongs to a send that did not finish, so it is sent again.
-                    foreach (ISendStatusAwareMessage m in messages.Where(m => m != null && m.SendStatus == SendStatus.Sending))
+                    foreach (ISendStatusAwareMessage message in messages.Where(m => m != null && m.SendStatus == SendStatus.Sending))
                     {
-                        m.SendStatus = SendStatus.Failed;
+                        message.SendStatus = SendStatus.Failed;
                     }
 
                     // Stored messages go ahead of ones queued before loading finished, so the list
@@ -275,13 +275,13 @@ namespace Bellelin.TV.DataCollection.Services
                 {
                     foundMessagesToSend = true;
 
-                    foreach (ISendStatusAwareMessage m in messagesToSend)
+                    foreach (ISendStatusAwareMessage message in messagesToSend)
                     {
                         // Marking the batch as Sending inside the lock keeps a parallel round from
                         // picking the same messages, since ShouldMessageBeSent takes only NotSent
                         // and Failed.
-                        m.LastSentTime = currentTime;
-                        m.SendStatus = SendStatus.Sending;
+                        message.LastSentTime = currentTime;
+                        message.SendStatus = SendStatus.Sending;
                     }
                 }
             }

@@ -134,11 +134,11 @@ namespace Bellelin.TV.DomainModelServices.Reflection
             {
                 Channel model = GetChannel(channel);
                 // Both decorations must be found, otherwise the channel is left untouched.
-                Bellelin.TV.DataModel.IChannelDataModel dm = channel.ConvertDecorating<IChannel, Bellelin.TV.DataModel.IChannelDataModel>();
-                if (model != null && dm != null)
+                Bellelin.TV.DataModel.IChannelDataModel channelDataModel = channel.ConvertDecorating<IChannel, Bellelin.TV.DataModel.IChannelDataModel>();
+                if (model != null && channelDataModel != null)
                 {
                     bool UserRequestedCWS = babyContentWarningChannelIds != null && babyContentWarningChannelIds.Contains(channel.Id);
-                    bool ChannelRequestsCWS = dm.IsBabyContentWarningRequired.GetValueOrDefault(false);
+                    bool ChannelRequestsCWS = channelDataModel.IsBabyContentWarningRequired.GetValueOrDefault(false);
                     model.SetIsBabyContentWarningRequired(UserRequestedCWS && ChannelRequestsCWS);
                 }
             }

@@ -180,7 +180,7 @@ namespace Bellelin.TVBoot.SDK.Parsers
             {
                 return null;
             }
-            Configuration c = new Configuration();
+            Configuration configuration = new Configuration();
 
             // Children are handled in document order. If an element appears twice, the later one
             // overwrites the earlier result.
@@ -191,16 +191,16 @@ namespace Bellelin.TVBoot.SDK.Parsers
                 switch (element.Name.ToString())
                 {
                     case ELEMENTNAME_CLIENTPROFILES:
-                        c.ClientProfiles = this._ClientProfiles.Parse(element);
+                        configuration.ClientProfiles = this._ClientProfiles.Parse(element);
                         break;
                     case ELEMENTNAME_BTAEPGBASEURL:
                         // Here and for the other scalar settings the text is taken from
                         // element.Value, which joins all descendant text. Nested markup inside a
                         // scalar element is flattened into one string.
-                        c.BTAEPGBaseUrl = this._UriParser.Parse(element.Value);
+                        configuration.BTAEPGBaseUrl = this._UriParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_IAM_BASE_URLS:
-                        c.IamBaseUrls = this._IamBaseUrlsParser.Parse(element);
+                        configuration.IamBaseUrls = this._IamBaseUrlsParser.Parse(element);
                         break;
                     // Timer elements are whole seconds. The property is only set when the int
                     // parser returns a value, so an empty or unparsable value keeps the previous
@@ -208,142 +208,142 @@ namespace Bellelin.TVBoot.SDK.Parsers
                     case ELEMENTNAME_BTATIMEOUT:
                         int? btatimeout = this._IntParser.Parse(element.Value);
                         if (btatimeout != null)
-                            c.BTATimeout = TimeSpan.FromSeconds(btatimeout.Value);
+                            configuration.BTATimeout = TimeSpan.FromSeconds(btatimeout.Value);
                         break;
                     case ELEMENTNAME_MAXAIRINGTIME:
                         int? maxAiringTime = this._IntParser.Parse(element.Value);
                         if (maxAiringTime != null)
-                            c.MaxAiringTime = TimeSpan.FromSeconds(maxAiringTime.Value);
+                            configuration.MaxAiringTime = TimeSpan.FromSeconds(maxAiringTime.Value);
                         break;
                     case ELEMENTNAME_DISCOVERYINTERVAL:
                         int? discoveryinterval = this._IntParser.Parse(element.Value);
                         if (discoveryinterval != null)
-                            c.STBDiscoveryInterval = TimeSpan.FromSeconds(discoveryinterval.Value);
+                            configuration.STBDiscoveryInterval = TimeSpan.FromSeconds(discoveryinterval.Value);
                         break;
                     case ELEMENTNAME_AVRBUFFERSIZE:
                         // Unlike the timers, a failed parse here assigns null and clears any
                         // earlier value.
-                        c.AVRBufferSize = this._IntParser.Parse(element.Value);
+                        configuration.AVRBufferSize = this._IntParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_AVRDISABLE:
                         // Nullable flag. An unrecognised value stores null, which is distinct from
                         // false.
-                        c.AVRDisable = this._BoolParser.Parse(element.Value);
+                        configuration.AVRDisable = this._BoolParser.Parse(element.Value);
                         break;
                     // Stored as seconds even though the name only says threshold. For example "5"
                     // gives 00:00:05.
                     case ELEMENTNAME_AVRDTVCHANGETRESHOLD:
                         int? avrDtvTreshold = this._IntParser.Parse(element.Value);
                         if (avrDtvTreshold != null)
-                            c.AVRDTVChangeThreshold = TimeSpan.FromSeconds(avrDtvTreshold.Value);
+                            configuration.AVRDTVChangeThreshold = TimeSpan.FromSeconds(avrDtvTreshold.Value);
                         break;
                     case ELEMENTNAME_AVRTIMER:
                         int? avrTimer = this._IntParser.Parse(element.Value);
                         if (avrTimer != null)
-                            c.AVRTimer = TimeSpan.FromSeconds(avrTimer.Value);
+                            configuration.AVRTimer = TimeSpan.FromSeconds(avrTimer.Value);
                         break;
                     case ELEMENTNAME_EXCLUDECHANNELSFROMCHANNELLIST:
                         // Only direct children named ExcludeChannelsFromChannelListItem are read,
                         // and other children are ignored. An empty container yields an empty list,
                         // not null. Duplicates are kept as given.
-                        c.ExcludeChannelsFromChannelList = element.Elements("ExcludeChannelsFromChannelListItem").Select(_ExcludeChannelsFromChannelListItemParser.Parse).ToList();
+                        configuration.ExcludeChannelsFromChannelList = element.Elements("ExcludeChannelsFromChannelListItem").Select(_ExcludeChannelsFromChannelListItemParser.Parse).ToList();
                         break;
                     case ELEMENTNAME_EXCLUDECHANNELSFROMEPG:
-                        c.ExcludeChannelsFromEPG = element.Elements("ExcludeChannelsFromEPGItem").Select(_ExcludeChannelsFromEPGItemParser.Parse).ToList();
+                        configuration.ExcludeChannelsFromEPG = element.Elements("ExcludeChannelsFromEPGItem").Select(_ExcludeChannelsFromEPGItemParser.Parse).ToList();
                         break;
                     case ELEMENTNAME_EXCLUDECATEGORIESFROMSTORE:
-                        c.ExcludeCategoriesFromStore = element.Elements("ExcludeCategoriesFromStoreItem").Select(_ExcludeCategoriesFromStoreItemParser.Parse).ToList();
+                        configuration.ExcludeCategoriesFromStore = element.Elements("ExcludeCategoriesFromStoreItem").Select(_ExcludeCategoriesFromStoreItemParser.Parse).ToList();
                         break;
                     case ELEMENTNAME_EXCLUDEDLIBRARYPACKAGE:
-                        c.ExcludedLibraryPackage = element.Elements("ExcludedLibraryPackageItem").Select(_ExcludedLibraryPackageItemParser.Parse).ToList();
+                        configuration.ExcludedLibraryPackage = element.Elements("ExcludedLibraryPackageItem").Select(_ExcludedLibraryPackageItemParser.Parse).ToList();
                         break;
                     case ELEMENTNAME_BABYCONTENTWARNINGCHANNELS:
-                        c.BabyContentWarningChannels = element.Elements("BabyContentWarningChannelsItem").Select(_BabyContentWarningChannelsItemParser.Parse).ToList();
+                        configuration.BabyContentWarningChannels = element.Elements("BabyContentWarningChannelsItem").Select(_BabyContentWarningChannelsItemParser.Parse).ToList();
                         break;
                     // Delay in seconds, and it is left unchanged when parsing fails. For example
                     // "120" gives 00:02:00.
                     case ELEMENTNAME_CSCSTOPAFTERPAUSEDELAY:
                         int? cscSap = this._IntParser.Parse(element.Value);
                         if (cscSap != null)
-                            c.CSCStopAfterPauseDelay = TimeSpan.FromSeconds(cscSap.Value);
+                            configuration.CSCStopAfterPauseDelay = TimeSpan.FromSeconds(cscSap.Value);
                         break;
                     case ELEMENTNAME_PVRPLAYENABLE:
-                        c.PVRPlayEnable = this._BoolParser.Parse(element.Value);
+                        configuration.PVRPlayEnable = this._BoolParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_PVRSSPLAYENABLE:
-                        c.PVRSSPlayEnable = this._BoolParser.Parse(element.Value);
+                        configuration.PVRSSPlayEnable = this._BoolParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_CONVIVAENABLE:
-                        c.ConvivaEnable = this._BoolParser.Parse(element.Value);
+                        configuration.ConvivaEnable = this._BoolParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_CPDMANDATORYUPDATE:
-                        c.CPDMandatoryUpdate = this._CPDMandatoryUpdateParser.Parse(element);
+                        configuration.CPDMandatoryUpdate = this._CPDMandatoryUpdateParser.Parse(element);
                         break;
                     case ELEMENTNAME_APPRATINGBASEURL:
-                        c.AppRatingBaseUrl = _UriParser.Parse(element.Value);
+                        configuration.AppRatingBaseUrl = _UriParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_CPDAPPRATING:
-                        c.CPDAppRating = this._CPDAppRatingParser.Parse(element);
+                        configuration.CPDAppRating = this._CPDAppRatingParser.Parse(element);
                         break;
                     case ELEMENTNAME_VODPLAYENABLE:
-                        c.VODPlayEnable = this._BoolParser.Parse(element.Value);
+                        configuration.VODPlayEnable = this._BoolParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_APPCHANNELS:
                         // Each AppChannel child becomes one entry in order. An empty AppChannels
                         // element replaces any earlier list with an empty one.
-                        c.AppChannels = element.Elements("AppChannel").Select(_AppChannelParser.Parse).ToList();
+                        configuration.AppChannels = element.Elements("AppChannel").Select(_AppChannelParser.Parse).ToList();
                         break;
                     case ELEMENTNAME_DATACOLLECTION:
-                        c.DataCollectionSettings = this._DataCollectionParser.Parse(element);
+                        configuration.DataCollectionSettings = this._DataCollectionParser.Parse(element);
                         break;
                     case ELEMENTNAME_APPREGISTRY:
-                        c.AppRegistration = this._AppRegistrationParser.Parse(element);
+                        configuration.AppRegistration = this._AppRegistrationParser.Parse(element);
                         break;
                     case ELEMENTNAME_VOD_CATALOG:
-                        c.VodCatalog = this._VodCatalogParser.Parse(element);
+                        configuration.VodCatalog = this._VodCatalogParser.Parse(element);
                         break;
                     case ELEMENTNAME_CONTINUEWATCHING:
-                        c.ContinueWatching = this._ContinueWatchingParser.Parse(element);
+                        configuration.ContinueWatching = this._ContinueWatchingParser.Parse(element);
                         break;
                     case ELEMENTNAME_PARTNERS_CONFIG:
-                        c.PartnersConfiguration = this._PartnersConfigParser.Parse(element);
+                        configuration.PartnersConfiguration = this._PartnersConfigParser.Parse(element);
                         break;
                     case ELEMENTNAME_LIVESTREAMING:
-                        c.LiveStreaming = this._LiveStreamingParser.Parse(element);
+                        configuration.LiveStreaming = this._LiveStreamingParser.Parse(element);
                         break;
                     case ELEMENTNAME_IAM:
-                        c.IAM = this._IamParser.Parse(element);
+                        configuration.IAM = this._IamParser.Parse(element);
                         break;
                     case ELEMENTNAME_ADDITIONALCHANNELFEATURES:
-                        c.AdditionalChannelFeatures = this._AdditionalChannelFeaturesParser.Parse(element);
+                        configuration.AdditionalChannelFeatures = this._AdditionalChannelFeaturesParser.Parse(element);
                         break;
                     case ELEMENTNAME_CHANNELSEARCHNAMES:
-                        c.ChannelSearchExpressions = this._ChannelSearchExpressionsParser.Parse(element);
+                        configuration.ChannelSearchExpressions = this._ChannelSearchExpressionsParser.Parse(element);
                         break;
                     case ELEMENTNAME_FREERENTALCREDITLIMIT:
                         // A decimal credit limit. A failed parse assigns null.
-                        c.FreeRentalCreditLimit = this._DoubleParser.Parse(element.Value);
+                        configuration.FreeRentalCreditLimit = this._DoubleParser.Parse(element.Value);
                         break;
                     case ELEMENTNAME_PUSHNOTIFICATION:
-                        c.PushNotificationSettings = this._PushNotificationsParser.Parse(element);
+                        configuration.PushNotificationSettings = this._PushNotificationsParser.Parse(element);
                         break;
                     case ELEMENTNAME_VQE:
-                        c.VQESettings = this._VQESettingsParser.Parse(element);
+                        configuration.VQESettings = this._VQESettingsParser.Parse(element);
                         break;
                     case ELEMENTNAME_REPLAYINFORMATION:
-                        c.ReplayInformation = this._ReplayInformationParser.Parse(element);
+                        configuration.ReplayInformation = this._ReplayInformationParser.Parse(element);
                         break;
                     case ELEMENTNAME_SKYNETCMSINFORMATION:
-                        c.SylatroCMSInformation = this._SylatroCMSInformationParser.Parse(element);
+                        configuration.SylatroCMSInformation = this._SylatroCMSInformationParser.Parse(element);
                         break;
                     case ELEMENTNAME_D2GOINFORMATION:
-                        c.D2GoInformation = this._D2GoInformationParser.Parse(element);
+                        configuration.D2GoInformation = this._D2GoInformationParser.Parse(element);
                         break;
                     case ELEMENTNAME_USERPROFILEINFORMATION:
-                        c.UserProfileInformation = this._UserProfileInformationParser.Parse(element);
+                        configuration.UserProfileInformation = this._UserProfileInformationParser.Parse(element);
                         break;
                     case ELEMENTNAME_NEWAPPLOCATION:
-                        c.NewAppLocationInformation = this._NewAppLocationParser.Parse(element);
+                        configuration.NewAppLocationInformation = this._NewAppLocationParser.Parse(element);
                         break;
                 }
             }
@@ -359,7 +359,7 @@ namespace Bellelin.TVBoot.SDK.Parsers
                 }
             }
 
-            return c;
+            return configuration;
         }
     }
 }

@@ -122,16 +122,16 @@ namespace Bellelin.TV.DownloadToGo.SDK.Implementation.Service.Intervention.Synch
                 return TimeSpan.FromSeconds(0);
             }
 
-            ExponentialBackoff eb = ExponentialBackoff;
+            ExponentialBackoff backoff = ExponentialBackoff;
             // The cast truncates fractional seconds, so a 5.9 s maximum becomes 5.
-            int randomMax = (int)eb.RandomIntervalMaximum.TotalSeconds;
+            int randomMax = (int)backoff.RandomIntervalMaximum.TotalSeconds;
             Random randomIntervalGenerator = new Random(DateTime.Now.Millisecond);
             // Delay is BaseInterval * Multiplier^InvocationCount seconds plus jitter. Random.Next
             // excludes its upper bound, so jitter is in [-randomMax, randomMax). For example, a 2
             // s base, multiplier 2 and count 3 give 16 s, and with randomMax 5 the result lies
             // between 11 s and 20 s.
             return TimeSpan.FromSeconds(Math.Max(0, (
-                eb.BaseInterval.TotalSeconds * Math.Pow(eb.Multiplier, InvocationCount)
+                backoff.BaseInterval.TotalSeconds * Math.Pow(backoff.Multiplier, InvocationCount)
             ) + (
                 (randomIntervalGenerator.Next(-randomMax, randomMax))
             )));
