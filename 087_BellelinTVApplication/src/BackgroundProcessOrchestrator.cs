@@ -169,13 +169,13 @@ namespace Bellelin.TV.Application
 
             List<Exception> exceptions = new List<Exception>();
             // This algo is used in replacement of the Parallel.ForEach except that the later does not support Task method 
-            foreach (var c in this._RunnableComponents)
+            foreach (var component in this._RunnableComponents)
             {
                 // Components stop one at a time in list order, and a failure does not keep the
                 // rest from stopping.
                 try
                 {
-                    await c.Stop().ConfigureAwait(false);
+                    await component.Stop().ConfigureAwait(false);
                 }
                 catch (OperationCanceledException)
                 {

@@ -42,8 +42,8 @@ namespace Bellelin.TV.Application.Commands
         {
             // A fresh use case is built on every execution, so it always sees the current provider
             // and service and keeps no state between runs.
-            UseCase uc = new UseCase(UserProvider, ChannelService);
-            return uc.Execute(CancellationToken.None);
+            UseCase useCase = new UseCase(UserProvider, ChannelService);
+            return useCase.Execute(CancellationToken.None);
         }
         #endregion
     }

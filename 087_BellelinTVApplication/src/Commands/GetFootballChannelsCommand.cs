@@ -40,8 +40,8 @@ namespace Bellelin.TV.Application.Commands
         protected override Task<ResponseModel> Execute(CancellationToken? cancellationToken)
         {
             // A new use case is built per execution and receives the caller's token unchanged.
-            UseCase uc = new UseCase(UserProvider, ChannelService);
-            return uc.Execute(cancellationToken);
+            UseCase useCase = new UseCase(UserProvider, ChannelService);
+            return useCase.Execute(cancellationToken);
         }
         #endregion
     }

@@ -29,8 +29,8 @@ namespace Bellelin.TV.IAMIntegration.Providers
         /// </summary>
         protected virtual async Task<IJWTSigner> GetValue(CancellationToken? token)
         {
-            var pk = await this.PrivateKeyProvider.GetValue(token).ConfigureAwait(false);
-            return new BouncyCastleES256Signer(pk);
+            var privateKey = await this.PrivateKeyProvider.GetValue(token).ConfigureAwait(false);
+            return new BouncyCastleES256Signer(privateKey);
         }
 
         Task<IJWTSigner> IValueProvider<IJWTSigner>.GetValue(CancellationToken? token) => this.GetValue(token);
