@@ -64,7 +64,7 @@ namespace Bellelin.TV.BOOT.SDK.Parsers
             case ELEMENTNAME_MICRO_SERIVCE_ENDPOINT:
               // An empty endpoint element is normalised to null, so an empty string never reaches
               // the model.
-              p_oSettings.MicroServiceEndpoint = string.IsNullOrEmpty(eElem.Value) ? (string)null : eElem.Value;
+              p_oSettings.MicroServiceEndpoint = string.IsNullOrEmpty(eElem.Value) ? null : eElem.Value;
               break;
           }
         }

@@ -44,7 +44,7 @@ namespace Bellelin.TV.BOOT.SDK.Parsers
               break;
             case ELEMENTNAME_USERPROFILE_SERVICE_BASE_URL:
               // An empty base URL is stored as null.
-              p_oSettings.BaseUrl = string.IsNullOrEmpty(eElem.Value) ? (string) null : eElem.Value;
+              p_oSettings.BaseUrl = string.IsNullOrEmpty(eElem.Value) ? null : eElem.Value;
               break;
           }
         }
