@@ -26,15 +26,15 @@ namespace Bellelin.TVBoot.SDK.Parsers
         /// </summary>
         protected override AppRegistryList Parse(XElement element)
         {
-            AppRegistryList obj = null;
+            AppRegistryList appRegistryList = null;
             if (element != null)
             {
-                obj = new AppRegistryList();
-                obj.AddRange(
+                appRegistryList = new AppRegistryList();
+                appRegistryList.AddRange(
                     element.Elements(ELEMENTPATH_APP).Select(e => _AppRegistryParser.Parse(e))
                 );
             }
-            return (AppRegistryList)obj;
+            return appRegistryList;
         }
 
     }

@@ -26,10 +26,10 @@ namespace Bellelin.TVBoot.SDK.Parsers
         /// </summary>
         protected override AppRegistry Parse(XElement element)
         {
-            AppRegistry obj = null;
+            AppRegistry appRegistry = null;
             if (element != null)
             {
-                obj = new AppRegistry();
+                appRegistry = new AppRegistry();
                 var elements=element.Elements();
                 foreach (var el in elements)
                 {
@@ -38,21 +38,21 @@ namespace Bellelin.TVBoot.SDK.Parsers
                         case NODE_NAME:
                             {
 
-                                obj.Name=el.Value ;
+                                appRegistry.Name=el.Value ;
                                 break;
 
                             }
                         case ELEMENTPATH_PLATFORMS:
                             {
 
-                                obj.Platforms=( _PlatformListParser.Parse(el) );
+                                appRegistry.Platforms=( _PlatformListParser.Parse(el) );
                                 break;
 
                             }
                     }
                 }
             }
-            return (AppRegistry)obj;
+            return appRegistry;
         }
     }
 }
