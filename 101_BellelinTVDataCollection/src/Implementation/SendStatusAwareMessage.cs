@@ -28,22 +28,22 @@ namespace Bellelin.TV.DataCollection.Implementation
         /// </summary>
         protected virtual void Deserialize(IJsonValue serialized)
         {
-            JsonObject obj = serialized.GetObject();
-            CreationTime = obj.Properties["creationTime"].DeserializeToDateTime();
+            JsonObject jsonObject = serialized.GetObject();
+            CreationTime = jsonObject.Properties["creationTime"].DeserializeToDateTime();
             // The status is stored as its integer value, so reordering or renumbering SendStatus
             // members changes the meaning of persisted queues.
-            SendStatus   = (SendStatus)(int)obj.Properties["sendStatus"].GetNumber();
-            LastSentTime = obj.Properties["lastSentTime"].DeserializeToNullableDateTime();
+            SendStatus   = (SendStatus)(int)jsonObject.Properties["sendStatus"].GetNumber();
+            LastSentTime = jsonObject.Properties["lastSentTime"].DeserializeToNullableDateTime();
         }
 
 
         protected virtual IJsonValue Serialize()
         {
-            JsonObject obj = JsonObject.CreateJsonObject();
-            obj.Properties.Add("creationTime", CreationTime.Serialize());
-            obj.Properties.Add("sendStatus", JsonValue.CreateNumberValue((int)SendStatus));
-            obj.Properties.Add("lastSentTime", LastSentTime.SerializeToJsonValue());
-            return obj;
+            JsonObject jsonObject = JsonObject.CreateJsonObject();
+            jsonObject.Properties.Add("creationTime", CreationTime.Serialize());
+            jsonObject.Properties.Add("sendStatus", JsonValue.CreateNumberValue((int)SendStatus));
+            jsonObject.Properties.Add("lastSentTime", LastSentTime.SerializeToJsonValue());
+            return jsonObject;
         }
 
 
