@@ -65,7 +65,7 @@ namespace Bellelin.Sports.SDK.Parsers
 				// Attributes are enumerated but none is mapped to the output.
 				foreach (XAttribute attribute in input.Attributes())
 				{
-					string s = attribute.Name.LocalName;
+					string localName = attribute.Name.LocalName;
 				}
 			}
 			return output ;
