@@ -16,9 +16,9 @@ namespace Bellelin.BTA.Parsers
             {
                 returnValue = new T_ContentCategory_ref();
 
-                foreach (XElement element1 in element.Elements())
+                foreach (XElement childElement in element.Elements())
                 {
-                    switch (element1.Name.ToString())
+                    switch (childElement.Name.ToString())
                     {
                     }
                 }

@@ -34,9 +34,9 @@ namespace Bellelin.BTA.Parsers
                     return _TranslationParser.Parse(e);
                 }));
 
-                foreach (XElement element1 in element.Elements())
+                foreach (XElement childElement in element.Elements())
                 {
-                    switch (element1.Name.ToString())
+                    switch (childElement.Name.ToString())
                     {
                         case "translation":
                             break;
@@ -69,9 +69,9 @@ namespace Bellelin.BTA.Parsers
             {
                 returnValue = new T_TRC();
 
-                foreach (XElement element1 in element.Elements())
+                foreach (XElement childElement in element.Elements())
                 {
-                    switch (element1.Name.ToString())
+                    switch (childElement.Name.ToString())
                     {
                     }
                 }
