@@ -87,29 +87,29 @@ namespace Bellelin.TV.DataModel
             ChannelId = JsonSerializer.DeserializeStringValue(jsonObject.Properties[PropertyChannelId]);
             ChannelExternalId = JsonSerializer.DeserializeStringValue(jsonObject.Properties[PropertyChannelExternalId]);
 
-            bool? value1 = JsonSerializer.DeserializeBooleanValue(jsonObject.Properties[PropertyChannelBound]);
+            bool? channelBound = JsonSerializer.DeserializeBooleanValue(jsonObject.Properties[PropertyChannelBound]);
 
             // The nullable fields are assigned only when a value is present. A null in the JSON
             // leaves the current value in place rather than clearing it, unlike the strings above.
-            if (value1 != null)
+            if (channelBound != null)
             {
-                ChannelBound = value1;
+                ChannelBound = channelBound;
             }
 
-            double? v = JsonSerializer.DeserializeNumberValue(jsonObject.Properties[PropertyEpisodesToKeep]);
+            double? episodesToKeep = JsonSerializer.DeserializeNumberValue(jsonObject.Properties[PropertyEpisodesToKeep]);
 
-            if (v != null)
+            if (episodesToKeep != null)
             {
                 // The cast drops any fraction: 3.9 becomes 3. Numbers outside the uint range give
                 // an unspecified result in an unchecked context.
-                EpisodesToKeep = (uint?)v;
+                EpisodesToKeep = (uint?)episodesToKeep;
             }
 
-            bool? value2 = JsonSerializer.DeserializeBooleanValue(jsonObject.Properties[PropertyIsPrivate]);
+            bool? isPrivate = JsonSerializer.DeserializeBooleanValue(jsonObject.Properties[PropertyIsPrivate]);
 
-            if (value2 != null)
+            if (isPrivate != null)
             {
-                IsPrivate = value2;
+                IsPrivate = isPrivate;
             }
         }
         #endregion
