@@ -276,14 +276,14 @@ namespace Bellelin.TV.Application.Providers
             {
                 // Adding an existing Id replaces the entry, so the collection keeps the most
                 // recently renewed instance per session Id.
-                var tmp = this.ThreadSafeOpenStreamingSessions;
-                if (tmp.ContainsKey(streamingSession.Id))
+                var openSessions = this.ThreadSafeOpenStreamingSessions;
+                if (openSessions.ContainsKey(streamingSession.Id))
                 {
-                    tmp[streamingSession.Id] = streamingSession;
+                    openSessions[streamingSession.Id] = streamingSession;
                 }
                 else
                 {
-                    tmp.Add(streamingSession.Id, streamingSession);
+                    openSessions.Add(streamingSession.Id, streamingSession);
                 }
             }
         }
@@ -300,10 +300,10 @@ namespace Bellelin.TV.Application.Providers
             }
             lock (this._OpenStreamingSessionsLock)
             {
-                var tmp = this.ThreadSafeOpenStreamingSessions;
-                if (tmp.ContainsKey(streamingSession.Id))
+                var openSessions = this.ThreadSafeOpenStreamingSessions;
+                if (openSessions.ContainsKey(streamingSession.Id))
                 {
-                    tmp.Remove(streamingSession.Id);
+                    openSessions.Remove(streamingSession.Id);
                 }
             }
         }
@@ -318,15 +318,15 @@ namespace Bellelin.TV.Application.Providers
                 // Returns a copy taken under the lock, so callers can enumerate it while other
                 // threads add or remove sessions.
                 Dictionary<string, IStreamingSession> returnValue = null;
-                var tmp = this.ThreadSafeOpenStreamingSessions;
-                if (tmp != null)
+                var openSessions = this.ThreadSafeOpenStreamingSessions;
+                if (openSessions != null)
                 {
                     lock (this._OpenStreamingSessionsLock)
                     {
-                        tmp = this.ThreadSafeOpenStreamingSessions;
-                        if (tmp != null)
+                        openSessions = this.ThreadSafeOpenStreamingSessions;
+                        if (openSessions != null)
                         {
-                            returnValue = new Dictionary<string, IStreamingSession>(tmp);
+                            returnValue = new Dictionary<string, IStreamingSession>(openSessions);
                         }
                     }
                 }
@@ -384,14 +384,14 @@ namespace Bellelin.TV.Application.Providers
             }
             lock (this._ClosingStreamingSessionsLock)
             {
-                var tmp = this.ThreadSafeClosingStreamingSessions;
-                if (tmp.ContainsKey(streamingSession.Id))
+                var closingSessions = this.ThreadSafeClosingStreamingSessions;
+                if (closingSessions.ContainsKey(streamingSession.Id))
                 {
-                    tmp[streamingSession.Id] = streamingSession;
+                    closingSessions[streamingSession.Id] = streamingSession;
                 }
                 else
                 {
-                    tmp.Add(streamingSession.Id, streamingSession);
+                    closingSessions.Add(streamingSession.Id, streamingSession);
                 }
             }
         }
@@ -410,10 +410,10 @@ namespace Bellelin.TV.Application.Providers
             }
             lock (this._ClosingStreamingSessionsLock)
             {
-                var tmp = this.ThreadSafeClosingStreamingSessions;
-                if (tmp.ContainsKey(streamingSession.Id))
+                var closingSessions = this.ThreadSafeClosingStreamingSessions;
+                if (closingSessions.ContainsKey(streamingSession.Id))
                 {
-                    tmp.Remove(streamingSession.Id);
+                    closingSessions.Remove(streamingSession.Id);
                 }
             }
         }
@@ -423,15 +423,15 @@ namespace Bellelin.TV.Application.Providers
             get
             {
                 Dictionary<string, IStreamingSession> returnValue = null;
-                var tmp = this.ThreadSafeClosingStreamingSessions;
-                if (tmp != null)
+                var closingSessions = this.ThreadSafeClosingStreamingSessions;
+                if (closingSessions != null)
                 {
                     lock (this._ClosingStreamingSessionsLock)
                     {
-                        tmp = this.ThreadSafeClosingStreamingSessions;
-                        if (tmp != null)
+                        closingSessions = this.ThreadSafeClosingStreamingSessions;
+                        if (closingSessions != null)
                         {
-                            returnValue = new Dictionary<string, IStreamingSession>(tmp);
+                            returnValue = new Dictionary<string, IStreamingSession>(closingSessions);
                         }
                     }
                 }
