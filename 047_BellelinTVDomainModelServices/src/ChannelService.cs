@@ -122,9 +122,9 @@ namespace Bellelin.TV.DomainModelServices
                                ? new HttpDomainModelResult<IChannel>(getChannelsTask.Result.Result?.FirstOrDefault(c => c.Id == id),
                                                                      httpDomainModelResult.HttpResponses.ToArray())
                                : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(getChannelsTask.Result.Result?.FirstOrDefault(c => c.Id == id))
-                           : getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> httpDomainModelResult1
+                           : getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> errorHttpDomainModelResult
                              ? new HttpDomainModelResult<IChannel>(getChannelsTask.Result.Error,
-                                                                   httpDomainModelResult1.HttpResponses.ToArray())
+                                                                   errorHttpDomainModelResult.HttpResponses.ToArray())
                              : (IDomainModelResult<IChannel>)new DomainModelResult<IChannel>(getChannelsTask.Result.Error));
         return;
       });
@@ -412,8 +412,8 @@ namespace Bellelin.TV.DomainModelServices
 
         var userChannels = getChannelsTask.Result.Result.Where(c => c.IsUserTVSubscribedChannel.GetValueOrDefault()).ToArray();
 
-        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> httpDomainModelResult1
-                           ? new HttpDomainModelResult<ICollection<IChannel>>(userChannels, httpDomainModelResult1.HttpResponses.ToArray())
+        tcs.TrySetResult(getChannelsTask.Result is HttpDomainModelResult<ICollection<IChannel>> httpDomainModelResult
+                           ? new HttpDomainModelResult<ICollection<IChannel>>(userChannels, httpDomainModelResult.HttpResponses.ToArray())
                            : (IDomainModelResult<ICollection<IChannel>>)new DomainModelResult<ICollection<IChannel>>(userChannels));
       });
 
