@@ -11,9 +11,7 @@ namespace Bellelin.TV.Application
         /// </summary>
         public System.IO.Stream Compress(System.IO.Stream uncompressed)
         {
-            System.IO.Compression.DeflateStream output;
-            output = new System.IO.Compression.DeflateStream(uncompressed, System.IO.Compression.CompressionMode.Compress);
-            return output;
+            return new System.IO.Compression.DeflateStream(uncompressed, System.IO.Compression.CompressionMode.Compress);
         }
 
         /// <summary>
@@ -22,9 +20,7 @@ namespace Bellelin.TV.Application
         /// </summary>
         public System.IO.Stream Decompress(System.IO.Stream compressed)
         {
-            System.IO.Compression.DeflateStream output;
-            output = new System.IO.Compression.DeflateStream(compressed, System.IO.Compression.CompressionMode.Decompress);
-            return output;
+            return new System.IO.Compression.DeflateStream(compressed, System.IO.Compression.CompressionMode.Decompress);
         }
     }
 }
