@@ -55,7 +55,7 @@ namespace Bellelin.TV.AVRIntegration.Converters
         /// </returns>
         public PVRUserEventMessage Convert(Tuple<PVRUserEventMessage, Recording, SeriesDetail, Program, Channel, PVRActionType> source)
         {
-            var e = source.Item1;
+            var message = source.Item1;
             var recording = source.Item2;
             var seriesDetail = source.Item3;
             var program = source.Item4;
@@ -63,31 +63,31 @@ namespace Bellelin.TV.AVRIntegration.Converters
             var pvrActionType = source.Item6;
 
             // The event in Item1 is changed in place and returned.
-            e.ActionType = pvrActionType;
-            e.CallLetters = channel?.OtherProperties?.GetValue<string>("CallLetters");
-            e.ExternalId = channel?.Id;
+            message.ActionType = pvrActionType;
+            message.CallLetters = channel?.OtherProperties?.GetValue<string>("CallLetters");
+            message.ExternalId = channel?.Id;
             // The series flag depends only on whether a series detail was given, not on the action
             // type.
-            e.IsSeriesRecording = seriesDetail != null;
-            e.RecordingStartTime = recording?.Start;
+            message.IsSeriesRecording = seriesDetail != null;
+            message.RecordingStartTime = recording?.Start;
             // End time is start plus duration; for example, a start of 20:00 with a 90-minute
             // duration gives 21:30. A null recording leaves both times null.
-            e.RecordingEndTime = recording?.Start.Add(recording.Duration);
+            message.RecordingEndTime = recording?.Start.Add(recording.Duration);
             // Resolution comes from the channel's quality, not the airing's; with no channel, the
             // default Quality is mapped.
-            e.Resolution = _QualityToResolutionConverter.Convert(channel?.Quality ?? default(Quality));
+            message.Resolution = _QualityToResolutionConverter.Convert(channel?.Quality ?? default(Quality));
             // The UI area is always set to Undefined here.
-            e.UIArea = Bellelin.TV.AVR.SDK.Model.PVRUIArea.Undefined;
+            message.UIArea = Bellelin.TV.AVR.SDK.Model.PVRUIArea.Undefined;
 
             // With no program, the reference number and title keep whatever values the event
             // already held.
             if (program != null)
             {
-                e.ProgramReferenceNumber = program?.Id;
-                e.ProgramTitle = program?.Title;
+                message.ProgramReferenceNumber = program?.Id;
+                message.ProgramTitle = program?.Title;
             }
 
-            return e;
+            return message;
         }
     }
 }
