@@ -57,27 +57,27 @@ namespace Bellelin.TV.AVRIntegration.Converters
         /// </returns>
         public NPVRViewingMessage Convert(Tuple<NPVRViewingMessage, Recording, Program, Channel, RTSPAction> source)
         {
-            var nvprMessage = source.Item1;
+            var npvrMessage = source.Item1;
             // The recording is not read by this overload.
             var _ = source.Item2;
             var program = source.Item3;
             var channel = source.Item4;
             var action = source.Item5;
 
-            nvprMessage.ExternalId = channel?.Id;
+            npvrMessage.ExternalId = channel?.Id;
             // Resolution comes from the channel's quality; with no channel, the default Quality is
             // mapped.
-            nvprMessage.Resolution = _QualityToResolutionConverter.Convert(channel?.Quality ?? default(Quality));
-            nvprMessage.RTSPAction = action;
+            npvrMessage.Resolution = _QualityToResolutionConverter.Convert(channel?.Quality ?? default(Quality));
+            npvrMessage.RTSPAction = action;
 
             // With no program, the program fields keep the values the message already held.
             if (program != null)
             {
-                nvprMessage.ProgramReferenceNumber = program?.Id;
-                nvprMessage.ProgramTitle = program?.Title;
+                npvrMessage.ProgramReferenceNumber = program?.Id;
+                npvrMessage.ProgramTitle = program?.Title;
             }
 
-            return nvprMessage;
+            return npvrMessage;
         }
     }
 }
