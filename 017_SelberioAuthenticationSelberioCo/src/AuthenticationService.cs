@@ -66,8 +66,8 @@ namespace Selberio.Authentication.SelberioConnect
 				return null;
 			}
 			
-			var sb = String.Format("{0}:{1}", client.Id, client.Secret);
-			return String.Format("Basic {0}", Convert.ToBase64String(Encoding.UTF8.GetBytes(sb)));
+			var credentials = String.Format("{0}:{1}", client.Id, client.Secret);
+			return String.Format("Basic {0}", Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials)));
 		}
 
 		/// <summary>
