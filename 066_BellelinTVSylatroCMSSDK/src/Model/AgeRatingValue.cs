@@ -40,8 +40,8 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Model
         /// </summary>
         public override bool Equals(object obj)
         {
-            var b = obj as AgeRatingValue;
-            return b != null && b.Value == Value;
+            var other = obj as AgeRatingValue;
+            return other != null && other.Value == Value;
         }
 
         public override int GetHashCode()

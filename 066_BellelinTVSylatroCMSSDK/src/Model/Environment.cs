@@ -41,8 +41,8 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Model
         /// </summary>
         public override bool Equals(object obj)
         {
-            var b = obj as Environment;
-            return b != null && b.Value == Value;
+            var other = obj as Environment;
+            return other != null && other.Value == Value;
         }
 
         public override int GetHashCode()

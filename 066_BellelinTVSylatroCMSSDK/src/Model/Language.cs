@@ -40,8 +40,8 @@ namespace Bellelin.TV.Sylatro.CMS.SDK.Model
 
         public override bool Equals(object obj)
         {
-            var b = obj as Language;
-            return b != null && b.Value == Value;
+            var other = obj as Language;
+            return other != null && other.Value == Value;
         }
 
         public override int GetHashCode()
