@@ -11,8 +11,8 @@ namespace Bellelin.TV.Application.Player
         public AiringPlayableItem(IAiring airing)
             : base(airing)
         {
-            IAiring aiDomM = DomainModel;
-            if (aiDomM != null) ((INotifyPropertyChanged)aiDomM).PropertyChanged += PropertyChangedHandler;
+            IAiring airingModel = DomainModel;
+            if (airingModel != null) ((INotifyPropertyChanged)airingModel).PropertyChanged += PropertyChangedHandler;
         }
 
         protected virtual void PropertyChangedHandler(object sender, PropertyChangedEventArgs eventArgs)

@@ -11,10 +11,10 @@ namespace Bellelin.TV.Application.Player
         public ChannelPlayableItem(IChannel channel)
             : base(channel)
         {
-            IChannel chanDomM = DomainModel;
+            IChannel channelModel = DomainModel;
             // The channel must implement INotifyPropertyChanged, or this cast throws
             // InvalidCastException.
-            if (chanDomM != null) ((INotifyPropertyChanged)chanDomM).PropertyChanged += PropertyChangedHandler;
+            if (channelModel != null) ((INotifyPropertyChanged)channelModel).PropertyChanged += PropertyChangedHandler;
         }
 
         protected virtual void PropertyChangedHandler(object sender, PropertyChangedEventArgs eventArgs)
