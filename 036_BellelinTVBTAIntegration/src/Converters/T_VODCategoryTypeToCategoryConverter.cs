@@ -29,7 +29,7 @@ namespace Bellelin.TV.BTAIntegration.Converters
         public ICategory Convert(Tuple<T_VODCategoryType,ICollection<Language>,Language> source)
         {
             var category = (ICategory) null;
-            var bTACategory = (T_VODCategoryType) source?.Item1;
+            var bTACategory = source?.Item1;
             var displayLanguage = source?.Item3;
 
             if (bTACategory == null) return null;
