@@ -42,19 +42,19 @@ namespace Bellelin.Sports.SDK.Parsers
                             // TeamId is the one nullable number here: an empty element sets it to
                             // null, while any non-empty text still has to be a valid integer.
                             TeamStats teamStats = output;
-                            int? notNullCollection;
+                            int? teamId;
                             // string.IsNullOrEmpty does not treat whitespace as empty, so "  "
                             // still reaches int.Parse and throws.
                             if (!String.IsNullOrEmpty(element.Value))
                             {
-                                notNullCollection = int.Parse(element.Value);
+                                teamId = int.Parse(element.Value);
                             }
                             else
                             {
-                                int? emptyCollection = null;
-                                notNullCollection = emptyCollection;
+                                int? noValue = null;
+                                teamId = noValue;
                             }
-                            teamStats.TeamId = notNullCollection;
+                            teamStats.TeamId = teamId;
                            
                             break;
                         case "TotalPlayed":

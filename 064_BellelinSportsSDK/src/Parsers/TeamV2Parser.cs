@@ -181,18 +181,18 @@ namespace Bellelin.Sports.SDK.Parsers
                             // HasVideoContent is nullable: an empty element gives null, any other
                             // text must be "true" or "false" in any letter case, with surrounding
                             // whitespace allowed, or bool.Parse throws FormatException.
-                            TeamV2 teamV = output;
-                            bool? notNullCollection;
+                            TeamV2 team = output;
+                            bool? hasVideoContent;
                             if (!string.IsNullOrEmpty(element.Value))
                             {
-                                notNullCollection = bool.Parse(element.Value);
+                                hasVideoContent = bool.Parse(element.Value);
                             }
                             else
                             {
-                                bool? emptyCollection = null;
-                                notNullCollection = emptyCollection;
+                                bool? noValue = null;
+                                hasVideoContent = noValue;
                             }
-                            teamV.HasVideoContent = notNullCollection;
+                            team.HasVideoContent = hasVideoContent;
                             break;
                         case "CountryFlag":
                             output.CountryFlag = element.Value;

@@ -31,20 +31,20 @@ namespace Bellelin.Sports.SDK.Parsers
                         case "HasContent":
                             // An empty HasContent gives null instead of false, so callers can tell
                             // an absent value from a false one.
-                            VideoCategory videoC = output;
-                            bool? notNullCollection;
+                            VideoCategory videoCategory = output;
+                            bool? hasContent;
                             // Whitespace-only text is not treated as empty and makes bool.Parse
                             // throw.
                             if (!String.IsNullOrEmpty(element.Value))
                             {
-                                notNullCollection = bool.Parse(element.Value);
+                                hasContent = bool.Parse(element.Value);
                             }
                             else
                             {
-                                bool? emptyCollection = null;
-                                notNullCollection = emptyCollection;
+                                bool? noValue = null;
+                                hasContent = noValue;
                             }
-                            videoC.HasContent = notNullCollection;
+                            videoCategory.HasContent = hasContent;
                             break;
                     }
                 }
