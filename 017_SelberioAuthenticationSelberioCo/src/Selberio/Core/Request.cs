@@ -77,17 +77,27 @@ namespace Selberio.Core
             var httpWebRequest = requestState.HttpWebRequest;
             var dataToPost = requestState.DataToPost;
 
-            // Also upload the given data (plain text only !) in the post request.
-            using (var requestStream = httpWebRequest.EndGetRequestStream(asyncResult))
+            try
             {
-                if (null != dataToPost)
+                // Also upload the given data (plain text only !) in the post request.
+                using (var requestStream = httpWebRequest.EndGetRequestStream(asyncResult))
                 {
-                    // The text is always sent as UTF-8; nothing here sets a content type or
-                    // charset to match.
-                    var buffer = Encoding.UTF8.GetBytes(dataToPost);
-                    requestStream.Write(buffer, 0, buffer.Length);
+                    if (null != dataToPost)
+                    {
+                        // The text is always sent as UTF-8; nothing here sets a content type or
+                        // charset to match.
+                        var buffer = Encoding.UTF8.GetBytes(dataToPost);
+                        requestStream.Write(buffer, 0, buffer.Length);
+                    }
+                    requestStream.Flush();
                 }
-                requestStream.Flush();
+            }
+            catch (WebException)
+            {
+                // The connection failed before any HTTP response existed; the caller receives
+                // null, as on the response path.
+                SafeCallbackOnCompletion(requestState.CallbackOnCompletion, requestState, null);
+                return;
             }
             httpWebRequest.BeginGetResponse(BeginGetResponse_Callback, requestState);
         }
