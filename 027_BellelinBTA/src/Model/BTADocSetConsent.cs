@@ -36,11 +36,9 @@ namespace Bellelin.BTA.Model
             {
                 if (typedObject.Validate())
                 {
-                    // The consent is serialized from typedObject but receives this instance's
-                    // Consent as its argument.
                     doc = new XDocument(
                         new XElement(TypeName,
-                            new XElement(PropertyConsent, typedObject.Consent.Serialize(Consent))
+                            new XElement(PropertyConsent, typedObject.Consent.Serialize(typedObject.Consent))
                         ));
                 }
                 else
