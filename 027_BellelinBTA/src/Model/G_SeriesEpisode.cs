@@ -16,7 +16,7 @@ namespace Bellelin.BTA.Model
         public const string TypeName = "G_SeriesEpisode";
 
         public const string PropertyUserSeriesId = "UserSeriesID";
-        public const string PropertyProgramReferenceNumber = "T_ProgramReferenceNumber";
+        public const string PropertyProgramReferenceNumber = "ProgRefNo";
 
         [DataMember(Name=PropertyUserSeriesId)]
         public int UserSeriesId { get; set; }
