@@ -25,10 +25,9 @@ namespace Bellelin.BTA.Model
         public const string PropertyRatingCode = "RatingCode";
         public const string PropertyExtendedRatingList = "ExtendedRatingList";
         public const string PropertyItemUrl = "ItemUrl";
-        public const string PropertyExternalId = "ExternalId";
+        public const string PropertyExternalId = "ExternalID";
         /// <summary>
-        /// The wire casing here is "PreviewURL" while ExternalId uses "Id"; keep each spelling
-        /// exactly as it is.
+        /// The wire casing here is "PreviewURL"; keep each spelling exactly as it is.
         /// </summary>
         public const string PropertyPreviewUrl = "PreviewURL";
         public const string PropertyJpeg = "JPEG";

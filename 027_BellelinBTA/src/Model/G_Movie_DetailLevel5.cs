@@ -13,7 +13,7 @@ namespace Bellelin.BTA.Model
         public const string PropertyDetailLevel5 = "DetailLevel5";
 
         public const string PropertyTitle = "Title";
-        public const string PropertyExternalId = "ExternalId";
+        public const string PropertyExternalId = "ExternalID";
         public const string PropertyJpeg = "JPEG";
         public const string PropertyLanguageType = "LanguageType";
 

@@ -24,12 +24,7 @@ namespace Bellelin.BTA.Model
         public const string PropertyHasEr = "HasER";
         public const string PropertyExtendedRatingList = "ExtendedRatingList";
 
-        /// <summary>
-        /// The value here is "ExternalId", in a different case from the "ExternalID" used by the
-        /// other two levels. Names are matched exactly, so this class binds only a field spelled
-        /// this way.
-        /// </summary>
-        public const string PropertyExternalId = "ExternalId";
+        public const string PropertyExternalId = "ExternalID";
         public const string PropertyPreviewUrl = "PreviewURL";
         public const string PropertyJpeg = "JPEG";
 

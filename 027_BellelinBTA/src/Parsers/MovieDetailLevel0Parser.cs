@@ -27,7 +27,7 @@ namespace Bellelin.BTA.Parsers
                         case "DetailLevel0":
                             returnElement.DetailLevel0 = childElement.Value;
                             break;
-                        case "ExternalId":
+                        case "ExternalID":
                             returnElement.ExternalId = childElement.Value;
                             break;
                     }

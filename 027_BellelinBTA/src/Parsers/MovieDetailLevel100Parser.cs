@@ -9,8 +9,7 @@ namespace Bellelin.BTA.Parsers
 {
 	/// <summary>
 	/// Turns one movie element into the fullest movie record; each child element is matched by
-	/// exact, case-sensitive name, so "ExternalID" is read here while the level 1 and 3 parsers
-	/// look for "ExternalId".
+	/// exact, case-sensitive name.
 	/// </summary>
 	public class MovieDetailLevel100Parser : BTAParserBase, IParser<XElement, G_Movie_DetailLevel100>
 	{

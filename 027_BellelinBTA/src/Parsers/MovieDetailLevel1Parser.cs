@@ -36,9 +36,7 @@ namespace Bellelin.BTA.Parsers
 					switch (el.Name.ToString())
 					{
 						case "DetailLevel1": movie.DetailLevel1 = el.Value; break;
-						// The name differs in case from "ExternalID" used at levels 100 and 2, so
-						// an input spelled that way leaves ExternalId unset here.
-						case "ExternalId": movie.ExternalId = el.Value; break;
+						case "ExternalID": movie.ExternalId = el.Value; break;
 						case "Title": movie.Title = el.Value; break;
 						case "RentalItems": movie.RentalItems = _RentalItemsParser.Parse(el); break;
 						case "RatingType": movie.RatingType = RatingType.Values.FirstOrDefault(r => r.Name == el.Value); break;

@@ -42,7 +42,6 @@ namespace Bellelin.BTA.Parsers
 					switch (el.Name.ToString())
 					{
 						case "DetailLevel2": movie.DetailLevel2 = el.Value; break;
-						// This level reads "ExternalID" with a capital D, the same as level 100.
 						case "ExternalID": movie.ExternalId = el.Value; break;
 						case "Title": movie.Title = el.Value; break;
 						case "SortName": movie.SortName = el.Value; break;

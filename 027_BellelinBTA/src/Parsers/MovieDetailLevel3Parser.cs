@@ -41,9 +41,7 @@ namespace Bellelin.BTA.Parsers
 					switch (el.Name.ToString())
 					{
 						case "DetailLevel3": movie.DetailLevel3 = el.Value; break;
-						// Matches "ExternalId" in this case only, so "ExternalID" in the input is
-						// ignored here.
-						case "ExternalId": movie.ExternalId = el.Value; break;
+						case "ExternalID": movie.ExternalId = el.Value; break;
 						case "Title": movie.Title = el.Value; break;
 						case "SortName": movie.SortName = el.Value; break;
 						case "RentalItems": movie.RentalItems = _RentalItemsParser.Parse(el); break;

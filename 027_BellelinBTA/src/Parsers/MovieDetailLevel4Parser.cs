@@ -49,7 +49,7 @@ namespace Bellelin.BTA.Parsers
 						case "DetailLevel4":
 							retObj.DetailLevel4 = (string)el.Value;
 							break;
-						case "ExternalId":
+						case "ExternalID":
 							retObj.ExternalId = (string)el.Value;
 							break;
 						case "Title":

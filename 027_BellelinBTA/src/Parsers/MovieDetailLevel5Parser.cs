@@ -23,7 +23,7 @@ namespace Bellelin.BTA.Parsers
 						case "DetailLevel5":
 							retObj.DetailLevel5 = (string)el.Value;
 							break;
-						case "ExternalId":
+						case "ExternalID":
 							retObj.ExternalId = (string)el.Value;
 							break;
 						case "Title":
