@@ -39,10 +39,10 @@ namespace Bellelin.TV.Application.Commands
             switch (input.QualityFilter)
 			{
 				case ChannelQualityFilter.Hd:
-					channelsTask = channelsTask.Where(c => !c.IsHDEnabled);
+					channelsTask = channelsTask.Where(c => c.IsHDEnabled);
 					break;
 				case ChannelQualityFilter.Sd:
-					channelsTask = channelsTask.Where(c => c.IsHDEnabled);
+					channelsTask = channelsTask.Where(c => !c.IsHDEnabled);
 					break;
 				default:
 					break;
