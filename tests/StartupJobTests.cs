@@ -180,6 +180,28 @@ namespace Tests
             Assert.True(prompt.NeedToRateApplication.Value);
         }
 
+        /// <summary>
+        /// The app's container (087 UnityIocService over 031 NestedTypesResolver): a chain registered as a singleton under a
+        /// name is served under that name, also when an unnamed chain of the same type exists.
+        /// </summary>
+        [Fact]
+        public void ANamedNestedSingletonIsServedUnderItsName()
+        {
+            IIocService ioc = new Bellelin.TV.Application.UnityIocService();
+            ioc.RegisterType(typeof(IPart), null, true, typeof(Inner), typeof(Other));
+            ioc.RegisterSingletonType(typeof(IPart), "named", true, typeof(Inner), typeof(Outer));
+
+            var first = ioc.Resolve(typeof(IPart), "named", true);
+
+            Assert.IsType<Outer>(first);
+            Assert.Same(first, ioc.Resolve(typeof(IPart), "named", true));
+        }
+
+        public interface IPart { }
+        public class Inner : IPart { }
+        public class Outer : IPart { public Outer(IPart inner) { } }
+        public class Other : IPart { public Other(IPart inner) { } }
+
         private static IBootConfigurationSettingsService StandInBoot(string minimumVersion)
         {
             var data = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).RootElement;

@@ -63,9 +63,9 @@ namespace Bellelin.TV.Application
                                 _NestedResolvingTypesDictionary.TryRemove(keyTuple, out resolve);
                             }
                         }
-                        // Resolves unnamed even when a key was given, so the unnamed registration
-                        // of abstractType is returned.
-                        resultInstance = Resolve(abstractType);
+                        // The entry is gone now, so this gives null and the caller resolves the
+                        // instance registered above under the same name.
+                        resultInstance = Resolve(abstractType, key);
                     }
                     else
                     {
