@@ -298,6 +298,8 @@ namespace Bellelin.TV.Application.Services.StreamingSession
                 docGetUrl.UrlCatchupTv = new G_URL_CUTV { ChannelExternalId = airing.Channel.Id, ProgramReferenceNumber = airing.Program?.Id, StartTime = airing.Start };
             else if (model is DomainModel.IRecording recording)
                 docGetUrl.UrlRecording = new G_URLRecording_v525 { Recording = new T_RecordingSelect_v525 { UserRecordId = int.Parse(recording.Id) } };
+            else if (model is DomainModel.IVOD vod)
+                docGetUrl.UrlMovieItem = new G_URLMovieItem { ExternalVODId = ((Bellelin.Core.Identification.IIdentifiable<string>)vod).Id, IsTrailerAvailable = trailer };
             else
                 throw new NotSupportedException(typeof(TModel).ToString());
             return docGetUrl;
@@ -343,6 +345,8 @@ namespace Bellelin.TV.Application.Services.StreamingSession
             }
             else if (dataModel is DomainModel.IRecording recording)
                 docStartWatch.UrlCscRecording = new G_URLCscRecording { Recording = new T_CscRecordingSelect { UserRecordId = int.Parse(recording.Id), StartTime = recording.Airing?.Start ?? new DateTime(), ChannelExternalId = recording.Airing?.Channel?.Id, ProgramReferenceNumber = recording.Airing?.Program?.Id } };
+            else if (dataModel is DomainModel.IVOD vod)
+                docStartWatch.UrlMovieItem = new G_URLMovieItem { ExternalVODId = ((Bellelin.Core.Identification.IIdentifiable<string>)vod).Id };
             else
                 throw new NotSupportedException(typeof(T).ToString());
             return docStartWatch;
