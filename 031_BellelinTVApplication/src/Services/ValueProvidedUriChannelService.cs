@@ -107,13 +107,9 @@ namespace Bellelin.TV.Application.Services
             return RetrieveAndReflectOTTChannel(DecoratedChannelService.GetChannel(id), null);
         }
 
-        /// <summary>
-        /// Last-viewed lookups are passed straight through and are never wrapped, unlike the
-        /// GetChannel calls.
-        /// </summary>
         Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel()
         {
-            return DecoratedChannelService.GetLastViewedChannel();            
+            return RetrieveAndReflectOTTChannel(DecoratedChannelService.GetLastViewedChannel(), null);
         }
 
         Task<IDomainModelResult> IChannelService.SetLastViewedChannel(IChannel channel)
@@ -138,7 +134,7 @@ namespace Bellelin.TV.Application.Services
 
         Task<IDomainModelResult<IChannel>> IChannelService.GetLastViewedChannel(IAccount account)
         {
-            return DecoratedChannelService.GetLastViewedChannel(account);
+            return RetrieveAndReflectOTTChannel(DecoratedChannelService.GetLastViewedChannel(account), null);
         }
 
         Task<IDomainModelResult> IChannelService.SetLastViewedChannel(IAccount account, IChannel channel)
