@@ -102,9 +102,9 @@ namespace Bellelin.TV.Application.UseCases {
                 });
             });
 
-            // Web exceptions are not converted into an error response here, so the returned task
-            // itself reports them.
-            return tcs.Task;
+            // Web exceptions raised anywhere in the chain are turned into an error response
+            // instead of faulting the task.
+            return tcs.Task.FindAndConvertWebExceptionToBaseResponseModel();
         }
 
         public class ResponseModel : ResponseModels.BaseResponseModel<IList<IRecordingListItem>> {
