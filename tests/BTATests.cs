@@ -18,7 +18,7 @@ namespace Tests
     /// </summary>
     public class BTATests
     {
-        private static HttpResponse XmlReply(string xml) => new HttpResponse
+        internal static HttpResponse XmlReply(string xml) => new HttpResponse
         {
             StatusCode = StatusCodes.OK,
             Headers = new List<HttpHeader> { new ContentTypeHeader("text/xml") },

@@ -262,13 +262,38 @@ namespace Tests
             Assert.Equal(5, (await pvr.Request(airing, 5)).DocumentAddSeriesRecording.EpisodesToKeep);
         }
 
-        /// <summary>095's PVRService, asked for the request it sends to schedule a series.</summary>
+        /// <summary>
+        /// Scheduling a recording: the recording 095's PVRService makes of the back end's reply carries the airing it
+        /// was scheduled for, since the reply names no airing.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AScheduledRecordingCarriesItsAiring()
+        {
+            var airing = StreamingSessionPlayerTests.CallProxy.Create<DataModel.IAiringDataModel>((m, a) => m.Name switch
+            {
+                "get_Id" => "een-P1-202612161900",
+                "get_ChannelId" => "een",
+                _ => null,
+            });
+            var reply = new Bellelin.BTA.Services.AddRecordingResult(BTATests.XmlReply(
+                "<BTAResponse><Recording userRecordId=\"7\" UID=\"7\"><ProgRefNo>P1</ProgRefNo><ChannelExtID>een</ChannelExtID>" +
+                "<RecordingStartTime>1797447600000</RecordingStartTime><UserStartTimeMarker>0</UserStartTimeMarker>" +
+                "<UserStopTimeMarker>1800000</UserStopTimeMarker></Recording></BTAResponse>"));
+
+            var recording = (await new SeriesRecordingRequests(reply).Schedule(airing)).Recording;
+
+            Assert.Equal("7", recording.Id);
+            Assert.Equal("een-P1-202612161900", recording.AiringId);
+            Assert.Same(airing, recording.AiringObject);
+        }
+
+        /// <summary>095's PVRService, asked for the request it sends to schedule a series, or for the recording it makes of a reply.</summary>
         sealed class SeriesRecordingRequests : Bellelin.TV.BTAIntegration.Services.PVRService.PVRService
         {
-            public SeriesRecordingRequests() : base(
+            public SeriesRecordingRequests(Bellelin.BTA.Services.AddRecordingResult reply = null) : base(
                 StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.FactoryPattern.TaskBased.IFactory<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>>(
                     (m, a) => System.Threading.Tasks.Task.FromResult(StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Services.INetworkTypeSpecificRequestParameters>((n, b) => null))),
-                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Bridge.Services.TaskBased.IRecordingService>((m, a) => null),
+                StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Bridge.Services.TaskBased.IRecordingService>((m, a) => System.Threading.Tasks.Task.FromResult(reply)),
                 StreamingSessionPlayerTests.CallProxy.Create<Bellelin.BTA.Bridge.Services.TaskBased.ISeriesRecordingService>((m, a) => null),
                 new BootTests.FixedTime(),
                 StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.Conversion.IConverter<DataModel.LTCType, Bellelin.BTA.Model.T_Retention>>((m, a) => null),
@@ -278,6 +303,9 @@ namespace Tests
 
             public System.Threading.Tasks.Task<Bellelin.BTA.Services.AddSeriesRecordingRequestParameters> Request(DataModel.IAiringDataModel airing, uint? episodesToKeep) =>
                 CreateAddSeriesRecordingRequestParameters(airing, episodesToKeep);
+
+            public System.Threading.Tasks.Task<Bellelin.TV.Services.PVRService.IScheduleRecordingResult> Schedule(DataModel.IAiringDataModel airing) =>
+                ScheduleRecording(airing, null);
         }
 
         /// <summary>

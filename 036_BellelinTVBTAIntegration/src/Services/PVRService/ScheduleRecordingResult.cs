@@ -78,12 +78,18 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
         /// <returns>Returns a <see cref="IRecordingDataModel"/>.</returns>
         public virtual IRecordingDataModel ConvertValidResponse(AddRecordingResult ea, IAiringDataModel airing)
         {
-            // The recording is built only from the response payload. A missing payload passes null
-            // to the converter.
-            return ConverterFactory
+            // The recording is built from the response payload, which carries no airing, so the
+            // scheduled airing is set on it. A missing payload passes null to the converter.
+            var recording = ConverterFactory
                 .RecordingConverter
                 .Convert(
                     ea.Response.BTAResponse?.Recording);
+            if (recording is RecordingDataModel recordingDataModel)
+            {
+                recordingDataModel.AiringId = airing?.Id;
+                recordingDataModel.AiringObject = airing;
+            }
+            return recording;
         }
     }
 }

@@ -57,9 +57,15 @@ namespace Bellelin.TV.BTAIntegration.Services.PVRService
 
         public virtual IRecordingDataModel ConvertValidResponse(AddRecordingResult ea, IAiringDataModel airing)
         {
-            // BTAResponse can be null, and the null is passed to the converter as it is. The
-            // airing argument is accepted but not used in this conversion.
-            return ((Bellelin.Core.Conversion.IConverter<T_RecordingResponse, IRecordingDataModel>)ConverterFactory.RecordingConverter).Convert(ea.Response.BTAResponse?.Recording);
+            // BTAResponse can be null, and the null is passed to the converter as it is. The reply
+            // carries no airing, so the scheduled airing is set on the converted recording.
+            var recording = ((Bellelin.Core.Conversion.IConverter<T_RecordingResponse, IRecordingDataModel>)ConverterFactory.RecordingConverter).Convert(ea.Response.BTAResponse?.Recording);
+            if (recording is RecordingDataModel recordingDataModel)
+            {
+                recordingDataModel.AiringId = airing?.Id;
+                recordingDataModel.AiringObject = airing;
+            }
+            return recording;
         }
 
         #endregion
