@@ -95,6 +95,20 @@ namespace Tests
             Assert.Equal(0d, domain.PercentageCompleted);
         }
 
+        /// <summary>
+        /// Logos, posters and programme images show the biggest of their sizes (the larger side counts); an image of
+        /// unknown size comes last.
+        /// </summary>
+        [Fact]
+        public void TheBiggestImageIsTheOneWithTheLargestSide()
+        {
+            var wide = new Bellelin.API.ImageSource { Url = new Uri("http://img.test/wide"), Width = 100, Height = 50 };
+            var tall = new Bellelin.API.ImageSource { Url = new Uri("http://img.test/tall"), Width = 80, Height = 200 };
+            var unknown = new Bellelin.API.ImageSource { Url = new Uri("http://img.test/unknown") };
+
+            Assert.Same(tall, new[] { unknown, wide, tall }.GetBiggestImage());
+        }
+
         private class FixedTime : Bellelin.Core.Time.ITimeService
         {
             private readonly DateTime _Now;

@@ -17,11 +17,11 @@ namespace Bellelin.TV.DomainModel
             // before sorting.
             if (images is object && images.Count() > 0)
             {
-                // Despite the name, sorts ascending by the larger side, so the smallest image is
-                // returned; images with no width or height sort last as UInt32.MaxValue. Example:
-                // 100x50 (key 100) beats 80x200 (key 200).
-                return images.OrderBy(source => source.Height.HasValue || source.Width.HasValue ?
-                                      System.Math.Max(source.Width ?? 0, source.Height ?? 0) : System.UInt32.MaxValue)
+                // Sorts descending by the larger side, so the biggest image is returned; images
+                // with no width or height sort last as 0. Example: 80x200 (key 200) beats 100x50
+                // (key 100).
+                return images.OrderByDescending(source => source.Height.HasValue || source.Width.HasValue ?
+                                      System.Math.Max(source.Width ?? 0, source.Height ?? 0) : 0u)
                                         .First();
             }
 

@@ -8,7 +8,7 @@ namespace Bellelin.TV.DomainModel
     public static class ImageSourceFilterExtension
     {
         /// <summary>
-        /// Despite the name, this returns the image whose larger side is smallest.
+        /// Returns the image whose larger side is biggest.
         /// </summary>
         public static ImageSource GetBiggestImage(this IEnumerable<ImageSource> images)
         {
@@ -16,15 +16,15 @@ namespace Bellelin.TV.DomainModel
             // sorting.
             if (images != null && images.Count() > 0)
             {
-                return images.OrderBy(source =>
+                return images.OrderByDescending(source =>
                 {
                     if (source.Height.HasValue || source.Width.HasValue)
                     {
                         return Math.Max(source.Width ?? 0, source.Height ?? 0);
                     }
-                    // Images with no size sort last. OrderBy is stable, so ties keep input order.
-                    // For example, 100x200 sorts before 300x50.
-                    return uint.MaxValue;
+                    // Images with no size sort last. The sort is stable, so ties keep input order.
+                    // For example, 300x50 sorts before 100x200.
+                    return 0u;
                 }).First();
 
             }
