@@ -111,6 +111,20 @@ namespace Tests
         }
 
         /// <summary>
+        /// A statistics request names each chosen kind by its value.
+        /// </summary>
+        [Fact]
+        public void AStatisticsRequestNamesEachKindByItsValue()
+        {
+            var kinds = new[] { Bellelin.Sports.SDK.Model.FootballEPGRetriever.StatisticsListType.BestScorer, Bellelin.Sports.SDK.Model.FootballEPGRetriever.StatisticsListType.All };
+#pragma warning disable CS0618
+            var path = Bellelin.Sports.SDK.Services.APIDescription.GetCompetitionStatisticsPerType.Path(7, 10, kinds);
+#pragma warning restore CS0618
+
+            Assert.Equal("GetCompetitionStatisticsPerType?CompetitionId=7&NumberOfItems=10&TypeCollection=BestScorer,*", path);
+        }
+
+        /// <summary>
         /// Team vote results come with a decimal point and read the same under a Belgian culture.
         /// </summary>
         [Fact]

@@ -491,14 +491,13 @@ namespace Bellelin.Sports.SDK.Services
                 IList<Model.FootballEPGRetriever.StatisticsListType> typeCollection)
 
             {
-                // String.Join writes each enum value by its member name, e.g. two entries give
-                // "A,B". A null list throws ArgumentNullException; an empty list gives
-                // "TypeCollection=".
+                // Each kind is written by its value, e.g. two entries give "A,B". A null list
+                // throws ArgumentNullException; an empty list gives "TypeCollection=".
                 return String.Format(
                     PathFormat,
                     competitionId,
                     numberOfItems,
-                    String.Join(",", typeCollection));
+                    String.Join(",", typeCollection.Select(type => type.Value)));
             }
             public static readonly RequestMethod RequestMethod = RequestMethods.GET;
             public static String AcceptType = XmlAcceptType;

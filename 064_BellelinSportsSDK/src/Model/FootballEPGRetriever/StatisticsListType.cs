@@ -24,9 +24,9 @@ namespace Bellelin.Sports.SDK.Model.FootballEPGRetriever
         }
 
         /// <summary>
-        /// Protected, so only subclasses can read the value sent for each kind.
+        /// The value sent for each kind.
         /// </summary>
-        protected virtual string Value
+        public virtual string Value
         {
             get { return _Value; }
         }
