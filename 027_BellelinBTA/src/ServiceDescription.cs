@@ -298,7 +298,7 @@ namespace Bellelin.BTA
 
         #region DeleteChannelNumbering
 
-        public static readonly RequestMethod DeleteChannelNumbering_Method = RequestMethods.GET;
+        public static readonly RequestMethod DeleteChannelNumbering_Method = RequestMethods.POST;
         public const string DeleteChannelNumbering_Uri = "broker/bta/deleteChannelNumbering";
 
         #endregion

@@ -267,7 +267,7 @@ namespace Bellelin.BTA
         /// <summary>
         /// Specifies the request method to be used for accessing the <see cref="IBTA.DeleteChannelNumbering(String, DeleteChannelNumbering_request)"/> method of <see cref="BTA"/> via a <see cref="Uri"/>.
         /// </summary>
-        public static readonly RequestMethod DeleteChannelNumbering_Method = RequestMethods.GET;
+        public static readonly RequestMethod DeleteChannelNumbering_Method = RequestMethods.POST;
         /// <summary>
         /// All four watch-session calls, start, refresh, stop and check, are POST, including check.
         /// </summary>
