@@ -288,14 +288,14 @@ namespace Bellelin.TV.BEPContentManagement
         {
             GetNte2SwimlaneResult result = await task;
 
-            // TemporaryError and ServiceError raise BTAResponseUnexpectedException, and
-            // RequestError raises RequestException. DataNotFound and any unlisted type end with
-            // null.
+            // A successful result is turned into tiles. TemporaryError and ServiceError raise
+            // BTAResponseUnexpectedException, and RequestError raises RequestException.
+            // DataNotFound and any unlisted type end with null.
             switch (result.BTAResponseType)
             {
                 case BTAResponseType.SuccessfulResult:
                     {
-                        return null;
+                        return await GetTiles_For_Swimlane(task, language, screenType).ConfigureAwait(false);
                     }
                 case BTAResponseType.DataNotFound:
                     {
