@@ -107,11 +107,11 @@ namespace Bellelin.TV.DomainModelServices
                 // result still leave a trace.
                 TimeoutExceptionLogService.Log(exception);
 
-                // Callers receive an unsuccessful result with ErrorCode.Other instead of an
-                // exception, so a timeout looks the same as other generic failures.
+                // Callers receive an unsuccessful result with the domain service timeout code
+                // instead of an exception, so they can tell a timeout from other failures.
                 return new DomainModelResult<ISeries>(new Error
                 {
-                    Code = ErrorCode.Other,
+                    Code = ErrorCode.DomainServiceTimeout,
                     Details = "Timeout on series service hit."
                 });
             }
