@@ -130,6 +130,8 @@ namespace DrabeTec.Droid.Services.GeoLocation
             if (_Tcs.Task.Status != TaskStatus.RanToCompletion)
             {
                 _Tcs.TrySetResult(location != null ? new LocationWrapper(location) : null);
+                // The answered request's timeout is dropped, so it cannot complete a later one.
+                _CancelHandler.RemoveCallbacksAndMessages(null);
             }
 
             // Only the pre-R path registers updates, and this removes the listener from every
