@@ -423,7 +423,9 @@ namespace DrabeTec.Droid.ViewModels
                     convertedChannels
                         .ForEach(allChannelsChannel =>
                         {
-                            if (_InteractivePlayerEnabledAirings.ContainsKey(allChannelsChannel?.Source?.CurrentAiring?.Id))
+                            // A channel without a current airing id has no cached flag and is looked up.
+                            if (allChannelsChannel?.Source?.CurrentAiring?.Id is not null
+                                && _InteractivePlayerEnabledAirings.ContainsKey(allChannelsChannel.Source.CurrentAiring.Id))
                             {
                                 allChannelsChannel.CurrentAiringSupportsInteractivePlayer = _InteractivePlayerEnabledAirings[
                                     allChannelsChannel?.Source?.CurrentAiring?.Id];
