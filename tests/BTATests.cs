@@ -111,6 +111,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// Accounts on the operator's managed network (095 ManagedNetworkAccountService): the account list is asked for
+        /// without the account id that the network's parameters carry.
+        /// </summary>
+        [Fact]
+        public async Task AManagedNetworkAccountRequestCarriesNoAccountId()
+        {
+            var parameters = Fake<INetworkTypeSpecificRequestParameters>(out _, (m, a) =>
+            {
+                ((BTARequestParameters)a[0]).AccountId = new T_ID("021234567");
+                return null;
+            });
+            var factory = Fake<Bellelin.Core.FactoryPattern.TaskBased.IFactory<INetworkTypeSpecificRequestParameters>>(out _, (m, a) => Task.FromResult(parameters));
+            var networkParameters = Fake<Bellelin.Core.ComponentSelection.TaskBased.IComponentSelector<Bellelin.Core.FactoryPattern.TaskBased.IFactory<INetworkTypeSpecificRequestParameters>>>(out _, (m, a) => Task.FromResult(factory));
+            GetAccountInfoRequestParameters asked = null;
+            var accountInfo = Fake<Bellelin.BTA.Bridge.Services.TaskBased.IAccountInfoService>(out _, (m, a) =>
+            {
+                asked = (GetAccountInfoRequestParameters)a[0];
+                return Task.FromResult(new GetAccountInfoResult(XmlReply("<BTAResponse />")));
+            });
+            Bellelin.TV.Services.AccountService.IAccountService service = new Bellelin.TV.BTAIntegration.Services.AccountService.ManagedNetworkAccountService(
+                networkParameters, accountInfo, Fake<Bellelin.BTA.Bridge.Services.TaskBased.IUserInformationManagementService>(out _));
+
+            await service.GetAccounts(null);
+
+            Assert.NotNull(asked);
+            Assert.Null(asked.AccountId);
+        }
+
+        /// <summary>
         /// Devices: the device list reply also says when the next registration exception expires, a tick count.
         /// </summary>
         [Fact]

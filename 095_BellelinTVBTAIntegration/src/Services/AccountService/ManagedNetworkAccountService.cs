@@ -37,10 +37,10 @@ namespace Bellelin.TV.BTAIntegration.Services.AccountService
         /// </summary>
         async Task<IGetAccountsResult> IAccountService.GetAccounts(IUser user)
         {
-            // The lambda wraps whatever parameters the selected network factory creates into a
-            // GetAccountInfoRequestParameters before the request is built.
+            // The lambda wraps whatever parameters the selected network factory creates, without
+            // their account id, into a GetAccountInfoRequestParameters before the request is built.
             var networkSpecificRequestParameters = await CreateNetworkSpecificRequestParameters<GetAccountInfoRequestParameters>(networkSpecificRequestParameters =>
-                  new GetAccountInfoRequestParameters(networkSpecificRequestParameters))
+                  new GetAccountInfoRequestParameters(new NoAccountIdNetworkTypeSpecificRequestParameters(networkSpecificRequestParameters)))
                   .ConfigureAwait(false);
 
             // ConfigureAwait(false) on both awaits keeps the continuation off the caller's
