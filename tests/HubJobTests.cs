@@ -26,6 +26,35 @@ namespace Tests
     [Collection(nameof(StartTests))]
     public class HubJobTests
     {
+        /// <summary>
+        /// The hub's channels get what is on at the clock's time (124 ContextRetriever): a request for another time,
+        /// made while one is running, is asked for its own window and not handed the running request's airings.
+        /// </summary>
+        [Fact]
+        public async Task AnotherTimesBroadcastsAreNotTakenFromARunningRequest()
+        {
+            var gate = new TaskCompletionSource<Bellelin.TV.DomainModel.IDomainModelResult<ICollection<Bellelin.TV.DomainModel.IAiring>>>();
+            var asked = new List<DateTime>();
+            var airings = System.Reflection.DispatchProxy.Create(typeof(Bellelin.TV.DomainModelServices.TaskBased.IAiringService), typeof(VodJobTests.Fake));
+            ((VodJobTests.Fake)airings).Handler = (m, a) =>
+            {
+                if (m.Name != "GetAirings") return null;
+                lock (asked) asked.Add((DateTime)a[1]);
+                return gate.Task;
+            };
+            var fetch = typeof(Bellelin.TV.DomainModelServices.TaskBased.IAiringService).Assembly
+                .GetType("Bellelin.TV.DrabeTec.ViewModels.Implementation.ContextRetriever").GetMethod("FetchCurrentBroadcastContext");
+            var evening = new DateTime(2031, 5, 1, 20, 0, 0);
+            Task Fetch(DateTime time) => (Task)fetch.Invoke(null, new object[] { airings, new List<Bellelin.TV.DrabeTec.ViewModels.API.IChannel>(), time, new List<Bellelin.TV.DrabeTec.ViewModels.API.Error.IError>(), null });
+
+            var first = Fetch(evening);
+            var second = Fetch(evening.AddHours(1));
+            gate.SetResult(new Bellelin.TV.DomainModel.DomainModelResult<ICollection<Bellelin.TV.DomainModel.IAiring>>(new List<Bellelin.TV.DomainModel.IAiring>()));
+            await Task.WhenAll(first, second);
+
+            Assert.Equal(new[] { evening.AddMinutes(-5), evening.AddMinutes(55) }, asked.OrderBy(time => time));
+        }
+
         [Fact]
         public async Task EachAccessPointGetsTheSwimlanesItNamesInTheViewersLanguage()
         {

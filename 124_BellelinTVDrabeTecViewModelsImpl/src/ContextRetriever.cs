@@ -96,9 +96,10 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
             DateTime startDate = timeContext.Value.AddMinutes(-5),
                      endDate   = timeContext.Value.AddMinutes(+5);
 
-            // Channel ids are sorted and de-duplicated before they build the operation key. The
-            // same channel set in any order, or with repeats, then gives one key, so identical
-            // requests share a single in-flight call. For example, channels B, A, B become "A_B".
+            // Channel ids are sorted and de-duplicated before they build the operation key with the
+            // window's start. The same channel set in any order, or with repeats, for the same
+            // window then gives one key, so identical requests share a single in-flight call. For
+            // example, channels B, A, B become "A_B".
             var normalizedChannelIds =
                 domainModelChannels.Cast<IIdentifiable<string>>()
                    .OrderBy(channel => channel.Id)
@@ -118,7 +119,7 @@ namespace Bellelin.TV.DrabeTec.ViewModels.Implementation
                                              DateTime startDate, DateTime endDate),
                         IDomainModelResult<ICollection<IAiring>>>.PerformOperation(
                     synchronizationContext: _GetAiringsSynchronizationContext,
-                    operationIdentifier: "GetAirings_" + conctenatedChannelIds,
+                    operationIdentifier: "GetAirings_" + conctenatedChannelIds + "_" + startDate.Ticks,
                     operationPerformer: _GetAiringsValueProvider,
                     arguments: (airingService, domainModelChannels, startDate,
                             endDate), cancellationToken: token)
