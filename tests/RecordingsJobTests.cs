@@ -156,6 +156,55 @@ namespace Tests
             Assert.NotNull(viewModel.HidePlayerOverlayErrorEvent);
         }
 
+        /// <summary>
+        /// The app's player (146 UIPlayerWrapper) tells a reload of the same content by its address without the session
+        /// token: the same stream under a fresh token is a reload, and a full-resolution stream is then asked for once at
+        /// the reduced resolution.
+        /// </summary>
+        [Fact]
+        public void AReloadUnderAFreshTokenIsTheSameContent()
+        {
+            var constructor = typeof(DrabeTec.Droid.Player.UIPlayerWrapper).GetConstructors().Single(c => c.GetParameters().Length == 4);
+            var wrapper = constructor.Invoke(constructor.GetParameters()
+                .Select(p => p.ParameterType == typeof(bool) ? false : DispatchProxy.Create(p.ParameterType, typeof(VodJobTests.Fake))).ToArray());
+            var determine = typeof(DrabeTec.Droid.Player.UIPlayerWrapper).GetMethod("DetermineUriToLoad", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            determine.Invoke(wrapper, new object[] { new Uri("https://cdn.test/live/pxtoken/AAA/een.mpd?device=DTVOHC") });
+            var reload = (string)determine.Invoke(wrapper, new object[] { new Uri("https://cdn.test/live/pxtoken/BBB/een.mpd?device=DTVOHC") });
+
+            Assert.Contains("DTVOHCR", reload);
+        }
+
+        /// <summary>
+        /// The interactive airing player (146 InteractiveAiringPlayerViewModelAdapter) shows the loaded airing even when
+        /// the programme guide's event service cannot be had; the airing then comes without interactive parameters.
+        /// </summary>
+        [Fact]
+        public void AnAiringIsShownWhenTheEventServiceCannotBeHad()
+        {
+            var airing = ApplicationTests.Proxy<IAiring>.With("get_Id", "airing-7");
+            object Argument(Type type)
+            {
+                if (type == typeof(Lazy<System.Threading.Tasks.Task<Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service.IGetEventService>>))
+                    return new Lazy<System.Threading.Tasks.Task<Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service.IGetEventService>>(
+                        () => System.Threading.Tasks.Task.FromException<Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service.IGetEventService>(new InvalidOperationException("no event service")));
+                if (!type.IsInterface)
+                    return type.IsValueType ? Activator.CreateInstance(type) : null;
+                var fake = DispatchProxy.Create(type, typeof(VodJobTests.Fake));
+                ((VodJobTests.Fake)fake).Handler = (m, a) => m.ReturnType == typeof(DrabeTec.Droid.Models.Extended.ExtendedAiring) ? new DrabeTec.Droid.Models.Extended.ExtendedAiring((IAiring)a[0]) : null;
+                return fake;
+            }
+            var constructor = typeof(DrabeTec.Droid.ViewModels.Player.InteractiveAiringPlayerViewModelAdapter).GetConstructors().Single();
+            var adapter = (DrabeTec.Droid.ViewModels.Player.InteractiveAiringPlayerViewModelAdapter)constructor.Invoke(constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray());
+            var loaded = adapter.GetType().GetInterfaces().Single(i => i.Name == "IAiringPlayerViewInteractor").GetMethod("OnAiringLoaded");
+
+            loaded.Invoke(adapter, new object[] { airing, null });
+
+            for (int i = 0; i < 50 && adapter.AiringLiveData.Value == null; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Same(airing, Assert.IsType<DrabeTec.Droid.Models.Extended.ExtendedAiring>(adapter.AiringLiveData.Value).ContainedItem);
+        }
+
         private static readonly Lazy<DrabeTec.Droid.DrabeTecAndroidApplication> Application = new(() =>
         {
             Environment.SetEnvironmentVariable("BELLELIN_BOOT_URL", "http://localhost:9/boot/config.xml");

@@ -383,11 +383,13 @@ namespace DrabeTec.Droid.Player
             string uriAbsoluteUri = uri.AbsoluteUri;
             // The token name is seven characters long, so this index points just past the name, at
             // the character that separates it from the token value.
-            var pxtokenSubstringIndex = uriAbsoluteUri.IndexOf(_BellelinTokenPathParameterName, System.StringComparison.Ordinal) + _BellelinTokenPathParameterSize;
+            var pxtokenSubstringIndex = uriAbsoluteUri.IndexOf(_BellelinTokenPathParameterName, System.StringComparison.Ordinal);
 
             if (pxtokenSubstringIndex == -1) return uri;
+            pxtokenSubstringIndex += _BellelinTokenPathParameterSize;
 
-            int pxtokenEndIndex = uriAbsoluteUri.IndexOfAny(_BellelinTokenPathParamEnd, pxtokenSubstringIndex);
+            // The value's end is searched for after that separator, which may itself be a ',' or '/'.
+            int pxtokenEndIndex = uriAbsoluteUri.IndexOfAny(_BellelinTokenPathParamEnd, pxtokenSubstringIndex + 1);
             // If no ',' or '/' follows, nothing after the kept prefix survives, so everything from
             // there to the end of the URI is dropped.
             string pxtokenSubstring = pxtokenEndIndex > -1 ?  uriAbsoluteUri[pxtokenEndIndex..] : "";

@@ -238,17 +238,17 @@ namespace DrabeTec.Droid.ViewModels.Player
                 convertedAiring.Program.ProgramMetaVisibility = convertedProgramMetadataVisibility;
             }
 
-            IGetEventService getEventService = await getEventServiceTask.ConfigureAwait(false);
-
             // The same request model is used for every airing; the loaded airing's identity is not
             // passed to the event service.
             var requestModel = new RequestModel(null, true, null);
 
-            // A failed event lookup is swallowed so the airing is still published, just without
-            // interactive parameters; playback must not depend on the programme guide service
-            // answering.
+            // A failed event service or event lookup is swallowed so the airing is still published,
+            // just without interactive parameters; playback must not depend on the programme guide
+            // service answering.
             try
             {
+                IGetEventService getEventService = await getEventServiceTask.ConfigureAwait(false);
+
                 var successResponseModel = await getEventService.GetEvent(requestModel)
                     .ConfigureAwait(false) as SuccessResponseModel;
 
