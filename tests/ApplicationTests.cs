@@ -143,6 +143,57 @@ namespace Tests
             Assert.Empty(bus.Sent.OfType<Bellelin.TV.Messages.RecordingChangedContext>());
         }
 
+        /// <summary>
+        /// The football channels (087 RetrieveFootballChannelsForUser): when the channel service fails, its error comes
+        /// back, not a successful answer without channels.
+        /// </summary>
+        [Fact]
+        public async Task FootballChannelsCarryTheChannelServicesErrorWhenItFails()
+        {
+            var failure = new DomainModelResult<ICollection<IChannel>>(new Error { Code = ErrorCode.ServiceNotAvailable });
+            var channels = (IChannelService)System.Reflection.DispatchProxy.Create(typeof(IChannelService), typeof(VodJobTests.Fake));
+            ((VodJobTests.Fake)(object)channels).Handler = (m, a) => m.Name == "GetUserChannels" ? Task.FromResult<IDomainModelResult<ICollection<IChannel>>>(failure) : null;
+
+            var answer = await new Bellelin.TV.Application.UseCases.RetrieveFootballChannelsForUser(new Users(new User { Id = "u1" }), channels).Execute(null);
+
+            Assert.False(answer.Result.IsSuccessful);
+            Assert.Equal(ErrorCode.ServiceNotAvailable, answer.Result.Error.Code);
+        }
+
+        /// <summary>
+        /// Scheduling the series recording behind an airing (147 ScheduleSerieRecordingForUser): on success the new
+        /// series is announced and the recordings of the airing are announced as scheduled.
+        /// </summary>
+        [Fact]
+        public async Task SchedulingASeriesAnnouncesTheAiringAsScheduled()
+        {
+            var airing = Proxy<IAiring>.With("get_Id", "airing-7");
+            var series = Proxy<ISeriesDetail>.With("get_ProgramSeriesId", "series-3");
+            var sent = new List<object>();
+            object Argument(Type type)
+            {
+                var fake = System.Reflection.DispatchProxy.Create(type, typeof(VodJobTests.Fake));
+                ((VodJobTests.Fake)fake).Handler = (m, a) =>
+                {
+                    if (m.Name == "Publish") lock (sent) sent.Add(a[0]);
+                    return m.Name == "ScheduleSeriesRecording" ? Task.FromResult<IDomainModelResult<ISeriesDetail>>(new DomainModelResult<ISeriesDetail>(series)) : null;
+                };
+                return fake;
+            }
+            var constructor = typeof(DrabeTec.Host.Common.UseCases.ScheduleSerieRecordingForUser).GetConstructors().Single();
+            var useCase = (DrabeTec.Host.Common.UseCases.ScheduleSerieRecordingForUser)constructor.Invoke(constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray());
+
+            var answer = await useCase.Execute(airing);
+
+            Assert.True(answer.Result.IsSuccessful);
+            lock (sent)
+            {
+                var airingNotice = Assert.Single(sent.OfType<Bellelin.TV.Messages.RecordingsForAiringUpdatedContext>());
+                Assert.Equal("airing-7", airingNotice.AiringId);
+                Assert.Equal(Bellelin.TV.Messages.RecordingChangeType.Scheduled, airingNotice.ChangeType);
+            }
+        }
+
         /// <summary>An interface answering one getter with a fixed value and every other member with its default.</summary>
         public class Proxy<T> : System.Reflection.DispatchProxy
         {

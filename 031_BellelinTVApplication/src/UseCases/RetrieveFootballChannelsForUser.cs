@@ -42,8 +42,18 @@ namespace Bellelin.TV.Application.UseCases
 						User = currentUser,					
 					};
 
-					// This path has no IsSuccessful check. A null channel collection yields a null
-					// list, and channels without a display number sort first.
+					// On failure only the error is rewrapped for the IList result type, keeping any
+					// HTTP responses.
+					if (!getUserChannelsTask.Result.IsSuccessful)
+					{
+						responseResult.Result = (getUserChannelsTask.Result as HttpDomainModelResult<System.Collections.Generic.ICollection<IChannel>>) == null ? new DomainModel.DomainModelResult<System.Collections.Generic.IList<IChannel>>(getUserChannelsTask.Result.Error) :
+							new DomainModel.HttpDomainModelResult<System.Collections.Generic.IList<IChannel>>(getUserChannelsTask.Result.Error, (getUserChannelsTask.Result as HttpDomainModelResult<System.Collections.Generic.ICollection<IChannel>>).HttpResponses.ToArray());
+						tcs.TrySetResult(responseResult);
+						return;
+					}
+
+					// A null channel collection yields a null list, and channels without a display
+					// number sort first.
 					var sortedList = getUserChannelsTask.Result.Result?.ToList().Where(channel => channel.SubTypeOfChannel == ChannelSubType.Football)?.OrderBy(channel => channel.UsersTVDisplayNumber).ThenBy(channel => channel.Name)?.ToList();
                     // HTTP responses are kept when the source result carries them.
                     responseResult.Result = (getUserChannelsTask.Result as HttpDomainModelResult<System.Collections.Generic.ICollection<IChannel>>) == null ? new DomainModel.DomainModelResult<System.Collections.Generic.IList<IChannel>>(sortedList) :

@@ -42,6 +42,14 @@ namespace Bellelin.TV.Application.UseCases
 				responseModel.User = user;
 
 				var result = await _ChannelService.GetUserChannels(null).ConfigureAwait(false);
+				// On failure the service error is carried over, along with any HTTP responses.
+				if (!result.IsSuccessful)
+				{
+					responseModel.Result = result is HttpDomainModelResult<ICollection<IChannel>> failedHttpResult ?
+						(IDomainModelResult<IList<IChannel>>)new HttpDomainModelResult<IList<IChannel>>(result.Error, failedHttpResult.HttpResponses.ToArray()) :
+						new DomainModelResult<IList<IChannel>>(result.Error);
+					return responseModel;
+				}
 				// The football filter runs before sorting, so only matching channels are ordered.
 				// A null collection leaves channels null, and an empty match gives an empty list.
 				var channels = result.Result?.ToList()

@@ -62,9 +62,7 @@ namespace DrabeTec.Host.Common.UseCases
                     // Neither publish is awaited, so the response can be returned before
                     // subscribers have handled them.
                     PublishSeriesDetailChange(result.Result.Result, SeriesDetailChangeType.New);
-                    // The airing change is published with the Canceled change type on this
-                    // scheduling path as well.
-                    PublishAiringChange(airing.Id, RecordingChangeType.Canceled);
+                    PublishAiringChange(airing.Id, RecordingChangeType.Scheduled);
                 }
 
                 scheduleAsyncTask.TrySetResult(result);
