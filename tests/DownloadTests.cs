@@ -47,5 +47,35 @@ namespace Tests
             // adSkipAllowed is left out of the reply: not given, so null (not false).
             Assert.Null(content.AdSkipAllowed);
         }
+
+        /// <summary>
+        /// Playing a downloaded video (087 DownloadToGoPlayer) opens a consumption session for it first; when the
+        /// player then cannot load the video, that session is closed again.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task ASessionOpenedForAVideoThePlayerCannotLoadIsClosed()
+        {
+            var session = new Bellelin.TV.Media.MediaConsumptionSession(new Bellelin.TV.Media.MediaResource(new Uri("file:///downloads/movie-17.mpd"), null),
+                (Bellelin.TV.Model.PlayerIdentifier)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Bellelin.TV.Model.BEP.BEPPlayerIdentifier)));
+            var closed = new System.Collections.Generic.List<object>();
+            var capability = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.MediaConsumption.DownloadToGo.Api.Capabilities.IMediaConsumption>((m, a) =>
+            {
+                if (m.Name == "OpenSessionForConsumption") return System.Threading.Tasks.Task.FromResult(session);
+                closed.Add(a[0]);
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+            var player = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Player.API.IPlayer>((m, a) =>
+                m.Name == "get_LoadedItem" ? StreamingSessionPlayerTests.CallProxy.Create<IObservable<Bellelin.Player.API.IPlayableItem>>((mm, aa) => null)
+                : m.Name == "Load" ? System.Threading.Tasks.Task.FromResult<Bellelin.Player.API.IResult>(new Bellelin.Player.Result(StreamingSessionPlayerTests.CallProxy.Create<Bellelin.Core.IError>((mm, aa) => null)))
+                : null);
+            var video = new Bellelin.TV.DomainModel.DownloadedVod(StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.VODCatalog.API.IVODVariant>((m, a) => null),
+                (Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadedMediaContent)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Bellelin.TV.MediaConsumption.DownloadToGo.Api.Model.DownloadedMediaContent)));
+
+            var result = await new Bellelin.TV.Application.Player.Players.DownloadToGoPlayer(player, capability)
+                .Load(new Bellelin.TV.Application.Player.Models.DownloadedVodPlayableItem(video), null);
+
+            Assert.False(result.IsSuccessful);
+            Assert.Same(session, Assert.Single(closed));
+        }
     }
 }

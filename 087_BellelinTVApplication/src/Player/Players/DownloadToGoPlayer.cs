@@ -90,7 +90,21 @@ namespace Bellelin.TV.Application.Player.Players
             // The session travels with the loaded item so that stopping can find it again through
             // the decorated player's loaded item stream.
             var playableItemWithSession = new StreamingSessionPlayableItem(playableItem, downloadedVodMediaConsumptionSession);
-            return await base.Load(playableItemWithSession, cancellationToken).ConfigureAwait(false);
+            // A load that fails or throws leaves no item for a later stop to find, so the session
+            // opened for it is closed here.
+            IResult result = null;
+            try
+            {
+                result = await base.Load(playableItemWithSession, cancellationToken).ConfigureAwait(false);
+            }
+            finally
+            {
+                if(result?.IsSuccessful != true)
+                {
+                    await CloseMediaConsumptionSessionForPlayableItem(playableItemWithSession, _MediaConsumptionCapability, cancellationToken).ConfigureAwait(false);
+                }
+            }
+            return result;
         }
         #endregion Overrides
 
