@@ -71,7 +71,7 @@ namespace Tests
         /// <summary>
         /// Cancelling the series recording behind an airing (087 CancelSeriesForUser): only a
         /// successful unschedule announces the change (series detail updated, recordings of the
-        /// airing updated); a failed one announces nothing; an airing with no series detail
+        /// airing updated); a failed one announces nothing, nor does the series service's notifier; an airing with no series detail
         /// unschedules nothing and answers SeriesDetailUpdated.
         /// </summary>
         [Fact]
@@ -102,6 +102,10 @@ namespace Tests
             var refusal = await new Bellelin.TV.Application.UseCases.CancelSeriesForUser(refused, new Users(user), quietBus, new SeriesToMessage()).Execute(airing);
             Assert.False(refusal.Result.IsSuccessful);
             Assert.Empty(quietBus.Sent);
+            // Nor does the series service's own notifier (108 ChangeNotifyingSeriesDetailService) announce it unscheduled.
+            var notifierBus = new Bus();
+            await ((ISeriesDetailService)new Bellelin.TV.DomainModelServices.ChangeNotifyingSeriesDetailService(refused, new SeriesToMessage(), notifierBus)).UnscheduleSeriesRecording(series);
+            Assert.Empty(notifierBus.Sent);
 
             // No series detail behind the airing: nothing is unscheduled.
             var none = new SeriesService { Found = new DomainModelResult<ISeriesDetail>((ISeriesDetail)null), Unscheduled = new DomainModelResult() };

@@ -133,10 +133,9 @@ namespace Bellelin.TV.DomainModelServices
         {
             var returnValue = await ((IDecoratorPattern<ISeriesDetailService>)this).DecoratedObject.UnscheduleSeriesRecording(seriesDetail).ConfigureAwait(false);
 
-            // This announces the cancellation whenever the caller passed a detail, even if the
-            // decorated call failed. The published detail is the caller's input, because the
-            // result carries no detail.
-            if (seriesDetail != null)
+            // The cancellation is announced only when the decorated call succeeded. The published
+            // detail is the caller's input, because the result carries no detail.
+            if (seriesDetail != null && returnValue?.IsSuccessful == true)
             {
                 // Submit event
                 await PublishUnscheduledEvents(new Collection<ISeriesDetail>() { seriesDetail }, null).ConfigureAwait(false);

@@ -240,7 +240,7 @@ namespace Bellelin.TV.DomainModelServices
             IDomainModelResult result = await DecoratedObject.UnscheduleSeriesRecording(seriesDetail).ConfigureAwait(false);
 
             // Publish application request if required.
-            if (seriesDetail != null)
+            if (seriesDetail != null && result?.IsSuccessful == true)
             {
 
                 // Publish application event.
