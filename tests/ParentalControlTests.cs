@@ -53,5 +53,27 @@ namespace Tests
 
             Assert.True(visibility.ShowTitle);
         }
+
+        /// <summary>
+        /// The settings are fetched once and shared (108 CachingParentalControlService); a failed fetch is not kept,
+        /// so the next ask fetches them again.
+        /// </summary>
+        [Fact]
+        public void AFailedSettingsFetchIsNotKept()
+        {
+            var fetches = 0;
+            var settings = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.DomainModel.IParentalControlSettings>((m, a) => null);
+            var decorated = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.DomainModelServices.IParentalControlService>((m, a) =>
+                System.Threading.Tasks.Task.FromResult<Bellelin.TV.DomainModel.IDomainModelResult<Bellelin.TV.DomainModel.IParentalControlSettings>>(++fetches == 1
+                    ? new Bellelin.TV.DomainModel.DomainModelResult<Bellelin.TV.DomainModel.IParentalControlSettings>(new Bellelin.TV.DomainModel.ExceptionError(new TimeoutException()))
+                    : new Bellelin.TV.DomainModel.DomainModelResult<Bellelin.TV.DomainModel.IParentalControlSettings>(settings)));
+            var accounts = StreamingSessionPlayerTests.CallProxy.Create<Bellelin.TV.DomainModel.IReadOnlyAccountProvider>((m, a) => System.Threading.Tasks.Task.FromResult<Bellelin.TV.DomainModel.IAccount>(null));
+            var service = (Bellelin.TV.DomainModelServices.IParentalControlService)new Bellelin.TV.DomainModelServices.CachingParentalControlService(decorated, accounts);
+
+            Assert.False(service.GetParentalControlSettings().GetAwaiter().GetResult().IsSuccessful);
+            Assert.Same(settings, service.GetParentalControlSettings().GetAwaiter().GetResult().Result);
+            Assert.Same(settings, service.GetParentalControlSettings().GetAwaiter().GetResult().Result);
+            Assert.Equal(2, fetches);
+        }
     }
 }

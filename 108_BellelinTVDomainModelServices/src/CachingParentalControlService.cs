@@ -1,3 +1,4 @@
+using Bellelin.Core.TaskBased;
 using Bellelin.TV.DomainModel;
 using System;
 using System.Threading;
@@ -129,11 +130,14 @@ namespace Bellelin.TV.DomainModelServices
         {
             get
             {
-                // Expired when no task is cached or the last fetch started more than
-                // CACHE_VALIDITY ago. Before any fetch the refresh time is DateTime.MinValue, so
-                // the age is huge and this is true. Example: a fetch at 10:00 is reused until just
-                // after 11:00.
-                return (DateTime.Now - _CacheRefreshTime) > CACHE_VALIDITY || _GetParentalControlSettingsTask == null;
+                // Expired when no task is cached, the cached fetch failed, or the last fetch
+                // started more than CACHE_VALIDITY ago. Before any fetch the refresh time is
+                // DateTime.MinValue, so the age is huge and this is true. Example: a fetch at 10:00
+                // is reused until just after 11:00.
+                var getParentalControlSettingsTask = _GetParentalControlSettingsTask;
+                return (DateTime.Now - _CacheRefreshTime) > CACHE_VALIDITY || getParentalControlSettingsTask == null
+                    || (!getParentalControlSettingsTask.CompletedSuccessfully() && !getParentalControlSettingsTask.IsTaskReusable())
+                    || (getParentalControlSettingsTask.CompletedSuccessfully() && !getParentalControlSettingsTask.Result.IsSuccessful);
             }
         }
 
@@ -167,8 +171,7 @@ namespace Bellelin.TV.DomainModelServices
                     {
                         // The task itself is cached, not its result, so concurrent callers share
                         // one in-flight request. No cancellation token is passed, because one
-                        // caller cancelling must not cancel the shared fetch. A faulted task stays
-                        // cached until it expires or is invalidated.
+                        // caller cancelling must not cancel the shared fetch.
                         _GetParentalControlSettingsTask = DecoratedObject.GetParentalControlSettings(default(CancellationToken?));
                         // Recorded together with the task, under the lock, so the account and the
                         // settings it was fetched for stay paired.

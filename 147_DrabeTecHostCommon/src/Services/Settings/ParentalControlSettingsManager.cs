@@ -31,12 +31,12 @@ namespace DrabeTec.Host.Common.Services.Settings {
         }
 
         /// <summary>
-        /// The call is not awaited or checked, so the caller cannot tell whether the save
-        /// succeeded.
+        /// The save is awaited inside the try, so a failing service is reported; the caller is not
+        /// told whether the save succeeded.
         /// </summary>
-        public virtual void SaveParentalControlSettings(IParentalControlSettings parentalControlSettings, string pin) {
+        public virtual async void SaveParentalControlSettings(IParentalControlSettings parentalControlSettings, string pin) {
             try {
-                _parentalControlService.SetParentalControlSettings(parentalControlSettings, pin);
+                await _parentalControlService.SetParentalControlSettings(parentalControlSettings, pin).ConfigureAwait(false);
             } catch (Exception ex) {
                 _exceptionReportingService.LogException(ex, "ParentalControlSettings", nameof(_parentalControlService.SetParentalControlSettings), ReportingOrigin.Host);
             }
