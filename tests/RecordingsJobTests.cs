@@ -176,6 +176,27 @@ namespace Tests
         }
 
         /// <summary>
+        /// A seek made before the stream has opened (146 UIPlayerWrapper), such as a resume position, is held and
+        /// applied once the stream opens.
+        /// </summary>
+        [Fact]
+        public void ASeekBeforeTheStreamOpensIsAppliedWhenItOpens()
+        {
+            var constructor = typeof(DrabeTec.Droid.Player.UIPlayerWrapper).GetConstructors().Single(c => c.GetParameters().Length == 4);
+            var wrapper = (DrabeTec.Droid.Player.UIPlayerWrapper)constructor.Invoke(constructor.GetParameters()
+                .Select(p => p.ParameterType == typeof(bool) ? false : DispatchProxy.Create(p.ParameterType, typeof(VodJobTests.Fake))).ToArray());
+            var player = DispatchProxy.Create<Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface, HostPlayer>();
+            ((DrabeTec.Droid.Player.Interfaces.UIPlayer.IUIPlayer<Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface>)wrapper).SetUiPlayer(player);
+
+            ((Bellelin.Player.API.IMediaPositionControllable)wrapper).SetPosition(TimeSpan.FromSeconds(90));
+            Assert.DoesNotContain(((HostPlayer)(object)player).Calls, c => c.Name == "GoToPosition");
+            ((Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IPlayerEventListener)wrapper).OnPlayerEvent(Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.PlayerEvent.Opened);
+
+            var seek = Assert.Single(((HostPlayer)(object)player).Calls, c => c.Name == "GoToPosition");
+            Assert.Equal(90000, seek.Args[0]);
+        }
+
+        /// <summary>
         /// The interactive airing player (146 InteractiveAiringPlayerViewModelAdapter) shows the loaded airing even when
         /// the programme guide's event service cannot be had; the airing then comes without interactive parameters.
         /// </summary>

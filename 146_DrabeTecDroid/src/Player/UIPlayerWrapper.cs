@@ -599,9 +599,10 @@ namespace DrabeTec.Droid.Player
                 // At any time player can be stopped and _IsReadyToPlay will be set to false
                 _IsReadyToPlay = true;
 
-                // Any scrub requested before the stream opened is cleared here.
+                // A scrub requested before the stream opened is applied here, and then cleared.
                 if(_QueueSrubbedPosition is {} srubbing)
                 {
+                    _UiPlayer.GoToPosition((int)srubbing.TotalMilliseconds);
                     _QueueSrubbedPosition = null;
                 }
 
