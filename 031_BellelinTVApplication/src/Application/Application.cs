@@ -146,8 +146,7 @@ namespace Bellelin.TV.Application.Application
 			{
 				await InitializationFinishedMRE.WaitAsync ().ConfigureAwait ( false );
 
-				// Either check may resolve to null, and awaiting a null task throws a
-				// NullReferenceException. That exception is not a WebException, so it is rethrown.
+				// Either check may resolve to null; it is then skipped.
 				await CheckForcedUpdate ( cancellationToken ).ConfigureAwait ( false );
 
 				await CheckAcceptableTimeDeviation ( cancellationToken ).ConfigureAwait ( false );
@@ -372,12 +371,12 @@ namespace Bellelin.TV.Application.Application
 
 		protected virtual Task CheckForcedUpdate( CancellationToken? cancellationToken = null )
 		{
-			return _ioCContainer.Resolve<ForcedUpdateService>()?.CheckForcedUpdate ();
+			return _ioCContainer.Resolve<ForcedUpdateService>()?.CheckForcedUpdate () ?? Task.CompletedTask;
 		}
 
 		protected virtual Task CheckAcceptableTimeDeviation( CancellationToken? cancellationToken = null )
 		{
-			return _ioCContainer.Resolve<TimeDeviationController>()?.CheckAcceptableTimeDeviation ();
+			return _ioCContainer.Resolve<TimeDeviationController>()?.CheckAcceptableTimeDeviation () ?? Task.CompletedTask;
 		}
 
 		public virtual void HandleEnvironmentSelectionRequired( object sender, EnvironmentSelectionRequiredEventArgs ea )

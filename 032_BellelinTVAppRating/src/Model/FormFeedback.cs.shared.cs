@@ -27,9 +27,11 @@ namespace Bellelin.TV.AppRating.Model
 
         public override void Deserialize(XDocument serialized)
         {
-            // Throws NullReferenceException when deserialization fails, because the helper returns
-            // null instead of throwing.
+            // The helper returns null when deserialization fails; the current values are then kept,
+            // as LogAppRatingMessage keeps its form.
             FormFeedback formFeedback = this.DeserializeFromXDocument(serialized);
+            if (formFeedback == null)
+                return;
             Subject = formFeedback.Subject;
             Message = formFeedback.Message;
             Email = formFeedback.Email;

@@ -41,6 +41,8 @@ namespace Bellelin.TV.AppRating.Model
         public override void Deserialize(XDocument serialized)
         {
             TechnicalInfo technicalInfo = this.DeserializeFromXDocument(serialized);
+            if (technicalInfo == null)
+                return;
             AccountNumber = technicalInfo.AccountNumber;
             DeviceModel = technicalInfo.DeviceModel;
             AppVersion = technicalInfo.AppVersion;

@@ -160,7 +160,7 @@ namespace Bellelin.Core.HTTP1_1
 
         /// <summary>
         /// Splits "type/subtype;name=value;..." into its parts. A value with no '/' before the
-        /// first ';' throws IndexOutOfRangeException at the subtype index.
+        /// first ';' leaves the subtype null.
         /// </summary>
         private void ParseValue()
         {
@@ -176,7 +176,7 @@ namespace Bellelin.Core.HTTP1_1
             // Setting Type and SubType each rebuilds Value. That intermediate value is replaced
             // when Parameters is set below.
             Type = innerType[0];
-            SubType = innerType[1];
+            SubType = innerType.Length > 1 ? innerType[1] : null;
 
             var parameters = new List<Tuple<string, string>>(valueParts.Length - 1);
             for (int i = 1; i < valueParts.Length; i++)

@@ -26,9 +26,11 @@ namespace Bellelin.TV.AppRating.Model
 
         public override void Deserialize(System.Xml.Linq.XDocument serialized)
         {
-            // Throws NullReferenceException when deserialization fails, because the helper then
-            // returns null.
+            // The helper returns null when deserialization fails; the current values are then kept,
+            // as LogAppRatingMessage keeps its form.
             var deserialized = ObjectExtensions.DeserializeFromXDocument(this, serialized);
+            if (deserialized == null)
+                return;
             this.Subject = deserialized.Subject;
             this.Message = deserialized.Message;
             this.Email = deserialized.Email;
@@ -94,6 +96,8 @@ namespace Bellelin.TV.AppRating.Model
         public override void Deserialize(System.Xml.Linq.XDocument serialized)
         {
             var deserialized = ObjectExtensions.DeserializeFromXDocument(this, serialized);
+            if (deserialized == null)
+                return;
             this.AccountNumber = deserialized.AccountNumber;
             this.DeviceModel = deserialized.DeviceModel;
             this.AppVersion = deserialized.AppVersion;

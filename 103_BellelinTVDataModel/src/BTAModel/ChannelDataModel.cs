@@ -19,7 +19,7 @@ namespace Bellelin.TV.DataModel.BTAModel
         /// Adds reference number and call letters to the base JSON; if the base result is not a
         /// JSON object, it returns null.
         /// </summary>
-        public new IJsonValue Serialize()
+        public override IJsonValue Serialize()
         {
             var json = base.Serialize() as JsonObject;
             if (json != null)
@@ -36,7 +36,7 @@ namespace Bellelin.TV.DataModel.BTAModel
         /// The base reads its own fields first; a null or non-object value then throws
         /// InvalidOperationException.
         /// </summary>
-        public new void Deserialize(IJsonValue value)
+        public override void Deserialize(IJsonValue value)
         {
             base.Deserialize(value);
 

@@ -239,6 +239,12 @@ namespace Selberio.Core
                     SafeCallbackOnCompletion(callbackOnCompletion, requestState, null);
                 }
             }
+            catch (System.IO.IOException)
+            {
+                // The connection dropped while the body was read; the caller receives null, as
+                // when no response exists.
+                SafeCallbackOnCompletion(callbackOnCompletion, requestState, null);
+            }
         }
         /// <summary>
         /// A null callback is skipped; exceptions thrown by the callback itself are not caught

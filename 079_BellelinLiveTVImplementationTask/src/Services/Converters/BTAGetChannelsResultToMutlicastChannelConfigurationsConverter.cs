@@ -51,10 +51,10 @@ namespace Bellelin.LiveTV.Implementation.TaskBased.Services.Converters
 
             if (channels is not null && sortedMtpList is not null)
             {
-                // Only channels with at least one stream that has a multicast URL are converted,
-                // and the rest are dropped silently. A channel whose ChannelStreams is null makes
-                // Any throw.
-                results.AddRange(channels.Where(c => c.ChannelStreams.Any(s => s.ChannelUrl?.Multicast != null)).Select(
+                // Only channels with a multicast stream for one of the profiles are converted, and
+                // the rest are dropped silently. A channel whose ChannelStreams is null makes Any
+                // throw.
+                results.AddRange(channels.Where(c => c.ChannelStreams.Any(s => s.ChannelUrl?.Multicast != null && sortedMtpList.Any(mtp => s.MtpId == (string)mtp.Id))).Select(
                                                 c =>
                                                 {
                                                     IMulticastChannelConfiguration channelConfiguration = BTAChannelToMulticastChannelConfigurationConverter.Convert(Tuple.Create(c, sortedMtpList));

@@ -80,14 +80,18 @@ namespace Bellelin.Core.Intervention.FlowContextAware.TaskBased {
             IValueProvider<TMethodParameters> onBeforeOperation,
             IValueProvider<TMethodReturn> operationResponseProvider,
             Task onOperation) {
+            // With no response provider there is nothing to inspect or repeat, so it is handed on
+            // as the base handler does.
+            if(operationResponseProvider == null) {
+                return operationResponseProvider;
+            }
+
             // The returned provider hands out this source's task, so callers get the final result
             // of the whole retry loop, not of the first call.
             var tcs = new TaskCompletionSource<TMethodReturn>();
             // Cancellation from any caller of the returned provider is forwarded through this
             // source into the retry loop.
             var cts = new CancellationTokenSource();
-            // With no response provider there is nothing to inspect; the returned task then never
-            // completes from this method.
             if(operationResponseProvider != null) {
                 var reInvokingTask =
                     KeepReInvokingIfNeeded(
