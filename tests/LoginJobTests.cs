@@ -43,6 +43,26 @@ namespace Tests
             Assert.Equal("CANCELLED", login.LoginFlowState.Value?.ToString());
         }
 
+        /// <summary>
+        /// A login page that sends back an error in place of a code (the user denied consent) ends the code grant flow
+        /// (112 AuthorizationCodeGrantFlow) with the error, and no code is exchanged.
+        /// </summary>
+        [Fact]
+        public async Task ALoginPageThatSendsBackAnErrorEndsTheSignInWithThatError()
+        {
+            var service = DispatchProxy.Create<Bellelin.TV.IAMIntegration.Services.IAuthorizationCodeGrantAuthorizationService, VodJobTests.Fake>();
+            var callback = DispatchProxy.Create<IValueProvider<Uri, Uri>, VodJobTests.Fake>();
+            ((VodJobTests.Fake)(object)callback).Handler = (m, a) => Task.FromResult(new Uri("bellelintv://login/?error=access_denied&error_description=consent%20denied"));
+            var flow = new Bellelin.TV.IAMIntegration.Application.AuthorizationCodeGrantFlow(service,
+                DispatchProxy.Create<IValueProvider<IEnumerable<string>>, VodJobTests.Fake>(), DispatchProxy.Create<IValueProvider<Uri>, VodJobTests.Fake>(), callback);
+
+            var response = Assert.IsType<Bellelin.Authorization.IAM.OAuth2AuthorizationErrorResponse>(await flow.GetOAuth2AuthorizationResponse(null));
+
+            Assert.Equal("access_denied", response.Error);
+            Assert.Equal("consent denied", response.ErrorDescription);
+            Assert.DoesNotContain("ObtainAuthorization", ((VodJobTests.Fake)(object)service).Calls);
+        }
+
         [Fact]
         public void TheLineNumberSelectionScreenGetsItsViewModelWithTheSelectCommand()
         {

@@ -196,6 +196,23 @@ namespace Tests
             Assert.Equal(90000, seek.Args[0]);
         }
 
+        /// <summary>The player's mute and unmute buttons (146 UIPlayerWrapper) mute and unmute the UI player.</summary>
+        [Fact]
+        public void TheMuteButtonMutesAndTheUnmuteButtonUnmutes()
+        {
+            var constructor = typeof(DrabeTec.Droid.Player.UIPlayerWrapper).GetConstructors().Single(c => c.GetParameters().Length == 4);
+            var wrapper = (DrabeTec.Droid.Player.UIPlayerWrapper)constructor.Invoke(constructor.GetParameters()
+                .Select(p => p.ParameterType == typeof(bool) ? false : DispatchProxy.Create(p.ParameterType, typeof(VodJobTests.Fake))).ToArray());
+            var player = DispatchProxy.Create<Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface, HostPlayer>();
+            ((DrabeTec.Droid.Player.Interfaces.UIPlayer.IUIPlayer<Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IBasePlayerInterface>)wrapper).SetUiPlayer(player);
+            var listener = (Mobi.Valrora.Bellelin.Pxtvui.UI.Features.Player.IPlayerEventListener)wrapper;
+
+            listener.UserPressedMute();
+            listener.UserPressedUnmute();
+
+            Assert.Equal(new[] { "Mute", "Unmute" }, ((HostPlayer)(object)player).Calls.Select(c => c.Name).Where(n => n == "Mute" || n == "Unmute"));
+        }
+
         /// <summary>
         /// The interactive airing player (146 InteractiveAiringPlayerViewModelAdapter) shows the loaded airing even when
         /// the programme guide's event service cannot be had; the airing then comes without interactive parameters.
@@ -224,6 +241,41 @@ namespace Tests
             for (int i = 0; i < 50 && adapter.AiringLiveData.Value == null; i++)
                 System.Threading.Thread.Sleep(100);
             Assert.Same(airing, Assert.IsType<DrabeTec.Droid.Models.Extended.ExtendedAiring>(adapter.AiringLiveData.Value).ContainedItem);
+        }
+
+        /// <summary>
+        /// The channel player (146 ChannelPlayerViewModelAdapter) posts the recording actions of the channel's airing
+        /// even when the programme guide's event service cannot be had.
+        /// </summary>
+        [Fact]
+        public void AChannelsRecordingActionsArePostedWhenTheEventServiceCannotBeHad()
+        {
+            var airing = ApplicationTests.Proxy<IAiring>.With("get_Id", "airing-8");
+            object Argument(Type type)
+            {
+                if (type == typeof(Lazy<System.Threading.Tasks.Task<Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service.IGetEventService>>))
+                    return new Lazy<System.Threading.Tasks.Task<Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service.IGetEventService>>(
+                        () => System.Threading.Tasks.Task.FromException<Bellelin.Sylatro.TVGuide.EPG.SDK.API.Service.IGetEventService>(new InvalidOperationException("no event service")));
+                if (!type.IsInterface)
+                    return type.IsValueType ? Activator.CreateInstance(type) : null;
+                var fake = DispatchProxy.Create(type, typeof(VodJobTests.Fake));
+                ((VodJobTests.Fake)fake).Handler = (m, a) =>
+                    m.ReturnType == typeof(DrabeTec.Droid.Models.Extended.ExtendedChannel)
+                        ? new DrabeTec.Droid.Models.Extended.ExtendedChannel((IChannel)a[0]) { CurrentAiring = new DrabeTec.Droid.Models.Extended.ExtendedAiring(airing) }
+                        : m.Name == "GetRecordingOptions"
+                            ? System.Threading.Tasks.Task.FromResult<IList<Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions>>(new List<Mobi.Valrora.Bellelin.Pxtvui.Enums.RecordingOptions>())
+                            : null;
+                return fake;
+            }
+            var constructor = typeof(DrabeTec.Droid.ViewModels.Player.ChannelPlayerViewModelAdapter).GetConstructors().Single();
+            var adapter = (DrabeTec.Droid.ViewModels.Player.ChannelPlayerViewModelAdapter)constructor.Invoke(constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray());
+            var loaded = adapter.GetType().GetInterfaces().Single(i => i.Name == "IChannelPlayerViewInteractor").GetMethod("OnChannelLoaded");
+
+            loaded.Invoke(adapter, new object[] { ApplicationTests.Proxy<IChannel>.With("get_CurrentAiring", airing), null });
+
+            for (int i = 0; i < 50 && adapter.RecordingActions.Value == null; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.NotNull(adapter.RecordingActions.Value);
         }
 
         private static readonly Lazy<DrabeTec.Droid.DrabeTecAndroidApplication> Application = new(() =>

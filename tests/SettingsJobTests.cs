@@ -149,6 +149,16 @@ namespace Tests
             (application, _) = StartWithAccount(backend);
             Assert.False(SubmitPin(application, "1234").success);
             Assert.True(SubmitPin(application, "4321").success);
+
+            // A change the back-end refuses (the PIN was changed elsewhere meanwhile) is not reported as made.
+            var refused = (Changepin.ChangePinViewModel)Create<Changepin.ChangePinViewModel>(application);
+            backend.Settings.PIN = "5678";
+            refused.SubmitPin("1111");
+            refused.SubmitPin("1111");
+            var result = Wait(() => refused.PinResult().Value as Changepin.PinResult, r => r?.Error != null || r?.PinChangeSuccess?.BooleanValue() == true);
+            Assert.Equal("GENERIC", result.Error?.ToString());
+            Assert.False(result.PinChangeSuccess.BooleanValue());
+            Assert.Equal("5678", backend.Settings.PIN);
         }
 
         [Fact]

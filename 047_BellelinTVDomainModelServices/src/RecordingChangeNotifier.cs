@@ -178,11 +178,13 @@ namespace Bellelin.TV.DomainModelServices
                         ICollection<IRecording> deletedRecordings;
                         ICollection<string> affectedAiringIds;
 
-                        GenerateUpdateLists(recordings, out addedRecordings, out deletedRecordings, out updatedRecordings, out affectedAiringIds);
                         // The account fetch was started before the recordings were awaited so both
                         // requests run at the same time; a fault here skips the cache update and
-                        // publishing.
+                        // publishing. Another account's cache is dropped before the diff.
                         await getAccountTask.ConfigureAwait(false);
+                        if (getAccountTask.Result?.Id != _LastRecordingsAccount?.Id)
+                            UpdateCache(null, getAccountTask.Result);
+                        GenerateUpdateLists(recordings, out addedRecordings, out deletedRecordings, out updatedRecordings, out affectedAiringIds);
                         // The cache is replaced before publishing, so a failed publish is not
                         // retried; the next round compares against this fetch.
                         UpdateCache(recordings, getAccountTask.Result);

@@ -215,11 +215,10 @@ namespace Bellelin.TV.BEPContentManagement
 
             if (isProminentCarousels && LocalSwimlaneSemantics.GetItemQueryType(swimlane) == ItemQueryTypeEnum.ReplayOverBroadcastChannels && isReplayChannelsReadyFlagEnabled)
             {
-                // Unlike the paged branch below, this path takes the top of the stack without an
-                // empty check, so it needs a non-empty stack. Page variables are passed as null,
-                // so memo placeholders and navigation use only the channel data and the swimlane's
-                // parameters.
-                return await GetReplayableChannelsTiles(tileGroup, swimlane, language, screenType, null, tileGroup.Stack.First().Context,cancellationToken);
+                // As in the paged branch below, an empty stack means a fresh context. Page
+                // variables are passed as null, so memo placeholders and navigation use only the
+                // channel data and the swimlane's parameters.
+                return await GetReplayableChannelsTiles(tileGroup, swimlane, language, screenType, null, tileGroup.Stack.Count() == 0 ? this.CreateApplicationAreaSpecificRequestContext() : tileGroup.Stack.First().Context,cancellationToken);
             }
             else if (isProminentCarousels && BEPPageConfiguration.CurrentValue.ReplayTVMastheadButton && LocalSwimlaneSemantics.GetItemQueryType(swimlane) == ItemQueryTypeEnum.ReplayOverBroadcastServices)
             {
@@ -339,7 +338,7 @@ namespace Bellelin.TV.BEPContentManagement
 
                 BTAResponseGetChannels_v410 btaResponse = await GetAllChannels(context, cancellationToken);
 
-                tiles = replayableChannels.Select(async r =>
+                tiles = (await Task.WhenAll(replayableChannels.Select(async r =>
                 {
                     // Each entitled channel must match a backend channel by ExternalId.
                     // SingleOrDefault throws if more than one matches, and the next line
@@ -368,8 +367,7 @@ namespace Bellelin.TV.BEPContentManagement
                         Progress = !String.IsNullOrEmpty(r.LiveAndReplayEpgInfo) ? new ProgressContentParameter(r.LiveAndReplayProgressPercentage) : null,
                         Description = new TextContentParameter() { Text = memo }
                     });
-                }).Select(t => t.Result)
-                    .ToList();
+                }))).ToList();
             }
 
             // Stop loading more tiles

@@ -177,15 +177,18 @@ namespace Bellelin.TV.DomainModelServices
 					{
 						ICollection<IRecording> recordings = getRecordingsTask.Result.Result;
 
+						// The account is awaited before diffing. If the account lookup fails, the
+						// cache is left as it was and nothing is published. Another account's
+						// recordings are no base for the diff, so its cache is dropped first.
+						await activeAccount.ConfigureAwait(false);
+						if (activeAccount.Result?.Id != _LastRecordingsAccount?.Id)
+							UpdateCache(null, activeAccount.Result);
+
 						GenerateUpdateLists(recordings,
 							out ICollection<IRecording> addedRecordings,
 							out ICollection<IRecording> deletedRecordings,
 							out ICollection<IRecording> updatedRecordings,
 							out ICollection<string> affectedAirings);
-
-						// The account is awaited after diffing. If the account lookup fails, the
-						// cache is left as it was and nothing is published.
-						await activeAccount.ConfigureAwait(false);
 
 						// The cache is replaced before publishing. If publishing fails, the next
 						// poll diffs against this fetch and does not resend these events.

@@ -42,6 +42,13 @@ namespace Bellelin.TV.IAMIntegration.Application
 			var authenticationUrl = await AuthorizationService.GetAuthenticationUrl(redirectUri.Result, scopes.Result, null, token).ConfigureAwait(false);
 			var callbackUri = await AuthorizationCallbackProvider.GetValue(authenticationUrl, token).ConfigureAwait(false);
 			var authorizationCode = ExtractAuthorizationCode(callbackUri);
+			// A callback without a code carries the authorization server's error instead, for
+			// example when the user denies consent.
+			if (authorizationCode == null)
+			{
+				var parameters = callbackUri.RetrieveQueryParameters().ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
+				return new OAuth2AuthorizationErrorResponse { Error = parameters.GetValueOrDefault("error"), ErrorDescription = parameters.GetValueOrDefault("error_description"), ErrorUri = parameters.GetValueOrDefault("error_uri") };
+			}
 
 			var authorizationResponse = await AuthorizationService.ObtainAuthorization(authorizationCode, redirectUri.Result, null, token).ConfigureAwait(false);
 
@@ -53,7 +60,7 @@ namespace Bellelin.TV.IAMIntegration.Application
 		private static string ExtractAuthorizationCode(Uri callbackUri)
 		{
 			var queryParametersDictionary = callbackUri.RetrieveQueryParameters().ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
-			var authorizationCode = queryParametersDictionary["code"];
+			queryParametersDictionary.TryGetValue("code", out var authorizationCode);
 			return authorizationCode;
 		}
 		#endregion

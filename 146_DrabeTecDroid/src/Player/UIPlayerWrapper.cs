@@ -330,6 +330,13 @@ namespace DrabeTec.Droid.Player
                 return source.AbsolutePath;
             }
 
+            // A clear-text URI is upgraded first, so the URI saved below, the one compared with it
+            // and the one returned carry the same scheme.
+            if (source.Scheme.Equals(_ClearTextScheme))
+            {
+                source = new Uri(source.AbsoluteUri.Replace(_ClearTextScheme, _EncryptedTextScheme));
+            }
+
             // Fallback mode is sticky for this instance, being set by the constructor or by an
             // HDCP failure. It downgrades every full-resolution URI and bypasses the per-content
             // tracking in the else branch.
@@ -362,13 +369,6 @@ namespace DrabeTec.Droid.Player
                     // can be answered by a single reload at reduced resolution.
                     _ShouldAttemptHDCPModification = true; // Assume content supports HDCP > v1.3, next DRM might fail with Output Protection Failed
                 }
-            }
-
-            // This runs after any query change, so the URI saved below and the one returned carry
-            // the same final scheme.
-            if (source.Scheme.Equals(_ClearTextScheme))
-            {
-                source = new Uri(source.AbsoluteUri.Replace(_ClearTextScheme, _EncryptedTextScheme));
             }
 
             // The saved URI is stored without its token, so the next load compares on content
@@ -713,7 +713,7 @@ namespace DrabeTec.Droid.Player
 
         protected virtual void UserPressedMute()
         {
-            _UiPlayer.Unmute();
+            _UiPlayer.Mute();
         }
 
         void IPlayerEventListener.UserPressedMute()
@@ -723,7 +723,7 @@ namespace DrabeTec.Droid.Player
 
         protected virtual void UserPressedUnmute()
         {
-            _UiPlayer.Mute();
+            _UiPlayer.Unmute();
         }
 
         void IPlayerEventListener.UserPressedUnmute()

@@ -44,7 +44,7 @@ namespace DrabeTec.Droid.ViewModels
         /// </summary>
         private PinResult _pinResult { get; set; } = new PinResult(Java.Lang.Boolean.False, Java.Lang.Boolean.False, null);
 
-        public override void SubmitPin(string pin)
+        public override async void SubmitPin(string pin)
         {
             if (!(bool)_pinResult.Confirmation)
             {
@@ -58,8 +58,26 @@ namespace DrabeTec.Droid.ViewModels
                 // The old PIN authorises the change, so it is read before being overwritten.
                 string currentPin = _parentalControlSettings.PIN;
                 _parentalControlSettings.PIN = pin;
-                _parentalControlService.SetParentalControlSettings(_parentalControlSettings, currentPin);
-                _pinResult.PinChangeSuccess = Java.Lang.Boolean.True;
+                // Success is posted only once the service has saved the PIN; a failed or refused
+                // save keeps the current PIN and posts an error.
+                bool saved;
+                try
+                {
+                    saved = await _parentalControlService.SetParentalControlSettings(_parentalControlSettings, currentPin).ConfigureAwait(false);
+                }
+                catch (System.Exception)
+                {
+                    saved = false;
+                }
+                if (saved)
+                {
+                    _pinResult.PinChangeSuccess = Java.Lang.Boolean.True;
+                }
+                else
+                {
+                    _parentalControlSettings.PIN = currentPin;
+                    _pinResult.Error = Mobi.Valrora.Bellelin.Pxtvui.Enums.ErrorType.Generic;
+                }
                 _pinResultEvent.PostValue(_pinResult);
                 return;
             }

@@ -118,8 +118,8 @@ namespace DrabeTec.Droid.ViewModels
             _NetworkInformationReadOnlyProvider.NetworkInformationChanged += OnNetworkInformationChanged;
             _NetworkInformationReadOnlyProvider.NetworkInformationChanged += OnNetworkInformationChangedLoadChannelsHandler;
 
-            // Not awaited. Until it completes InternetIsAvailable is false, so an early
-            // LoadChannels takes the offline branch and PostChannels drops posts.
+            // Not awaited. Until it completes InternetIsAvailable is false, so PostChannels drops
+            // posts; LoadChannelsAsync reads the connection again itself.
             UpdateInternetIsAvailableProperty();
         }
 
@@ -170,7 +170,9 @@ namespace DrabeTec.Droid.ViewModels
         protected virtual async Task LoadChannelsAsync(CancellationToken? cancellationToken = null)
         {
             // Offline loads return without touching _ChannelsLoaded, so the network handler loads
-            // again when the connection returns.
+            // again when the connection returns. The connection is read first, as a load can come
+            // before the constructor's check has answered.
+            await UpdateInternetIsAvailableProperty().ConfigureAwait(false);
             if (!InternetIsAvailable)
             {
                 ShowFullScreenError(ErrorType.NetworkError);
@@ -556,8 +558,8 @@ namespace DrabeTec.Droid.ViewModels
 
         /// <summary>
         /// Reads _ActiveFilter once, so a selection made mid-run does not mix two filters. Posts
-        /// the filtered list at once, then each enrichment task posts it again. A view can receive
-        /// up to three posts per call.
+        /// the filtered list at once, then each enrichment task posts it again while the filter is
+        /// still the selected one. A view can receive up to three posts per call.
         /// </summary>
         private Task FilterChannels(List<ExtendedAllChannelsChannel> channels)
         {
@@ -629,7 +631,9 @@ namespace DrabeTec.Droid.ViewModels
         {
             _NetworkInformationReadOnlyProvider.NetworkInformationChanged -= OnNetworkInformationChanged;
             _NetworkInformationReadOnlyProvider.NetworkInformationChanged -= OnNetworkInformationChangedLoadChannelsHandler;
-
+            _IntervalClock.CurrentTimeChanged -= IntervalClockOnCurrentTimeChanged;
+            _IntervalClock.IntervalElapsed -= IntervalClockOnIntervalElapsed;
+            ((Application)DrabeTecAndroidApplication.Instance).UnregisterActivityLifecycleCallbacks(this);
 
             base.OnCleared();
         }
@@ -821,6 +825,10 @@ namespace DrabeTec.Droid.ViewModels
                 return;
             }
 
+            // The filter these channels were chosen by; once another is selected, its list is not
+            // overwritten by this one's late post.
+            var filter = _ActiveFilter;
+
             // Check and return default value if interactive player is disabled in RC
             if (!FirebaseRemoteConfig.Instance.IsInteractivePlayerEnabled())
             {
@@ -853,15 +861,19 @@ namespace DrabeTec.Droid.ViewModels
                         .ToList())
                 .ConfigureAwait(false);
 
-            PostChannels(new ArrayList(channels.ToList()));
+            if (filter == _ActiveFilter)
+                PostChannels(new ArrayList(channels.ToList()));
         }
 
         /// <summary>
         /// Two lookups per channel run at the same time. Null channels are skipped inside the fill
-        /// methods, and the full list is posted once all lookups finish.
+        /// methods, and the full list is posted once all lookups finish, unless another filter has
+        /// been selected by then.
         /// </summary>
         private async Task FillInProgramMetadataVisibilityAndLastViewedPosition(IEnumerable<ExtendedAllChannelsChannel> channels)
         {
+            // As in LoadInteractiveIdsAndUpdateChannels, the list is not posted once another filter is selected.
+            var filter = _ActiveFilter;
             var fillTasks = new List<Task>();
             foreach (var channel in channels)
             {
@@ -873,7 +885,8 @@ namespace DrabeTec.Droid.ViewModels
                 .WhenAll(fillTasks)
                 .ConfigureAwait(false);
 
-            PostChannels(new ArrayList(channels.ToList()));
+            if (filter == _ActiveFilter)
+                PostChannels(new ArrayList(channels.ToList()));
         }
 
         private async Task FillInProgramMetadataVisibility(IChannel channel, ExtendedAllChannelsChannel extendedChannel)

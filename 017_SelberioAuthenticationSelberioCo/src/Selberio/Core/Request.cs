@@ -227,7 +227,11 @@ namespace Selberio.Core
                     // NOTE :
                     // If the WebRequest throwed a WebException, the Response may be NOT null. 
                     // It's possible a body (using StreamReader) returned with the status code.
-                    httpResponseBody = new System.IO.StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
+                    // Disposing the reader closes the response stream, which frees the connection.
+                    using (var streamReader = new System.IO.StreamReader(httpWebResponse.GetResponseStream()))
+                    {
+                        httpResponseBody = streamReader.ReadToEnd();
+                    }
                     requestState.ResponseReceivedAt = responseReceivedAt;
                     requestState.HttpResponse = httpResponse = new HttpResponse(httpWebResponse.StatusCode, httpResponseHeaders, httpWebResponse.ContentType, httpResponseBody);
                     SafeCallbackOnCompletion(callbackOnCompletion, requestState, httpResponse);

@@ -233,7 +233,7 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
 
             // The unique id returned with the URL identifies this stream in the concurrent-stream
             // service; the same id is later used by refresh and stop.
-            var startWatchRequestParameters = await CreateStartWatchRequestParametersFor(dataModel, account, getUrlTask.Result.Response.BTAResponse.CscUniqueID).ConfigureAwait(continueOnCapturedContext: false);
+            var startWatchRequestParameters = await CreateStartWatchRequestParametersFor(dataModel, account, getUrlTask.Result.Response.BTAResponse.CscUniqueID, trailer).ConfigureAwait(continueOnCapturedContext: false);
             var startWatchResult = await ConcurrentStreamCheckingService.StartWatch(startWatchRequestParameters).ConfigureAwait(continueOnCapturedContext: false);
 
             return new OpenStreamingSessionResult<T>(dataModel, getUrlTask.Result, getGlobalDataTask.Result, startWatchResult, supportedStreamingConfigurations);
@@ -342,13 +342,13 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
         /// The unique id is the one returned by the URL request and must match for later refresh
         /// and stop calls.
         /// </summary>
-        protected virtual Task<StartWatchRequestParameters> CreateStartWatchRequestParametersFor<T>(T dataModel, IAccount account, String uniqueId)
+        protected virtual Task<StartWatchRequestParameters> CreateStartWatchRequestParametersFor<T>(T dataModel, IAccount account, String uniqueId, bool trailer = false)
         {
-            return CreateNetworkSpecificRequestParameters(networkSpecificRequestParameters => new StartWatchRequestParameters(networkSpecificRequestParameters) { DocumentStartWatch = CreateBTADocCscStartWatchFor(dataModel, uniqueId) });
+            return CreateNetworkSpecificRequestParameters(networkSpecificRequestParameters => new StartWatchRequestParameters(networkSpecificRequestParameters) { DocumentStartWatch = CreateBTADocCscStartWatchFor(dataModel, uniqueId, trailer) });
         }
 
         /// <exception cref="NotSupportedException"></exception>
-        protected virtual BTAModel.BTADocCscStartWatch CreateBTADocCscStartWatchFor<T>(T dataModel, String uniqueId)
+        protected virtual BTAModel.BTADocCscStartWatch CreateBTADocCscStartWatchFor<T>(T dataModel, String uniqueId, bool trailer = false)
         {
             switch (dataModel)
             {
@@ -408,7 +408,7 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
                         UrlMovieItem = new BTAModel.G_URL_MovieItem()
                         {
                             ExternalVODId = vodDataModel.Id,
-                            IsTrailer = vodDataModel.HasTrailer
+                            IsTrailer = trailer
                         }
                     };
                 case Bellelin.TV.VODCatalog.API.IVODVariant vodVariant:
@@ -418,7 +418,7 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
                         UrlMovieItem = new BTAModel.G_URL_MovieItem()
                         {
                             ExternalVODId = vodVariant.Id.Id,
-                            IsTrailer = vodVariant.HasTrailer ?? false
+                            IsTrailer = trailer
                         }
                     };
                 default:
@@ -482,8 +482,7 @@ namespace Bellelin.TV.BTAIntegration.Services.StreamingSessionService
 
         Task<TVServices.IOpenStreamingSessionResult> TVServices.IStreamingSessionService.OpenStreamingSessionForTrailer(InformationModel.IAccount account, InformationModel.IUser user, InformationModel.IVODDataModel vod, IReadOnlyList<InformationModel.StreamingConfiguration> supportedStreamingConfigurations)
         {
-            // The trailer flag only affects the URL request document; the concurrent-stream
-            // document derives its trailer flag from the title itself.
+            // The trailer flag marks both the URL request and the concurrent-stream documents.
             return CreateOpenStreamingSessionFor(vod, account, user, supportedStreamingConfigurations, trailer: true);
         }
 

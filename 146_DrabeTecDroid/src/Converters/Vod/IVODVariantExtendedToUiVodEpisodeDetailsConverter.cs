@@ -21,8 +21,8 @@ namespace DrabeTec.Droid.Converters.Vod
             Convert(source);
 
         /// <summary>
-        /// Unlike the episode converter, nothing here is caught: null input, a missing release date
-        /// or a null ContainedItem throws to the caller.
+        /// Unlike the episode converter, nothing here is caught: null input or a null ContainedItem
+        /// throws to the caller. A missing release date gives year 0, as in the movie details.
         /// </summary>
         public virtual VodEpisodeDetails Convert(IVODVariantExtended source)
         {
@@ -65,7 +65,7 @@ namespace DrabeTec.Droid.Converters.Vod
                 SeasonNumber = source.SeasonNumber ?? 0,
                 EpisodeNumber = source.EpisodeNumber ?? 0,
                 TitleLocked = !metadataVisibility.ShowTitle ?? false,
-                Year = source.ReleaseDate!.Value.Year,
+                Year = source.ReleaseDate?.Year ?? 0,
                 ThumbnailUrl = source.BackgroundImages?.FirstOrDefault()?.Url.AbsoluteUri,
                 ImageLocked = !metadataVisibility.ShowImages ?? false,
                 StreamLocked = !source.ContainedItem.ShowStream ?? false,

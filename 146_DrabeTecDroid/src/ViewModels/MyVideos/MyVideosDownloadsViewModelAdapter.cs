@@ -60,8 +60,8 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
             _CCMyVideosViewModel.PropertyChanged += MyVideosViewModelPropertyChanged;
             _VodIdentifierSerializer = vodIdentifierSerializer ?? throw new ArgumentNullException(nameof(vodIdentifierSerializer));
 
-            // DownloadRequestsViewModel may be null at construction. The pause and resume paths
-            // later dereference it without a check, so they need it to be set by then.
+            // DownloadRequestsViewModel may be null at construction; the pause and resume paths
+            // then skip it.
             _CCDownloadRequestsViewModel = _CCMyVideosViewModel.DownloadRequestsViewModel;
             if (_CCDownloadRequestsViewModel != null)
             {
@@ -77,11 +77,12 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
         public override void OnViewPaused()
         {
             _CCMyVideosViewModel.PropertyChanged -= MyVideosViewModelPropertyChanged;
-            _CCDownloadRequestsViewModel.PropertyChanged -= DownloadsViewModelPropertyChanged;
+            if (_CCDownloadRequestsViewModel != null)
+                _CCDownloadRequestsViewModel.PropertyChanged -= DownloadsViewModelPropertyChanged;
           
             RemoveListenersFromVodDownloadRequests();
             
-            if (_CCDownloadRequestsViewModel.Errors is INotifyCollectionChanged errors)
+            if (_CCDownloadRequestsViewModel?.Errors is INotifyCollectionChanged errors)
             {
                 errors.CollectionChanged -= DownloadRequestsViewModelErrorCollectionChanged;
             }
@@ -91,11 +92,12 @@ namespace DrabeTec.Droid.ViewModels.MyVideos
         public override void OnViewResumed()
         {
             _CCMyVideosViewModel.PropertyChanged += MyVideosViewModelPropertyChanged;
-            _CCDownloadRequestsViewModel.PropertyChanged += DownloadsViewModelPropertyChanged;
+            if (_CCDownloadRequestsViewModel != null)
+                _CCDownloadRequestsViewModel.PropertyChanged += DownloadsViewModelPropertyChanged;
 
             AddListenersToVodDownloadRequests();
             
-            if (_CCDownloadRequestsViewModel.Errors is INotifyCollectionChanged errors)
+            if (_CCDownloadRequestsViewModel?.Errors is INotifyCollectionChanged errors)
             {
                 errors.CollectionChanged += DownloadRequestsViewModelErrorCollectionChanged;
             }

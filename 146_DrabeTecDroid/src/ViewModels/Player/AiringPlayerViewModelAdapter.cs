@@ -354,12 +354,13 @@ namespace DrabeTec.Droid.ViewModels.Player
             // lookup.
             AiringMutableLiveData.PostValue(convertedAiring);
 
-            // The event service is created lazily, on first use, and shared through the Lazy.
-            var eventService = await LazyEventService.Value.ConfigureAwait(false);
+            // The event service is created lazily, on first use, and shared through the Lazy; a
+            // failure to create it is caught with the lookup's.
             var requestModel = new RequestModel(null, true, null);
 
             try
             {
+                var eventService = await LazyEventService.Value.ConfigureAwait(false);
                 var response = await eventService.GetEvent(requestModel).ConfigureAwait(false);
                 // Any response other than a success model gives null here, so null matching events
                 // are passed on.

@@ -380,12 +380,12 @@ namespace DrabeTec.Droid.ViewModels.Player
             ChannelMutableLiveData.PostValue(convertedChannel);
 
             // The event service is created once on first use and shared by later loads; a failure
-            // while creating it is not caught here.
-            var eventService = await LazyEventService.Value.ConfigureAwait(false);
+            // while creating it is caught with the lookup's, so the recording actions still follow.
             var request = new Bellelin.Sylatro.TVGuide.EPG.SDK.API.Model.GetEvent.RequestModel(velreViaable: true);
 
             try
             {
+                var eventService = await LazyEventService.Value.ConfigureAwait(false);
                 var getEventResult = await eventService.GetEvent(request).ConfigureAwait(false);
                 // When the result is not a success response, null is passed in place of the
                 // matching events.

@@ -251,13 +251,13 @@ namespace DrabeTec.Droid.ViewModels.Player
 					// With ConfigureAwait(false) the rest of this method may run on a pool thread,
 					// which is why the channel is sent with PostValue rather than a
 					// main-thread-only setter.
-					var eventService = await eventServiceTask.ConfigureAwait(false);
 					var eventRequest = new RequestModel(null, true, null);
-					// The catch is empty, so when the guide lookup fails the channel is still
-					// posted, with interactive player parameters left as the airing already had
-					// them.
+					// The catch is empty, so when the event service or the guide lookup fails the
+					// channel is still posted, with interactive player parameters left as the
+					// airing already had them.
 					try
 					{
+						var eventService = await eventServiceTask.ConfigureAwait(false);
 						var response = await eventService.GetEvent(eventRequest).ConfigureAwait(false);
 						// A response that is not a SuccessResponseModel passes null here, so
 						// FillInteractivePlayerParameters must accept null matching events.

@@ -29,7 +29,14 @@ namespace Bellelin.Core.Timers.TaskBased
             int generation = _generation;
             while (_isRunning && generation == _generation)
             {
-                await Operation().ConfigureAwait(continueOnCapturedContext: false);
+                // A failed run is left for the next one, so one error does not stop the timer.
+                try
+                {
+                    await Operation().ConfigureAwait(continueOnCapturedContext: false);
+                }
+                catch (Exception)
+                {
+                }
                 await Task.Delay(Interval).ConfigureAwait(continueOnCapturedContext: false);
             }
         }
@@ -38,8 +45,7 @@ namespace Bellelin.Core.Timers.TaskBased
         {
             _generation++;
             _isRunning = true;
-            // Run is not awaited; Start returns at once and exceptions from Operation end the loop
-            // unobserved.
+            // Run is not awaited; Start returns at once.
             Run();
         }
 
